@@ -1,0 +1,131 @@
+namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
+{
+	using Microsoft.Dexterity.Bridge;
+	using System.Collections.Generic;
+	
+	
+	public class PcCorrectCreatePmRoundingErrorsProcedure : ProcedureBase
+	{
+		private static PcCorrectCreatePmRoundingErrorsProcedure instance;
+		
+		private Dictionary<string, string> userProperties;
+		
+		private string documentation;
+					
+		public event InvokeEventHandler InvokeBeforeOriginal
+		{
+			add { base.AddEventHandler(value, AttachType.Pre); }
+			remove { base.RemoveEventHandler(value); }
+		}
+		
+		public event InvokeEventHandler InvokeAfterOriginal
+		{
+			add { base.AddEventHandler(value, AttachType.Post); }
+			remove { base.RemoveEventHandler(value); }
+		}
+		
+		private PcCorrectCreatePmRoundingErrorsProcedure()
+		{}
+		
+		protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript
+		{
+			get { return root.Dictionary.Procedures["pcCorrectCreatePM_RoundingErrors"]; }
+		}
+		
+		[System.CLSCompliant(false)]
+		public static PcCorrectCreatePmRoundingErrorsProcedure _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new PcCorrectCreatePmRoundingErrorsProcedure();
+				}
+				
+				return PcCorrectCreatePmRoundingErrorsProcedure.instance;
+			}
+		}
+	
+		public Dictionary<string, string> UserProperties
+		{
+			get
+			{
+				if (userProperties == null)
+				{
+					Dictionary<string, string> local = new global::System.Collections.Generic.Dictionary<string, string>();
+					
+					userProperties = local;
+				}
+				
+				return userProperties;
+			}
+		}
+		
+		public string Documentation
+		{
+			get
+			{
+				if (documentation == null)
+				{
+					documentation = @"";
+				}
+				
+				return documentation;
+			}
+		}
+		
+		protected override void FireInvokeEvent(Argument[] args, global::System.Delegate handler)
+		{
+			InvokeEventHandler realHandler = (InvokeEventHandler) handler;
+			realHandler(this, new InvokeEventArgs(args));
+		}
+		
+		public void Invoke(ref Field<int> @SprocStatus, FieldReadOnly<string> @ProcessBatchId)
+		{
+			Argument[] args = new Argument[2];
+		
+			args[0] = PrimitiveToArgument(@SprocStatus);
+			args[1] = PrimitiveToArgument(@ProcessBatchId);
+			WrappedScript.Invoke(args);
+			if (!((FieldReadOnly<int>)@SprocStatus).IsAnchored)
+			{
+				((FieldReadWrite<int>)@SprocStatus).Value = (int) args[0].Value;
+			}
+		}
+		
+		public void Invoke(ref int @SprocStatus, string @ProcessBatchId)
+		{
+			Field<int> __SprocStatus = @SprocStatus;
+			FieldReadOnly<string> __ProcessBatchId = @ProcessBatchId;
+			this.Invoke(ref __SprocStatus, __ProcessBatchId);
+			@SprocStatus = __SprocStatus;
+		}
+		
+		public class InvokeEventArgs : ProcedureEventArgs
+		{
+			private int _SprocStatus;
+			
+			private string _ProcessBatchId;
+		
+			internal InvokeEventArgs(Argument[] args) : 
+					base(args)
+			{
+				this._SprocStatus = ((int) (global::System.Convert.ChangeType(args[0].Value, typeof(int))));
+				this._ProcessBatchId = ((string) (global::System.Convert.ChangeType(args[1].Value, typeof(string))));
+			}
+			
+			public virtual int inoutParam1
+			{
+				get { return this._SprocStatus; }
+				set { this._SprocStatus = value; this._arguments[0].Value = value; }
+			}
+			
+			public virtual string inParam2
+			{
+				get { return this._ProcessBatchId; }
+			}
+		}
+		
+		public delegate void InvokeEventHandler(object sender, PcCorrectCreatePmRoundingErrorsProcedure.InvokeEventArgs e);
+	}
+}

@@ -1,0 +1,74 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
+{
+	/// <summary>
+	/// Wraps ReplaceIVAccountSegment, which takes no inputs and returns one flag.
+	/// </summary>
+	public class ReplaceIvAccountSegmentFunction : FunctionBase
+	{
+		static ReplaceIvAccountSegmentFunction instance;
+		System.Collections.Generic.Dictionary<string, string> userProperties;
+		string documentation;
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+		public event InvokeEventHandler InvokeBeforeOriginal
+		{
+			add { AddEventHandler(value, AttachType.Before); }
+			remove { RemoveEventHandler(value); }
+		}
+		public event InvokeEventHandler InvokeAfterOriginal
+		{
+			add { AddEventHandler(value, AttachType.After); }
+			remove { RemoveEventHandler(value); }
+		}
+		ReplaceIvAccountSegmentFunction() { }
+		/// <summary>
+		/// Resolved by name on each access, so the string must match the dictionary function name
+		/// exactly.
+		/// </summary>
+		protected override Script WrappedScript { get { return root.Dictionary.Functions["ReplaceIVAccountSegment"]; } }
+		
+		[CLSCompliant(false)]
+		public static ReplaceIvAccountSegmentFunction _Instance { get { if (instance == null) { instance = new ReplaceIvAccountSegmentFunction(); } return instance; } }
+		
+		public System.Collections.Generic.Dictionary<string, string> UserProperties { get { if (userProperties == null) { System.Collections.Generic.Dictionary<string, string> _temp = new System.Collections.Generic.Dictionary<string, string>(); userProperties = _temp; } return userProperties; } }
+		public string Documentation { get { if (documentation == null) { documentation = ""; } return documentation; } }
+		
+		protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
+		{
+			InvokeEventHandler _h = ((InvokeEventHandler) handler);
+			_h(this, new InvokeEventArgs(args, returnValue));
+		}
+		/// <summary>
+		/// The only argument is the return slot, seeded false, so false comes back if the script
+		/// never sets it.
+		/// </summary>
+		public bool Invoke()
+		{
+			Argument[] args = new Argument[1];
+			Field<bool> ReplaceIvAccountSegment = false;
+			args[0] = PrimitiveToArgument(ReplaceIvAccountSegment);
+			WrappedScript.Invoke(args, InvokeOptions.None);
+			// Copies the result back only when the field is not anchored.
+			if (!ReplaceIvAccountSegment.IsAnchored) { ReplaceIvAccountSegment.Value = ((bool) args[0].Value); }
+			return ReplaceIvAccountSegment;
+		}
+		
+		public class InvokeEventArgs : FunctionEventArgs
+		{
+			bool _ReplaceIvAccountSegment;
+			
+			internal InvokeEventArgs(Argument[] args, Argument returnValue) : base(args, returnValue)
+			{
+				_ReplaceIvAccountSegment = (bool) System.Convert.ChangeType(returnValue.Value, typeof(bool));
+			}
+			
+			/// <summary>
+			/// The setter writes through to the return argument, so a handler can override the flag
+			/// that callers receive.
+			/// </summary>
+			public virtual bool result { get { return _ReplaceIvAccountSegment; } set { _ReplaceIvAccountSegment = value; _returnValue.Value = value; } }
+		}
+	}
+}

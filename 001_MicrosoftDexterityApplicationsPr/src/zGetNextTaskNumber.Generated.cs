@@ -1,0 +1,190 @@
+namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
+    using System;
+    using Microsoft.Dexterity.Bridge;
+    
+    
+    /// <summary>
+    ///  Function Name: zGetNextTaskNumber
+    ///  <para />
+    ///  Params Label: ZNextTaskNumber
+    /// </summary>
+    public class ZGetNextTaskNumberFunction : Microsoft.Dexterity.Bridge.FunctionBase {
+        
+        /// <summary>
+        /// Holds the one shared wrapper. It is created on the first read of _Instance and reused
+        /// after that.
+        /// </summary>
+        private static ZGetNextTaskNumberFunction instance;
+        
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+        
+        private string documentation;
+        
+        /// <remarks>
+        ///  Warning: This function can be invoked by multiple threads.
+        ///  Do not access Dexterity global objects or any mutable state
+        ///  without synchronization code.
+        /// </remarks>
+        public event ZGetNextTaskNumberFunction.InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                // Before-handlers run ahead of the script. A result set here lands in the return
+                // slot first.
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        /// <remarks>
+        ///  Warning: This function can be invoked by multiple threads.
+        ///  Do not access Dexterity global objects or any mutable state
+        ///  without synchronization code.
+        /// </remarks>
+        public event ZGetNextTaskNumberFunction.InvokeEventHandler InvokeAfterOriginal {
+            add {
+                // After-handlers see the task number the script produced and can replace it.
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        /// <summary>
+        ///  Returns an instance of the function library. Used to register event
+        ///  handlers.
+        /// </summary>
+        private ZGetNextTaskNumberFunction() {
+        }
+        
+        /// <summary>
+        ///  Gets the underlying script object being wrapped.
+        /// </summary>
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                // The name must match the script's name in the dictionary exactly.
+                return root.Dictionary.Functions["zGetNextTaskNumber"];
+            }
+        }
+        
+        /// <summary>
+        ///  Gets the singleton instance of the library.
+        /// </summary>
+        [System.CLSCompliant(false)]
+        public static ZGetNextTaskNumberFunction _Instance {
+            get {
+                // The check is not synchronised. Concurrent first reads may each create an
+                // instance, and the last one assigned wins.
+                if ((instance == null)) {
+                    instance = new ZGetNextTaskNumberFunction();
+                }
+                return instance;
+            }
+        }
+        
+        /// <summary>
+        ///  Gets a dictionary of key/value pairs for storage of temporary data.
+        ///  This is where you should store any additional data that needs to pass to
+        ///  other modules.
+        /// </summary>
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                // Created lazily and shared by every reader of this instance.
+                if ((this.userProperties == null)) {
+                    System.Collections.Generic.Dictionary<string, string> _val = new System.Collections.Generic.Dictionary<string, string>();
+                    this.userProperties = _val;
+                }
+                return this.userProperties;
+            }
+        }
+        
+        /// <summary>
+        ///  Gets the documentation for this procedure.
+        /// </summary>
+        public string Documentation {
+            get {
+                if ((this.documentation == null)) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+        
+        /// <summary>
+        ///  Method that fires before or after events, verifies the event args, and
+        ///  passes it to all event handlers registered. This implementation should
+        ///  not be called by user code.
+        /// </summary>
+        /// <param name="args">
+        ///  Function arguments.
+        /// </param>
+        /// <param name="returnValue">
+        ///  Return value.
+        /// </param>
+        /// <param name="handler">
+        ///  Event handler delegate.
+        /// </param>
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, System.Delegate handler) {
+            // The typed events only accept InvokeEventHandler, so the cast holds.
+            ZGetNextTaskNumberFunction.InvokeEventHandler typedHandler = ((ZGetNextTaskNumberFunction.InvokeEventHandler)(handler));
+            typedHandler(this, new ZGetNextTaskNumberFunction.InvokeEventArgs(args, returnValue));
+        }
+        
+        /// <summary>
+        ///  Method with zero arguments and a return type.
+        /// </summary>
+        public int Invoke() {
+            // There are no inputs, so slot 0 is the only slot and carries the return value.
+            Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[1];
+            // Starts at 0. If the script writes nothing, task number 0 is returned.
+            Microsoft.Dexterity.Bridge.Field<int> _retValue = ((Microsoft.Dexterity.Bridge.Field<int>)(((int)(0))));
+            _args[0] = this.PrimitiveToArgument<int>(_retValue);
+            this.WrappedScript.Invoke(_args);
+            // Unanchored fields take the script's value from slot 0. Anchored ones already hold
+            // it.
+            if ((_retValue.IsAnchored == false)) {
+                _retValue.Value = ((int)(_args[0].Value));
+            }
+            return ((int)(_retValue));
+        }
+        
+        /// <summary>
+        ///  Event arguments for the procedure.
+        /// </summary>
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.FunctionEventArgs {
+            
+            private int _ZNextTaskNumber;
+            
+            /// <summary>
+            /// There are no inputs, so only the separately passed return value is read.
+            /// </summary>
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue) : 
+                    base(args, returnValue) {
+                // Convert.ChangeType throws InvalidCastException on a null value for int.
+                this._ZNextTaskNumber = ((int)(Convert.ChangeType(returnValue.Value, typeof(int))));
+            }
+
+            /// <summary>
+            ///  Gets or sets the function's return value.
+            /// </summary>
+            public virtual int result {
+                get {
+                    return this._ZNextTaskNumber;
+                }
+                set {
+                    // Updating _returnValue is what makes a handler's number reach the caller.
+                    this._ZNextTaskNumber = value;
+                    this._returnValue.Value = value;
+                }
+            }
+        }
+        
+        /// <remarks>
+        ///  Warning: This function can be invoked by multiple threads.
+        ///  Do not access Dexterity global objects or any mutable state
+        ///  without synchronization code.
+        /// </remarks>
+        public delegate void InvokeEventHandler(object sender, ZGetNextTaskNumberFunction.InvokeEventArgs e);
+    }
+}

@@ -1,0 +1,10 @@
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+
+namespace IxsaRen.ProjectCost.WebSuite.DataContracts {
+    /// <summary>
+    /// Serialized as a list of CardName elements.
+    /// </summary>
+    [CollectionDataContract(ItemName = "CardName", Namespace = DataContractNamespace.Namespace)]
+    public class CreditCardCollection : Collection<string> { }    
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace IxsaRen.ProjectCost.WebSuite.DataContracts {
+    /// <summary>
+    /// Criteria naming the user whose rejected transactions are requested.
+    /// </summary>
+    [DataContract(Namespace = DataContractNamespace.Namespace)]
+    public class GetRejectedTransactionsCriteria {
+        [DataMember]
+        public string UserId { get; set; }
+    }
+}

@@ -1,0 +1,39 @@
+using System.Windows.Forms;
+using System.ComponentModel;
+using Dynamics.Controls;
+using IxsaRen.ProjectCost.AddIn.Fields;
+using Control = System.Windows.Forms.Control;
+
+namespace IxsaRen.ProjectCost.AddIn.Fields
+{
+    /// <summary>
+    /// Check box whose caption is always "Send email notice".
+    /// </summary>
+    [DesignerCategory("Code")]
+    internal class zSendEmailNotice : CheckBoxField
+    {
+        #region Properties
+        private string text = "Send email notice";
+        #endregion
+        #region Properties
+        public override string Text
+        {
+            get
+            {
+                return this.text;
+            }
+            // The assigned value is discarded and the fixed caption is reapplied.
+            set
+            {
+                base.Text = this.text;
+            }
+        }
+        #endregion
+        #region Constructors
+        public zSendEmailNotice()
+        {
+            base.Text = this.Text;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,131 @@
+using IxsaRen.Common.Extensions;
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace IxsaRen.ProjectCost.AddIn.Forms.AttachmentViewer
+{
+    /// <summary>
+    /// Database access for transaction attachments in the company database; every method shows
+    /// errors in a message box instead of throwing.
+    /// </summary>
+    internal static class Attachments
+    {
+        /// <summary>
+        /// Returns an empty list when the transaction has no attachments, and the rows read so far
+        /// when the query fails partway.
+        /// </summary>
+        public static List<Attachment> GetAttachmentList(int transactionNumber)
+        {
+            var attachments = new List<Attachment>();
+
+            try
+            {
+                using (var db = new Tables.DataAccess(Tables.UseDatabase.Company))
+                using (var cmd = db.Connection.CreateCommand())
+                {
+                    cmd.SetSqlStatement(Sql.Resources.AttachmentViewer_GetAttachmentList);
+                    cmd.AddInt("@TransactionNumber", transactionNumber);
+
+                    using (var reader = cmd.ExecuteReader())
+                    {
+                        while (reader.Read())
+                        {
+                            // The transaction number comes from the argument rather than the row,
+                            // so every attachment keeps the key needed for later data and delete
+                            // calls.
+                            var attachment = new Attachment { TransactionNumber = transactionNumber, Number = reader.GetShort("AttachmentNumber"), Name = reader.GetString("AttachmentName"), Type = reader.GetString("AttachmentType"), Size = reader.GetInt("AttachmentSize") };
+                            attachments.Add(attachment);
+                        }
+                    }
+                }
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message);
+            }
+
+            return attachments;
+        }
+
+        /// <summary>
+        /// Returns null when no row matches or the query fails; callers treat null as no data.
+        /// </summary>
+        public static byte[] GetAttachmentData(Attachment attachment)
+        {
+            byte[] data = null;
+
+            try
+            {
+                using (var db = new Tables.DataAccess(Tables.UseDatabase.Company))
+                using (var cmd = db.Connection.CreateCommand())
+                {
+                    cmd.SetSqlStatement(Sql.Resources.AttachmentViewer_GetAttachmentData);
+                    cmd.AddInt("@TransactionNumber", attachment.TransactionNumber);
+                    cmd.AddShort("@AttachmentNumber", attachment.Number);
+
+                    using (var reader = cmd.ExecuteReader())
+                    {
+                        if (reader.Read())
+                        {
+                            data = reader.GetImage("Attachment");
+                        }
+                    }
+                }
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message);
+            }
+
+            return data;
+        }
+
+        /// <summary>
+        /// Failures are only shown to the user, so the caller refreshes the list whether or not the
+        /// delete succeeded.
+        /// </summary>
+        public static void DeleteAttachment(Attachment attachment)
+        {
+            try
+            {
+                using (var db = new Tables.DataAccess(Tables.UseDatabase.Company))
+                using (var cmd = db.Connection.CreateCommand())
+                {
+                    cmd.SetSqlStatement(Sql.Resources.AttachmentViewer_DeleteAttachment);
+                    cmd.AddInt("@TransactionNumber", attachment.TransactionNumber);
+                    cmd.AddShort("@AttachmentNumber", attachment.Number);
+                    cmd.ExecuteNonQuery();
+                }
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Transaction number and attachment number together identify one stored attachment.
+    /// </summary>
+    public class Attachment
+    {
+        public Attachment()
+        {
+            // Name and type start empty so the file names built from them never contain null.
+            Name = string.Empty;
+            Type = string.Empty;
+        }
+
+        public int TransactionNumber { get; set; }
+
+        public short Number { get; set; }
+
+        public string Name { get; set; }
+
+        public string Type { get; set; }
+
+        public int Size { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace IxsaRen.ProjectCost.AddIn.OrganizationSetup
+{
+    /// <summary>
+    /// None means neither adding nor editing.
+    /// </summary>
+    public enum AddEdit
+    {
+        None,
+        Add,
+        Edit
+    }
+}

@@ -1,0 +1,12 @@
+namespace IxsaRen.ProjectCost.AddIn
+{
+    internal enum SecurityType
+    {
+        /// <summary>
+        /// 0 means no type; User and Role keep fixed values 1 and 2.
+        /// </summary>
+        None = 0,
+        User = 1,
+        Role = 2
+    }
+}

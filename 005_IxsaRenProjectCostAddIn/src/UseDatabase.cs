@@ -1,0 +1,11 @@
+namespace IxsaRen.ProjectCost.AddIn
+{
+    /// <summary>
+    /// Chooses which database a call runs against: the shared system one or the company one.
+    /// </summary>
+    internal enum UseDatabase
+    {
+        System,
+        Company
+    }
+}

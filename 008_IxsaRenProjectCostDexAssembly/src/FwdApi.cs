@@ -1,0 +1,50 @@
+using System;
+using System.Data.OleDb;
+using System.Runtime.InteropServices;
+
+namespace IxsaRen.ProjectCost.DexAssembly
+{
+	/// <summary>
+	/// Line-ending choices; a separate LineEnding enum also exists in the Extensions namespace.
+	/// </summary>
+	public enum LineEnding
+	{
+		Cr,
+		Lf,
+		CrLf
+	}
+
+	/// <summary>
+	/// Possible databases that can be used.
+	/// </summary>
+	public enum UseDatabase
+	{
+		/// <summary>
+		/// Use currently selected company.
+		/// </summary>
+		Company,
+
+		/// <summary>
+		/// Use Dynamics.dbo.
+		/// </summary>
+		System
+	}
+
+	/// <summary>
+	/// A p/invoke structure.
+	/// </summary>
+	[Serializable]
+	[StructLayoutAttribute(LayoutKind.Sequential)]
+	public struct WindowPlacement
+	{
+		/// <summary>
+		/// Size of the structure in bytes, set by the caller.
+		/// </summary>
+		public int Length;
+		public int Flags;
+		public int ShowCommand;
+		public Point MinPosition;
+		public Point MaxPosition;
+		public Rect NormalPosition;
+	}
+}

@@ -1,0 +1,44 @@
+namespace IxsaRen.ProjectCost.MobileConnector.DataContracts.TimeExpense {
+	#region Using Directives
+
+	using System;
+	using System.Runtime.Serialization;
+
+	#endregion
+
+	/// <summary>
+	/// Saves one time entry together with any attachment changes.
+	/// </summary>
+	[DataContract(Namespace = "http://projectcost.example/MobileConnector/Types/2015/01/TimeExpense")]
+	public class SaveTimeTransactionRequest : Request {
+		#region Constructor
+
+		public SaveTimeTransactionRequest() {
+		}
+
+		#endregion
+
+		#region Public Properties
+		/// <summary>
+		/// Not initialized, so it is null unless the caller or the payload supplies it.
+		/// </summary>
+		[DataMember]
+		public ChangedAttachmentCollection ChangedAttachments {
+			get;
+			set;
+		}
+
+		[DataMember]
+		public String CompanyId {
+			get;
+			set;
+		}
+
+		[DataMember]
+		public SaveTimeTransaction Transaction {
+			get;
+			set;
+		}
+		#endregion
+	}
+}
