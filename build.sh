@@ -11,6 +11,6 @@ set -e
 python3 - tests/bin/results.xml <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find("assembly")
-print(f"{a.get('passed')} passed, {a.get('failed')} failed, {a.get('skipped')} skipped")
+print(f"{a.get('passed', 0)} passed, {a.get('failed', 0)} failed, {a.get('skipped', 0)} skipped")
 PY
 exit $rc
