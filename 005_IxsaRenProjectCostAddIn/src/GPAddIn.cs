@@ -1,4 +1,3 @@
-using Microsoft.Dexterity.Applications.ProjectCost.Forms;
 using Microsoft.Dexterity.Bridge;
 using IxsaRen.ProjectCost.AddIn.OrganizationSetup;
 using IxsaRen.ProjectCost.AddIn.ProcessSecurity;
@@ -122,23 +121,23 @@ namespace IxsaRen.ProjectCost.AddIn
                 taskLookupAddin = new TaskLookupAddIn();
                 userSecurityAddIn = new UserSecurityAddIn();
                 // Registration and help interception start only after the product's form opens.
-                ZProjectCostTriggers.OpenAfterOriginal += (s, e) =>
+                Microsoft.Dexterity.Applications.ProjectCost.Forms.ZProjectCostTriggers.OpenAfterOriginal += (s, e) =>
                 {
-                    ZProjectCostGlobal.Functions.RegisterAddIn.Invoke(new FieldReadOnly<string>(String.Format("{0} ({1})", "18.1.1", "RTM")), new FieldReadOnly<string>("2018-02-16"), new FieldReadOnly<bool>(System.Windows.SystemParameters.IsRemoteSession));
+                    Microsoft.Dexterity.Applications.ProjectCost.Forms.ZProjectCostGlobal.Functions.RegisterAddIn.Invoke(new FieldReadOnly<string>(String.Format("{0} ({1})", "18.1.1", "RTM")), new FieldReadOnly<string>("2018-02-16"), new FieldReadOnly<bool>(SystemInformation.TerminalServerSession));
                     var props = Dex.GetSessionProperties();
                     interceptHelpRequest = new InterceptHelpRequest();
                 };
                 // Closing the form disposes the features. Dispose nulls the fields, so a second
                 // call finds nothing to dispose.
-                ZProjectCostTriggers.CloseAfterOriginal += (s, e) =>
+                Microsoft.Dexterity.Applications.ProjectCost.Forms.ZProjectCostTriggers.CloseAfterOriginal += (s, e) =>
                 {
                     Dispose();
                 };
                 // Registers again after the global Open procedure with the same values, but does
                 // not create help interception.
-                ZProjectCostGlobal.Procedures.Open.InvokeAfterOriginal += (s, e) =>
+                Microsoft.Dexterity.Applications.ProjectCost.Forms.ZProjectCostGlobal.Procedures.Open.InvokeAfterOriginal += (s, e) =>
                 {
-                    ZProjectCostGlobal.Functions.RegisterAddIn.Invoke(new FieldReadOnly<string>(String.Format("{0} ({1})", "18.1.1", "RTM")), new FieldReadOnly<string>("2018-02-16"), new FieldReadOnly<bool>(System.Windows.SystemParameters.IsRemoteSession));
+                    Microsoft.Dexterity.Applications.ProjectCost.Forms.ZProjectCostGlobal.Functions.RegisterAddIn.Invoke(new FieldReadOnly<string>(String.Format("{0} ({1})", "18.1.1", "RTM")), new FieldReadOnly<string>("2018-02-16"), new FieldReadOnly<bool>(SystemInformation.TerminalServerSession));
                     var props = Dex.GetSessionProperties();
                 };
             }

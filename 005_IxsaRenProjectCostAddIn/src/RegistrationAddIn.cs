@@ -1,6 +1,5 @@
 using Microsoft.Dexterity.Applications.ProjectCostDictionary;
 using Microsoft.Dexterity.Bridge;
-using IxsaRen.ProjectCost.Dynamics.DexBridge;
 using IxsaRen.ProjectCost.Shared.Extensions;
 using System;
 using System.IO;

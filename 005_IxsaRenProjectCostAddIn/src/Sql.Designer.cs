@@ -12,7 +12,7 @@ namespace IxsaRen.ProjectCost.AddIn {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "15.0.27102.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal static class Sql {
+    internal static partial class Sql {
         
         private static global::System.Reflection.Assembly embeddedResourcesAssembly;
 

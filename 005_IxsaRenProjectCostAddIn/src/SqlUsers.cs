@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 
 using IxsaRen.Common;
 
-using IxsaRen.ProjectCost.AddIn.Sql;
+using static IxsaRen.ProjectCost.AddIn.Sql;
 using IxsaRen.ProjectCost.Shared.Extensions;
 
 namespace IxsaRen.ProjectCost.AddIn

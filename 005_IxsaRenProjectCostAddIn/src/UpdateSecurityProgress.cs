@@ -1,3 +1,4 @@
+using IxsaRen.ProjectCost.DexAssembly.AdvancedSecurity;
 namespace IxsaRen.ProjectCost.AddIn {
     /// <summary>
     /// Provides progress data

@@ -1,5 +1,4 @@
 namespace IxsaRen.ProjectCost.AddIn {
-    using Diagnostics;
 
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Applications.ProjectCost.Functions;
+using static Microsoft.Dexterity.Applications.ProjectCost;
 using System.Drawing;
 
 namespace IxsaRen.ProjectCost.AddIn
@@ -14,10 +14,10 @@ namespace IxsaRen.ProjectCost.AddIn
         internal static void Read(Form form)
         {
             // Remote sessions neither read nor write positions.
-            if (!System.Windows.SystemParameters.IsRemoteSession)
+            if (!SystemInformation.TerminalServerSession)
             {
                 string[] windowPosition =
-                    SettingRead.Invoke(new FieldReadOnly<string>($"WinForms.{Dex.UserId}"), new FieldReadOnly<string>(form.Name))
+                    Functions.SettingRead.Invoke(new FieldReadOnly<string>($"WinForms.{Dex.UserId}"), new FieldReadOnly<string>(form.Name))
                     .Split(',');
                 // Any stored value without exactly four comma-separated parts is ignored, and the
                 // form keeps its default placement.
@@ -51,12 +51,12 @@ namespace IxsaRen.ProjectCost.AddIn
 
         internal static void Write(Form form)
         {
-            if (!System.Windows.SystemParameters.IsRemoteSession)
+            if (!SystemInformation.TerminalServerSession)
             {
                 // When the form is minimized or maximized, RestoreBounds supplies the normal-state
                 // rectangle, and that is what gets saved.
                 Rectangle bounds = (form.WindowState == FormWindowState.Normal) ? form.Bounds : form.RestoreBounds;
-                SettingWrite.Invoke(
+                Functions.SettingWrite.Invoke(
                     new FieldReadOnly<string>($"WinForms.{Dex.UserId}"),
                     new FieldReadOnly<string>(form.Name),
                     new FieldReadOnly<string>(string.Join(",", new object[] { bounds.Location.X, bounds.Location.Y, bounds.Size.Width, bounds.Size.Height })));

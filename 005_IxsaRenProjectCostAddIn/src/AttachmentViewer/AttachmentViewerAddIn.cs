@@ -2,9 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ViewerForm = Microsoft.Dexterity.Applications.ProjectCostDictionary.PcAttachmentViewerForm;
-using DexForms = Microsoft.Dexterity.Applications.ProjectCost.Forms;
+using DexApp = Microsoft.Dexterity.Applications.ProjectCost;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Shell;
+using IxsaRen.ProjectCost.AddIn.Forms.AttachmentViewer;
 
 /* Attachment Viewer
  * This code allows the Attachment Viewer to be open while you continue to work in the GP business windows.
@@ -19,7 +20,7 @@ namespace IxsaRen.ProjectCost.AddIn.AttachmentViewer
     internal class AttachmentViewerAddIn : IDisposable
     {
 
-        private AttachmentViewer attachmentViewer;
+        private AttachmentViewerForm attachmentViewer;
         private ViewerForm dexAttachmentViewer;
 
         /// <summary>
@@ -32,7 +33,7 @@ namespace IxsaRen.ProjectCost.AddIn.AttachmentViewer
             // form and its fields are present.
             if (!Dex.IsWebClient)
             {
-                dexAttachmentViewer = DexForms.PcAttachmentViewer;
+                dexAttachmentViewer = DexApp.Forms.PcAttachmentViewer;
                 dexAttachmentViewer.OpenAfterOriginal += new EventHandler(DexAttachmentViewer_Opened);
                 dexAttachmentViewer.CloseBeforeOriginal += new CancelEventHandler(DexAttachmentViewer_Closing);
                 dexAttachmentViewer.AttachmentViewer.LocalFocus.Change += new EventHandler(DexAttachmentViewerFocus_Changed);
@@ -160,9 +161,9 @@ namespace IxsaRen.ProjectCost.AddIn.AttachmentViewer
                 // A closed Windows Form cannot be shown again, so a new instance replaces one that
                 // is no longer created.
                 if (attachmentViewer == null)
-                    attachmentViewer = new AttachmentViewer();
+                    attachmentViewer = new AttachmentViewerForm();
                 else if (!attachmentViewer.Created)
-                    attachmentViewer = new AttachmentViewer();
+                    attachmentViewer = new AttachmentViewerForm();
                 attachmentViewer.Show();
                 attachmentViewer.Activate();
             }

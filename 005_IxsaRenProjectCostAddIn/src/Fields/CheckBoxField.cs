@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Dynamics.Controls;
 using Control = System.Windows.Forms.Control;
 using Microsoft.Dexterity.Bridge;
 

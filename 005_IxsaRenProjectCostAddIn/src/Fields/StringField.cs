@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Dynamics.Controls;
 using IxsaRen.ProjectCost.AddIn.Fields;
 using CharacterCasing = System.Windows.Forms.CharacterCasing;
 using Control = System.Windows.Forms.Control;

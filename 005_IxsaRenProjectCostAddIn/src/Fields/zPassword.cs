@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.ComponentModel;
-using Dynamics.Controls;
 using Control = System.Windows.Forms.Control;
 using IxsaRen.ProjectCost.AddIn.Fields;
 

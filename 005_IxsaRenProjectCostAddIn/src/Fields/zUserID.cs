@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Dynamics.Controls;
 
 namespace IxsaRen.ProjectCost.AddIn.Fields
 {

@@ -5,6 +5,8 @@ namespace IxsaRen.ProjectCost.AddIn.OrganizationSetup
 	using System.Windows.Forms;
 	using Microsoft.Dexterity.Shell;
 	using IxsaRen.ProjectCost.AddIn.Properties;
+	using IxsaRen.ProjectCost.AddIn.Forms.OrganizationSetup;
+	using IxsaRen.ProjectCost.Dynamics;
 
 	[ShowHelp("Add Group")]
 	public class AddEditGroup : DexUIForm

@@ -7,6 +7,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using IxsaRen.ProjectCost.AddIn.Properties;
 using IxsaRen.ProjectCost.Shared.Extensions;
+using IxsaRen.ProjectCost.AddIn.Forms.OrganizationSetup;
+using IxsaRen.ProjectCost.Dynamics;
 
 namespace IxsaRen.ProjectCost.AddIn.OrganizationSetup
 {

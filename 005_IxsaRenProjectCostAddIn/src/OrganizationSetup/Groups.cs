@@ -6,6 +6,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using IxsaRen.ProjectCost.Shared.Extensions;
+using IxsaRen.ProjectCost.AddIn.Forms.OrganizationSetup;
 
 namespace IxsaRen.ProjectCost.AddIn.OrganizationSetup
 {

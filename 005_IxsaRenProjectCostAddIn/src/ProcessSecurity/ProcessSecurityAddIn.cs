@@ -152,7 +152,7 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
         // Process Security Setup form.
         private ProcessSecuritySetup processSecuritySetup;
         // Project Cost Process Security Setup form.
-        private ProjectCostDictionary.PcProcessSecuritySetupForm dexProcessSecuritySetup;
+        private Microsoft.Dexterity.Applications.ProjectCostDictionary.PcProcessSecuritySetupForm dexProcessSecuritySetup;
         #endregion
     }
 }

@@ -1,8 +1,7 @@
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.ProjectCostDictionary.PcProcessSecuritySetupForm;
+using static Microsoft.Dexterity.Applications.ProjectCostDictionary.PcProcessSecuritySetupForm;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Shell;
-using IxsaRen.ProjectCost.AddIn.Pc;
 using IxsaRen.ProjectCost.AddIn.Properties;
 using IxsaRen.ProjectCost.Shared.Extensions;
 using System;
@@ -12,6 +11,7 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using IxsaRen.ProjectCost.Dynamics;
 
 namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
 {

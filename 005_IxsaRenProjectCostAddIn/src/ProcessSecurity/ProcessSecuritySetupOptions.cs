@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.Dexterity.Shell;
+using IxsaRen.ProjectCost.Dynamics;
 
 namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
 {

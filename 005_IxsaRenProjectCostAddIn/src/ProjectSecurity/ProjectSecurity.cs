@@ -1,3 +1,4 @@
+using IxsaRen.ProjectCost.DexAssembly.AdvancedSecurity;
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Shell;

@@ -5,8 +5,7 @@ namespace IxsaRen.ProjectCost.AddIn.ProjectSecurity
     using System.Windows.Forms;
     using Microsoft.Dexterity.Applications.ProjectCostDictionary;
     using Microsoft.Dexterity.Shell;
-    using static Microsoft.Dexterity.Applications.ProjectCost.Functions;
-    using static Microsoft.Dexterity.Applications.ProjectCost.Forms;
+    using static Microsoft.Dexterity.Applications.ProjectCost;
 
     /// <summary>
     /// ProjectSecurityAddIn class
@@ -31,7 +30,7 @@ namespace IxsaRen.ProjectCost.AddIn.ProjectSecurity
             // Nothing is hooked in the web client, so the original Dexterity window is used there.
             if (!Dex.IsWebClient)
             {
-                this.dexProjectSecuritySetup = PcProjectSecuritySetup;
+                this.dexProjectSecuritySetup = Forms.PcProjectSecuritySetup;
                 // The handler runs after the original opens, so the Dexterity window is already
                 // open when the replacement form is shown on top of it.
                 this.dexProjectSecuritySetup.OpenAfterOriginal += this.DexProjectSecuritySetup_Opened;
@@ -110,7 +109,7 @@ namespace IxsaRen.ProjectCost.AddIn.ProjectSecurity
             {
                 // Without registration the Dexterity window is closed and no replacement form is
                 // made.
-                if (!IsRegistered.Invoke(false))
+                if (!Functions.IsRegistered.Invoke(false))
                 {
                     MessageBox.Show(string.Format("{0} is not registered", "Project Cost"), string.Format("{0} - Registration", "Project Cost"));
                     this.dexProjectSecuritySetup.Close();

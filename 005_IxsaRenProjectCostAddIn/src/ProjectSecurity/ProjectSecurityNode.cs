@@ -5,7 +5,7 @@ namespace IxsaRen.ProjectCost.AddIn.ProjectSecurity
     /// <summary>
     /// This is the ProjectSecurityNode class.
     /// </summary>
-    internal class ProjectSecurityNode : Shared.TreeNodeExtendedInfo, ISecurityNode
+    internal class ProjectSecurityNode : TreeNodeExtendedInfo, ISecurityNode
     {
         /// <summary>
         /// Backing store for SecurityLevel; always set through the property so the text shown

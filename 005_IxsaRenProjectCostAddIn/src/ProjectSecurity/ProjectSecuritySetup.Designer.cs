@@ -26,7 +26,7 @@ namespace IxsaRen.ProjectCost.AddIn.ProjectSecurity
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ProjectSecuritySetup));
             this.showHelpButton = new System.Windows.Forms.Button();
-            this.securityTreeView = new IxsaRen.ProjectCost.AddIn.ProjectSecurity.TreeView2();
+            this.securityTreeView = new IxsaRen.ProjectCost.AddIn.TreeView2();
             this.treeViewContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.closeButton = new System.Windows.Forms.Button();
             this.refreshButton = new System.Windows.Forms.Button();

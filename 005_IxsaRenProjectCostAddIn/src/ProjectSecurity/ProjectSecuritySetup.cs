@@ -1,4 +1,3 @@
-using Microsoft.Dexterity.Applications.ProjectCost.Forms;
 using Microsoft.Dexterity.Applications.ProjectCostDictionary;
 using Microsoft.Dexterity.Shell;
 using IxsaRen.ProjectCost.AddIn.Properties;
@@ -10,6 +9,7 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using IxsaRen.ProjectCost.Dynamics;
 
 namespace IxsaRen.ProjectCost.AddIn.ProjectSecurity
 {
@@ -88,7 +88,7 @@ namespace IxsaRen.ProjectCost.AddIn.ProjectSecurity
                 this.updatingSecurityLabel.Text = Microsoft.Dexterity.Applications.ProjectCost.Functions.GetUpdatingSecurityStatusMessage.Invoke();
                 // The handler is added on Shown and removed on FormClosing so no update arrives
                 // after the form is gone.
-                PcProjectSecuritySetup.Procedures.SetUpdatingSecurityStatusMessage.InvokeAfterOriginal += this.SetUpdatingSecurityStatusMessage_InvokeAfterOriginal;
+                Microsoft.Dexterity.Applications.ProjectCost.Forms.PcProjectSecuritySetup.Procedures.SetUpdatingSecurityStatusMessage.InvokeAfterOriginal += this.SetUpdatingSecurityStatusMessage_InvokeAfterOriginal;
                 // DoEvents lets the form finish painting before the tree load blocks the UI
                 // thread.
                 System.Windows.Forms.Application.DoEvents();
@@ -100,7 +100,7 @@ namespace IxsaRen.ProjectCost.AddIn.ProjectSecurity
                 // The flag is set before unhooking so an update already in flight skips
                 // BeginInvoke on a closing form.
                 this.FormIsClosing = true;
-                PcProjectSecuritySetup.Procedures.SetUpdatingSecurityStatusMessage.InvokeAfterOriginal -= this.SetUpdatingSecurityStatusMessage_InvokeAfterOriginal;
+                Microsoft.Dexterity.Applications.ProjectCost.Forms.PcProjectSecuritySetup.Procedures.SetUpdatingSecurityStatusMessage.InvokeAfterOriginal -= this.SetUpdatingSecurityStatusMessage_InvokeAfterOriginal;
                 WindowPosition.Write(this);
             };
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using IxsaRen.ProjectCost.Dynamics;
 
 namespace IxsaRen.ProjectCost.AddIn.ProjectSecurity
 {

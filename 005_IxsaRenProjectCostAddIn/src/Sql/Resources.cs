@@ -4,8 +4,10 @@ using System.Diagnostics;
 using System.Globalization;
 using System.Resources;
 
-namespace IxsaRen.ProjectCost.AddIn.Sql
+namespace IxsaRen.ProjectCost.AddIn
 {
+    internal static partial class Sql
+    {
     /// <summary>
     /// Typed access to SQL statement text kept in the assembly's resource file; each property
     /// returns the stored string under the key matching its name.
@@ -596,4 +598,5 @@ namespace IxsaRen.ProjectCost.AddIn.Sql
 
         #endregion
     }
+}
 }

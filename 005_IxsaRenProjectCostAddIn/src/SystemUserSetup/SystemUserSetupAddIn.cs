@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using IxsaRen.ProjectCost.AddIn.Sql;
+using static IxsaRen.ProjectCost.AddIn.Sql;
 using IxsaRen.ProjectCost.Shared.Extensions;
 using Dictionary = Microsoft.Dexterity.Applications.ProjectCost;
 using Microsoft.Dexterity.Applications;

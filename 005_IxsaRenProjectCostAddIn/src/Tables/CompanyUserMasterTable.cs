@@ -1,7 +1,7 @@
 namespace IxsaRen.ProjectCost.AddIn.Tables {
 	using System.Data.SqlClient;
 	using System.Data;
-	using IxsaRen.ProjectCost.AddIn.Sql;
+	using static IxsaRen.ProjectCost.AddIn.Sql;
 	using IxsaRen.ProjectCost.Shared.Extensions;
 
 	// Base: TableBase

@@ -1,10 +1,10 @@
 using System.Data;
 using System.Data.SqlClient;
-using IxsaRen.Common.Extensions;
+using IxsaRen.ProjectCost.Shared.Extensions;
 using System.Windows;
 using System.Windows.Forms;
 
-using IxsaRen.ProjectCost.AddIn.Sql;
+using static IxsaRen.ProjectCost.AddIn.Sql;
 
 namespace IxsaRen.ProjectCost.AddIn.Tables
 {

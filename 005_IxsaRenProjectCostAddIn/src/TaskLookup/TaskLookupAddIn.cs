@@ -6,12 +6,13 @@ using System.ComponentModel;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.ProjectCostDictionary;
 using IxsaRen.ProjectCost.Shared.Extensions;
+using IxsaRen.ProjectCost.AddIn.Forms.TaskLookup;
 
 namespace IxsaRen.ProjectCost.AddIn.TaskLookup
 {
     internal class TaskLookupAddIn
     {
-        private TaskLookup taskLookup = null;
+        private TaskLookupWindow taskLookup = null;
         private ZTaskLookupForm dexTaskLookup = null;
 
         public TaskLookupAddIn()
@@ -64,7 +65,7 @@ namespace IxsaRen.ProjectCost.AddIn.TaskLookup
             }
             else
             {
-                this.taskLookup = new TaskLookup();
+                this.taskLookup = new TaskLookupWindow();
                 this.taskLookup.Closing += new CancelEventHandler(this.TaskLookup_Closing);
                 this.taskLookup.ProjectId = this.dexTaskLookup.WpfLookupWindow.LocalCurrentProjectId.Value;
                 // The mask is cast straight to the enum, so its bit values must match the lookup's
@@ -73,7 +74,7 @@ namespace IxsaRen.ProjectCost.AddIn.TaskLookup
                 this.taskLookup.MinimumSecurityLevel = this.dexTaskLookup.WpfLookupWindow.LocalMinimumSecurityLevel.Value;
                 this.taskLookup.SecurityType = this.dexTaskLookup.WpfLookupWindow.LocalSecurityType.Value;
                 this.taskLookup.OpenTaskOnly = this.dexTaskLookup.WpfLookupWindow.LocalOpenTasksOnly.Value;
-                this.taskLookup.TaskSelected += new EventHandler<TaskLookup.TaskSelectedEventArgs>(this.TaskLookup_TaskSelected);
+                this.taskLookup.TaskSelected += new EventHandler<TaskLookupWindow.TaskSelectedEventArgs>(this.TaskLookup_TaskSelected);
                 // Filters must be assigned before the tree is filled, since filling uses them.
                 this.taskLookup.FillTreeView();
 
@@ -104,7 +105,7 @@ namespace IxsaRen.ProjectCost.AddIn.TaskLookup
             }
         }
 
-        private void TaskLookup_TaskSelected(object sender, TaskLookup.TaskSelectedEventArgs e)
+        private void TaskLookup_TaskSelected(object sender, TaskLookupWindow.TaskSelectedEventArgs e)
         {
             this.dexTaskLookup.WpfLookupWindow.ZTaskId.Value = e.TaskId;
             // Running the field's validate script hands the chosen task ID back to the form.

@@ -1,8 +1,9 @@
+using IxsaRen.ProjectCost.DexAssembly.AdvancedSecurity;
 namespace IxsaRen.ProjectCost.AddIn.UpdateSecurity
 {
     #region Using Directives
 
-    using Microsoft.Dexterity.Applications.ProjectCost;
+    using static Microsoft.Dexterity.Applications.ProjectCost;
     using Microsoft.Dexterity.Applications.ProjectCostDictionary;
     using Microsoft.Dexterity.Bridge;
     using IxsaRen.ProjectCost.AddIn.Properties;

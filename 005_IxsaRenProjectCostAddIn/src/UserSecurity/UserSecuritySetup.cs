@@ -10,6 +10,7 @@ using Microsoft.Dexterity.Shell;
 using IxsaRen.ProjectCost.AddIn.Properties;
 using IxsaRen.ProjectCost.Shared.Extensions;
 using static Microsoft.Dexterity.Applications.ProjectCost;
+using IxsaRen.ProjectCost.Dynamics;
 
 namespace IxsaRen.ProjectCost.AddIn.UserSecurity
 {
@@ -58,7 +59,7 @@ namespace IxsaRen.ProjectCost.AddIn.UserSecurity
                 updatingSecurityLabel.Text = Functions.GetUpdatingSecurityStatusMessage.Invoke();
                 // The handler is attached in Shown and detached in FormClosing, so each showing of
                 // the form has exactly one subscription.
-                Forms.PcUserSecuritySetup.Procedures.SetUpdatingSecurityStatusMessage.InvokeAfterOriginal += new PcUserSecuritySetupForm.SetUpdatingSecurityStatusMessageProcedure.InvokeEventHandler(this.SetUpdatingSecurityStatusMessage_InvokeAfterOriginal);
+                Microsoft.Dexterity.Applications.ProjectCost.Forms.PcUserSecuritySetup.Procedures.SetUpdatingSecurityStatusMessage.InvokeAfterOriginal += new PcUserSecuritySetupForm.SetUpdatingSecurityStatusMessageProcedure.InvokeEventHandler(this.SetUpdatingSecurityStatusMessage_InvokeAfterOriginal);
                 // DoEvents lets the form and status label paint before the tree fill, which blocks
                 // on database calls.
                 Application.DoEvents();
@@ -68,7 +69,7 @@ namespace IxsaRen.ProjectCost.AddIn.UserSecurity
             this.FormClosing += (s, e) =>
             {
                 this.FormIsClosing = true;
-                Forms.PcUserSecuritySetup.Procedures.SetUpdatingSecurityStatusMessage.InvokeAfterOriginal -= this.SetUpdatingSecurityStatusMessage_InvokeAfterOriginal;
+                Microsoft.Dexterity.Applications.ProjectCost.Forms.PcUserSecuritySetup.Procedures.SetUpdatingSecurityStatusMessage.InvokeAfterOriginal -= this.SetUpdatingSecurityStatusMessage_InvokeAfterOriginal;
                 WindowPosition.Write(this);
             };
         }

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using IxsaRen.ProjectCost.AddIn.Properties;
 using Microsoft.Dexterity.Shell;
+using IxsaRen.ProjectCost.Dynamics;
 
 namespace IxsaRen.ProjectCost.AddIn.UserSecurity
 {

@@ -1,4 +1,4 @@
-using IxsaRen.Common.Extensions;
+using IxsaRen.ProjectCost.Shared.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

@@ -6,10 +6,9 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.OrganizationSetup
     using System.Windows.Forms;
 
     using Microsoft.Dexterity.Shell;
-    using IxsaRen.Common.Extensions;
+    using IxsaRen.ProjectCost.Shared.Extensions;
     using IxsaRen.ProjectCost.AddIn.Tables;
-    using IxsaRen.ProjectCost.AddIn.Sql;
-    using GPAddIn;
+    using static IxsaRen.ProjectCost.AddIn.Sql;
 
     [ProjectCostShowHelp(false)]
     internal partial class EmployeeLookup : DexUIForm

@@ -2,7 +2,7 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.TaskLookup
 {
     #region Usings
 
-    using IxsaRen.Common.Extensions;
+    using IxsaRen.ProjectCost.Shared.Extensions;
     using IxsaRen.ProjectCost.AddIn.Properties;
     using System;
     using System.Collections.ObjectModel;
