@@ -75,6 +75,50 @@ namespace IxsaRen.ProjectCost.AddIn
             }
         }
 
+        /// <summary>
+        /// Opens the database as the given SQL login (not through the host's connection library),
+        /// e.g. as the administrator to create logins; retries like the other constructor.
+        /// </summary>
+        internal DataAccess(UseDatabase useDatabase, string sqlLoginId, string sqlPassword)
+            : this(useDatabase == UseDatabase.System ? Dex.SystemDatabase : Dex.CompanyDatabase, sqlLoginId, sqlPassword) { }
+
+        /// <summary>
+        /// As above, for a database given by name (e.g. each company database).
+        /// </summary>
+        internal DataAccess(string databaseName, string sqlLoginId, string sqlPassword)
+        {
+            systemDatabase = Dex.SystemDatabase;
+            var builder = new SqlConnectionStringBuilder
+            {
+                DataSource = Dex.SqlServerInstanceName,
+                InitialCatalog = databaseName,
+                UserID = sqlLoginId,
+                Password = sqlPassword
+            };
+            if (AppSettings.TcpOnly)
+                builder.NetworkLibrary = "dbmssocn";
+            Connection = new SqlConnection(builder.ConnectionString);
+            int numTries = 0;
+            while (true)
+            {
+                try
+                {
+                    Connection.Open();
+                    break;
+                }
+                catch (Exception ex)
+                {
+                    numTries++;
+                    Dex.LogError(string.Format("DataAccess.ctor: Try #{0}", numTries), ex.ToString());
+                    Thread.Sleep(100);
+                    if (numTries >= 10)
+                    {
+                        throw;
+                    }
+                }
+            }
+        }
+
         internal void Close()
         {
             if (Connection != null)

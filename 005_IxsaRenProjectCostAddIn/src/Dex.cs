@@ -48,6 +48,8 @@ namespace IxsaRen.ProjectCost.AddIn
 
         internal static string SqlLoginId => Session.SqlLoginId;
 
+        internal static string SqlServerInstanceName => ProjectCostApp.Functions.AddInGetSqlServerInstanceName.Invoke();
+
         internal static string SqlPassword => Session.SqlPassword;
 
         internal static string SystemDatabase => ProjectCostApp.Functions.AddInGetSystemDatabase.Invoke();

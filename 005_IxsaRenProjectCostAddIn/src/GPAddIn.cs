@@ -1,8 +1,11 @@
 using Microsoft.Dexterity.Bridge;
+using IxsaRen.ProjectCost.AddIn.AttachmentViewer;
 using IxsaRen.ProjectCost.AddIn.OrganizationSetup;
 using IxsaRen.ProjectCost.AddIn.ProcessSecurity;
 using IxsaRen.ProjectCost.AddIn.ProjectSecurity;
+using IxsaRen.ProjectCost.AddIn.SystemUserSetup;
 using IxsaRen.ProjectCost.AddIn.TaskLookup;
+using IxsaRen.ProjectCost.AddIn.UpdateSecurity;
 using IxsaRen.ProjectCost.AddIn.UserSecurity;
 using IxsaRen.ProjectCost.Shared.Extensions;
 using System;
@@ -23,6 +26,11 @@ namespace IxsaRen.ProjectCost.AddIn
         ProjectSecurityAddIn projectSecurityAddIn;
         TaskLookupAddIn taskLookupAddin;
         UserSecurityAddIn userSecurityAddIn;
+        AttachmentViewerAddIn attachmentViewerAddIn;
+        SystemUserSetupAddIn systemUserSetupAddIn;
+        UpdateSecurityAddIn updateSecurityAddIn;
+        RegistrationAddIn registrationAddIn;
+        LicenseAgreementAddIn licenseAgreementAddIn;
         InterceptHelpRequest interceptHelpRequest;
 
         static GPAddIn()
@@ -85,6 +93,15 @@ namespace IxsaRen.ProjectCost.AddIn
         internal static GPAddIn Current { get; private set; }
 
         /// <summary>
+        /// The product registration that the host's registration functions and the add-in's
+        /// windows ask.
+        /// </summary>
+        internal Dynamics.Registration Registration
+        {
+            get { return registrationAddIn?.Registration; }
+        }
+
+        /// <summary>
         /// Free unmanaged ressources
         /// </summary>
         /// <remarks>
@@ -115,11 +132,16 @@ namespace IxsaRen.ProjectCost.AddIn
                 // registered.
                 if (!VerifyComponents())
                     return;
+                registrationAddIn = new RegistrationAddIn();
+                licenseAgreementAddIn = new LicenseAgreementAddIn();
                 organizationSetupAddIn = new OrganizationSetupAddIn();
                 processSecurityAddIn = new ProcessSecurityAddIn();
                 projectSecurityAddIn = new ProjectSecurityAddIn();
                 taskLookupAddin = new TaskLookupAddIn();
                 userSecurityAddIn = new UserSecurityAddIn();
+                attachmentViewerAddIn = new AttachmentViewerAddIn();
+                systemUserSetupAddIn = new SystemUserSetupAddIn();
+                updateSecurityAddIn = new UpdateSecurityAddIn();
                 // Registration and help interception start only after the product's form opens.
                 Microsoft.Dexterity.Applications.ProjectCost.Forms.ZProjectCostTriggers.OpenAfterOriginal += (s, e) =>
                 {
@@ -190,13 +212,18 @@ namespace IxsaRen.ProjectCost.AddIn
                 processSecurityAddIn?.Dispose();
                 projectSecurityAddIn?.Dispose();
                 userSecurityAddIn?.Dispose();
-
+                attachmentViewerAddIn?.Dispose();
+                systemUserSetupAddIn?.Dispose();
+                updateSecurityAddIn?.Dispose();
             }
             interceptHelpRequest = null;
             organizationSetupAddIn = null;
             processSecurityAddIn = null;
             projectSecurityAddIn = null;
             userSecurityAddIn = null;
+            attachmentViewerAddIn = null;
+            systemUserSetupAddIn = null;
+            updateSecurityAddIn = null;
 
         }
 

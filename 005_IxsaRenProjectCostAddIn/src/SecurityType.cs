@@ -7,6 +7,10 @@ namespace IxsaRen.ProjectCost.AddIn
         /// </summary>
         None = 0,
         User = 1,
-        Role = 2
+        Role = 2,
+        /// <summary>
+        /// Upper bound of the user security tree's node types (1 organization group, 2 user).
+        /// </summary>
+        Setup = 2
     }
 }

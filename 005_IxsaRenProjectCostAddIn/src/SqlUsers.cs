@@ -87,7 +87,7 @@ namespace IxsaRen.ProjectCost.AddIn
                 {
                     using (var da = new DataAccess(UseDatabase.System, Dex.AdminUserId, Dex.AdminPassword))
                     {
-                        using (var cmd = da.CreateSqlCommand(Resources.SqlUsers_AddServerRoleMember))
+                        using (var cmd = da.CreateSqlCommand(Sql.Resources.SqlUsers_AddServerRoleMember))
                         {
                             cmd.AddString("@LoginName", 128, Dex.AdminSqlName);
                             cmd.AddString("@RoleName", 128, "sysadmin");
@@ -165,7 +165,7 @@ namespace IxsaRen.ProjectCost.AddIn
             {
                 using (var da = new DataAccess(UseDatabase.System, Dex.AdminUserId, Dex.AdminPassword))
                 {
-                    using (var cmd = da.CreateSqlCommand(Resources.SqlUsers_MustChangePassword))
+                    using (var cmd = da.CreateSqlCommand(Sql.Resources.SqlUsers_MustChangePassword))
                     {
                         cmd.ExecuteNonQuery();
                     }
@@ -219,7 +219,7 @@ namespace IxsaRen.ProjectCost.AddIn
             {
                 using (var da = new DataAccess(database, Dex.AdminUserId, Dex.AdminPassword))
                 {
-                    using (var cmd = da.CreateSqlCommand(Resources.SqlUsers_DropUser))
+                    using (var cmd = da.CreateSqlCommand(Sql.Resources.SqlUsers_DropUser))
                     {
                         cmd.AddString("@SqlUserID", 128, GetUserSqlName(userId));
                         cmd.AddString("@UserID", 15, userId);
@@ -265,7 +265,7 @@ namespace IxsaRen.ProjectCost.AddIn
 
                 using (var da = new DataAccess(UseDatabase.System, Dex.AdminUserId, Dex.AdminPassword))
                 {
-                    using (var cmd = da.CreateSqlCommand(Resources.SqlUsers_DropLogin))
+                    using (var cmd = da.CreateSqlCommand(Sql.Resources.SqlUsers_DropLogin))
                     {
                         cmd.AddString("@SqlUserID", 128, loginName);
                         cmd.AddString("@UserID", 15, userId);
@@ -296,7 +296,7 @@ namespace IxsaRen.ProjectCost.AddIn
             {
                 using (var da = new DataAccess(UseDatabase.System, Dex.AdminUserId, Dex.AdminPassword))
                 {
-                    using (var cmd = da.CreateSqlCommand(Resources.SqlUsers_GetPasswordControlSettings))
+                    using (var cmd = da.CreateSqlCommand(Sql.Resources.SqlUsers_GetPasswordControlSettings))
                     {
                         cmd.AddString("@AdminSqlName", 80, Dex.AdminSqlName);
                         cmd.AddInt("@PasswordExpireDays");
@@ -337,8 +337,8 @@ namespace IxsaRen.ProjectCost.AddIn
             {
                 using (var da = new DataAccess(UseDatabase.System, Dex.AdminUserId, Dex.AdminPassword))
                 {
-                    using (var cmd = da.CreateSqlCommand(fromImport ? Resources.SqlUsers_GetTransferUsers_Import
-                                                                : Resources.SqlUsers_GetTransferUsers))
+                    using (var cmd = da.CreateSqlCommand(fromImport ? Sql.Resources.SqlUsers_GetTransferUsers_Import
+                                                                : Sql.Resources.SqlUsers_GetTransferUsers))
                     {
                         using (var rdr = cmd.ExecuteReader())
                         {
@@ -401,7 +401,7 @@ namespace IxsaRen.ProjectCost.AddIn
             {
                 using (var da = new DataAccess(UseDatabase.System, Dex.AdminUserId, Dex.AdminPassword))
                 {
-                    using (var cmd = da.CreateSqlCommand(Resources.SqlUsers_GetTransferUsers_ImportDelete))
+                    using (var cmd = da.CreateSqlCommand(Sql.Resources.SqlUsers_GetTransferUsers_ImportDelete))
                     {
                         cmd.ExecuteNonQuery();
                     }
@@ -421,7 +421,7 @@ namespace IxsaRen.ProjectCost.AddIn
             {
                 using (var da = new DataAccess(UseDatabase.System, Dex.AdminUserId, Dex.AdminPassword))
                 {
-                    using (var cmd = da.CreateSqlCommand(Resources.SqlUsers_SavePasswordControlSettings))
+                    using (var cmd = da.CreateSqlCommand(Sql.Resources.SqlUsers_SavePasswordControlSettings))
                     {
                         cmd.AddInt("@PasswordExpireDays", passwordExpireDays);
                         cmd.AddShort("@PasswordMinimumLength", passwordMinimumLength);
@@ -449,7 +449,7 @@ namespace IxsaRen.ProjectCost.AddIn
             {
                 using (var da = new DataAccess(UseDatabase.System, sqlUserId, sqlPassword))
                 {
-                    using (var cmd = da.CreateSqlCommand(Resources.SqlUsers_IsSysAdmin))
+                    using (var cmd = da.CreateSqlCommand(Sql.Resources.SqlUsers_IsSysAdmin))
                     {
                         return (bool)cmd.ExecuteScalar();
                     }
@@ -470,7 +470,7 @@ namespace IxsaRen.ProjectCost.AddIn
             {
                 using (var da = new DataAccess(UseDatabase.System, Dex.AdminUserId, Dex.AdminPassword))
                 {
-                    using (var cmd = da.CreateSqlCommand(Resources.SqlUsers_KillUserSessions))
+                    using (var cmd = da.CreateSqlCommand(Sql.Resources.SqlUsers_KillUserSessions))
                     {
                         cmd.AddString("@SqlUserID", 128, sqlUserId);
                         return (bool)cmd.ExecuteScalar();
@@ -500,7 +500,7 @@ namespace IxsaRen.ProjectCost.AddIn
 
                 using (var da = new DataAccess(UseDatabase.System, Dex.AdminUserId, Dex.AdminPassword))
                 {
-                    using (var cmd = da.CreateSqlCommand(Resources.SqlUsers_LoginExists))
+                    using (var cmd = da.CreateSqlCommand(Sql.Resources.SqlUsers_LoginExists))
                     {
                         cmd.AddString("@LoginName", 128, loginName);
                         result = (bool)cmd.ExecuteScalar();
@@ -525,7 +525,7 @@ namespace IxsaRen.ProjectCost.AddIn
             {
                 using (var da = new DataAccess(UseDatabase.System, Dex.AdminUserId, Dex.AdminPassword))
                 {
-                    using (var cmd = da.CreateSqlCommand(Resources.SqlUsers_GetUserInUse))
+                    using (var cmd = da.CreateSqlCommand(Sql.Resources.SqlUsers_GetUserInUse))
                     {
                         cmd.AddString("@UserID", 15, userId);
                         return (bool)cmd.ExecuteScalar();
@@ -549,7 +549,7 @@ namespace IxsaRen.ProjectCost.AddIn
             {
                 using (var da = new DataAccess(UseDatabase.System, Dex.AdminUserId, Dex.AdminPassword))
                 {
-                    using (var cmd = da.CreateSqlCommand(Resources.SqlUsers_GetUserCompanies))
+                    using (var cmd = da.CreateSqlCommand(Sql.Resources.SqlUsers_GetUserCompanies))
                     {
                         // A fixed version passes 14 as @ProductVersion1 and 1 as @ProductVersion2.
                         // The build and revision parts are not sent.

@@ -95,6 +95,11 @@ namespace IxsaRen.ProjectCost.AddIn
             }
         }
 
+        internal TemplateForm()
+        {
+            InitializeComponent();
+        }
+
         //Methods
         internal void CancelChanges()
         {

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using IxsaRen.ProjectCost.AddIn.Properties;
 using IxsaRen.ProjectCost.Shared.Extensions;
 using IxsaRen.ProjectCost.AddIn.Forms.OrganizationSetup;
+using IxsaRen.ProjectCost.AddIn.Forms.UserSetup;
 using IxsaRen.ProjectCost.Dynamics;
 
 namespace IxsaRen.ProjectCost.AddIn.OrganizationSetup

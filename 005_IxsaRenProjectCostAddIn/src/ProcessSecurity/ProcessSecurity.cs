@@ -76,10 +76,10 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
                 securityType = SecurityType.None;
             }
 
-            using (var dataAccess = new DataAccess(dbType: UseDatabase.Company))
+            using (var dataAccess = new DataAccess(useDatabase: UseDatabase.Company))
             {
                 using (var command = dataAccess.CreateSqlCommand(
-                        commandText: Sql.ProcessSecurity_CopySecurity))
+                        sqlStatement: Sql.ProcessSecurity_CopySecurity))
                 {
                     command.AddInt("@SourceNumber", fromNodeNumber);
                     command.AddInt("@DestinationNumber", toNodeNumber);
@@ -118,10 +118,10 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
 
             var security = new List<ProcessEffectiveSecurity>();
 
-            using (var dataAccess = new DataAccess(dbType: UseDatabase.Company))
+            using (var dataAccess = new DataAccess(useDatabase: UseDatabase.Company))
             {
                 using (var command = dataAccess.CreateSqlCommand(
-                        commandText: Sql.ProcessSecurity_GetEffectiveSecurity))
+                        sqlStatement: Sql.ProcessSecurity_GetEffectiveSecurity))
                 {
                     // Exactly one of the user and role parameters carries the item and the other
                     // gets an empty string, chosen by securityType.
@@ -139,11 +139,11 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
                         {
                             var processEffectiveSecurity = new ProcessEffectiveSecurity(
                                     taskLevel         : reader.GetShort ("TaskLevel"),
-                                    masterProjectID   : reader.GetString("MasterProjectID"),
-                                    projectID         : reader.GetString("ProjectID"),
-                                    taskID            : reader.GetString("TaskID"),
-                                    securityUserID    : reader.GetString("SecurityUserID"),
-                                    securityRoleID    : reader.GetString("SecurityRoleID"),
+                                    masterProjectId   : reader.GetString("MasterProjectID"),
+                                    projectId         : reader.GetString("ProjectID"),
+                                    taskId            : reader.GetString("TaskID"),
+                                    securityUserId    : reader.GetString("SecurityUserID"),
+                                    securityRoleId    : reader.GetString("SecurityRoleID"),
                                     securityLevel     : reader.GetShort ("SecurityLevel"));
 
                             security.Add(processEffectiveSecurity);
@@ -164,10 +164,10 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
         {
             var nodes = new List<ProcessSecurityNode>();
 
-            using (var dataAccess = new DataAccess(dbType: UseDatabase.Company))
+            using (var dataAccess = new DataAccess(useDatabase: UseDatabase.Company))
             {
                 using (var command = dataAccess.CreateSqlCommand(
-                        commandText: Sql.ProcessSecurity_GetNodeChildren))
+                        sqlStatement: Sql.ProcessSecurity_GetNodeChildren))
                 {
                     command.AddInt("@ParentNodeNumber", parentNodeNumber);
                     // Project statuses map to codes 1 to 4 (open, closed, quote, template). Task
@@ -215,10 +215,10 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
                             var node = new ProcessSecurityNode(
                                     nodeType         : reader.GetShort ("NodeType"),
                                     nodeNumber       : reader.GetInt   ("NodeNumber"),
-                                    projectID        : reader.GetString("ProjectID"),
-                                    taskID           : reader.GetString("TaskID"),
-                                    nodeDescription  : reader.GetString("NodeDescription"),
-                                    isMasterProject  : reader.GetBoolean("IsMasterProject"),
+                                    projectId        : reader.GetString("ProjectID"),
+                                    taskId           : reader.GetString("TaskID"),
+                                    description  : reader.GetString("NodeDescription"),
+                                    masterProject  : reader.GetBoolean("IsMasterProject"),
                                     hasChildren      : reader.GetBoolean("HasChildren"),
                                     sequence         : reader.GetShort("Sequence"));
 
@@ -253,10 +253,10 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
 
             var nodeSecurity = new List<NodeSecurity>();
 
-            using (var dataAccess = new DataAccess(dbType: UseDatabase.Company))
+            using (var dataAccess = new DataAccess(useDatabase: UseDatabase.Company))
             {
                 using (var command = dataAccess.CreateSqlCommand(
-                        commandText: Sql.ProcessSecurity_GetNodeSecurity))
+                        sqlStatement: Sql.ProcessSecurity_GetNodeSecurity))
                 {
                     command.AddShort("@SecurityType", (Int16) securityType);
                     command.AddString("@SecurityItem", 20, securityItem);
@@ -317,10 +317,10 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
                         message: "Required parameter missing");
             }
 
-            using (var dataAccess = new DataAccess(dbType: UseDatabase.Company))
+            using (var dataAccess = new DataAccess(useDatabase: UseDatabase.Company))
             {
                 using (var command = dataAccess.CreateSqlCommand(
-                        commandText: Sql.ProcessSecurity_SaveNodeSecurity))
+                        sqlStatement: Sql.ProcessSecurity_SaveNodeSecurity))
                 {
                     command.AddString("@SecurityUserID", 15,
                             securityType == SecurityType.User ? securityItem : String.Empty);
@@ -345,10 +345,10 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
         {
             ProcessSecurity.OnUpdateSecurityProgressChanged(UpdateSecurityState.NotRunning);
 
-            var dataAccess = new DataAccess(dbType: UseDatabase.Company, readerConnection: true);
+            var dataAccess = new DataAccess(useDatabase: UseDatabase.Company, useAsync: true);
 
             var command = dataAccess.CreateSqlCommand(
-                commandText: "exec [dbo].[pcsUpdateProcessSecurity] @ReturnCode out;");
+                sqlStatement: "exec [dbo].[pcsUpdateProcessSecurity] @ReturnCode out;");
 
             // Zero means no timeout, because a full rebuild can run for longer than the default 30
             // seconds.
@@ -507,10 +507,10 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
         /// </summary>
         private static Boolean CreateLock()
         {
-            using (var dataAccess = new DataAccess(dbType: UseDatabase.System))
+            using (var dataAccess = new DataAccess(useDatabase: UseDatabase.System))
             {
                 using (var command = dataAccess.CreateSqlCommand(
-                        commandText: Sql.UpdateSecurity_BeginUpdating))
+                        sqlStatement: Sql.Resources.UpdateSecurity_BeginUpdating))
                 {
                     command.AddString(
                             "@SystemKey", 15, Resources.UserDefined_SystemKey);
@@ -532,10 +532,10 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
 
         private static void DeleteLock()
         {
-            using (var dataAccess = new DataAccess(dbType: UseDatabase.System))
+            using (var dataAccess = new DataAccess(useDatabase: UseDatabase.System))
             {
                 using (var command = dataAccess.CreateSqlCommand(
-                        commandText: Sql.UpdateSecurity_EndUpdating))
+                        sqlStatement: Sql.Resources.UpdateSecurity_EndUpdating))
                 {
                     command.AddString(
                             "@SystemKey", 15, Resources.UserDefined_SystemKey);
@@ -565,7 +565,7 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
                     ProcessSecurity.processSecurityTotalCount = 0;
 
                     ProcessSecurity.UpdateSecurityProgress = new UpdateSecurityProgress(
-                            isFailed: false);
+                            failed: false);
 
                     break;
                 }
@@ -574,13 +574,13 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
                 {
                     progress = new UpdateSecurityProgress(
                             totalCount    : ProcessSecurity.processSecurityTotalCount,
-                            completeCount : ProcessSecurity.processSecurityCompletedCount,
-                            isCompleted   : false);
+                            completedCount : ProcessSecurity.processSecurityCompletedCount,
+                            completed   : false);
 
                     ProcessSecurity.UpdateSecurityProgress = new UpdateSecurityProgress(
                             totalCount    : ProcessSecurity.processSecurityTotalCount,
-                            completeCount : ProcessSecurity.processSecurityCompletedCount,
-                            isCompleted   : false);
+                            completedCount : ProcessSecurity.processSecurityCompletedCount,
+                            completed   : false);
 
                     break;
                 }
@@ -591,27 +591,27 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
                     // example 250 of 250, even if the last progress message showed less.
                     progress = new UpdateSecurityProgress(
                             totalCount    : ProcessSecurity.processSecurityTotalCount,
-                            completeCount : ProcessSecurity.processSecurityTotalCount,
-                            isCompleted   : true);
+                            completedCount : ProcessSecurity.processSecurityTotalCount,
+                            completed   : true);
 
                     ProcessSecurity.processSecurityCompletedCount = 0;
                     ProcessSecurity.processSecurityTotalCount = 0;
 
                     ProcessSecurity.UpdateSecurityProgress = new UpdateSecurityProgress(
-                            isFailed: false);
+                            failed: false);
 
                     break;
                 }
 
                 case UpdateSecurityState.Failed:
                 {
-                    progress = new UpdateSecurityProgress(isFailed: true);
+                    progress = new UpdateSecurityProgress(failed: true);
 
                     ProcessSecurity.processSecurityCompletedCount = 0;
                     ProcessSecurity.processSecurityTotalCount = 0;
 
                     ProcessSecurity.UpdateSecurityProgress = new UpdateSecurityProgress(
-                            isFailed: true);
+                            failed: true);
 
                     break;
                 }
@@ -632,9 +632,9 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
         {
             try
             {
-                using (var dataAccess = new DataAccess(dbType: UseDatabase.Company))
+                using (var dataAccess = new DataAccess(useDatabase: UseDatabase.Company))
                 using (var command = dataAccess.CreateSqlCommand(
-                        commandText: Sql.ProcessSecurity_RemoveOrphanedSecurity))
+                        sqlStatement: Sql.Resources.ProcessSecurity_RemoveOrphanedSecurity))
                 {
                     command.ExecuteNonQuery();
                 }
@@ -649,9 +649,9 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
         {
             try
             {
-                using (var dataAccess = new DataAccess(dbType: UseDatabase.Company))
+                using (var dataAccess = new DataAccess(useDatabase: UseDatabase.Company))
                 using (var command = dataAccess.CreateSqlCommand(
-                    commandText: @"update z99300 set zChangesMade = 1;"))
+                    sqlStatement: @"update z99300 set zChangesMade = 1;"))
                 {
                     command.ExecuteNonQuery();
                     return true;
@@ -667,9 +667,9 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
         {
             try
             {
-                using (var dataAccess = new DataAccess(dbType: UseDatabase.Company))
+                using (var dataAccess = new DataAccess(useDatabase: UseDatabase.Company))
                 using (var command = dataAccess.CreateSqlCommand(
-                        commandText: @"truncate table z99330;"))
+                        sqlStatement: @"truncate table z99330;"))
                 {
                     command.ExecuteNonQuery();
                     return true;

@@ -2,12 +2,13 @@ using IxsaRen.ProjectCost.DexAssembly.AdvancedSecurity;
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Shell;
-using IxsaRen.ProjectCost.AddIn.Properties;
 using IxsaRen.ProjectCost.Dynamics;
 using IxsaRen.ProjectCost.Shared.Extensions;
 
 namespace IxsaRen.ProjectCost.AddIn.ProjectSecurity
 {
+    using IxsaRen.ProjectCost.AddIn.Properties;
+
    #region ProjectSecurity
    static class ProjectSecurity
    {
@@ -311,7 +312,7 @@ namespace IxsaRen.ProjectCost.AddIn.ProjectSecurity
       static bool CreateLock()
       {
          using (var dataAccess = new DataAccess(UseDatabase.System))
-         using (var sqlCommand = dataAccess.CreateSqlCommand(Sql.UpdateSecurity_BeginUpdating))
+         using (var sqlCommand = dataAccess.CreateSqlCommand(Sql.Resources.UpdateSecurity_BeginUpdating))
          {
             sqlCommand.AddString("@SystemKey", 15, Resources.UserDefined_SystemKey);
             sqlCommand.AddString("@SecurityTypeKey", 255, Resources.UpdatingProjectSecurityKey);
@@ -328,7 +329,7 @@ namespace IxsaRen.ProjectCost.AddIn.ProjectSecurity
       static void DeleteLock()
       {
          using (var dataAccess = new DataAccess(UseDatabase.System))
-         using (var sqlCommand = dataAccess.CreateSqlCommand(Sql.UpdateSecurity_EndUpdating))
+         using (var sqlCommand = dataAccess.CreateSqlCommand(Sql.Resources.UpdateSecurity_EndUpdating))
          {
             sqlCommand.AddString("@SystemKey", 15, Resources.UserDefined_SystemKey);
             sqlCommand.AddString("@SecurityTypeKey", 255, Resources.UpdatingProjectSecurityKey);
@@ -390,7 +391,7 @@ namespace IxsaRen.ProjectCost.AddIn.ProjectSecurity
          try
          {
             using (var dataAccess = new DataAccess(UseDatabase.Company))
-            using (var sqlCommand = dataAccess.CreateSqlCommand(Sql.ProjectSecurity_RemoveOrphanedSecurity))
+            using (var sqlCommand = dataAccess.CreateSqlCommand(Sql.Resources.ProjectSecurity_RemoveOrphanedSecurity))
                sqlCommand.ExecuteNonQuery();
          }
          catch (Exception ex)

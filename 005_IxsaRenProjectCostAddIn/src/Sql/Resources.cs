@@ -209,6 +209,22 @@ namespace IxsaRen.ProjectCost.AddIn
             }
         }
 
+        internal static string Organization_GetEmployees
+        {
+            get
+            {
+                return ResourceManager.GetString("Organization_GetEmployees", Resources.resourceCulture);
+            }
+        }
+
+        internal static string EmployeeMaster_GetEmployees
+        {
+            get
+            {
+                return ResourceManager.GetString("EmployeeMaster_GetEmployees", Resources.resourceCulture);
+            }
+        }
+
         internal static string Organization_GetUsers
         {
             get

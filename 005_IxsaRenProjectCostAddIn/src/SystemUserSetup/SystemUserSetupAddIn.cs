@@ -98,7 +98,7 @@ namespace IxsaRen.ProjectCost.AddIn.SystemUserSetup
                         {
                             using (DataAccess access = new DataAccess(UseDatabase.System))
                             {
-                                using (SqlCommand command = access.CreateSqlCommand(Resources.GPAddIn_AdminUserExists))
+                                using (SqlCommand command = access.CreateSqlCommand(Sql.Resources.GPAddIn_AdminUserExists))
                                 {
                                     command.AddString("@AdminSqlName", 128, Dex.AdminSqlName);
 

@@ -18,7 +18,7 @@ namespace IxsaRen.ProjectCost.AddIn.Tables
             TableName = "pcEmployeeMaster";
             TablePhysicalName = "pc00400";
 
-            dataAccess = new DataAccess(UseDatabase.Company);
+            DataAccess = new DataAccess(UseDatabase.Company);
             Sort = DexRowId;
         }
 
@@ -27,9 +27,9 @@ namespace IxsaRen.ProjectCost.AddIn.Tables
             // Clone copies only the schema, so the result starts empty and keeps the table's
             // column types.
             var table = TableSchema.Clone();
-            using (var cmd = dataAccess.Connection.CreateCommand())
+            using (var cmd = DataAccess.Connection.CreateCommand())
             {
-                cmd.SetSqlStatement(Resources.EmployeeMaster_GetEmployees);
+                cmd.SetSqlStatement(Sql.Resources.EmployeeMaster_GetEmployees);
                 // The user id parameter is declared as a 15-character string.
                 cmd.AddString("@UserID", 15, userId);
                 using (var adapter = new SqlDataAdapter(cmd))

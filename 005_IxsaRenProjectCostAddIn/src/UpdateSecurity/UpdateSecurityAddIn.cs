@@ -87,7 +87,7 @@ namespace IxsaRen.ProjectCost.AddIn.UpdateSecurity
             get
             {
                 using (var dataAccess = new DataAccess(UseDatabase.System))
-                using (var command = dataAccess.CreateSqlCommand(Sql.UpdateSecurity_IsUpdatingAny))
+                using (var command = dataAccess.CreateSqlCommand(Sql.Resources.UpdateSecurity_IsUpdatingAny))
                 {
                     command.AddString("@SystemKey", 15, Resources.UserDefined_SystemKey);
                     command.AddString("@ProcessSecurityTypeKey", 255, Resources.UpdatingProcessSecurityKey);
@@ -175,7 +175,7 @@ namespace IxsaRen.ProjectCost.AddIn.UpdateSecurity
         private bool CreateLock()
         {
             using (var dataAccess = new DataAccess(UseDatabase.System))
-            using (var command = dataAccess.CreateSqlCommand(Sql.UpdateSecurity_BeginUpdatingAll))
+            using (var command = dataAccess.CreateSqlCommand(Sql.Resources.UpdateSecurity_BeginUpdatingAll))
             {
                 command.AddString("@SystemKey", 15, Resources.UserDefined_SystemKey);
                 command.AddString("@ProcessSecurityTypeKey", 255, Resources.UpdatingProcessSecurityKey);

@@ -3,12 +3,13 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using Microsoft.Dexterity.Shell;
-using IxsaRen.ProjectCost.AddIn.Properties;
 using IxsaRen.ProjectCost.Shared;
 using IxsaRen.ProjectCost.Shared.Extensions;
 
 namespace IxsaRen.ProjectCost.AddIn.UserSecurity
 {
+	using IxsaRen.ProjectCost.AddIn.Properties;
+
 	internal static class UserSecurity
 	{
 		#region Events
@@ -344,7 +345,7 @@ namespace IxsaRen.ProjectCost.AddIn.UserSecurity
 		{
 			// Only 1 person can successfully call this stored procedure to get the lock.
 			using (DataAccess connection = new DataAccess(UseDatabase.System))
-			using (SqlCommand command = connection.CreateSqlCommand(Sql.UpdateSecurity_BeginUpdating))
+			using (SqlCommand command = connection.CreateSqlCommand(Sql.Resources.UpdateSecurity_BeginUpdating))
 			{
 				command.AddString("@SystemKey", 15, Resources.UserDefined_SystemKey);
 				command.AddString("@SecurityTypeKey", 255, Resources.UpdatingUserSecurityKey);
@@ -360,7 +361,7 @@ namespace IxsaRen.ProjectCost.AddIn.UserSecurity
 		private static void DeleteLock()
 		{
 			using (DataAccess connection = new DataAccess(UseDatabase.System))
-			using (SqlCommand command = connection.CreateSqlCommand(Sql.UpdateSecurity_EndUpdating))
+			using (SqlCommand command = connection.CreateSqlCommand(Sql.Resources.UpdateSecurity_EndUpdating))
 			{
 				command.AddString("@SystemKey", 15, Resources.UserDefined_SystemKey);
 				command.AddString("@SecurityTypeKey", 255, Resources.UpdatingUserSecurityKey);

@@ -38,8 +38,29 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.AttachmentViewer
         internal void GetAttachments(int transactionNumber, bool editable)
         {
             TransactionNumberLabel.Text = $"Transaction: {transactionNumber}";
-            var attachments = Attachments.GetAttachmentList(transactionNumber);
+            ShowAttachments(Attachments.GetAttachmentList(transactionNumber), editable);
+        }
 
+        /// <summary>
+        /// Lists the attachments of the transactions under a Create Payables parent node.
+        /// </summary>
+        internal void GetAttachmentsForCreatePayables(string userId, int parentNodeNumber, string nodeDescription, bool editable)
+        {
+            TransactionNumberLabel.Text = nodeDescription;
+            ShowAttachments(Attachments.GetAttachmentListForCreatePayables(userId, parentNodeNumber), editable);
+        }
+
+        /// <summary>
+        /// Empties the list when the host window shows no transaction.
+        /// </summary>
+        internal void Clear()
+        {
+            TransactionNumberLabel.Text = string.Empty;
+            AttachmentsDataGrid.Rows.Clear();
+        }
+
+        private void ShowAttachments(System.Collections.Generic.List<Attachment> attachments, bool editable)
+        {
             AttachmentsDataGrid.Rows.Clear();
             // Turned off so the grid has no blank new row at the end that would carry no Tag.
             AttachmentsDataGrid.AllowUserToAddRows = false;

@@ -22,10 +22,10 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.AttachmentViewer
 
             try
             {
-                using (var db = new Tables.DataAccess(Tables.UseDatabase.Company))
+                using (var db = new DataAccess(UseDatabase.Company))
                 using (var cmd = db.Connection.CreateCommand())
                 {
-                    cmd.SetSqlStatement(Sql.Resources.AttachmentViewer_GetAttachmentList);
+                    cmd.SetSqlStatement(Sql.Resources.AttachmentViewer_GetAttachmentListByTransaction);
                     cmd.AddInt("@TransactionNumber", transactionNumber);
 
                     using (var reader = cmd.ExecuteReader())
@@ -50,6 +50,38 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.AttachmentViewer
         }
 
         /// <summary>
+        /// The attachments of every transaction under a Create Payables parent node of a user.
+        /// </summary>
+        public static List<Attachment> GetAttachmentListForCreatePayables(string userId, int parentNodeNumber)
+        {
+            var attachments = new List<Attachment>();
+
+            try
+            {
+                using (var db = new DataAccess(UseDatabase.Company))
+                using (var cmd = db.CreateSqlCommand(Sql.Resources.AttachmentViewer_GetAttachmentListForCreatePayables))
+                {
+                    cmd.AddString("@UserID", 15, userId);
+                    cmd.AddInt("@ParentNodeNumber", parentNodeNumber);
+
+                    using (var reader = cmd.ExecuteReader())
+                    {
+                        while (reader.Read())
+                        {
+                            attachments.Add(new Attachment { TransactionNumber = reader.GetInt("TransactionNumber"), Number = reader.GetShort("AttachmentNumber"), Name = reader.GetString("AttachmentName"), Type = reader.GetString("AttachmentType"), Size = reader.GetInt("AttachmentSize") });
+                        }
+                    }
+                }
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message);
+            }
+
+            return attachments;
+        }
+
+        /// <summary>
         /// Returns null when no row matches or the query fails; callers treat null as no data.
         /// </summary>
         public static byte[] GetAttachmentData(Attachment attachment)
@@ -58,7 +90,7 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.AttachmentViewer
 
             try
             {
-                using (var db = new Tables.DataAccess(Tables.UseDatabase.Company))
+                using (var db = new DataAccess(UseDatabase.Company))
                 using (var cmd = db.Connection.CreateCommand())
                 {
                     cmd.SetSqlStatement(Sql.Resources.AttachmentViewer_GetAttachmentData);
@@ -90,7 +122,7 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.AttachmentViewer
         {
             try
             {
-                using (var db = new Tables.DataAccess(Tables.UseDatabase.Company))
+                using (var db = new DataAccess(UseDatabase.Company))
                 using (var cmd = db.Connection.CreateCommand())
                 {
                     cmd.SetSqlStatement(Sql.Resources.AttachmentViewer_DeleteAttachment);

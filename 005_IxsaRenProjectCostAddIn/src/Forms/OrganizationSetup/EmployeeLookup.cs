@@ -64,7 +64,7 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.OrganizationSetup
                     {
                         using (SqlCommand cmd = da.Connection.CreateCommand())
                         {
-                            cmd.SetSqlStatement(Resources.Organization_GetEmployees, Dex.SystemDatabase);
+                            cmd.SetSqlStatement(Sql.Resources.Organization_GetEmployees, Dex.SystemDatabase);
 
                             using (SqlDataReader reader = cmd.ExecuteReader())
                             {

@@ -113,7 +113,7 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.TaskLookup
 
             try
             {
-                results = new GetTasks(GPAddIn.Dex.UserId, ProjectId, OpenTaskOnly, AllowedCostCategories, MinimumSecurityLevel, SecurityType);
+                results = new GetTasks(Dex.UserId, ProjectId, OpenTaskOnly, AllowedCostCategories, MinimumSecurityLevel, SecurityType);
             }
             catch (Exception ex)
             {

@@ -294,5 +294,19 @@ namespace IxsaRen.ProjectCost.Shared.Extensions
         {
             return sqlCommand.Parameters[name].Value == DBNull.Value ? null : (string)sqlCommand.Parameters[name].Value;
         }
+
+        public static void SetSqlStatement(this SqlCommand sqlCommand, string sqlStatement)
+        {
+            sqlCommand.CommandText = sqlStatement;
+            sqlCommand.CommandType = CommandType.Text;
+        }
+
+        /// <summary>
+        /// Every literal "[DYNAMICS]" is replaced by the system database name.
+        /// </summary>
+        public static void SetSqlStatement(this SqlCommand sqlCommand, string sqlStatement, string systemDatabaseName)
+        {
+            SetSqlStatement(sqlCommand, sqlStatement.Replace("[DYNAMICS]", string.Format("[{0}]", systemDatabaseName)));
+        }
     }
 }

@@ -12,7 +12,7 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.UserSetup
     #endregion Usings
 
     [ProjectCostShowHelp(false)]
-    internal class UserLookup : Microsoft.Dexterity.Shell.DexUIForm
+    internal class CompanyUserLookup : Microsoft.Dexterity.Shell.DexUIForm
     {
         #region Fields
 
@@ -43,7 +43,7 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.UserSetup
         private void InitializeComponent()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UserLookup));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CompanyUserLookup));
             this.Lookup_Scroll = new System.Windows.Forms.DataGridView();
             this.UserID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.UserName = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -138,7 +138,7 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.UserSetup
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.MinimumSize = new System.Drawing.Size(484, 330);
-            this.Name = "UserLookup";
+            this.Name = "CompanyUserLookup";
             this.ShowInTaskbar = false;
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Auto;
             this.StatusArea = false;
@@ -155,7 +155,7 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.UserSetup
 
         #region Constructors
 
-        internal UserLookup()
+        internal CompanyUserLookup()
         {
             this.InitializeComponent();
 
@@ -165,6 +165,23 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.UserSetup
         }
 
         #endregion Constructors
+
+        /// <summary>
+        /// Shows the lookup over the owner; returns the chosen user ID, or an empty string when
+        /// cancelled.
+        /// </summary>
+        internal static string Open(IWin32Window ownerWindow, string userId)
+        {
+            using (CompanyUserLookup lookup = new CompanyUserLookup())
+            {
+                lookup.Tag = userId;
+                if (lookup.ShowDialog(ownerWindow) == DialogResult.OK)
+                {
+                    return lookup.Tag as string ?? string.Empty;
+                }
+                return string.Empty;
+            }
+        }
 
         #region Event Handlers
 
@@ -176,7 +193,7 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.UserSetup
 
         private void UserLookup_Load(object sender, EventArgs e)
         {
-            using (UserMasterTable users = new UserMasterTable())
+            using (CompanyUserMasterTable users = new CompanyUserMasterTable())
             {
                 users.Sort = "zUserID";
                 // remove any filtering that has occurred previous visits
