@@ -52,6 +52,12 @@ namespace IxsaRen.Common.Registration
         {
             get { return null; }
         }
+
+        /// <summary>Why the document was refused.</summary>
+        public string ErrorId
+        {
+            get { return "NotVerified"; }
+        }
     }
 }
 
@@ -70,6 +76,20 @@ namespace IxsaRen.Common.Registration.Version1
         public int VersionMinor { get; set; }
 
         public DateTime? ExpirationDate { get; set; }
+
+        public DateTime? RenewalDate { get; set; }
+
+        public string SerialNumber { get; set; }
+
+        public string RegisteredTo { get; set; }
+
+        public int AddonFlags { get; set; }
+
+        public int Reserved { get; set; }
+
+        public string RtfDisclaimer { get; set; }
+
+        public string HtmlDisclaimer { get; set; }
 
         public List<string> RegisteredModules { get; set; } = new List<string>();
 

@@ -64,7 +64,7 @@ namespace IxsaRen.ProjectCost.Dynamics
         internal static Color GetDexColor(DexBridge.DexColorNames name)
         {
             // A default Color is all zero, so it comes out transparent black.
-            return (DexBridge.GetDexColor != null) ? DexBridge.GetDexColor(name) : new Color();
+            return (DexBridge.Colors.GetDexColor != null) ? DexBridge.Colors.GetDexColor(name) : new Color();
         }
 
         internal static void LogError(string scriptName, string errorMessage)

@@ -44,7 +44,6 @@ namespace IxsaRen.ProjectCost.Dynamics
         /// </summary>
         public static Func<string> GetCompanyDatabase { get; set; }
 
-        public static Func<DexColorNames, Color> GetDexColor { get; set; }
 
         public static Func<bool> GetProductFullySetup { get; set; }
 
@@ -66,5 +65,14 @@ namespace IxsaRen.ProjectCost.Dynamics
         /// The arguments are a script name and an error text, in that order.
         /// </summary>
         public static Action<string, string> LogError { get; set; }
+
+        /// <summary>
+        /// The WPF-typed callback stands in a class of its own, so the others load where WPF
+        /// is not present.
+        /// </summary>
+        public static class Colors
+        {
+            public static Func<DexColorNames, Color> GetDexColor { get; set; }
+        }
     }
 }
