@@ -261,7 +261,7 @@ namespace IxsaRen.ProjectCost.WebSuite
             {
                 using (SqlCommand command = this.CreateSqlCommand())
                 {
-                    command.SetSqlStatement(IxsaRen.ProjectCost.WebSuite.Sql.Scripts.GetPasswordControlSettings, new object[] { AppSettings.SystemDatabase });
+                    command.SetSqlStatement(IxsaRen.ProjectCost.WebSuite.Sql.Scripts.GetPasswordControlSettings, AppSettings.SystemDatabase);
                     command.AddShort("@MinimumLength");
                     command.AddShort("@MinimumNumeric");
                     command.AddShort("@MinimumPunctuation");
@@ -426,7 +426,7 @@ namespace IxsaRen.ProjectCost.WebSuite
             {
                 using (SqlCommand command = this.CreateSqlCommand())
                 {
-                    command.SetSqlStatement(IxsaRen.ProjectCost.WebSuite.Sql.Scripts.GetLogOnUserInfo, new object[] { AppSettings.SystemDatabase });
+                    command.SetSqlStatement(IxsaRen.ProjectCost.WebSuite.Sql.Scripts.GetLogOnUserInfo, AppSettings.SystemDatabase);
                     command.AddString("@UserId", 15, userId);
                     command.AddBoolean("@UpdateLogOnDate", updateLogOnDate);
                     using (SqlDataReader reader = command.ExecuteReader())

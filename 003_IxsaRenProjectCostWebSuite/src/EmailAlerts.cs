@@ -4,6 +4,7 @@ using System.Xml.Xsl;
 using IxsaRen.ProjectCost.WebSuite.DataContracts;
 using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
 using IxsaRen.ProjectCost.WebSuite.Properties;
+using IxsaRen.ProjectCost.AddIn;
 using System.IO;
 using System.Net.Mail;
 using System.Security;

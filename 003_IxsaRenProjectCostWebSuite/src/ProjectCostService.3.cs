@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Security.Cryptography;
 using System.ServiceModel;
 using IxsaRen.ProjectCost.WebSuite.DataContracts;
-using IxsaRen.ProjectCost.WebSuite.Utility;
 using IxsaRen.ProjectCost.WebSuiteCommon;
 using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
 namespace IxsaRen.ProjectCost.WebSuite

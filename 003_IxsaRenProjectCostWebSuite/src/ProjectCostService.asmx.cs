@@ -12,10 +12,6 @@ using SessionContext=IxsaRen.ProjectCost.WebSuite.DataContracts.SessionContext;
 
 namespace IxsaRen.ProjectCost.WebSuite
 {
-    [ServiceBehavior(Namespace = "http://webservice.example/WebSuite/Service/2011/07")]
-    [System.ComponentModel.DesignerCategory("Code")]
-    [AspNetCompatibilityRequirements(RequirementsMode = AspNetCompatibilityRequirementsMode.Required)]
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class ProjectCostService : IProjectCostService
     {
         #region IProjectCostService Members

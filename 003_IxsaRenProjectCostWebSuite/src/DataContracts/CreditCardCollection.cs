@@ -5,6 +5,6 @@ namespace IxsaRen.ProjectCost.WebSuite.DataContracts {
     /// <summary>
     /// Serialized as a list of CardName elements.
     /// </summary>
-    [CollectionDataContract(ItemName = "CardName", Namespace = DataContractNamespace.Namespace)]
+    [CollectionDataContract(ItemName = "CardName", Namespace = WcfNamespaces.DataContractNamespace)]
     public class CreditCardCollection : Collection<string> { }    
 }

@@ -5,7 +5,7 @@ namespace IxsaRen.ProjectCost.WebSuite.DataContracts {
     /// When AllAttachments is true, AttachmentNumbers may matter less. Both refer to
     /// TransactionNumber.
     /// </summary>
-    [DataContract(Namespace = DataContractNamespace.Namespace)]
+    [DataContract(Namespace = WcfNamespaces.DataContractNamespace)]
     public class DeleteAttachmentsCriteria {
         [DataMember]
         public bool AllAttachments { get; set; }

@@ -6,7 +6,7 @@ namespace IxsaRen.ProjectCost.WebSuite.DataContracts {
     /// Currency rate for a transaction date. String ids default to empty, and the dates and Rate
     /// keep their type defaults.
     /// </summary>
-    [DataContract(Namespace = DataContractNamespace.Namespace)]
+    [DataContract(Namespace = WcfNamespaces.DataContractNamespace)]
     public class ExchangeRate {
         public ExchangeRate() {
             CurrencyId = string.Empty;

@@ -4,7 +4,7 @@ namespace IxsaRen.ProjectCost.WebSuite.DataContracts {
     /// <summary>
     /// Picks one part of one attachment of one transaction.
     /// </summary>
-    [DataContract(Namespace = DataContractNamespace.Namespace)]
+    [DataContract(Namespace = WcfNamespaces.DataContractNamespace)]
     public class GetAttachmentPartCriteria {
         [DataMember]
         public int Number { get; set; }

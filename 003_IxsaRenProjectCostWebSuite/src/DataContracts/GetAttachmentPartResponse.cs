@@ -4,7 +4,7 @@ namespace IxsaRen.ProjectCost.WebSuite.DataContracts {
     /// <summary>
     /// Response carrying one attachment part. It is null when built from an error message.
     /// </summary>
-    [DataContract(Namespace = DataContractNamespace.Namespace)]
+    [DataContract(Namespace = WcfNamespaces.DataContractNamespace)]
     public class GetAttachmentPartResponse : Response {
         public GetAttachmentPartResponse(string message) : base(message) { }
 

@@ -4,7 +4,7 @@ namespace IxsaRen.ProjectCost.WebSuite.DataContracts {
     /// <summary>
     /// Response holding company info. On failure CompanyInfo stays null.
     /// </summary>
-    [DataContract(Namespace = DataContractNamespace.Namespace)]
+    [DataContract(Namespace = WcfNamespaces.DataContractNamespace)]
     public class GetCompanyInfoResponse : Response {
         /// <summary>
         /// Unlike some sibling responses, the failure path leaves the payload null.

@@ -6,7 +6,7 @@ namespace IxsaRen.ProjectCost.WebSuite.DataContracts {
     /// <summary>
     /// Per-day totals for a month. On failure the list is empty rather than null.
     /// </summary>
-    [DataContract(Namespace = DataContractNamespace.Namespace)]
+    [DataContract(Namespace = WcfNamespaces.DataContractNamespace)]
     public class GetMonthSummaryResponse : Response {
         public GetMonthSummaryResponse(string message) : base(message) { DaySummaries = new Collection<DaySummary>(); }
 
@@ -15,7 +15,7 @@ namespace IxsaRen.ProjectCost.WebSuite.DataContracts {
 		[DataMember]
         public Collection<DaySummary> DaySummaries { get; private set; }
 
-        [DataContract(Namespace = DataContractNamespace.Namespace)]
+        [DataContract(Namespace = WcfNamespaces.DataContractNamespace)]
         public class DaySummary {
             /// <summary>
             /// DateTime.MinValue marks a day whose date was never set.

@@ -4,7 +4,7 @@ namespace IxsaRen.ProjectCost.WebSuite.DataContracts {
     /// <summary>
     /// On failure PayGroup is a new empty object, not null.
     /// </summary>
-    [DataContract(Namespace = DataContractNamespace.Namespace)]
+    [DataContract(Namespace = WcfNamespaces.DataContractNamespace)]
     public class GetPayGroupResponse : Response {
         public GetPayGroupResponse(string message) : base(message) { PayGroup = new PayGroup();  }
 

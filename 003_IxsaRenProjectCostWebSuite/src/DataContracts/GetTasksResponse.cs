@@ -5,7 +5,7 @@ namespace IxsaRen.ProjectCost.WebSuite.DataContracts {
     /// <summary>
     /// Response holding the tasks found, or an empty list plus the failure message.
     /// </summary>
-    [DataContract(Namespace = DataContractNamespace.Namespace)]
+    [DataContract(Namespace = WcfNamespaces.DataContractNamespace)]
     public class GetTasksResponse : Response {
         /// <summary>
         /// Failure path: Tasks is set to an empty collection rather than left null.

@@ -4,7 +4,7 @@ namespace IxsaRen.ProjectCost.WebSuite.DataContracts {
     /// <summary>
     /// Flags for the optional modules that are turned on. All of them default to false.
     /// </summary>
-    [DataContract(Namespace = DataContractNamespace.Namespace)]
+    [DataContract(Namespace = WcfNamespaces.DataContractNamespace)]
     public class RegisteredModules {
         public RegisteredModules() { }
 

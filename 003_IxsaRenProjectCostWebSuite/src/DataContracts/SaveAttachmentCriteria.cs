@@ -4,7 +4,7 @@ namespace IxsaRen.ProjectCost.WebSuite.DataContracts {
     /// <summary>
     /// Describes an attachment to store. TotalParts gives the number of parts it is split into.
     /// </summary>
-    [DataContract(Namespace = DataContractNamespace.Namespace)]
+    [DataContract(Namespace = WcfNamespaces.DataContractNamespace)]
     public class SaveAttachmentCriteria {
         [DataMember]
         public string AttachmentName { get; set; }

@@ -5,7 +5,7 @@ namespace IxsaRen.ProjectCost.WebSuite.DataContracts {
     /// A sub cost category within a CostCategory. Sequence gives its order, and the text defaults
     /// to empty.
     /// </summary>
-    [DataContract(Namespace = DataContractNamespace.Namespace)]
+    [DataContract(Namespace = WcfNamespaces.DataContractNamespace)]
     public class SubCostCategory {
         public SubCostCategory() { SubCostCategoryString = string.Empty; }
 

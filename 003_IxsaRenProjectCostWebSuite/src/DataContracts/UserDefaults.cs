@@ -5,7 +5,7 @@ namespace IxsaRen.ProjectCost.WebSuite.DataContracts {
     /// Per-user preferences. The constructor sets an empty company, last-used company, month view
     /// and a Sunday week start. When deserialized, the constructor does not run.
     /// </summary>
-    [DataContract(Namespace = DataContractNamespace.Namespace)]
+    [DataContract(Namespace = WcfNamespaces.DataContractNamespace)]
     public class UserDefaults {
         public UserDefaults() {
             DefaultCompany = string.Empty;
