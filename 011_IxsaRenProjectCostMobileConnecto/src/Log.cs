@@ -44,6 +44,16 @@ namespace IxsaRen.ProjectCost.MobileConnector
             Write(true, Category, message, exception, null, null);
         }
 
+        internal static void Warn(string message, string key)
+        {
+            Write(true, Category, message, null, key, null);
+        }
+
+        internal static void Warn(string message, Exception exception, string key)
+        {
+            Write(true, Category, message, exception, key, null);
+        }
+
         internal static void Warn(string message, Exception exception, string key, string logOnUserId)
         {
             Write(true, Category, message, exception, key, logOnUserId);

@@ -261,7 +261,7 @@ namespace IxsaRen.ProjectCost.MobileConnector
 
                             if (saveExpenseTransactionRequest.ChangedAttachments != null && saveExpenseTransactionRequest.ChangedAttachments.Count > 0)
                             {
-                                ChangeAttachmentsResponse changeAttachmentsResponse =
+                                Response changeAttachmentsResponse =
                                     ChangeAttachments(
                                         new ChangeAttachmentsRequest()
                                         {

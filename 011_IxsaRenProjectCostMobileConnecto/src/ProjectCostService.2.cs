@@ -81,7 +81,7 @@ namespace IxsaRen.ProjectCost.MobileConnector
                                 {
                                     switch (changedAttachment.ChangeType)
                                     {
-                                        case AttachmentChangeType.Deleted:
+                                        case AttachmentChangeType.Delete:
                                             using (SqlCommand sqlCommand = dataAccess.CreateSqlCommand(Sql.Scripts.DeleteAttachment))
                                             {
                                                 sqlCommand.AddInt("@TransactionNumber", changeAttachmentsRequest.TransactionNumber);
@@ -89,7 +89,7 @@ namespace IxsaRen.ProjectCost.MobileConnector
                                                 sqlCommand.ExecuteNonQuery();
                                             }
                                             break;
-                                        case AttachmentChangeType.Updated:
+                                        case AttachmentChangeType.Update:
                                             using (SqlCommand sqlCommand = dataAccess.CreateSqlCommand(Sql.Scripts.UpdateAttachment))
                                             {
                                                 sqlCommand.AddInt("@TransactionNumber", changeAttachmentsRequest.TransactionNumber);

@@ -19,7 +19,7 @@ namespace IxsaRen.ProjectCost.MobileConnector
     [DesignerCategory("Code")]
     [ServiceBehavior(Namespace = "http://service.example/MobileConnector/Service/2015/01")]
     [ToolboxItem(false)]
-    public class ProjectCostService : IProjectCostService
+    public partial class ProjectCostService : IProjectCostService
     {
         #region IProjectCostService Members
 
@@ -234,7 +234,7 @@ namespace IxsaRen.ProjectCost.MobileConnector
 
         /// <summary>
         /// Maps the Source column to a PayCodeSource without regard to case, so "pc" and "PC" both
-        /// give ProjectCost. Any other text gives Unknown. Calling ToUpperInvariant on a null
+        /// give PC. Any other text gives None. Calling ToUpperInvariant on a null
         /// source throws, and the catch-all in GetUser then reports it.
         /// </summary>
         static PayCodeSource GetPayCodeSource(string source)
@@ -242,11 +242,11 @@ namespace IxsaRen.ProjectCost.MobileConnector
             switch (source.ToUpperInvariant())
             {
                 case "PC":
-                    return PayCodeSource.ProjectCost;
+                    return PayCodeSource.PC;
                 case "UPR":
-                    return PayCodeSource.ProjectCostPayroll;
+                    return PayCodeSource.UPR;
             }
-            return PayCodeSource.Unknown;
+            return PayCodeSource.None;
         }
 
         /// <summary>

@@ -18,11 +18,7 @@ using Version = System.Version;
 
 namespace IxsaRen.ProjectCost.MobileConnector
 {
-	[AspNetCompatibilityRequirements( RequirementsMode = AspNetCompatibilityRequirementsMode.Required )]
-	[ServiceBehavior( Namespace = "http://mobileservice.example/MobileConnector/Service/2015/01" )]
-	[DesignerCategory( "Code" )]
-	[ToolboxItem( false )]
-	public class ProjectCostService : IProjectCostService
+	public partial class ProjectCostService : IProjectCostService
 	{
 		#region SaveUserDefaults
 

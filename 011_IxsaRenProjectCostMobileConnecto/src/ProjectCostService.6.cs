@@ -23,15 +23,15 @@ namespace IxsaRen.ProjectCost.MobileConnector {
             // The sa and dynsa logins are refused by name, case-insensitively, before any database
             // work. They never reach the lockout count or a connection attempt.
             if (string.Equals(logOnRequest.UserId, "sa", StringComparison.OrdinalIgnoreCase)) {
-                return new LogOnResponse(LogOnStatus.SaNotAllowed, "SA not allowed");
+                return new LogOnResponse(LogOnStatus.UserNotAllowed, "SA not allowed");
             }
             if (string.Equals(logOnRequest.UserId, "dynsa", StringComparison.OrdinalIgnoreCase)) {
-                return new LogOnResponse(LogOnStatus.SaNotAllowed, "DYNSA not allowed");
+                return new LogOnResponse(LogOnStatus.UserNotAllowed, "DYNSA not allowed");
             }
-            // Checked after the sa/dynsa tests, so a blank user ID still gets the LogonFailed
+            // Checked after the sa/dynsa tests, so a blank user ID still gets the InvalidCredentials
             // status here rather than a lockout or connection error.
             if (string.IsNullOrWhiteSpace(logOnRequest.UserId) || string.IsNullOrWhiteSpace(logOnRequest.Password)) {
-                return new LogOnResponse(LogOnStatus.LogonFailed, "Missing User ID or Password");
+                return new LogOnResponse(LogOnStatus.InvalidCredentials, "Missing User ID or Password");
             }
             try {
                 // The session is cleared before any check, so a failed or locked-out attempt
@@ -41,7 +41,7 @@ namespace IxsaRen.ProjectCost.MobileConnector {
                 // keeps failing is blocked whichever user IDs it tries.
                 if (Lockout.LockedOut(System.Web.HttpContext.Current.Request.UserHostAddress)) {
                     Log.Warn("User Locked Out");
-                    return new LogOnResponse(LogOnStatus.CorrectPasswordRequired, "Locked out. Try again later");
+                    return new LogOnResponse(LogOnStatus.LockedOut, "Locked out. Try again later");
                 }
 
                 // Opening the DataAccess with the caller's own credentials is the password check.
@@ -53,12 +53,12 @@ namespace IxsaRen.ProjectCost.MobileConnector {
                     // fail for other reasons.
                     Lockout.CorrectPassword(System.Web.HttpContext.Current.Request.UserHostAddress);
                     var passwordRequirements = da.GetPasswordRequirements();
-                    // Passing onlyValidUsers means a login that opens the database but is not a
-                    // valid user here still gets UserNotFound. Lockout has already been reset at
+                    // The log-on date is updated, and a login that opens the database but is not a
+                    // valid user here still gets UserNotAllowed. Lockout has already been reset at
                     // this point.
-                    var logOnUser = da.GetLogOnUser(logOnRequest.UserId, onlyValidUsers: true);
+                    var logOnUser = da.GetLogOnUser(logOnRequest.UserId, updateLogOnDate: true);
                     if (logOnUser == null) {
-                        return new LogOnResponse(LogOnStatus.UserNotFound, "User not found");
+                        return new LogOnResponse(LogOnStatus.UserNotAllowed, "User not found");
                     }
                     // With no NewPassword the client gets MustChangePassword together with the
                     // password requirements, so it can prompt and retry with NewPassword filled
@@ -101,7 +101,7 @@ namespace IxsaRen.ProjectCost.MobileConnector {
                     var userCompanies = GetUserCompanies(logOnRequest.Key, logOnRequest.UserId, da.DatabaseAccess);
                     if (userCompanies.Count == 0) {
                         Log.Warn("No valid companies for this user");
-                        return new LogOnResponse(LogOnStatus.NoCompanies, "No valid companies for this user");
+                        return new LogOnResponse(LogOnStatus.NoValidCompanies, "No valid companies for this user");
                     }
                     // Picks the company flagged DefaultCompany; if none is flagged, the first in
                     // the list. The list is known to be non-empty here, so userCompanies[0] is
@@ -206,13 +206,13 @@ namespace IxsaRen.ProjectCost.MobileConnector {
                 // add to the lockout count.
                 Lockout.IncorrectPassword(System.Web.HttpContext.Current.Request.UserHostAddress);
                 Log.Warn("LogOn failed");
-                return new LogOnResponse(LogOnStatus.LogonFailed, "Log On Failed");
+                return new LogOnResponse(LogOnStatus.InvalidCredentials, "Log On Failed");
             }
             catch (MissingDatabaseAccessException mdae) {
                 Log.Warn("GetUserCompanies error", mdae);
-                // MissingDatabaseAccessException is mapped to UserNotFound, so the client handles
+                // MissingDatabaseAccessException is mapped to UserNotAllowed, so the client handles
                 // a user who has no database access the same way as an unknown user.
-                return new LogOnResponse(LogOnStatus.UserNotFound, mdae.Message);
+                return new LogOnResponse(LogOnStatus.UserNotAllowed, mdae.Message);
             }
             catch (MustChangePasswordException) {
                 Log.Write("Must change password");

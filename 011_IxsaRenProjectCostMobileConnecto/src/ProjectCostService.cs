@@ -14,10 +14,6 @@ using System.Web;
 
 namespace IxsaRen.ProjectCost.MobileConnector
 {
-	[ServiceBehavior(Namespace = "http://service.example/MobileConnector/Service/2015/01")]
-	[AspNetCompatibilityRequirements(RequirementsMode = AspNetCompatibilityRequirementsMode.Required)]
-	[ToolboxItem(false)]
-	[DesignerCategory("Code")]
 	public partial class ProjectCostService : IProjectCostService
 	{
 		public GetPayCodeRatesResponse GetPayCodeRates(GetPayCodeRatesRequest getPayCodeRatesRequest)
@@ -38,7 +34,7 @@ namespace IxsaRen.ProjectCost.MobileConnector
 				Log.Warn($"CompanyId is missing\r\n{OperationContext.Current.RequestContext.RequestMessage}");
 				return new GetPayCodeRatesResponse("CompanyId is missing");
 			}
-			if (getPayCodeRatesRequest.TransactionType == TransactionType.Unknown)
+			if (getPayCodeRatesRequest.TransactionType == TransactionType.None)
 			{
 				Log.Warn($"TransactionType is out of range; {getPayCodeRatesRequest.TransactionType}");
 				return new GetPayCodeRatesResponse($"TransactionType is out of range; {getPayCodeRatesRequest.TransactionType}");

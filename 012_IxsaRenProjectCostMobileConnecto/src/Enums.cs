@@ -284,6 +284,8 @@ namespace IxsaRen.ProjectCost.MobileConnector.DataContracts
 
         public const string DataContractNamespace = "http://timeexpense.example/MobileConnector/Types/2015/01";
 
+        public const string ProjectCostMobileConnectorTypes = DataContractNamespace;
+
         public const string ApprovalDataContractNamespace = "http://timeexpense.example/MobileConnector/Types/2015/01/Approval";
 
         public const string TimeExpenseDataContractNamespace = "http://timeexpense.example/MobileConnector/Types/2015/01/TimeExpense";
