@@ -1,0 +1,46 @@
+// Stand-in for the GP host program (the Dexterity runtime's part, no more): it creates the add-in as the host
+// does (GPAddIn, an IDexterityAddIn), calls Initialize(), opens the product's start-up form and then the product
+// form named on the command line, and runs the windows until the last one closes.
+// Usage: mono GPHost.exe <form name>, e.g. pcProcessSecuritySetup (under xvfb-run without a display).
+namespace GPHost
+{
+    using System;
+    using System.Windows.Forms;
+    using IxsaRen.ProjectCost.AddIn;
+    using Microsoft.Dexterity.Bridge;
+
+    internal static class Program
+    {
+        private const short ProductId = 232;
+
+        [STAThread]
+        private static int Main(string[] args)
+        {
+            if (args.Length != 1)
+            {
+                Console.Error.WriteLine("Usage: GPHost <form name>   e.g. GPHost pcProcessSecuritySetup");
+                return 2;
+            }
+
+            IDexterityAddIn addIn = new GPAddIn();
+            addIn.Initialize();
+
+            DictionaryRoot product = new DictionaryRoot(ProductId, false);
+            product.Forms["zProjectCostTriggers"].Open();
+
+            DictionaryForm form = product.Forms[args[0]];
+            form.OpenAfterOriginal += (s, e) => Console.WriteLine("Host form {0} opened", args[0]);
+            form.CloseAfterOriginal += (s, e) => Console.WriteLine("Host form {0} closed", args[0]);
+            form.Open();
+
+            // The add-in's windows run until the last one closes; the host form closes with them.
+            while (Application.OpenForms.Count > 0)
+            {
+                Console.WriteLine("Add-in window open: {0}", Application.OpenForms[0].Text);
+                Application.Run(Application.OpenForms[0]);
+            }
+            form.Close();
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,68 @@
+namespace Tests.AddIn
+{
+    using System.Windows.Forms;
+    using IxsaRen.ProjectCost.AddIn;
+    using Microsoft.Dexterity.Bridge;
+    using Xunit;
+    using ProjectCostApp = Microsoft.Dexterity.Applications.ProjectCost;
+
+    /// <summary>
+    /// The add-in started through GPAddIn.Initialize(), its host forms opened as the host does.
+    /// </summary>
+    public class StartTests
+    {
+        [Theory]
+        [InlineData("pcOrganizationSetup")]
+        [InlineData("pcProcessSecuritySetup")]
+        [InlineData("pcProjectSecuritySetup")]
+        [InlineData("pcUserSecuritySetup")]
+        [InlineData("pcSystemUserSetup")]
+        [InlineData("pcAttachmentViewer")]
+        public void UnregisteredProductClosesTheHostFormWithoutItsWindow(string formName)
+        {
+            DictionaryForm form = Host.Started.Forms[formName];
+
+            var messages = Host.Run(() =>
+            {
+                form.Open();
+                Assert.Empty(Application.OpenForms);
+            });
+
+            Assert.Equal(new[] { "Project Cost - Registration: Project Cost is not registered" }, messages);
+            Assert.False(form.IsOpen);
+        }
+
+        [Fact]
+        public void RegistrationWindowShowsTheLicenseAgreement()
+        {
+            var registration = ProjectCostApp.Forms.ZRegistration.Registration;
+
+            Host.Run(() =>
+            {
+                Host.Started.Forms["zRegistration"].Open();
+                registration.Open();
+                registration.Close();
+            });
+
+            Assert.StartsWith("PROJECT COST END-USER LICENSE AGREEMENT \r", registration.LocalNorritroLicenseAgreement.Value);
+        }
+
+        [Fact]
+        public void HostAsksTheAddInForTheUpdateSecurityStatus()
+        {
+            Host.Run(() => Assert.Equal(string.Empty, ProjectCostApp.Functions.GetUpdatingSecurityStatusMessage.Invoke()));
+        }
+
+        [Fact]
+        public void F1InAnAddInWindowOpensItsHelpTopic()
+        {
+            var messages = Host.Show(() => new IxsaRen.ProjectCost.AddIn.OrganizationSetup.AddEditGroup(), form =>
+            {
+                var keyDown = Message.Create(form.Handle, 0x100, (System.IntPtr)(int)Keys.F1, System.IntPtr.Zero);
+                Assert.True(Application.FilterMessage(ref keyDown));
+            });
+
+            Assert.Contains(messages, m => m.StartsWith("Help not found: File "));
+        }
+    }
+}
