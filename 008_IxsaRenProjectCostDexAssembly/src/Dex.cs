@@ -12,6 +12,7 @@ using IxsaRen.ProjectCost.DexAssembly.CreateUsersServiceSetup;
 using IxsaRen.ProjectCost.DexAssembly.MobileConnectorSetup;
 using IxsaRen.ProjectCost.DexAssembly.ReportsSetup;
 using MessageBox = System.Windows.MessageBox;
+using static IxsaRen.ProjectCost.DexAssembly.DexWindows;
 
 namespace IxsaRen.ProjectCost.DexAssembly
 {
@@ -24,26 +25,6 @@ namespace IxsaRen.ProjectCost.DexAssembly
         /// The namespaces in the current assembly.
         /// </summary>
         private static List<string>? dexAssemblyNamespaces;
-
-        /// <summary>
-        /// The advanced security maintenance window.
-        /// </summary>
-        private static AdvancedSecurityMaintenanceWindow? advancedSecurityMaintenanceWindow;
-
-        /// <summary>
-        /// The create users service setup window.
-        /// </summary>
-        private static CreateUsersServiceSetupWindow? createUsersServiceSetupWindow;
-
-        /// <summary>
-        /// The mobile connector setup window.
-        /// </summary>
-        private static MobileConnectorSetupWindow? mobileConnectorWindow;
-
-        /// <summary>
-        /// The reports setup window.
-        /// </summary>
-        private static ReportsSetupWindow? reportsSetupWindow;
 
         /// <summary>
         /// Coordinates intercepted help requests so help will appear correctly.

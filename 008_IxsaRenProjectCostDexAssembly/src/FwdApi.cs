@@ -48,3 +48,30 @@ namespace IxsaRen.ProjectCost.DexAssembly
 		public Rect NormalPosition;
 	}
 }
+
+namespace IxsaRen.ProjectCost.DexAssembly
+{
+	/// <summary>
+	/// A p/invoke point (POINT).
+	/// </summary>
+	[Serializable]
+	[StructLayoutAttribute(LayoutKind.Sequential)]
+	public struct Point
+	{
+		public int X;
+		public int Y;
+	}
+
+	/// <summary>
+	/// A p/invoke rectangle (RECT).
+	/// </summary>
+	[Serializable]
+	[StructLayoutAttribute(LayoutKind.Sequential)]
+	public struct Rect
+	{
+		public int Left;
+		public int Top;
+		public int Right;
+		public int Bottom;
+	}
+}

@@ -192,7 +192,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.Import {
                     if (dateValue.HasValue) {
                         // Any time part of a typed date is discarded.
                         dateTimeValue = dateValue.Value.Date;
-                    } else if (stringValue != null && mapping.DateFormat != DateFormat.Empty) {
+                    } else if (stringValue != null && mapping.DateFormat != DateFormat.Invalid) {
                         if (!ImportUtility.TryParseDateForSql(stringValue, mapping.DateFormat, out dateTimeValue)) {
                             dataTypeConversionError = true;
                             AddDataConversionErrorDetail(importRow, mapping.DisplayName, FieldType.Date, value);

@@ -1,5 +1,3 @@
-using Microsoft.BusinessSolutions.Dex.WPF;
-using Microsoft.Dexterity.Applications;
 using IxsaRen.Common;
 using IxsaRen.ProjectCost.DexAssembly.Extensions;
 using IxsaRen.ProjectCost.DexAssembly.Properties;

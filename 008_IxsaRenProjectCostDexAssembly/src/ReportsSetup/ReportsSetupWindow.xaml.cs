@@ -1,4 +1,3 @@
-using Microsoft.Dexterity.Bridge;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;

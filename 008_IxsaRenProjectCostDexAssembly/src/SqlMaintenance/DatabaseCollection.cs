@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Collections.ObjectModel;
 using IxsaRen.ProjectCost.DexAssembly.Extensions;
 using IxsaRen.ProjectCost.DexAssembly.SqlMaintenance;
-using IxsaRen.ProjectCost.DexAssembly.SqlMaintenance.SqlConfiguration;
 using IxsaRen.ProjectCost.DexAssembly.SqlMaintenance.SqlTables;
 #endregion
 

@@ -34,7 +34,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.SqlMaintenance
             });
         }
 
-        public void AddLine(string name, string value, bool isExtendedProperty)
+        public void AddLine(string name, string value, bool isExtendedProperty = false)
         {
             lineItems.Add(new LineItem
             {

@@ -78,7 +78,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.SqlMaintenance.SqlObjects
         /// <param name="statusMessage"><see cref="StatusMessage" /></param>
         /// <param name="detailMessage"><see cref="DetailMessage" /></param>
         /// <param name="processSteps">Results of the processing steps</param>
-        public ProcessSqlObjectResponse(Status status, string statusMessage, string detailMessage, ProcessSteps processSteps)
+        public ProcessSqlObjectResponse(Status status, string statusMessage, string detailMessage, ProcessSteps processSteps = null)
         {
             // This is the only form that takes any Status the caller passes. Despite its summary,
             // it can produce OK.

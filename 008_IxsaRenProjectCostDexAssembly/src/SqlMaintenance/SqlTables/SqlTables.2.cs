@@ -72,12 +72,12 @@ namespace IxsaRen.ProjectCost.DexAssembly.SqlMaintenance.SqlTables
                         //---<TableName><Tab><TableSqlName><Tab><Checksum>---
                         csvReader.Configuration.Delimiter = "\t";
                         csvReader.Configuration.HasHeaderRecord = false;
-                        csvReader.Configuration.TrimFields = true;
+                        csvReader.Configuration.TrimOptions = CsvHelper.Configuration.TrimOptions.Trim;
                         while (csvReader.Read())
                         {
-                            if (csvReader.CurrentRecord.Length == 3)
+                            if (csvReader.Context.Record.Length == 3)
                             {
-                                SqlTable table = new SqlTable(csvReader.CurrentRecord[0], csvReader.CurrentRecord[1], csvReader.CurrentRecord[2]);
+                                SqlTable table = new SqlTable(csvReader.Context.Record[0], csvReader.Context.Record[1], csvReader.Context.Record[2]);
                                 Tables.Add(table);
                             }
                         }

@@ -1,6 +1,6 @@
 using System;
 
-namespace IxsaRen.ProjectCost.AddIn {
+namespace IxsaRen.ProjectCost.DexAssembly {
     /// <summary>
     /// Provides progress event data
     /// </summary>
