@@ -15,7 +15,7 @@ namespace IxsaRen.ProjectCost.DxReporting.DAL
         public InitProjectCostReports() { }
 
         /// <summary>
-        /// Insert PC reports against INIT
+        /// Insert PC reports against the system database
         /// </summary>
         public Response InitializeDBReports(List<ReportItem> list)
         {
@@ -33,7 +33,7 @@ namespace IxsaRen.ProjectCost.DxReporting.DAL
                 {
                     // Each item opens its own connection and runs without a shared transaction, so
                     // each insert commits on its own.
-                    using (DataAccess da = new DataAccess(UseDatabase.INIT))
+                    using (DataAccess da = new DataAccess(UseDatabase.System))
                     {
                         using (SqlCommand insertCmd = da.CreateSqlCommand(SQL.INSERT_NEW_REPORT))
                         {
@@ -170,7 +170,7 @@ namespace IxsaRen.ProjectCost.DxReporting.DAL
         {
             try
             {
-                using (DataAccess da = new DataAccess(UseDatabase.INIT))
+                using (DataAccess da = new DataAccess(UseDatabase.System))
                 {
                     using (SqlCommand delCmd = da.CreateSqlCommand(SQL.DELETE_ALL_PC_REPORTS))
                     {

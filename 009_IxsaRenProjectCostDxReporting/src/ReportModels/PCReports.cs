@@ -32,35 +32,35 @@ namespace IxsaRen.ProjectCost.DxReporting.ReportModels
                         // Otherwise it is stored as -1.
                         ri.ReportCategory = "Transaction";
                         ri.ReportOwner = "ProjectCost";
-                        ri.ReportContent = VelvodorReports.Report_Defenitions.GLReconciliation;
+                        ri.ReportContent = Report_Defenitions.GLReconciliation;
                         break;
                     case "EmployeeHoursByProject":
                         ri.ReportName = "PC Employee Project Labor";
                         ri.ReportDescription = "Summary of Employee Labor by Project";
                         ri.ReportCategory = "Project";
                         ri.ReportOwner = "ProjectCost";
-                        ri.ReportContent = VelvodorReports.Report_Defenitions.EmployeeHoursByProject;
+                        ri.ReportContent = Report_Defenitions.EmployeeHoursByProject;
                         break;
                     case "EmployeeHoursByProjectDetail":
                         ri.ReportName = "PC Empl Project Labor Detail";
                         ri.ReportDescription = "Transaction-Level Employee Labor by Project";
                         ri.ReportCategory = "Project";
                         ri.ReportOwner = "ProjectCost";
-                        ri.ReportContent = VelvodorReports.Report_Defenitions.EmployeeHoursByProjectDetail;
+                        ri.ReportContent = Report_Defenitions.EmployeeHoursByProjectDetail;
                         break;
                     case "PC_PL":
                         ri.ReportName = "PC Project Model (All)";
                         ri.ReportDescription = "Models project costs using default budgets and rates";
                         ri.ReportCategory = "Project";
                         ri.ReportOwner = "ProjectCost";
-                        ri.ReportContent = VelvodorReports.Report_Defenitions.PC_PL;
+                        ri.ReportContent = Report_Defenitions.PC_PL;
                         break;
                     case "SingleProjectModel":
                         ri.ReportName = "PC Project Model (Single)";
                         ri.ReportDescription = "Models a single project using a specified budget and rate";
                         ri.ReportCategory = "Project";
                         ri.ReportOwner = "ProjectCost";
-                        ri.ReportContent = VelvodorReports.Report_Defenitions.SingleProjectModel;
+                        ri.ReportContent = Report_Defenitions.SingleProjectModel;
                         break;
                 }
                 CurrentPCReports.Add(ri);
