@@ -6,7 +6,7 @@ using System.Windows.Input;
 namespace IxsaRen.ProjectCost.DexAssembly
 {
     /// <summary>
-    /// While it lives, F1 in a window whose class carries <see cref="ShowHelpAttribute"/> shows
+    /// While it lives, F1 in a window whose class carries <see cref="Dynamics.ShowHelpAttribute"/> shows
     /// that window's help topic through <see cref="Dex.ShowHelp(string)"/> (the class name when the
     /// attribute names no topic). Disposing it stops the interception.
     /// </summary>
@@ -49,7 +49,7 @@ namespace IxsaRen.ProjectCost.DexAssembly
                 return;
             }
 
-            ShowHelpAttribute? showHelpAttribute = sender.GetType().GetCustomAttribute<ShowHelpAttribute>();
+            Dynamics.ShowHelpAttribute? showHelpAttribute = sender.GetType().GetCustomAttribute<Dynamics.ShowHelpAttribute>();
             if (showHelpAttribute != null)
             {
                 e.Handled = true;

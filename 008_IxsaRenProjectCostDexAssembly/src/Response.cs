@@ -1,11 +1,11 @@
 namespace IxsaRen.ProjectCost.DexAssembly
-{
+{ 
     /// <summary>
     /// Result of an operation. The parameterless constructor means success; any constructor taking
     /// a message means failure, optionally carrying the exception.
     /// </summary>
     public class Response
-    {
+    { 
         public Response()
         {
             Success = true;
@@ -28,7 +28,9 @@ namespace IxsaRen.ProjectCost.DexAssembly
         }
 
         public System.Exception Exception { get; private set; }
-        public string Message { get; private set; }
+        public string Message { get; private set; } 
         public bool Success { get; private set; }
+        
     }
+
 }

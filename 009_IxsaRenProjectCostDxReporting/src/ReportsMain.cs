@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Data.SqlClient;
+using IxsaRen.ProjectCost.DexAssembly;
 using DevExpress.DataAccess.Sql;
 using DevExpress.DataAccess.Wizard.Services;
 using DevExpress.XtraReports.UI;

@@ -14,7 +14,7 @@ using Properties = IxsaRen.ProjectCost.DexAssembly.Properties;
 
 namespace IxsaRen.ProjectCost.DexAssembly.AdvancedSecurityMaintenance
 {
-	[ShowHelp]
+	[Dynamics.ShowHelp]
 	public partial class AdvancedSecurityMaintenanceWindow : Window
 	{
 		/// <summary>

@@ -17,7 +17,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.AttachmentViewer
 	/// <summary>
 	/// Interaction logic for AttachmentViewerWindow.xaml
 	/// </summary>
-	[ShowHelp("PC Transaction Attachments")]
+	[Dynamics.ShowHelp("PC Transaction Attachments")]
 	public partial class AttachmentViewerWindow
 	{
 		#region Private Fields

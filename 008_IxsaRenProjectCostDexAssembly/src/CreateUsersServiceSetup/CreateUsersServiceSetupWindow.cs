@@ -11,7 +11,7 @@ using IxsaRen.Common;
 
 namespace IxsaRen.ProjectCost.DexAssembly.CreateUsersServiceSetup
 {
-    [ShowHelp("PC_Create_Users_Service_Setup")]
+    [Dynamics.ShowHelp("PC_Create_Users_Service_Setup")]
     public partial class CreateUsersServiceSetupWindow : Window
     {
         /// <summary>
@@ -81,7 +81,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.CreateUsersServiceSetup
 
             // Set here, before Loaded runs Refresh, which uses it to decide which companies are
             // listed.
-            Registration registration = new Registration();
+            Dynamics.Registration registration = new Dynamics.Registration(Dex.ProductName, Dex.ProductVersion);
             this.isRegistered = registration.IsModuleRegistered("Create Users Service", true);
         }
 

@@ -10,7 +10,7 @@ using System.Windows.Input;
 
 namespace IxsaRen.ProjectCost.DexAssembly.MobileConnectorSetup
 {
-    [ShowHelp]
+    [Dynamics.ShowHelp]
     public partial class MobileConnectorSetupWindow : Window
     {
         #region Fields
@@ -80,7 +80,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.MobileConnectorSetup
             }
 
             // Without registration, only test companies are listed (see Refresh).
-            var registration = new Registration();
+            var registration = new Dynamics.Registration(Dex.ProductName, Dex.ProductVersion);
             isRegistered = registration.IsModuleRegistered("Mobile Connector", true);
         }
 

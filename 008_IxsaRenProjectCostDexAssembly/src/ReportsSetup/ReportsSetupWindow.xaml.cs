@@ -16,7 +16,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.ReportsSetup
     /// <summary>
     /// Interaction logic for ReportsSetupWindow.xaml
     /// </summary>
-    [ShowHelp]
+    [Dynamics.ShowHelp]
     public partial class ReportsSetupWindow : Window
     {
         /// <summary>
@@ -91,7 +91,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.ReportsSetup
                 }
             }
 
-            Registration registration = new Registration();
+            Dynamics.Registration registration = new Dynamics.Registration(Dex.ProductName, Dex.ProductVersion);
             isRegistered = registration.IsModuleRegistered("Enterprise Suite", true);
         }
 

@@ -6,6 +6,7 @@ using System.Data.SqlClient;
 using System.Windows.Controls;
 using System.Windows.Data;
 using IxsaRen.ProjectCost.DxReporting.ReportModels;
+using IxsaRen.ProjectCost.DexAssembly;
 using System;
 
 namespace IxsaRen.ProjectCost.DxReporting.Views
