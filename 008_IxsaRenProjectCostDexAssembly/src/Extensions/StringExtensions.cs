@@ -24,11 +24,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.Extensions
 namespace IxsaRen.ProjectCost.DexAssembly.Extensions
 {
 	using System;
-	using System.ComponentModel.DataAnnotations;
 	using System.Diagnostics;
-	using System.Globalization;
-	using System.Linq;
-	using System.Reflection;
 	using IxsaRen.ProjectCost.DexAssembly.SqlMaintenance;
 
 	/// <summary>
@@ -145,98 +141,6 @@ namespace IxsaRen.ProjectCost.DexAssembly.Extensions
 			}
 
 			return value.Length <= maxLength ? value : value.Substring(0, maxLength);
-		}
-	}
-
-	/// <summary>
-	/// Text of booleans.
-	/// </summary>
-	[DebuggerStepThrough]
-	public static class BoolExtensions
-	{
-		public static string ToYesNoString(this bool value)
-		{
-			return value ? "Yes" : "No";
-		}
-	}
-
-	/// <summary>
-	/// Names and texts of enum members; the texts come from their Display attributes.
-	/// </summary>
-	[DebuggerStepThrough]
-	public static class EnumExtensions
-	{
-		/// <summary>
-		/// The Display description, or the member name when it has none.
-		/// </summary>
-		public static string GetDescription(this Enum value)
-		{
-			return GetDisplayAttribute(value)?.Description ?? value.ToString();
-		}
-
-		public static string GetName(this Enum value)
-		{
-			return Enum.GetName(value.GetType(), value);
-		}
-
-		/// <summary>
-		/// The Display prompt, or an empty string when it has none.
-		/// </summary>
-		public static string GetPrompt(this Enum value)
-		{
-			return GetDisplayAttribute(value)?.Prompt ?? string.Empty;
-		}
-
-		private static DisplayAttribute GetDisplayAttribute(Enum value)
-		{
-			return value.GetType().GetField(value.ToString())?.GetCustomAttribute<DisplayAttribute>();
-		}
-	}
-
-	/// <summary>
-	/// Text forms of versions.
-	/// </summary>
-	[DebuggerStepThrough]
-	public static class VersionExtensions
-	{
-		/// <summary>
-		/// Like <see cref="Version.ToString(int)"/>; when <paramref name="throwOnMissingField"/> is
-		/// false, fields the version lacks are written as 0 and a null version as 0.0.0.
-		/// </summary>
-		public static string ToString(this Version version, int fieldCount, bool throwOnMissingField)
-		{
-			if (throwOnMissingField)
-			{
-				return version.ToString(fieldCount);
-			}
-
-			int[] fields = version == null ? new int[4] : new[] { version.Major, version.Minor, Math.Max(version.Build, 0), Math.Max(version.Revision, 0) };
-			return string.Join(".", fields.Take(fieldCount));
-		}
-
-		/// <summary>
-		/// The version as used in table script names: 11.2.3 gives "_v110203".
-		/// </summary>
-		public static string ToTableVersionString(this Version version)
-		{
-			return string.Format(CultureInfo.InvariantCulture, "_v{0:00}{1:00}{2:00}", version.Major, version.Minor, Math.Max(version.Build, 0));
-		}
-
-		/// <summary>
-		/// A table's name for the version: pc00100 and 11.2.3 give "pc00100_v110203".
-		/// </summary>
-		public static string ToTableVersionString(this Version version, string tableSqlName)
-		{
-			return tableSqlName + version.ToTableVersionString();
-		}
-
-		/// <summary>
-		/// A table's name for the version with a revision after it when the revision is not 0:
-		/// "pc00100_v110203", then "pc00100_v110203_1" and so on.
-		/// </summary>
-		public static string ToTableVersionString(this Version version, string tableSqlName, int revision)
-		{
-			return revision == 0 ? version.ToTableVersionString(tableSqlName) : $"{version.ToTableVersionString(tableSqlName)}_{revision}";
 		}
 	}
 }
