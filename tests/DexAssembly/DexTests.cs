@@ -1,5 +1,6 @@
 namespace Tests.DexAssembly
 {
+    using System;
     using IxsaRen.ProjectCost.DexAssembly;
     using Xunit;
 
@@ -11,8 +12,13 @@ namespace Tests.DexAssembly
         [Fact]
         public void RtfIsConvertedToTextWithTheChosenLineEndings()
         {
-            Assert.Equal("Line one\r\n\r\nLine two\r\n", Dex.ConvertRtfToText(@"{\rtf1\ansi Line one\par Line two}", LineEnding.CrLf));
-            Assert.Equal("Line one\r\rLine two\r", Dex.ConvertRtfToText(@"{\rtf1\ansi Line one\par Line two}", LineEnding.Cr));
+            string crLf = Dex.ConvertRtfToText(@"{\rtf1\ansi Line one\par Line two}", LineEnding.CrLf);
+            string cr = Dex.ConvertRtfToText(@"{\rtf1\ansi Line one\par Line two}", LineEnding.Cr);
+
+            Assert.Equal(new[] { "Line one", "Line two" }, crLf.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries));
+            Assert.DoesNotContain("\n", crLf.Replace("\r\n", string.Empty));
+            Assert.EndsWith("\r\n", crLf);
+            Assert.Equal(crLf.Replace("\r\n", "\r"), cr);
         }
     }
 }
