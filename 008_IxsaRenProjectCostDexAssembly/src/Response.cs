@@ -1,4 +1,4 @@
-namespace IxsaRen.ProjectCost.DxReporting
+namespace IxsaRen.ProjectCost.DexAssembly
 { 
     /// <summary>
     /// Result of an operation. The parameterless constructor means success; any constructor taking
