@@ -1,5 +1,6 @@
 using Microsoft.Dexterity.Applications.ProjectCostDictionary;
 using Microsoft.Dexterity.Bridge;
+using IxsaRen.ProjectCost.Dynamics;
 using IxsaRen.ProjectCost.Shared.Extensions;
 using System;
 using System.IO;
@@ -13,6 +14,17 @@ namespace IxsaRen.ProjectCost.AddIn {
     /// </summary>
     internal class RegistrationAddIn {
         internal RegistrationAddIn() {
+            // The registration reads the session (company, SQL login) through the bridge.
+            DexBridge.GetCompanyDatabase = () => Dex.CompanyDatabase;
+            DexBridge.GetProductName = () => Dex.ProductName;
+            DexBridge.GetProductVersion = () => Dex.ProductVersion;
+            DexBridge.GetSqlDataSourceName = () => Dex.SqlDataSourceName;
+            DexBridge.GetSqlLoginId = () => Dex.SqlLoginId;
+            DexBridge.GetSqlPassword = () => Dex.SqlPassword;
+            DexBridge.GetSystemDatabase = () => Dex.SystemDatabase;
+            DexBridge.GetUserId = () => Dex.UserId;
+            DexBridge.LogError = Dex.LogError;
+
             // Create a common registration object
             Registration = new Dynamics.Registration(Dex.ProductName, Dex.ProductVersion);
 

@@ -1,4 +1,3 @@
-using IxsaRen.ProjectCost.DexAssembly.AdvancedSecurity;
 namespace IxsaRen.ProjectCost.AddIn {
     /// <summary>
     /// Provides progress data

@@ -1,4 +1,4 @@
-using IxsaRen.ProjectCost.DexAssembly.AdvancedSecurity;
+using IxsaRen.ProjectCost.DexAssembly;
 namespace IxsaRen.ProjectCost.AddIn.UpdateSecurity
 {
     #region Using Directives

@@ -1,4 +1,3 @@
-using IxsaRen.ProjectCost.DexAssembly.AdvancedSecurity;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
