@@ -70,8 +70,11 @@ namespace Tests.AddIn
         {
             return Run(() =>
             {
+                using (Form owner = new Form())
                 using (Form form = create())
                 {
+                    // Dialogs give the focus back to the window that opened them.
+                    form.Owner = form.Owner ?? owner;
                     form.Show();
                     for (int i = 0; i < 20; i++)
                     {
