@@ -64,9 +64,14 @@ namespace IxsaRen.ProjectCost.AddIn
 
             // get list of namespaces in add-in assemblies
             assemblyNamespaces = new List<string>();
+            Type[] types;
+            try { types = typeof(GPAddIn).Assembly.GetTypes(); }
+            // A type whose base cannot be loaded on this runtime (the WPF task lookup where WPF is
+            // absent) is left out; the others are listed.
+            catch (ReflectionTypeLoadException ex) { types = ex.Types.Where(t => t != null).ToArray(); }
             // Keeps each non-blank namespace of this assembly's types once, in first-seen order.
             foreach (
-              var n in (typeof(GPAddIn).Assembly.GetTypes()).Select(t => t.Namespace).Where(n => !string.IsNullOrWhiteSpace(n))
+              var n in types.Select(t => t.Namespace).Where(n => !string.IsNullOrWhiteSpace(n))
             )
             {
                 if (!assemblyNamespaces.Contains(n))
@@ -137,7 +142,10 @@ namespace IxsaRen.ProjectCost.AddIn
                 organizationSetupAddIn = new OrganizationSetupAddIn();
                 processSecurityAddIn = new ProcessSecurityAddIn();
                 projectSecurityAddIn = new ProjectSecurityAddIn();
-                taskLookupAddin = new TaskLookupAddIn();
+                // The task lookup is a WPF window: where WPF cannot be loaded (its starter then
+                // fails to compile), the other windows still start.
+                try { taskLookupAddin = CreateTaskLookupAddIn(); }
+                catch (TypeLoadException) { }
                 userSecurityAddIn = new UserSecurityAddIn();
                 attachmentViewerAddIn = new AttachmentViewerAddIn();
                 systemUserSetupAddIn = new SystemUserSetupAddIn();
@@ -175,6 +183,11 @@ namespace IxsaRen.ProjectCost.AddIn
                         MessageBox.Show(ex.InnerException.InnerException.Message + ex.InnerException.InnerException.StackTrace);
                 }
             }
+        }
+
+        private static TaskLookupAddIn CreateTaskLookupAddIn()
+        {
+            return new TaskLookupAddIn();
         }
 
         /// <summary>

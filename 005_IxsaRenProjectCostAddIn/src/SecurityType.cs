@@ -9,7 +9,8 @@ namespace IxsaRen.ProjectCost.AddIn
         User = 1,
         Role = 2,
         /// <summary>
-        /// Upper bound of the user security tree's node types (1 organization group, 2 user).
+        /// Upper bound of the user security tree's node types (0 company, 1 organization group,
+        /// 2 user).
         /// </summary>
         Setup = 2
     }

@@ -5,6 +5,9 @@
 namespace GPHost
 {
     using System;
+    using System.IO;
+    using System.Reflection;
+    using System.Threading;
     using System.Windows.Forms;
     using IxsaRen.ProjectCost.AddIn;
     using Microsoft.Dexterity.Bridge;
@@ -21,6 +24,13 @@ namespace GPHost
                 Console.Error.WriteLine("Usage: GPHost <form name>   e.g. GPHost pcProcessSecuritySetup");
                 return 2;
             }
+
+            // The host loads every assembly of its add-ins folder, then starts the add-ins among them.
+            foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
+            {
+                Assembly.LoadFrom(file);
+            }
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
 
             IDexterityAddIn addIn = new GPAddIn();
             addIn.Initialize();

@@ -8,6 +8,7 @@ namespace Tests.AddIn
     using System.Windows.Forms;
     using IxsaRen.ProjectCost.AddIn;
     using Microsoft.Dexterity.Bridge;
+    using ProjectCostApp = Microsoft.Dexterity.Applications.ProjectCost;
 
     /// <summary>
     /// One UI thread, as in the host: the add-in is started there once as the host program does
@@ -23,6 +24,14 @@ namespace Tests.AddIn
             DictionaryRoot product = null;
             Run(() =>
             {
+                // The host loads the assemblies of its add-ins folder before it starts an add-in.
+                foreach (AssemblyName name in typeof(GPAddIn).Assembly.GetReferencedAssemblies().Where(n => n.Name.Contains("ProjectCost") || n.Name.Contains("IxsaRen")))
+                {
+                    Assembly.Load(name);
+                }
+                // The product dictionary's own scripts answer as Dexterity does: a string is empty, never null.
+                ProjectCostApp.Functions.SettingRead.InvokeAfterOriginal += (s, e) => e.result = e.result ?? string.Empty;
+                ProjectCostApp.Functions.AddInGetUserDefault.InvokeAfterOriginal += (s, e) => e.result = e.result ?? string.Empty;
                 new GPAddIn().Initialize();
                 product = new DictionaryRoot(232, false);
                 product.Forms["zProjectCostTriggers"].Open();

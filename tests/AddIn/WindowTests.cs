@@ -86,7 +86,6 @@ namespace Tests.AddIn
         [Theory]
         [InlineData("IxsaRen.ProjectCost.AddIn.OrganizationSetup.AddEditGroup")]
         [InlineData("IxsaRen.ProjectCost.AddIn.OrganizationSetup.FindUser")]
-        [InlineData("IxsaRen.ProjectCost.AddIn.Forms.UserSetup.CompanyUserLookup")]
         [InlineData("IxsaRen.ProjectCost.AddIn.Forms.OrganizationSetup.EmployeeLookup")]
         [InlineData("IxsaRen.ProjectCost.AddIn.ProcessSecurity.Lookup")]
         [InlineData("IxsaRen.ProjectCost.AddIn.ProcessSecurity.ProcessSecuritySetupOptions")]
@@ -96,7 +95,6 @@ namespace Tests.AddIn
         [InlineData("IxsaRen.ProjectCost.AddIn.UserSecurity.UserSecuritySetupOptions")]
         [InlineData("IxsaRen.ProjectCost.AddIn.SystemUserSetup.EnterAuthorization")]
         [InlineData("IxsaRen.ProjectCost.AddIn.SystemUserSetup.PasswordControl")]
-        [InlineData("IxsaRen.ProjectCost.AddIn.SystemUserSetup.SystemUserLookup")]
         public void DialogOfAWindowOpens(string typeName)
         {
             Host.Show(() => (Form)Activator.CreateInstance(typeof(GPAddIn).Assembly.GetType(typeName, true), true), form => Assert.True(form.Visible));

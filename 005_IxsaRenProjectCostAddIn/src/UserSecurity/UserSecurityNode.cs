@@ -8,8 +8,8 @@ namespace IxsaRen.ProjectCost.AddIn.UserSecurity
 
         public UserSecurityNode(short nodeType, int nodeNumber, string id, string description, bool hasChildren, int sequence)
         {
-            // This check assumes every valid node type lies between User and Setup.
-            if ((nodeType < (short)SecurityType.User) || (nodeType > (short)SecurityType.Setup))
+            // Valid node types run from the company root (0) to Setup.
+            if ((nodeType < (short)SecurityType.None) || (nodeType > (short)SecurityType.Setup))
                 throw new ArgumentOutOfRangeException("nodeType");
 
             NodeType = nodeType;
