@@ -139,7 +139,7 @@ namespace IxsaRen.ProjectCost.WebSuite
 
         internal static byte[] GetSessionKey(bool includePrivateParameters)
         {
-            string path = HttpContext.Current.Server.MapPath("~/bin/SessionKey.xml");
+            string path = Path.Combine(HttpRuntime.AppDomainAppPath, "bin/SessionKey.xml");
             XmlDocument document = new XmlDocument();
             document.XmlResolver = null;
             try

@@ -110,9 +110,7 @@ namespace IxsaRen.ProjectCost.WebSuite {
             string name = ConfigurationManager.AppSettings[EmailAlertTemplatePlainTextSetting];
             XslCompiledTransform emailTemplate = new XslCompiledTransform();
             if(name != null) {
-                // Needs a current HttpContext, so this constructor only works within an ASP.NET
-                // request.
-                string fullPath = HttpContext.Current.Server.MapPath(String.Format("~/Templates/{0}.xslt", name)); // HACK
+                string fullPath = Path.Combine(HttpRuntime.AppDomainAppPath, String.Format("Templates/{0}.xslt", name)); // HACK
                 try {
                     using(FileStream fileStream = new FileStream(fullPath, FileMode.Open, FileAccess.Read)) {
                         emailTemplate.Load(new XmlTextReader(fileStream) { XmlResolver = null });

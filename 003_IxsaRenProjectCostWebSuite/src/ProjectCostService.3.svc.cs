@@ -433,7 +433,7 @@ namespace IxsaRen.ProjectCost.WebSuite
 
             try
             {
-                HttpContext.Current.Session.Abandon();
+                HttpContext.Current?.Session.Abandon();
             }
             catch (Exception ex)
             {

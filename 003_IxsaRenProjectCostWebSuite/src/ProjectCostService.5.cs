@@ -34,7 +34,7 @@ namespace IxsaRen.ProjectCost.WebSuite
             {
                 // Session state is cleared before the password change is attempted, so it is gone
                 // even when the change then fails or throws.
-                HttpContext.Current.Session.Clear();
+                HttpContext.Current?.Session.Clear();
                 using (DataAccess da = new DataAccess(sessionContext, true))
                 {
                     // Passes both the session logon credentials and the old password from the

@@ -3,6 +3,7 @@ using System.Collections.ObjectModel;
 using System.Data.SqlClient;
 using System.Linq;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using IxsaRen.ProjectCost.WebSuite.DataContracts;
 using IxsaRen.ProjectCost.WebSuiteCommon;
 using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
@@ -52,10 +53,10 @@ namespace IxsaRen.ProjectCost.WebSuite
                 {
                     // The session is cleared before anything else, so a failed or partial sign-in
                     // never leaves data from an earlier user in this session.
-                    System.Web.HttpContext.Current.Session.Clear();
+                    System.Web.HttpContext.Current?.Session.Clear();
                     // Lockout is keyed on the client address, not on the user ID, so one address
                     // guessing several accounts is still counted.
-                    if (Lockout.LockedOut(System.Web.HttpContext.Current.Request.UserHostAddress))
+                    if (Lockout.LockedOut(((RemoteEndpointMessageProperty)OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name]).Address))
                     {
                         Log.Warn("User Locked Out");
                         return new LogOnResponse(LogOnStatus.LockedOut, "Locked out. Try again later");
@@ -68,7 +69,7 @@ namespace IxsaRen.ProjectCost.WebSuite
                     {
                         // This runs only after the constructor has succeeded, so it is reached
                         // only with a password the database accepted.
-                        Lockout.CorrectPassword(System.Web.HttpContext.Current.Request.UserHostAddress);
+                        Lockout.CorrectPassword(((RemoteEndpointMessageProperty)OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name]).Address);
 
                         // The requirements are read before the must-change check so they can go
                         // back with that response and the client can show the rules for the new
@@ -357,7 +358,7 @@ namespace IxsaRen.ProjectCost.WebSuite
                 {
                     // Only rejected credentials count toward lockout. Other failures, such as SQL
                     // errors, do not.
-                    Lockout.IncorrectPassword(System.Web.HttpContext.Current.Request.UserHostAddress);
+                    Lockout.IncorrectPassword(((RemoteEndpointMessageProperty)OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name]).Address);
                     Log.Warn("LogOn failed");
                     return new LogOnResponse(LogOnStatus.InvalidCredentials, "Log On Failed");
                 }
