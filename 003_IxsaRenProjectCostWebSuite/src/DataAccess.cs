@@ -379,10 +379,9 @@ namespace IxsaRen.ProjectCost.WebSuite
         private SqlConnection Connect(string database, string logOnUserId, string logOnUserPassword)
         {
             SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder {
-                DataSource = AppSettings.SqlServer,
+                DataSource = "tcp:" + AppSettings.SqlServer,
                 UserID = SqlUserId(logOnUserId),
                 Password = EncodePassword(logOnUserPassword),
-                NetworkLibrary = "dbmssocn"
             };
             try
             {

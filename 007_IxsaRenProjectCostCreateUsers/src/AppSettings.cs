@@ -1,6 +1,6 @@
 using System;
 using System.Web.Configuration;
-using IxsaRen.ProjectCost.CreateUsers.Extensions;
+using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
 
 namespace IxsaRen.ProjectCost.CreateUsers {
    internal static class AppSettings {

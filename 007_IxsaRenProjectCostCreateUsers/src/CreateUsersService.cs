@@ -2,6 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.ServiceModel.Activation;
+using IxsaRen.ProjectCost.WebSuite;
 using The = IxsaRen.ProjectCost.CreateUsers.DataContracts;
 
 namespace IxsaRen.ProjectCost.CreateUsers {

@@ -1,4 +1,4 @@
-using IxsaRen.ProjectCost.CreateUsers.DataContracts;
+using IxsaRen.ProjectCost.WebSuite.DataContracts;
 using IxsaRen.UserImport;
 using System;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using IxsaRen.ProjectCost.WebSuite;
 using IxsaRen.UserImport;
 using System;
 using System.Collections.ObjectModel;
