@@ -30,6 +30,9 @@ namespace Tests.WebSuite
                 RedirectStandardOutput = true,
                 RedirectStandardError = true
             });
+            // Drained so that the host never blocks on a full pipe.
+            process.BeginOutputReadLine();
+            process.BeginErrorReadLine();
 
             for (int attempt = 0; ; attempt++)
             {
