@@ -1,8 +1,5 @@
 namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
     using IxsaRen.ProjectCost.WebSuiteClient;
-    using IxsaRen.ProjectCost.WebSuiteClient.Controls;
-    using IxsaRen.ProjectCost.WebSuiteClient.Navigation;
-    using IxsaRen.ProjectCost.WebSuiteClient.Security;
     using IxsaRen.ProjectCost.WebSuiteCommon;
     using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
     using System;

@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.ServiceModel;
-using IxsaRen.ProjectCost.WebSuiteClient.WebServiceClientExtensions;
 using IxsaRen.ProjectCost.WebSuiteClient.ProjectCostService;
 using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
 

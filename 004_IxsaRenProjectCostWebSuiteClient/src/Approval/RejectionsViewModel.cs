@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Data;
 using System.Collections.ObjectModel;
 using IxsaRen.ProjectCost.WebSuiteClient.ProjectCostService;
-using IxsaRen.ProjectCost.WebSuiteClient.WebServiceClientExtensions;
 using IxsaRen.ProjectCost.WebSuiteCommon;
 using IxsaRen.RSA;
 

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Collections;
-using IxsaRen.ProjectCost.WebSuiteCommon.WorkflowService;
 
 namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
 {

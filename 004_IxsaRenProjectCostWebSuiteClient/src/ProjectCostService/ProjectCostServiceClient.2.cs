@@ -5,12 +5,6 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.ProjectCostService {
     public partial class ProjectCostServiceClient : System.ServiceModel.ClientBase<IProjectCostService>, IProjectCostService {
         
         /// <remarks/>
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted;
-        
-        /// <remarks/>
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted;
-
-        /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult IProjectCostService.BeginApproval_GetHierarchy(byte[] SessionContext, IxsaRen.ProjectCost.WebSuiteClient.ProjectCostService.GetHierarchyCriteria GetHierarchyCriteria, System.AsyncCallback callback, object asyncState) {
             // These calls go straight to the channel, which ClientBase opens on first use if it is

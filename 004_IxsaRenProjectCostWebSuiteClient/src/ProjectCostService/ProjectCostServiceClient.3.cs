@@ -3,7 +3,6 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.ProjectCostService {
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Diagnostics;
-    using System.Net.Browser;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
     using System.Windows;

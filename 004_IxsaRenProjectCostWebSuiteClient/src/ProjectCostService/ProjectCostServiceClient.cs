@@ -2,8 +2,6 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.ProjectCostService {
     using System.Windows;
     using System.Windows.Data;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ProjectCostServiceClient : System.ServiceModel.ClientBase<IProjectCostService>, IProjectCostService {
 
         private System.ServiceModel.ClientBase<IProjectCostService>.BeginOperationDelegate onBeginApproval_GetHierarchyDelegate;

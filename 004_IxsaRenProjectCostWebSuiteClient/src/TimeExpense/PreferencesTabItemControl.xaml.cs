@@ -5,7 +5,6 @@ using System.Windows.Input;
 
 using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
 
-using StackWidgets.Utility;
 
 namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
 {
