@@ -33,7 +33,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
       {
         Startup += this.Application_Startup;
         Exit += this.Application_Exit;
-        UnhandledException += this.Application_UnhandledException;
+        DispatcherUnhandledException += (s, e) => this.Application_UnhandledException(s, new ApplicationUnhandledExceptionEventArgs(e));
         ShutdownManager = new ShutdownManager();
       }
     }
@@ -93,7 +93,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
         // The designer check runs once and its result is cached for every later call.
         if (!isInDesignModeField.HasValue)
         {
-          isInDesignModeField = DesignerProperties.IsInDesignTool;
+          isInDesignModeField = DesignerProperties.GetIsInDesignMode(new DependencyObject());
         }
 
         return isInDesignModeField.Value;
@@ -128,7 +128,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
         {
           // Focus is saved when progress starts and restored when it stops. Setting true twice in
           // a row replaces the saved control with whatever has focus at that moment.
-          this.lastFocusedBeforeBusy = FocusManager.GetFocusedElement() as Control;
+          this.lastFocusedBeforeBusy = Keyboard.FocusedElement as Control;
         }
         else if (this.lastFocusedBeforeBusy != null)
         {
@@ -184,7 +184,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
       // would otherwise save the overlay itself as the element to return focus to.
       if (!this.busyIndicator.IsBusy)
       {
-        this.lastFocusedBeforeBusy = FocusManager.GetFocusedElement() as Control;
+        this.lastFocusedBeforeBusy = Keyboard.FocusedElement as Control;
       }
       this.busyIndicator.IsBusy = true;
       // The newest caller's text always replaces the text shown, even while an outer call is still
@@ -406,7 +406,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
       this.busyIndicator.DisplayAfter = new TimeSpan(0, 0, 0, 0, 500);
       this.busyIndicator.HorizontalAlignment = HorizontalAlignment.Center;
       this.busyIndicator.VerticalAlignment = VerticalAlignment.Center;
-      RootVisual = this.busyIndicator;
+      (MainWindow = new Window { Content = this.busyIndicator }).Show();
 
       this.progressIndicator = new ProgressIndicator();
       this.progressIndicator.Style = Current.Resources["ProgressIndicatorStyle"] as Style;

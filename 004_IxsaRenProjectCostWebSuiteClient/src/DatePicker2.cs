@@ -70,7 +70,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
             // without a null check.
             datePickerTextBox = GetTemplateChild("TextBox") as DatePickerTextBox;
             // The hint shows only while no date is selected, so a selected date is never covered.
-            datePickerTextBox.Watermark = SelectedDate == null ? Watermark : string.Empty;
+            SetWatermark(datePickerTextBox, SelectedDate == null ? Watermark : string.Empty);
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
             base.OnGotFocus(e);
             hasFocus = true;
             // While focused the hint switches from Watermark to the date pattern.
-            datePickerTextBox.Watermark = DatePatternWatermark;
+            SetWatermark(datePickerTextBox, DatePatternWatermark);
             datePickerTextBox.TextChanged += DatePickerTextBox_TextChanged;
         }
 
@@ -104,7 +104,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
             hasFocus = false;
             // The committed date is remembered so a later invalid entry can be rolled back to it.
             previousDate = SelectedDate;
-            datePickerTextBox.Watermark = SelectedDate == null ? Watermark : string.Empty;
+            SetWatermark(datePickerTextBox, SelectedDate == null ? Watermark : string.Empty);
             // Text is rewritten in the display format, turning typed input into the canonical
             // form.
             datePickerTextBox.Text = SelectedDateString;
@@ -130,9 +130,9 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
             // While focused the pattern hint stays in place, so a new Watermark only takes effect
             // after focus leaves.
             if (datePicker != null && datePicker.datePickerTextBox != null && !datePicker.hasFocus)
-                datePicker.datePickerTextBox.Watermark = datePicker.SelectedDate == null
+                SetWatermark(datePicker.datePickerTextBox, datePicker.SelectedDate == null
                     ? datePicker.Watermark
-                    : string.Empty;
+                    : string.Empty);
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
         private void DatePicker_SelectedDateChanged(object sender, SelectionChangedEventArgs e) {
             // Only clearing a date changes the hint; a non-null selection leaves it as it is.
             if (SelectedDate == null)
-                datePickerTextBox.Watermark = hasFocus ? DatePatternWatermark : string.Empty;
+                SetWatermark(datePickerTextBox, hasFocus ? DatePatternWatermark : string.Empty);
         }
 
         /// <summary>
@@ -166,10 +166,18 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
         /// <param name="e">The event arguments.</param>
         private void DatePickerTextBox_TextChanged(object sender, TextChangedEventArgs e) {
             if (SelectedDate != null)
-                datePickerTextBox.Watermark = DatePatternWatermark;
+                SetWatermark(datePickerTextBox, DatePatternWatermark);
 
             if (string.IsNullOrEmpty(datePickerTextBox.Text) && hasFocus)
-                datePickerTextBox.Watermark = DatePatternWatermark;
+                SetWatermark(datePickerTextBox, DatePatternWatermark);
+        }
+
+        /// <summary>
+        /// WPF's DatePickerTextBox shows its watermark in the template part PART_Watermark.
+        /// </summary>
+        private static void SetWatermark(DatePickerTextBox textBox, object watermark) {
+            if (textBox.Template != null && textBox.Template.FindName("PART_Watermark", textBox) is ContentControl part)
+                part.Content = watermark;
         }
     }
 }

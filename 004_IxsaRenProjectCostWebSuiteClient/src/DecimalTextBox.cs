@@ -472,7 +472,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
             return;
 
          // Setting Handled to true suppresses the character from being typed.
-         e.Handled = !IsValidDecmialKey(this, e.Key, e.PlatformKeyCode, false);
+         e.Handled = !IsValidDecmialKey(this, e.Key, KeyInterop.VirtualKeyFromKey(e.Key), false);
          Boolean isNegative = e.GetAsciiKey() == '-';
          Boolean isPositive = e.GetAsciiKey() == '+';
          

@@ -17,7 +17,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
                 var result = new BitmapImage();
                 // SetSource decodes from the stream right away, and the stream is never closed
                 // here.
-                result.SetSource(streamResource.Stream);
+                result.BeginInit(); result.StreamSource = streamResource.Stream; result.EndInit();
                 return result;
             }
         }
@@ -28,7 +28,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
                 // exactly.
                 var streamResource = System.Windows.Application.GetResourceStream(new Uri("IxsaRen.ProjectCost.WebSuiteClient;component/Images/Copy.png", UriKind.Relative));
                 var result = new BitmapImage();
-                result.SetSource(streamResource.Stream);
+                result.BeginInit(); result.StreamSource = streamResource.Stream; result.EndInit();
                 return result;
             }
         }
@@ -37,7 +37,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
             get {
                 var streamResource = System.Windows.Application.GetResourceStream(new Uri("IxsaRen.ProjectCost.WebSuiteClient;component/Images/Cut.png", UriKind.Relative));
                 var result = new BitmapImage();
-                result.SetSource(streamResource.Stream);
+                result.BeginInit(); result.StreamSource = streamResource.Stream; result.EndInit();
                 return result;
             }
         }
@@ -46,7 +46,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
             get {
                 var streamResource = System.Windows.Application.GetResourceStream(new Uri("IxsaRen.ProjectCost.WebSuiteClient;component/Images/Erase.png", UriKind.Relative));
                 var result = new BitmapImage();
-                result.SetSource(streamResource.Stream);
+                result.BeginInit(); result.StreamSource = streamResource.Stream; result.EndInit();
                 return result;
             }
         }
@@ -55,7 +55,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
             get {
                 var streamResource = System.Windows.Application.GetResourceStream(new Uri("IxsaRen.ProjectCost.WebSuiteClient;component/Images/Expansion.png", UriKind.Relative));
                 var result = new BitmapImage();
-                result.SetSource(streamResource.Stream);
+                result.BeginInit(); result.StreamSource = streamResource.Stream; result.EndInit();
                 return result;
             }
         }
@@ -64,7 +64,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
             get {
                 var streamResource = System.Windows.Application.GetResourceStream(new Uri("IxsaRen.ProjectCost.WebSuiteClient;component/Images/NoteAbsent.png", UriKind.Relative));
                 var result = new BitmapImage();
-                result.SetSource(streamResource.Stream);
+                result.BeginInit(); result.StreamSource = streamResource.Stream; result.EndInit();
                 return result;
             }
         }
@@ -73,7 +73,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
             get {
                 var streamResource = System.Windows.Application.GetResourceStream(new Uri("IxsaRen.ProjectCost.WebSuiteClient;component/Images/NotePresent.png", UriKind.Relative));
                 var result = new BitmapImage();
-                result.SetSource(streamResource.Stream);
+                result.BeginInit(); result.StreamSource = streamResource.Stream; result.EndInit();
                 return result;
             }
         }
@@ -82,7 +82,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
             get {
                 var streamResource = System.Windows.Application.GetResourceStream(new Uri("IxsaRen.ProjectCost.WebSuiteClient;component/Images/Lookup.png", UriKind.Relative));
                 var result = new BitmapImage();
-                result.SetSource(streamResource.Stream);
+                result.BeginInit(); result.StreamSource = streamResource.Stream; result.EndInit();
                 return result;
             }
         }
@@ -91,7 +91,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
             get {
                 var streamResource = System.Windows.Application.GetResourceStream(new Uri("IxsaRen.ProjectCost.WebSuiteClient;component/Images/Paste.png", UriKind.Relative));
                 var result = new BitmapImage();
-                result.SetSource(streamResource.Stream);
+                result.BeginInit(); result.StreamSource = streamResource.Stream; result.EndInit();
                 return result;
             }
         }
@@ -100,7 +100,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
             get {
                 var streamResource = System.Windows.Application.GetResourceStream(new Uri("IxsaRen.ProjectCost.WebSuiteClient;component/Images/Question.png", UriKind.Relative));
                 var result = new BitmapImage();
-                result.SetSource(streamResource.Stream);
+                result.BeginInit(); result.StreamSource = streamResource.Stream; result.EndInit();
                 return result;
             }
         }
@@ -109,7 +109,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
             get {
                 var streamResource = System.Windows.Application.GetResourceStream(new Uri("IxsaRen.ProjectCost.WebSuiteClient;component/Images/Save.png", UriKind.Relative));
                 var result = new BitmapImage();
-                result.SetSource(streamResource.Stream);
+                result.BeginInit(); result.StreamSource = streamResource.Stream; result.EndInit();
                 return result;
             }
         }
@@ -122,7 +122,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
             get {
                 var streamResource = System.Windows.Application.GetResourceStream(new Uri("IxsaRen.ProjectCost.WebSuiteClient;component/Images/TreeView_Group.png", UriKind.Relative));
                 var result = new BitmapImage();
-                result.SetSource(streamResource.Stream);
+                result.BeginInit(); result.StreamSource = streamResource.Stream; result.EndInit();
                 return result;
             }
         }
@@ -131,7 +131,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
             get {
                 var streamResource = System.Windows.Application.GetResourceStream(new Uri("IxsaRen.ProjectCost.WebSuiteClient;component/Images/TreeView_Project.png", UriKind.Relative));
                 var result = new BitmapImage();
-                result.SetSource(streamResource.Stream);
+                result.BeginInit(); result.StreamSource = streamResource.Stream; result.EndInit();
                 return result;
             }
         }
@@ -140,7 +140,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
             get {
                 var streamResource = System.Windows.Application.GetResourceStream(new Uri("IxsaRen.ProjectCost.WebSuiteClient;component/Images/TreeView_Task.png", UriKind.Relative));
                 var result = new BitmapImage();
-                result.SetSource(streamResource.Stream);
+                result.BeginInit(); result.StreamSource = streamResource.Stream; result.EndInit();
                 return result;
             }
         }
@@ -149,7 +149,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
             get {
                 var streamResource = System.Windows.Application.GetResourceStream(new Uri("IxsaRen.ProjectCost.WebSuiteClient;component/Images/TreeView_User.png", UriKind.Relative));
                 var result = new BitmapImage();
-                result.SetSource(streamResource.Stream);
+                result.BeginInit(); result.StreamSource = streamResource.Stream; result.EndInit();
                 return result;
             }
         }
@@ -158,7 +158,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
             get {
                 var streamResource = System.Windows.Application.GetResourceStream(new Uri("IxsaRen.ProjectCost.WebSuiteClient;component/Images/Warning.png", UriKind.Relative));
                 var result = new BitmapImage();
-                result.SetSource(streamResource.Stream);
+                result.BeginInit(); result.StreamSource = streamResource.Stream; result.EndInit();
                 return result;
             }
         }

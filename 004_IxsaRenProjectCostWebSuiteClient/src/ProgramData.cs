@@ -764,7 +764,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
                         // A successful reply can carry a status other than Success, such as a
                         // password change request. The session is then left unset, but the
                         // callback still gets the reply.
-                        if (e.Result.Status == OperationStatus.Success)
+                        if (e.Result.Status == LogOnStatus.Ok)
                         {
                             SessionContext.LogOnUserId = e.Result.UserInfo.UserId;
                             // A new password replaces the old one, because later encrypted session

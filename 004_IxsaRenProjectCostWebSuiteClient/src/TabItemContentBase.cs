@@ -42,7 +42,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
                 return;
             }
 
-            Control focusedControl = FocusManager.GetFocusedElement() as Control;
+            Control focusedControl = Keyboard.FocusedElement as Control;
 
             if (focusedControl != null)
             {

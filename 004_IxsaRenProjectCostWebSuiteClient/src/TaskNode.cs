@@ -105,7 +105,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
         {
             get
             {
-                return DisplayBy == DisplayBy.TaskId ? Task.TaskId : Task.TaskDescription;
+                return DisplayBy == DisplayBy.Id ? Task.TaskId : Task.TaskDescription;
             }
         }
 
@@ -139,7 +139,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
         {
             get
             {
-                return DisplayBy == DisplayBy.TaskId ? Task.TaskDescription : Task.TaskId;
+                return DisplayBy == DisplayBy.Id ? Task.TaskDescription : Task.TaskId;
             }
         }
 

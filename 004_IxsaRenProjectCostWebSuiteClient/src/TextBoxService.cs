@@ -20,7 +20,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
             if (IsValidIntegerKey(textBox, key, platformKeyCode, negativeAllowed))
                 return true;
 
-            return ((key == Key.Decimal) || (key == Key.Unknown && platformKeyCode == 190)) && (textBox.Text.Contains(".") == false || textBox.SelectedText.Contains(".") == true);
+            return ((key == Key.Decimal) || (key == Key.None && platformKeyCode == 190)) && (textBox.Text.Contains(".") == false || textBox.SelectedText.Contains(".") == true);
         }
 
         private static bool IsValidIntegerKey(TextBox textBox, Key key, int platformKeyCode, bool negativeAllowed)
@@ -36,7 +36,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
 
             if (negativeAllowed)
             {
-                if (key == Key.Subtract || (key == Key.Unknown && platformKeyCode == 189))
+                if (key == Key.Subtract || (key == Key.None && platformKeyCode == 189))
                     return (textBox.Text.Length == 0);  // May have a leading "-" or "_". Otherwise, it's application specific.
             }
 
@@ -124,16 +124,16 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
             switch (filterType)
             {
                 case TextBoxFilterType.PositiveInteger:
-                    e.Handled = !IsValidIntegerKey(textBox, e.Key, e.PlatformKeyCode, false);
+                    e.Handled = !IsValidIntegerKey(textBox, e.Key, KeyInterop.VirtualKeyFromKey(e.Key), false);
                     break;
                 case TextBoxFilterType.Integer:
-                    e.Handled = !IsValidIntegerKey(textBox, e.Key, e.PlatformKeyCode, true);
+                    e.Handled = !IsValidIntegerKey(textBox, e.Key, KeyInterop.VirtualKeyFromKey(e.Key), true);
                     break;
                 case TextBoxFilterType.PositiveDecimal:
-                    e.Handled = !IsValidDecmialKey(textBox, e.Key, e.PlatformKeyCode, false);
+                    e.Handled = !IsValidDecmialKey(textBox, e.Key, KeyInterop.VirtualKeyFromKey(e.Key), false);
                     break;
                 case TextBoxFilterType.Decimal:
-                    e.Handled = !IsValidDecmialKey(textBox, e.Key, e.PlatformKeyCode, true);
+                    e.Handled = !IsValidDecmialKey(textBox, e.Key, KeyInterop.VirtualKeyFromKey(e.Key), true);
                     break;
                 case TextBoxFilterType.Alpha:
                     e.Handled = !IsValidAlphaKey(e.Key);

@@ -65,7 +65,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
                 return;
             }
 
-            object focusedElement = FocusManager.GetFocusedElement();
+            object focusedElement = Keyboard.FocusedElement;
 
             var treeView = focusedElement as TreeView;
 

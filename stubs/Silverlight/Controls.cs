@@ -229,11 +229,39 @@ namespace System.Windows.Controls
             }
         }
 
+        public static void ExpandAll(this TreeView view)
+        {
+            SetExpanded(view, true);
+        }
+
+        public static void CollapseAll(this TreeView view)
+        {
+            SetExpanded(view, false);
+        }
+
+        public static void ExpandSelectedPath(this TreeView view)
+        {
+            view.GetSelectedContainer()?.ExpandPath();
+        }
+
         public static void ExpandPath(this TreeViewItem item)
         {
             for (var parent = item; parent != null; parent = ItemsControl.ItemsControlFromItemContainer(parent) as TreeViewItem)
             {
                 parent.IsExpanded = true;
+            }
+        }
+
+        private static void SetExpanded(ItemsControl control, bool isExpanded)
+        {
+            foreach (var item in control.Items)
+            {
+                if (control.ItemContainerGenerator.ContainerFromItem(item) is TreeViewItem container)
+                {
+                    container.IsExpanded = isExpanded;
+                    container.UpdateLayout();
+                    SetExpanded(container, isExpanded);
+                }
             }
         }
 

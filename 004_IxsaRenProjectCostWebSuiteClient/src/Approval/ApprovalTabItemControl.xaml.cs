@@ -113,8 +113,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
                 App.Current.ViewDisposed += new EventHandler<ViewDisposedEventArgs>(this.App_ViewDisposed);
                 // Any focus change anywhere in the root visual closes the alert popup, so it does
                 // not stay open once the user moves on.
-                App.Current.RootVisual.GotFocus += new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
-                App.Current.RootVisual.LostFocus += new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
+                App.Current.MainWindow.GotFocus += new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
+                App.Current.MainWindow.LostFocus += new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
             }
         }
         
@@ -212,8 +212,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
                 this.AlertImage.MouseLeftButtonUp -= new System.Windows.Input.MouseButtonEventHandler(this.AlertImage_MouseLeftButtonUp);
                 this.LayoutRoot.DataContextChanged -= new DependencyPropertyChangedEventHandler(this.LayoutRoot_DataContextChanged);
                 App.Current.ViewDisposed -= new EventHandler<ViewDisposedEventArgs>(this.App_ViewDisposed);
-                App.Current.RootVisual.GotFocus -= new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
-                App.Current.RootVisual.LostFocus -= new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
+                App.Current.MainWindow.GotFocus -= new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
+                App.Current.MainWindow.LostFocus -= new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
                 this.approveCheckboxColumn = null;
                 this.descriptionColumn = null;
                 this.expenseColumn = null;
@@ -311,7 +311,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
             this.myScaleTransform = ((System.Windows.Media.ScaleTransform)(this.FindName("myScaleTransform")));
             this.AlertPopupItems = ((System.Windows.Controls.ItemsControl)(this.FindName("AlertPopupItems")));
             this.AlertImage = ((System.Windows.Controls.Image)(this.FindName("AlertImage")));
-            this.TreeView = ((IxsaRen.ProjectCost.WebSuiteClient.Controls.TreeView2)(this.FindName("TreeView")));
+            this.TreeView = ((IxsaRen.ProjectCost.WebSuiteClient.TreeView2)(this.FindName("TreeView")));
             this.TransactionDataGrid = ((System.Windows.Controls.DataGrid)(this.FindName("TransactionDataGrid")));
             this.ApproveCheckboxColumn = ((System.Windows.Controls.DataGridTemplateColumn)(this.FindName("ApproveCheckboxColumn")));
             this.TransactionDateColumn = ((System.Windows.Controls.DataGridTemplateColumn)(this.FindName("TransactionDateColumn")));

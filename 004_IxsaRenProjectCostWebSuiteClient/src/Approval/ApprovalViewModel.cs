@@ -6,6 +6,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
   using System.Linq;
   using System.Windows.Data;
   using IxsaRen.ProjectCost.WebSuiteClient.ProjectCostService;
+  using TransactionType = IxsaRen.ProjectCost.WebSuiteClient.TransactionType;
   using IxsaRen.ProjectCost.WebSuiteCommon;
   using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
   using IxsaRen.RSA;

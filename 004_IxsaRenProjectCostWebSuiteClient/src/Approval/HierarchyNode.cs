@@ -369,7 +369,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
                         case 2: return NodeIconType.Task;
                     }
                 }
-                else if (hierarchyNodeField.HierarchyType == HierarchyType.LaborResource)
+                else if (hierarchyNodeField.HierarchyType == HierarchyType.GroupUser)
                 {
                     switch (NodeType)
                     {

@@ -460,7 +460,6 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
         {
             var criteria = new SaveApprovalTransactionsCriteria();
 
-            criteria.Transactions = new ObservableCollection<SaveApprovalTransaction>();
             // Only transactions flagged CanSaveTransaction are sent. If none qualify, nothing is
             // saved and attachments are not saved either.
             foreach (var transaction in ApprovalTransactions.Where(t => t.CanSaveTransaction))

@@ -12,6 +12,11 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
 {
     public partial class RejectionsTabItemControl : TabItemContentBase
     {
+        // WPF makes no fields for these named resources; they are looked up by their key.
+        private System.Windows.Media.Animation.Storyboard AlertPopupOpen { get { return (System.Windows.Media.Animation.Storyboard)this.LayoutRoot.FindResource("AlertPopupOpen"); } }
+
+        private System.Windows.Media.Animation.Storyboard AlertPopupClose { get { return (System.Windows.Media.Animation.Storyboard)this.LayoutRoot.FindResource("AlertPopupClose"); } }
+
         #region Fields
 
         private MainViewModel mainViewModel;
@@ -35,8 +40,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
                 // The root visual and the app outlive this control. These subscriptions would keep
                 // it alive until App_ViewDisposed removes them.
                 App.Current.ViewDisposed += new EventHandler<ViewDisposedEventArgs>(App_ViewDisposed);
-                App.Current.RootVisual.GotFocus += new RoutedEventHandler(RootVisual_FocusChanged);
-                App.Current.RootVisual.LostFocus += new RoutedEventHandler(RootVisual_FocusChanged);
+                App.Current.MainWindow.GotFocus += new RoutedEventHandler(RootVisual_FocusChanged);
+                App.Current.MainWindow.LostFocus += new RoutedEventHandler(RootVisual_FocusChanged);
             }
         }
 
@@ -83,8 +88,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
                 this.AlertImage.MouseLeftButtonUp -= new MouseButtonEventHandler(AlertImage_MouseLeftButtonUp);
                 this.LayoutRoot.DataContextChanged -= new DependencyPropertyChangedEventHandler(LayoutRoot_DataContextChanged);
                 App.Current.ViewDisposed -= new EventHandler<ViewDisposedEventArgs>(App_ViewDisposed);
-                App.Current.RootVisual.GotFocus -= new RoutedEventHandler(RootVisual_FocusChanged);
-                App.Current.RootVisual.LostFocus -= new RoutedEventHandler(RootVisual_FocusChanged);
+                App.Current.MainWindow.GotFocus -= new RoutedEventHandler(RootVisual_FocusChanged);
+                App.Current.MainWindow.LostFocus -= new RoutedEventHandler(RootVisual_FocusChanged);
             }
         }
 

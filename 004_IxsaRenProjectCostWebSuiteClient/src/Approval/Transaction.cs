@@ -544,7 +544,6 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
 
                 saveTransaction.TransactionNumber = TransactionNumber;
 
-                saveTransaction.DeletedAttachments = new AttachmentNumberCollection();
                 foreach (var attachment in Attachments.Where(a => a.Removed))
                 {
                     saveTransaction.DeletedAttachments.Add(attachment.Number);

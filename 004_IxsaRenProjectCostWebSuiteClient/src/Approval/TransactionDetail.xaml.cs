@@ -10,6 +10,11 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
 {
     public partial class TransactionDetail
     {
+        // WPF makes no fields for these named resources; they are looked up by their key.
+        private System.Windows.Media.Animation.Storyboard AlertPopupOpen { get { return (System.Windows.Media.Animation.Storyboard)this.LayoutRoot.FindResource("AlertPopupOpen"); } }
+
+        private System.Windows.Media.Animation.Storyboard AlertPopupClose { get { return (System.Windows.Media.Animation.Storyboard)this.LayoutRoot.FindResource("AlertPopupClose"); } }
+
         /// <summary>
         /// Created in Startup and set back to null when the main view is disposed, so handlers
         /// running before Startup or after disposal find no view model.
@@ -49,8 +54,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
                 App.Data.Initialized += Data_Initialized;
                 App.Current.ViewDisposed += App_ViewDisposed;
                 // Any focus change anywhere in the application closes the alert popup.
-                App.Current.RootVisual.GotFocus += RootVisual_FocusChanged;
-                App.Current.RootVisual.LostFocus += RootVisual_FocusChanged;
+                App.Current.MainWindow.GotFocus += RootVisual_FocusChanged;
+                App.Current.MainWindow.LostFocus += RootVisual_FocusChanged;
             }
         }
 
@@ -142,8 +147,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
             if (e.View == View.Main)
             {
                 App.Current.ViewDisposed -= App_ViewDisposed;
-                App.Current.RootVisual.GotFocus -= RootVisual_FocusChanged;
-                App.Current.RootVisual.LostFocus -= RootVisual_FocusChanged;
+                App.Current.MainWindow.GotFocus -= RootVisual_FocusChanged;
+                App.Current.MainWindow.LostFocus -= RootVisual_FocusChanged;
                 AlertImage.MouseEnter -= AlertImage_MouseEnter;
                 AlertImage.MouseLeave -= AlertImage_MouseLeave;
                 AlertImage.MouseLeftButtonUp -= AlertImage_MouseLeftButtonUp;

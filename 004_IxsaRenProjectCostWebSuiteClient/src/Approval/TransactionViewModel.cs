@@ -699,7 +699,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
         /// <summary>
         /// Gets the type of the transaction.
         /// </summary>
-        public IxsaRen.ProjectCost.WebSuiteCommon.Shared.TransactionType TransactionType
+        public TransactionType TransactionType
         {
             get
             {

@@ -10,6 +10,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.ChildWindows
     using System.Windows;
     using System.Windows.Controls;
     using IxsaRen.ProjectCost.WebSuiteClient.ProjectCostService;
+    using ProjectCostServiceClient = IxsaRen.ProjectCost.WebSuiteClient.ProjectCostServiceClient;
     using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
     using Attachment = IxsaRen.ProjectCost.WebSuiteClient.Attachment;
 

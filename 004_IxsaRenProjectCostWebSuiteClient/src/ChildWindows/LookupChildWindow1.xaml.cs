@@ -20,7 +20,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.ChildWindows
 
             // Remembers what had focus when the window was built, so focus can go back there on
             // close.
-            lastFocusedControl = FocusManager.GetFocusedElement() as Control;
+            lastFocusedControl = Keyboard.FocusedElement as Control;
             Closed += LookupWindow1_Closed;
         }
 

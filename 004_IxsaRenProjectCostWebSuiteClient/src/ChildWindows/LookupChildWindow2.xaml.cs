@@ -69,7 +69,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.ChildWindows
             // This captures the element that had focus before the window opened. Closing the
             // window returns focus to it, so the field that started the lookup gets its focus
             // back.
-            this.lastFocusedControl = System.Windows.Input.FocusManager.GetFocusedElement() as Control;
+            this.lastFocusedControl = System.Windows.Input.Keyboard.FocusedElement as Control;
             this.Closed += this.LookupWindow2_Closed;
 
             // The window opens in the busy state and disables SelectButton until one of the

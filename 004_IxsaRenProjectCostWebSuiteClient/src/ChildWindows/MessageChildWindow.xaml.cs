@@ -17,7 +17,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.ChildWindows
       /// The message is required and a blank one throws. A blank caption becomes a single space.
       /// With no items, a single OK button is shown that returns null.
       /// </summary>
-      internal MessageChildWindow(String message, String caption, ImageSource iconSource, System.Action<object> callback, params MessageWindowItem[] items)
+      internal MessageChildWindow(String message, String caption = null, ImageSource iconSource = null, System.Action<object> callback = null, params MessageWindowItem[] items)
       {
          InitializeComponent();
          buttonObjects = new Dictionary<Button, object>();

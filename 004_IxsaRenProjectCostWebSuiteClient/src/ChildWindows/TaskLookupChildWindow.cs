@@ -86,7 +86,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.ChildWindows {
       }
      // The control that had focus before the dialog opened is remembered, so focus can be handed
      // back to it on close.
-     this.lastFocusedControl = FocusManager.GetFocusedElement() as Control;
+     this.lastFocusedControl = Keyboard.FocusedElement as Control;
 
      this.Closed += this.TaskLookupWindow_Closed;
     }

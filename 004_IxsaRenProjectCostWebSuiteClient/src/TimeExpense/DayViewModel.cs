@@ -5,6 +5,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
     using System.Globalization;
     using System.Linq;
     using IxsaRen.ProjectCost.WebSuiteClient.ProjectCostService;
+    using TransactionType = IxsaRen.ProjectCost.WebSuiteClient.TransactionType;
+    using ProjectCostServiceClient = IxsaRen.ProjectCost.WebSuiteClient.ProjectCostServiceClient;
     using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
 
     /// <summary>

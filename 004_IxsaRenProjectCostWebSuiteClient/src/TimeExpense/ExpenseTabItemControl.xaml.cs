@@ -25,8 +25,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                 AlertImage.MouseEnter += AlertImage_MouseEnter;
                 AlertImage.MouseLeave += AlertImage_MouseLeave;
                 AlertImage.MouseLeftButtonUp += AlertImage_MouseLeftButtonUp;
-                App.Current.RootVisual.GotFocus += RootVisual_FocusChanged;
-                App.Current.RootVisual.LostFocus += RootVisual_FocusChanged;
+                App.Current.MainWindow.GotFocus += RootVisual_FocusChanged;
+                App.Current.MainWindow.LostFocus += RootVisual_FocusChanged;
             }
         }
 
@@ -74,8 +74,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                 AlertImage.MouseEnter -= AlertImage_MouseEnter;
                 AlertImage.MouseLeave -= AlertImage_MouseLeave;
                 AlertImage.MouseLeftButtonUp -= AlertImage_MouseLeftButtonUp;
-                App.Current.RootVisual.GotFocus -= RootVisual_FocusChanged;
-                App.Current.RootVisual.LostFocus -= RootVisual_FocusChanged;
+                App.Current.MainWindow.GotFocus -= RootVisual_FocusChanged;
+                App.Current.MainWindow.LostFocus -= RootVisual_FocusChanged;
 
                 if (expenseEntryViewModel != null)
                 {

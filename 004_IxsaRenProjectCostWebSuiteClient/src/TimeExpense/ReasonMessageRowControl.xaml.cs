@@ -290,7 +290,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
 
             // The hint needs an answered message and a valid type. For type Time, the hint reads
             // "Click to open time transaction to view or edit" on a new line.
-            if (this.RespondToMessageNumber != 0 && this.TransactionType != TransactionType.Invalid)
+            if (this.RespondToMessageNumber != 0 && this.TransactionType != TransactionType.None)
             {
                 linkHint = String.Format("\nClick to open {0} transaction to view or edit", this.TransactionType.ToString().ToLowerInvariant());
             }
@@ -321,7 +321,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
         {
             // The link look needs all four conditions, including a non-blank id and description,
             // so it is applied only once all the values are present.
-            if (this.RespondToMessageNumber != 0 && this.TransactionType != TransactionType.Invalid && !String.IsNullOrWhiteSpace(this.ReasonCodeId) && !String.IsNullOrWhiteSpace(this.ReasonCodeDescription))
+            if (this.RespondToMessageNumber != 0 && this.TransactionType != TransactionType.None && !String.IsNullOrWhiteSpace(this.ReasonCodeId) && !String.IsNullOrWhiteSpace(this.ReasonCodeDescription))
             {
                 this.ReasonCodeTextBlock.TextDecorations = TextDecorations.Underline;
                 this.ReasonCodeTextBlock.Foreground = LinkColor;

@@ -5,6 +5,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
     using System.Linq;
     using System.ServiceModel;
     using WebSuiteClient.ProjectCostService;
+    using TransactionType = IxsaRen.ProjectCost.WebSuiteClient.TransactionType;
+    using ProjectCostServiceClient = IxsaRen.ProjectCost.WebSuiteClient.ProjectCostServiceClient;
 
     /// <summary>
     /// View model for the rejections pane: lists the current user's rejected time and expense

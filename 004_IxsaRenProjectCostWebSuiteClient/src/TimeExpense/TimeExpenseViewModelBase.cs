@@ -498,7 +498,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
 
         protected void CreateNewTransaction()
         {
-            transactionField = new Transaction(TransactionType);
+            transactionField = new Transaction((ProjectCostService.TransactionType)TransactionType);
             attachmentsField = new AttachmentsCollection();
             recordNoteField = new RecordNote();
         }

@@ -25,8 +25,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                 this.AlertImage.MouseLeave += new MouseEventHandler(this.AlertImage_MouseLeave);
                 this.AlertImage.MouseLeftButtonUp += new MouseButtonEventHandler(this.AlertImage_MouseLeftButtonUp);
                 // Any focus change anywhere in the application closes the alert popup.
-                App.Current.RootVisual.GotFocus += new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
-                App.Current.RootVisual.LostFocus += new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
+                App.Current.MainWindow.GotFocus += new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
+                App.Current.MainWindow.LostFocus += new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
             }
         }
 
@@ -78,8 +78,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                 this.AlertImage.MouseEnter -= new MouseEventHandler(this.AlertImage_MouseEnter);
                 this.AlertImage.MouseLeave -= new MouseEventHandler(this.AlertImage_MouseLeave);
                 this.AlertImage.MouseLeftButtonUp -= new MouseButtonEventHandler(this.AlertImage_MouseLeftButtonUp);
-                App.Current.RootVisual.GotFocus -= new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
-                App.Current.RootVisual.LostFocus -= new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
+                App.Current.MainWindow.GotFocus -= new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
+                App.Current.MainWindow.LostFocus -= new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
 
                 // The view model may never have been created if data did not initialise first.
                 if (this.viewModel != null)

@@ -364,7 +364,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense {
                                         var openTransaction = new OpenTransaction(TransactionType.Time,
                                             weekViewDaySummary.TimeTransactionNumber, weekViewDaySummary.TimeIsRejected,
                                             TabView.Week);
-                                        if (openTransaction.OpenType == OpenTransactionDisplayType.Rejections) {
+                                        if (openTransaction.OpenType == OpenType.OpenForRejection) {
                                             App.Current.OnRejectionsSelected(this, openTransaction);
                                             return;
                                         }
@@ -379,7 +379,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense {
                                         var openTransaction = new OpenTransaction(TransactionType.Expense,
                                             weekViewDaySummary.ExpenseTransactionNumber,
                                             weekViewDaySummary.ExpenseIsRejected, TabView.Week);
-                                        if (openTransaction.OpenType == OpenTransactionDisplayType.Rejections) {
+                                        if (openTransaction.OpenType == OpenType.OpenForRejection) {
                                             App.Current.OnRejectionsSelected(this, openTransaction);
                                             return;
                                         }
@@ -514,7 +514,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense {
         private void SaveTransactionContinue(WeekViewDaySummary weekViewDaySummary, decimal costQuantity,
             ReasonCode reasonCode) {
             if (weekViewDaySummary != null) {
-                var weekSaveTransaction = new WeekSaveTransaction(TransactionType.Time, weekViewDaySummary, costQuantity,
+                var weekSaveTransaction = new WeekSaveTransaction(ProjectCostService.TransactionType.Time, weekViewDaySummary, costQuantity,
                     reasonCode);
                 if (SaveTransactionCommand != null && SaveTransactionCommand.CanExecute(weekSaveTransaction)) {
                     SaveTransactionCommand.Execute(weekSaveTransaction);

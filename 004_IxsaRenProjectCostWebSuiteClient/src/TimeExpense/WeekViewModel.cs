@@ -469,7 +469,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                         day = new Bridge.GetWeekSummaryResponse.ProjectTask.Day
                         {
                             Date = date,
-                            Expense = new Bridge.GetWeekSummaryResponse.ProjectTask.Day.ExpenseData
+                            Expense =
                             {
                                 Count = 0,
                                 RejectedTransaction = false,
@@ -477,7 +477,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                                 TransactionNumber = 0,
                                 TransactionOpen = false,
                             },
-                            Time = new Bridge.GetWeekSummaryResponse.ProjectTask.Day.TimeData
+                            Time =
                             {
                                 Count = 0,
                                 RejectedTransaction = false,
@@ -531,7 +531,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                         Bridge.GetWeekSummaryResponse.ProjectTask.Day day = new Bridge.GetWeekSummaryResponse.ProjectTask.Day
                         {
                             Date = date,
-                            Expense = new Bridge.GetWeekSummaryResponse.ProjectTask.Day.ExpenseData
+                            Expense =
                             {
                                 Count = 0,
                                 RejectedTransaction = false,
@@ -539,7 +539,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                                 TransactionNumber = 0,
                                 TransactionOpen = false,
                             },
-                            Time = new Bridge.GetWeekSummaryResponse.ProjectTask.Day.TimeData
+                            Time =
                             {
                                 Count = 0,
                                 RejectedTransaction = false,
@@ -576,7 +576,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                     Bridge.GetWeekSummaryResponse.ProjectTask.Day day = new Bridge.GetWeekSummaryResponse.ProjectTask.Day
                     {
                         Date = date,
-                        Expense = new Bridge.GetWeekSummaryResponse.ProjectTask.Day.ExpenseData
+                        Expense =
                         {
                             Count = 0,
                             RejectedTransaction = false,
@@ -584,7 +584,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                             TransactionNumber = 0,
                             TransactionOpen = false,
                         },
-                        Time = new Bridge.GetWeekSummaryResponse.ProjectTask.Day.TimeData
+                        Time =
                         {
                             Count = 0,
                             RejectedTransaction = false,
@@ -605,13 +605,13 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
             // 7.5 hours shows as "7.50", and 12 expense shows as "$12.00".
             for (Int32 x = 0; x < 7; x++)
             {
-                formattedExpenseDayTotals[x] = expenseDayTotals[x].ToString(2, "$");
+                formattedExpenseDayTotals[x] = expenseDayTotals[x].ToString(2, "$", false);
                 formattedTimeDayTotals[x] = timeDayTotals[x].ToString(2);
             }
             this.ExpenseDayTotals.AddRange(formattedExpenseDayTotals);
             this.TimeDayTotals.AddRange(formattedTimeDayTotals);
             this.TimeWeekTotal = timeDayTotals.Sum().ToString(2);
-            this.ExpenseWeekTotal = expenseDayTotals.Sum().ToString(2, "$");
+            this.ExpenseWeekTotal = expenseDayTotals.Sum().ToString(2, "$", false);
             this.OnPropertyChanged("ExpenseDayTotals");
             this.OnPropertyChanged("ExpenseWeekTotal");
             this.OnPropertyChanged("TimeDayTotals");
@@ -687,7 +687,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                     Bridge.GetWeekSummaryResponse.ProjectTask.Day day = new Bridge.GetWeekSummaryResponse.ProjectTask.Day
                     {
                         Date = date,
-                        Expense = new Bridge.GetWeekSummaryResponse.ProjectTask.Day.ExpenseData
+                        Expense =
                         {
                             Count = 0,
                             RejectedTransaction = false,
@@ -695,7 +695,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                             TransactionNumber = 0,
                             TransactionOpen = false,
                         },
-                        Time = new Bridge.GetWeekSummaryResponse.ProjectTask.Day.TimeData
+                        Time =
                         {
                             Count = 0,
                             RejectedTransaction = false,
@@ -783,7 +783,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                         // fails.
                         saveTransaction.WeekViewDaySummary.Saving(saveTransaction.CostQuantity);
                         var criteria = new SaveTransactionCriteria();
-                        var transaction = new Transaction();
+                        var transaction = new Bridge.Transaction();
                         transaction.CostQuantity = saveTransaction.CostQuantity;
                         transaction.TaskNumber = saveTransaction.WeekViewDaySummary.TaskNumber;
                         transaction.TransactionDate = saveTransaction.WeekViewDaySummary.Date;
@@ -914,13 +914,13 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
             #region Set Day Totals
             for (Int32 x = 0; x < 7; x++)
             {
-                formattedExpenseDayTotals[x] = expenseDayTotals[x].ToString(2, "$");
+                formattedExpenseDayTotals[x] = expenseDayTotals[x].ToString(2, "$", false);
                 formattedTimeDayTotals[x] = timeDayTotals[x].ToString(2);
             }
             this.ExpenseDayTotals.AddRange(formattedExpenseDayTotals);
             this.TimeDayTotals.AddRange(formattedTimeDayTotals);
             this.TimeWeekTotal = timeDayTotals.Sum().ToString(2);
-            this.ExpenseWeekTotal = expenseDayTotals.Sum().ToString(2, "$");
+            this.ExpenseWeekTotal = expenseDayTotals.Sum().ToString(2, "$", false);
             this.OnPropertyChanged("ExpenseDayTotals");
             this.OnPropertyChanged("ExpenseWeekTotal");
             this.OnPropertyChanged("TimeDayTotals");

@@ -16,7 +16,7 @@ namespace IxsaRen.ProjectCost.WebSuiteCommon.Extensions
         /// </summary>
         internal static int GetAsciiKey(this KeyEventArgs keyEventArgs)
         {
-            return GetAsciiKey(keyEventArgs.Key, keyEventArgs.PlatformKeyCode);
+            return GetAsciiKey(keyEventArgs.Key, KeyInterop.VirtualKeyFromKey(keyEventArgs.Key));
         }
 
         /// <summary>
@@ -24,7 +24,7 @@ namespace IxsaRen.ProjectCost.WebSuiteCommon.Extensions
         /// has none. Shift is read from the live keyboard state, not from the event, so it reflects
         /// the modifiers at the time of the call.
         /// </summary>
-        internal static char GetAsciiKey(Key key, int platformKeyCode)
+        internal static char GetAsciiKey(this Key key, int platformKeyCode)
         {
             bool shift = (Keyboard.Modifiers & ModifierKeys.Shift) != 0;
 
@@ -112,7 +112,7 @@ namespace IxsaRen.ProjectCost.WebSuiteCommon.Extensions
 
                 // Punctuation keys have no Key value in Silverlight, so they are recognised by the
                 // raw platform key code, and that code differs on each operating system.
-                case Key.Unknown:
+                case Key.None:
                     switch (Environment.OSVersion.Platform)
                     {
                         case PlatformID.MacOSX:
