@@ -1,5 +1,6 @@
 // Stand-in for Silverlight's browser bridge (System.Windows.Browser): there is no hosting web page here, so the
-// page-side calls do what a desktop can: Navigate opens the address with the system's browser, the rest do nothing.
+// page-side calls do what a desktop can: Navigate opens the address (a relative one against the address the client
+// was started from, as a page would) with the system's browser; the rest do nothing.
 namespace System.Windows.Browser
 {
     using System.Diagnostics;
@@ -20,7 +21,7 @@ namespace System.Windows.Browser
     {
         public HtmlWindow Navigate(Uri navigateToUri, string target)
         {
-            Process.Start(navigateToUri.ToString());
+            Process.Start((navigateToUri.IsAbsoluteUri ? navigateToUri : new Uri(System.Windows.Interop.BrowserInteropHelper.Source, navigateToUri)).ToString());
             return new HtmlWindow();
         }
 
