@@ -18,7 +18,7 @@ using IxsaRen.ProjectCost.WebSuiteClient.ChildWindows;
             // Programatically set endpoint address because annotation in ProjectCostService.Reference.cs is ignored :-(
             // ("../Services/ProjectCostService.svc" fails when deployed as...
             //          /ServiceName/ClientName/ServiceName.svc instead of /ServiceName/Services/ServiceName.svc)
-            this.Endpoint.Address = new System.ServiceModel.EndpointAddress(new Uri(System.Windows.Interop.BrowserInteropHelper.Source, "../ProjectCostService.svc"));
+            this.Endpoint.Address = new System.ServiceModel.EndpointAddress(new Uri(System.Windows.Interop.BrowserInteropHelper.Source ?? this.Endpoint.Address.Uri, "../ProjectCostService.svc"));
             // Over https the basic binding must use transport security, or calls to the secure
             // address fail.
             if ((this.Endpoint.Binding is System.ServiceModel.BasicHttpBinding) && (this.Endpoint.Address.Uri.Scheme.Equals("https", StringComparison.OrdinalIgnoreCase)))
