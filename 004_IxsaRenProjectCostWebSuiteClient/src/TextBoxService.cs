@@ -20,7 +20,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
             if (IsValidIntegerKey(textBox, key, platformKeyCode, negativeAllowed))
                 return true;
 
-            return ((key == Key.Decimal) || (key == Key.None && platformKeyCode == 190)) && (textBox.Text.Contains(".") == false || textBox.SelectedText.Contains(".") == true);
+            return ((key == Key.Decimal) || (key == Key.OemPeriod && platformKeyCode == 190)) && (textBox.Text.Contains(".") == false || textBox.SelectedText.Contains(".") == true);
         }
 
         private static bool IsValidIntegerKey(TextBox textBox, Key key, int platformKeyCode, bool negativeAllowed)
@@ -36,7 +36,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
 
             if (negativeAllowed)
             {
-                if (key == Key.Subtract || (key == Key.None && platformKeyCode == 189))
+                if (key == Key.Subtract || (key == Key.OemMinus && platformKeyCode == 189))
                     return (textBox.Text.Length == 0);  // May have a leading "-" or "_". Otherwise, it's application specific.
             }
 

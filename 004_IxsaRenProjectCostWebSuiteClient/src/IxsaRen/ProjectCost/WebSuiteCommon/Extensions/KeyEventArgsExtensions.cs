@@ -112,7 +112,7 @@ namespace IxsaRen.ProjectCost.WebSuiteCommon.Extensions
 
                 // Punctuation keys have no Key value in Silverlight, so they are recognised by the
                 // raw platform key code, and that code differs on each operating system.
-                case Key.None:
+                default:
                     switch (Environment.OSVersion.Platform)
                     {
                         case PlatformID.MacOSX:
