@@ -179,11 +179,11 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
             // The items source is rebound before opening so the popup lists the current alerts and
             // not the ones bound at load time.
             this.AlertPopupItems.Rebind(ItemsControl.ItemsSourceProperty);
-            this.AlertPopupOpen.Begin();
+            this.AlertPopupOpen.Begin(this);
         }
         
         private void AlertImage_MouseLeave(object sender, System.Windows.Input.MouseEventArgs e) {
-            this.AlertPopupClose.Begin();
+            this.AlertPopupClose.Begin(this);
         }
         
         /// <summary>
@@ -192,11 +192,11 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
         /// </summary>
         private void AlertImage_MouseLeftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e) {
             if (this.AlertPopup.IsOpen) {
-                this.AlertPopupClose.Begin();
+                this.AlertPopupClose.Begin(this);
             }
             else {
                 this.AlertPopupItems.Rebind(ItemsControl.ItemsSourceProperty);
-                this.AlertPopupOpen.Begin();
+                this.AlertPopupOpen.Begin(this);
             }
         }
         
@@ -245,7 +245,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
         /// </summary>
         private void MainViewModel_Approval_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e) {
             if (this.AlertPopup.IsOpen) {
-                this.AlertPopupClose.Begin();
+                this.AlertPopupClose.Begin(this);
             }
             // An empty or null property name means all properties may have changed, so the columns
             // are recomputed in that case as well.
@@ -258,7 +258,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
         
         private void RootVisual_FocusChanged(object sender, System.Windows.RoutedEventArgs e) {
             if (this.AlertPopup.IsOpen) {
-                this.AlertPopupClose.Begin();
+                this.AlertPopupClose.Begin(this);
             }
         }
         
@@ -305,8 +305,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
             this.IncludeTransactionTypeRadioGroup = ((System.Windows.Controls.StackPanel)(this.FindName("IncludeTransactionTypeRadioGroup")));
             this.ApproveGroup = ((System.Windows.Controls.StackPanel)(this.FindName("ApproveGroup")));
             this.AlertPopup = ((System.Windows.Controls.Primitives.Popup)(this.FindName("AlertPopup")));
-            this.AlertPopupOpen = ((System.Windows.Media.Animation.Storyboard)(this.FindName("AlertPopupOpen")));
-            this.AlertPopupClose = ((System.Windows.Media.Animation.Storyboard)(this.FindName("AlertPopupClose")));
+            this.AlertPopupOpen = ((System.Windows.Media.Animation.Storyboard)(this.LayoutRoot.FindResource("AlertPopupOpen")));
+            this.AlertPopupClose = ((System.Windows.Media.Animation.Storyboard)(this.LayoutRoot.FindResource("AlertPopupClose")));
             this.AlertPopupBody = ((System.Windows.Controls.Border)(this.FindName("AlertPopupBody")));
             this.myScaleTransform = ((System.Windows.Media.ScaleTransform)(this.FindName("myScaleTransform")));
             this.AlertPopupItems = ((System.Windows.Controls.ItemsControl)(this.FindName("AlertPopupItems")));

@@ -54,12 +54,12 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
             // The binding is refreshed before opening, so the popup lists the current Errors even
             // when the collection raised no change.
             this.AlertPopupItems.Rebind(ItemsControl.ItemsSourceProperty);
-            AlertPopupOpen.Begin();
+            AlertPopupOpen.Begin(this);
         }
 
         private void AlertImage_MouseLeave(object sender, MouseEventArgs e)
         {
-            AlertPopupClose.Begin();
+            AlertPopupClose.Begin(this);
         }
 
         private void AlertImage_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
@@ -67,12 +67,12 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
             // For touch enabled devices without the mouse (for example the iPad)
             if (AlertPopup.IsOpen)
             {
-                AlertPopupClose.Begin();
+                AlertPopupClose.Begin(this);
             }
             else
             {
                 this.AlertPopupItems.Rebind(ItemsControl.ItemsSourceProperty);
-                AlertPopupOpen.Begin();
+                AlertPopupOpen.Begin(this);
             }
         }
 
@@ -110,7 +110,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
             // errors that are out of date.
             if (AlertPopup.IsOpen)
             {
-                AlertPopupClose.Begin();
+                AlertPopupClose.Begin(this);
             }
         }
 
@@ -118,7 +118,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
         {
             if (AlertPopup.IsOpen)
             {
-                AlertPopupClose.Begin();
+                AlertPopupClose.Begin(this);
             }
         }
 

@@ -114,12 +114,12 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
             // Rebinding before opening makes the popup show the current alerts, not the list
             // captured at the last binding.
             AlertPopupItems.Rebind(ItemsControl.ItemsSourceProperty);
-            AlertPopupOpen.Begin();
+            AlertPopupOpen.Begin(this);
         }
 
         private void AlertImage_MouseLeave(object sender, MouseEventArgs e)
         {
-            AlertPopupClose.Begin();
+            AlertPopupClose.Begin(this);
         }
 
         /// <summary>
@@ -129,12 +129,12 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
         {
             if (AlertPopup.IsOpen)
             {
-                AlertPopupClose.Begin();
+                AlertPopupClose.Begin(this);
             }
             else
             {
                 AlertPopupItems.Rebind(ItemsControl.ItemsSourceProperty);
-                AlertPopupOpen.Begin();
+                AlertPopupOpen.Begin(this);
             }
         }
 
@@ -199,7 +199,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
         {
             if (AlertPopup.IsOpen)
             {
-                AlertPopupClose.Begin();
+                AlertPopupClose.Begin(this);
             }
         }
 

@@ -44,24 +44,24 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
         private void AlertImage_MouseEnter(object sender, MouseEventArgs e)
         {
             AlertPopupItems.Rebind(ItemsControl.ItemsSourceProperty);
-            AlertPopupOpen.Begin();
+            AlertPopupOpen.Begin(this);
         }
 
         private void AlertImage_MouseLeave(object sender, MouseEventArgs e)
         {
-            AlertPopupClose.Begin();
+            AlertPopupClose.Begin(this);
         }
 
         private void AlertImage_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
             if (AlertPopup.IsOpen)
             {
-                AlertPopupClose.Begin();
+                AlertPopupClose.Begin(this);
             }
             else
             {
                 AlertPopupItems.Rebind(ItemsControl.ItemsSourceProperty);
-                AlertPopupOpen.Begin();
+                AlertPopupOpen.Begin(this);
             }
         }
 
@@ -142,7 +142,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
         {
             if (AlertPopup.IsOpen)
             {
-                AlertPopupClose.Begin();
+                AlertPopupClose.Begin(this);
             }
         }
     }

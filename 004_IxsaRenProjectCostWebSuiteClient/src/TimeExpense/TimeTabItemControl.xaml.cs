@@ -41,12 +41,12 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
         {
             // Rebinding the items source before opening makes the popup show the current alerts.
             this.AlertPopupItems.Rebind(ItemsControl.ItemsSourceProperty);
-            this.AlertPopupOpen.Begin();
+            this.AlertPopupOpen.Begin(this);
         }
 
         private void AlertImage_MouseLeave(object sender, MouseEventArgs e)
         {
-            this.AlertPopupClose.Begin();
+            this.AlertPopupClose.Begin(this);
         }
 
         /// <summary>
@@ -56,12 +56,12 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
         {
             if (this.AlertPopup.IsOpen)
             {
-                this.AlertPopupClose.Begin();
+                this.AlertPopupClose.Begin(this);
             }
             else
             {
                 this.AlertPopupItems.Rebind(ItemsControl.ItemsSourceProperty);
-                this.AlertPopupOpen.Begin();
+                this.AlertPopupOpen.Begin(this);
             } 
         }
 
@@ -106,7 +106,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
         {
             if (this.AlertPopup.IsOpen)
             {
-                this.AlertPopupClose.Begin();
+                this.AlertPopupClose.Begin(this);
             }
         }
 
