@@ -25,8 +25,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                 this.AlertImage.MouseLeave += new MouseEventHandler(this.AlertImage_MouseLeave);
                 this.AlertImage.MouseLeftButtonUp += new MouseButtonEventHandler(this.AlertImage_MouseLeftButtonUp);
                 // Any focus change anywhere in the application closes the alert popup.
-                App.Current.RootVisual.GotFocus += new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
-                App.Current.RootVisual.LostFocus += new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
+                App.Current.MainWindow.GotFocus += new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
+                App.Current.MainWindow.LostFocus += new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
             }
         }
 
@@ -41,12 +41,12 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
         {
             // Rebinding the items source before opening makes the popup show the current alerts.
             this.AlertPopupItems.Rebind(ItemsControl.ItemsSourceProperty);
-            this.AlertPopupOpen.Begin();
+            this.AlertPopupOpen.Begin(this);
         }
 
         private void AlertImage_MouseLeave(object sender, MouseEventArgs e)
         {
-            this.AlertPopupClose.Begin();
+            this.AlertPopupClose.Begin(this);
         }
 
         /// <summary>
@@ -56,12 +56,12 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
         {
             if (this.AlertPopup.IsOpen)
             {
-                this.AlertPopupClose.Begin();
+                this.AlertPopupClose.Begin(this);
             }
             else
             {
                 this.AlertPopupItems.Rebind(ItemsControl.ItemsSourceProperty);
-                this.AlertPopupOpen.Begin();
+                this.AlertPopupOpen.Begin(this);
             } 
         }
 
@@ -78,8 +78,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                 this.AlertImage.MouseEnter -= new MouseEventHandler(this.AlertImage_MouseEnter);
                 this.AlertImage.MouseLeave -= new MouseEventHandler(this.AlertImage_MouseLeave);
                 this.AlertImage.MouseLeftButtonUp -= new MouseButtonEventHandler(this.AlertImage_MouseLeftButtonUp);
-                App.Current.RootVisual.GotFocus -= new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
-                App.Current.RootVisual.LostFocus -= new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
+                App.Current.MainWindow.GotFocus -= new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
+                App.Current.MainWindow.LostFocus -= new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
 
                 // The view model may never have been created if data did not initialise first.
                 if (this.viewModel != null)
@@ -106,7 +106,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
         {
             if (this.AlertPopup.IsOpen)
             {
-                this.AlertPopupClose.Begin();
+                this.AlertPopupClose.Begin(this);
             }
         }
 
