@@ -2,6 +2,8 @@ namespace IxsaRen.ProjectCost.MobileConnector
 {
     using System;
     using System.Collections.Generic;
+    using System.ServiceModel;
+    using System.ServiceModel.Channels;
 
     /// <summary>
     /// Counts failed log-on attempts per client address while LockoutFeaturesEnabled is set. An
@@ -14,11 +16,20 @@ namespace IxsaRen.ProjectCost.MobileConnector
 
         private static readonly Dictionary<string, List<DateTime>> failedAttempts = new Dictionary<string, List<DateTime>>(StringComparer.OrdinalIgnoreCase);
 
+        /// <summary>
+        /// The address ASP.NET reports, or else the one WCF received the request from (a host that
+        /// does not flow HttpContext into the operation gives no ASP.NET address).
+        /// </summary>
+        private static string ClientAddress(string address)
+        {
+            return address ?? ((OperationContext.Current?.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] as RemoteEndpointMessageProperty)?.Address) ?? string.Empty;
+        }
+
         internal static void CorrectPassword(string address)
         {
             lock (failedAttempts)
             {
-                failedAttempts.Remove(address ?? string.Empty);
+                failedAttempts.Remove(ClientAddress(address));
             }
         }
 
@@ -32,10 +43,10 @@ namespace IxsaRen.ProjectCost.MobileConnector
             lock (failedAttempts)
             {
                 List<DateTime> attempts;
-                if (!failedAttempts.TryGetValue(address ?? string.Empty, out attempts))
+                if (!failedAttempts.TryGetValue(ClientAddress(address), out attempts))
                 {
                     attempts = new List<DateTime>();
-                    failedAttempts.Add(address ?? string.Empty, attempts);
+                    failedAttempts.Add(ClientAddress(address), attempts);
                 }
 
                 attempts.Add(DateTime.UtcNow);
@@ -52,7 +63,7 @@ namespace IxsaRen.ProjectCost.MobileConnector
             lock (failedAttempts)
             {
                 List<DateTime> attempts;
-                if (!failedAttempts.TryGetValue(address ?? string.Empty, out attempts))
+                if (!failedAttempts.TryGetValue(ClientAddress(address), out attempts))
                 {
                     return false;
                 }

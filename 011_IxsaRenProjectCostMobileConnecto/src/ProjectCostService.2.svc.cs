@@ -216,7 +216,7 @@ namespace IxsaRen.ProjectCost.MobileConnector {
 
             try {
                 HttpContext httpContext = HttpContext.Current;
-                httpContext.Session.Abandon();
+                httpContext?.Session.Abandon();
             } catch(Exception ex) {
                 Log.Warn("Exception", ex);
             } finally {

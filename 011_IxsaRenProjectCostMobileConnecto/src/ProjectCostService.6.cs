@@ -36,10 +36,10 @@ namespace IxsaRen.ProjectCost.MobileConnector {
             try {
                 // The session is cleared before any check, so a failed or locked-out attempt
                 // leaves no state from an earlier logon.
-                System.Web.HttpContext.Current.Session.Clear();
+                System.Web.HttpContext.Current?.Session.Clear();
                 // Lockout is keyed on the client address, not the user ID, so one address that
                 // keeps failing is blocked whichever user IDs it tries.
-                if (Lockout.LockedOut(System.Web.HttpContext.Current.Request.UserHostAddress)) {
+                if (Lockout.LockedOut(System.Web.HttpContext.Current?.Request.UserHostAddress)) {
                     Log.Warn("User Locked Out");
                     return new LogOnResponse(LogOnStatus.LockedOut, "Locked out. Try again later");
                 }
@@ -51,7 +51,7 @@ namespace IxsaRen.ProjectCost.MobileConnector {
                     // Reached only once the connection has opened with these credentials, so the
                     // failed-attempt count for this address is cleared before any later step can
                     // fail for other reasons.
-                    Lockout.CorrectPassword(System.Web.HttpContext.Current.Request.UserHostAddress);
+                    Lockout.CorrectPassword(System.Web.HttpContext.Current?.Request.UserHostAddress);
                     var passwordRequirements = da.GetPasswordRequirements();
                     // The log-on date is updated, and a login that opens the database but is not a
                     // valid user here still gets UserNotAllowed. Lockout has already been reset at
@@ -204,7 +204,7 @@ namespace IxsaRen.ProjectCost.MobileConnector {
             catch (LogOnFailedException) {
                 // Only a failed connection counts as an incorrect password. Other errors do not
                 // add to the lockout count.
-                Lockout.IncorrectPassword(System.Web.HttpContext.Current.Request.UserHostAddress);
+                Lockout.IncorrectPassword(System.Web.HttpContext.Current?.Request.UserHostAddress);
                 Log.Warn("LogOn failed");
                 return new LogOnResponse(LogOnStatus.InvalidCredentials, "Log On Failed");
             }

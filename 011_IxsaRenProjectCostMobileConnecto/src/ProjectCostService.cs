@@ -325,7 +325,7 @@ namespace IxsaRen.ProjectCost.MobileConnector
 			}
 			try
 			{
-				HttpContext.Current.Session.Clear();
+				HttpContext.Current?.Session.Clear();
 
 				using (var dataAccess = new DataAccess(DataAccess.AppSettings.SystemDatabase, changePasswordRequest.UserId, changePasswordRequest.OldPassword))
 				{
