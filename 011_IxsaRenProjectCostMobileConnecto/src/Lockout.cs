@@ -6,73 +6,81 @@ namespace IxsaRen.ProjectCost.MobileConnector
     using System.ServiceModel.Channels;
 
     /// <summary>
-    /// Counts failed log-on attempts per client address while LockoutFeaturesEnabled is set. An
-    /// address with MaximumFailedAttempts failures within the last LockoutWindowMinutes is locked
-    /// out until the oldest of them leaves the window; a correct password clears its count.
+    /// Counts failed log-on attempts per client address while LockoutFeaturesEnabled is set (as the
+    /// Web Suite does). After MaxAttempts failures, each within LockoutWindowMinutes of the one
+    /// before, the address is locked out until that window has passed since its last failure. A
+    /// correct password clears the address's count.
     /// </summary>
     internal static class Lockout
     {
-        internal const int MaximumFailedAttempts = 5;
+        internal const int MaxAttempts = 5;
 
-        private static readonly Dictionary<string, List<DateTime>> failedAttempts = new Dictionary<string, List<DateTime>>(StringComparer.OrdinalIgnoreCase);
+        private static readonly Dictionary<string, Failures> failures = new Dictionary<string, Failures>(StringComparer.OrdinalIgnoreCase);
 
-        /// <summary>
-        /// The address ASP.NET reports, or else the one WCF received the request from (a host that
-        /// does not flow HttpContext into the operation gives no ASP.NET address).
-        /// </summary>
-        private static string ClientAddress(string address)
+        private static TimeSpan Window
         {
-            return address ?? ((OperationContext.Current?.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] as RemoteEndpointMessageProperty)?.Address) ?? string.Empty;
+            get { return TimeSpan.FromMinutes(DataAccess.AppSettings.LockoutWindowMinutes); }
         }
 
-        internal static void CorrectPassword(string address)
-        {
-            lock (failedAttempts)
-            {
-                failedAttempts.Remove(ClientAddress(address));
-            }
-        }
-
-        internal static void IncorrectPassword(string address)
-        {
-            if (!DataAccess.AppSettings.LockoutFeaturesEnabled)
-            {
-                return;
-            }
-
-            lock (failedAttempts)
-            {
-                List<DateTime> attempts;
-                if (!failedAttempts.TryGetValue(ClientAddress(address), out attempts))
-                {
-                    attempts = new List<DateTime>();
-                    failedAttempts.Add(ClientAddress(address), attempts);
-                }
-
-                attempts.Add(DateTime.UtcNow);
-            }
-        }
-
-        internal static bool LockedOut(string address)
+        internal static bool LockedOut(string clientAddress)
         {
             if (!DataAccess.AppSettings.LockoutFeaturesEnabled)
             {
                 return false;
             }
 
-            lock (failedAttempts)
+            lock (failures)
             {
-                List<DateTime> attempts;
-                if (!failedAttempts.TryGetValue(ClientAddress(address), out attempts))
+                Failures entry;
+                return failures.TryGetValue(ClientAddress(clientAddress), out entry)
+                    && entry.Count >= MaxAttempts
+                    && DateTime.UtcNow - entry.Last < Window;
+            }
+        }
+
+        internal static void CorrectPassword(string clientAddress)
+        {
+            lock (failures)
+            {
+                failures.Remove(ClientAddress(clientAddress));
+            }
+        }
+
+        internal static void IncorrectPassword(string clientAddress)
+        {
+            if (!DataAccess.AppSettings.LockoutFeaturesEnabled)
+            {
+                return;
+            }
+
+            lock (failures)
+            {
+                Failures entry;
+                string address = ClientAddress(clientAddress);
+                if (!failures.TryGetValue(address, out entry) || DateTime.UtcNow - entry.Last >= Window)
                 {
-                    return false;
+                    entry = new Failures();
+                    failures[address] = entry;
                 }
 
-                // Failures older than the window no longer count.
-                DateTime windowStart = DateTime.UtcNow.AddMinutes(-DataAccess.AppSettings.LockoutWindowMinutes);
-                attempts.RemoveAll(attempt => attempt < windowStart);
-                return attempts.Count >= MaximumFailedAttempts;
+                entry.Count++;
+                entry.Last = DateTime.UtcNow;
             }
+        }
+
+        /// <summary>
+        /// The address ASP.NET reports, or else the one WCF received the request from (a host that
+        /// does not flow HttpContext into the operation gives no ASP.NET address).
+        /// </summary>
+        private static string ClientAddress(string clientAddress)
+        {
+            return clientAddress ?? (OperationContext.Current?.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] as RemoteEndpointMessageProperty)?.Address ?? string.Empty;
+        }
+
+        private class Failures
+        {
+            public int Count;
+            public DateTime Last;
         }
     }
 }
