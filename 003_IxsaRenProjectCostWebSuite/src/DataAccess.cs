@@ -139,7 +139,7 @@ namespace IxsaRen.ProjectCost.WebSuite
 
         internal static byte[] GetSessionKey(bool includePrivateParameters)
         {
-            string path = HttpContext.Current.Server.MapPath("~/bin/SessionKey.xml");
+            string path = Path.Combine(HttpRuntime.AppDomainAppPath, "bin/SessionKey.xml");
             XmlDocument document = new XmlDocument();
             document.XmlResolver = null;
             try
@@ -379,10 +379,9 @@ namespace IxsaRen.ProjectCost.WebSuite
         private SqlConnection Connect(string database, string logOnUserId, string logOnUserPassword)
         {
             SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder {
-                DataSource = AppSettings.SqlServer,
+                DataSource = "tcp:" + AppSettings.SqlServer,
                 UserID = SqlUserId(logOnUserId),
                 Password = EncodePassword(logOnUserPassword),
-                NetworkLibrary = "dbmssocn"
             };
             try
             {

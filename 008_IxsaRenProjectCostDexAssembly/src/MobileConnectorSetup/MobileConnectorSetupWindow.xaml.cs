@@ -1,5 +1,3 @@
-using Microsoft.BusinessSolutions.Dex.WPF;
-using Microsoft.Dexterity.Applications;
 using IxsaRen.Common;
 using IxsaRen.ProjectCost.DexAssembly.Extensions;
 using IxsaRen.ProjectCost.DexAssembly.Properties;
@@ -12,7 +10,7 @@ using System.Windows.Input;
 
 namespace IxsaRen.ProjectCost.DexAssembly.MobileConnectorSetup
 {
-    [ShowHelp]
+    [Dynamics.ShowHelp]
     public partial class MobileConnectorSetupWindow : Window
     {
         #region Fields
@@ -82,7 +80,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.MobileConnectorSetup
             }
 
             // Without registration, only test companies are listed (see Refresh).
-            var registration = new Registration();
+            var registration = new Dynamics.Registration(Dex.ProductName, Dex.ProductVersion);
             isRegistered = registration.IsModuleRegistered("Mobile Connector", true);
         }
 

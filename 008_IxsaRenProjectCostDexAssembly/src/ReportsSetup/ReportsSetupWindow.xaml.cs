@@ -1,4 +1,3 @@
-using Microsoft.Dexterity.Bridge;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
@@ -17,7 +16,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.ReportsSetup
     /// <summary>
     /// Interaction logic for ReportsSetupWindow.xaml
     /// </summary>
-    [ShowHelp]
+    [Dynamics.ShowHelp]
     public partial class ReportsSetupWindow : Window
     {
         /// <summary>
@@ -92,7 +91,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.ReportsSetup
                 }
             }
 
-            Registration registration = new Registration();
+            Dynamics.Registration registration = new Dynamics.Registration(Dex.ProductName, Dex.ProductVersion);
             isRegistered = registration.IsModuleRegistered("Enterprise Suite", true);
         }
 

@@ -1,0 +1,24 @@
+namespace Tests.DexAssembly
+{
+    using System;
+    using IxsaRen.ProjectCost.DexAssembly;
+    using Xunit;
+
+    /// <summary>
+    /// What the dictionary asks of <see cref="Dex"/> outside its windows.
+    /// </summary>
+    public class DexTests
+    {
+        [Fact]
+        public void RtfIsConvertedToTextWithTheChosenLineEndings()
+        {
+            string crLf = Dex.ConvertRtfToText(@"{\rtf1\ansi Line one\par Line two}", LineEnding.CrLf);
+            string cr = Dex.ConvertRtfToText(@"{\rtf1\ansi Line one\par Line two}", LineEnding.Cr);
+
+            Assert.Equal(new[] { "Line one", "Line two" }, crLf.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries));
+            Assert.DoesNotContain("\n", crLf.Replace("\r\n", string.Empty));
+            Assert.EndsWith("\r\n", crLf);
+            Assert.Equal(crLf.Replace("\r\n", "\r"), cr);
+        }
+    }
+}
