@@ -1,49 +1,34 @@
 namespace IxsaRen.ProjectCost.MobileConnector.Tests
 {
-    using System;
     using System.IO;
+    using System.Linq;
     using System.Net;
     using System.Runtime.Serialization;
     using System.Xml;
     using System.Xml.Linq;
+    using global::Tests.WebSuite;
     using Xunit;
 
     /// <summary>
-    /// Serves the Mobile Connector as WCF does, on 127.0.0.1:8303, in its own application domain
-    /// whose configuration is the part's web.config (lockout switched on), and calls it with SOAP
-    /// messages over HTTP.
+    /// The Mobile Connector's web folder served by stubs/AspNetHost on 127.0.0.1:8303, from a copy
+    /// whose web.config switches lockout on; it is called with SOAP messages as a basicHttpBinding
+    /// client sends them.
     /// </summary>
-    public sealed class MobileConnectorService : IDisposable
+    public sealed class MobileConnectorService : ServiceHostProcess
     {
-        internal const string Address = "http://127.0.0.1:8303/ProjectCostService.svc";
         private const string ContractNamespace = "http://service-host.example/MobileConnector/Service/2015/01";
-        private const string SoapNamespace = "http://schemas.xmlsoap.org/soap/envelope/";
-
-        private readonly AppDomain domain;
+        private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
 
         public MobileConnectorService()
+            : base(WebFolder(), 8303, "ProjectCostService.svc")
         {
-            string web = WebFolder();
-            XDocument config = XDocument.Load(Path.Combine(web, "web.config"));
-            foreach (XElement setting in config.Root.Element("appSettings").Elements("add"))
-            {
-                if ((string)setting.Attribute("key") == "LockoutFeaturesEnabled")
-                {
-                    setting.SetAttributeValue("value", "true");
-                }
-            }
-
-            string configFile = Path.Combine(Path.GetTempPath(), "MobileConnector.tests.config");
-            config.Save(configFile);
-            this.domain = AppDomain.CreateDomain("MobileConnector", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = configFile });
-            this.domain.DoCallBack(OpenServiceHost);
         }
 
         /// <summary>Sends one request to an operation and reads its result.</summary>
         public TResponse Call<TResponse>(string operation, object request)
         {
-            var envelope = new XDocument(new XElement(XName.Get("Envelope", SoapNamespace), new XElement(XName.Get("Body", SoapNamespace), new XElement(XName.Get(operation, ContractNamespace)))));
-            using (XmlWriter writer = envelope.Root.Element(XName.Get("Body", SoapNamespace)).Element(XName.Get(operation, ContractNamespace)).CreateWriter())
+            var call = new XElement(XName.Get(operation, ContractNamespace));
+            using (XmlWriter writer = call.CreateWriter())
             {
                 new DataContractSerializer(request.GetType(), request.GetType().Name, ContractNamespace).WriteObject(writer, request);
             }
@@ -52,20 +37,8 @@ namespace IxsaRen.ProjectCost.MobileConnector.Tests
             {
                 client.Headers[HttpRequestHeader.ContentType] = "text/xml; charset=utf-8";
                 client.Headers["SOAPAction"] = $"\"{ContractNamespace}/IProjectCostService/{operation}\"";
-                string answer;
-                try
-                {
-                    answer = client.UploadString(Address, envelope.ToString());
-                }
-                catch (WebException exception) when (exception.Response != null)
-                {
-                    using (var reader = new StreamReader(exception.Response.GetResponseStream()))
-                    {
-                        throw new InvalidOperationException(reader.ReadToEnd(), exception);
-                    }
-                }
-
-                XElement result = XDocument.Parse(answer).Root.Element(XName.Get("Body", SoapNamespace)).Element(XName.Get(operation + "Response", ContractNamespace)).Element(XName.Get(operation + "Result", ContractNamespace));
+                string answer = client.UploadString(this.BaseAddress, new XElement(Soap + "Envelope", new XElement(Soap + "Body", call)).ToString(SaveOptions.DisableFormatting));
+                XElement result = XDocument.Parse(answer).Descendants(XName.Get(operation + "Result", ContractNamespace)).Single();
                 using (XmlReader reader = result.CreateReader())
                 {
                     return (TResponse)new DataContractSerializer(typeof(TResponse), operation + "Result", ContractNamespace).ReadObject(reader);
@@ -73,32 +46,25 @@ namespace IxsaRen.ProjectCost.MobileConnector.Tests
             }
         }
 
-        public void Dispose()
-        {
-            AppDomain.Unload(this.domain);
-        }
-
-        private static void OpenServiceHost()
-        {
-            // The WCF self-host of the service (ServiceHost), found by name.
-            Type serviceHostType = Type.GetType("System.ServiceModel.ServiceHost, System.ServiceModel, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089", true);
-            object serviceHost = Activator.CreateInstance(serviceHostType, typeof(ProjectCostService), new[] { new Uri(Address) });
-            serviceHostType.GetMethod("Open", Type.EmptyTypes).Invoke(serviceHost, null);
-            AppDomain.CurrentDomain.SetData("ServiceHost", serviceHost);
-        }
-
         private static string WebFolder()
         {
-            for (var folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); folder != null; folder = folder.Parent)
+            string source = Path.Combine(RepositoryRoot, "011_IxsaRenProjectCostMobileConnecto", "web");
+            string web = Path.Combine(Path.GetTempPath(), "MobileConnector.web");
+            if (Directory.Exists(web))
             {
-                string web = Path.Combine(folder.FullName, "011_IxsaRenProjectCostMobileConnecto", "web");
-                if (Directory.Exists(web))
-                {
-                    return web;
-                }
+                Directory.Delete(web, true);
             }
 
-            throw new DirectoryNotFoundException("011_IxsaRenProjectCostMobileConnecto/web");
+            Directory.CreateDirectory(Path.Combine(web, "bin"));
+            foreach (string file in Directory.GetFiles(source).Concat(Directory.GetFiles(Path.Combine(source, "bin"))))
+            {
+                File.Copy(file, Path.Combine(web, file.Substring(source.Length + 1)));
+            }
+
+            XDocument config = XDocument.Load(Path.Combine(web, "web.config"));
+            config.Root.Element("appSettings").Elements("add").Single(setting => (string)setting.Attribute("key") == "LockoutFeaturesEnabled").SetAttributeValue("value", "true");
+            config.Save(Path.Combine(web, "web.config"));
+            return web;
         }
     }
 
