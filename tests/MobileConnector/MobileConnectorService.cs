@@ -1,4 +1,4 @@
-namespace IxsaRen.ProjectCost.MobileConnector.Tests
+namespace Tests.MobileConnector
 {
     using System.IO;
     using System.Linq;
@@ -6,7 +6,7 @@ namespace IxsaRen.ProjectCost.MobileConnector.Tests
     using System.Runtime.Serialization;
     using System.Xml;
     using System.Xml.Linq;
-    using global::Tests.WebSuite;
+    using Tests.WebSuite;
     using Xunit;
 
     /// <summary>

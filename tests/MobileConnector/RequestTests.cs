@@ -1,4 +1,4 @@
-namespace IxsaRen.ProjectCost.MobileConnector.Tests
+namespace Tests.MobileConnector
 {
     using IxsaRen.ProjectCost.MobileConnector.DataContracts;
     using Xunit;
