@@ -5,21 +5,16 @@ namespace IxsaRen.Common
     using System;
     using System.Data;
     using System.Data.SqlClient;
-    using System.Security;
 
     public static class OlympicSqlConnection
     {
         /// <summary>Opens the connection as the given SQL login.</summary>
         public static void Connect(SqlConnection sqlConnection, string userId, string password)
         {
-            SecureString securePassword = new SecureString();
-            foreach (char c in password ?? string.Empty)
-            {
-                securePassword.AppendChar(c);
-            }
-
-            securePassword.MakeReadOnly();
-            sqlConnection.Credential = new SqlCredential(userId ?? string.Empty, securePassword);
+            SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(sqlConnection.ConnectionString);
+            builder.UserID = userId ?? string.Empty;
+            builder.Password = password ?? string.Empty;
+            sqlConnection.ConnectionString = builder.ConnectionString;
             sqlConnection.Open();
         }
 
