@@ -5,13 +5,6 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 {
-    /// <summary>
-	/// Use this partial class to easily access your fields and tables, and define your event handlers for your forms, tables and globals.
-	/// See the corresponding help file section "Customizing your Visual C# Dictionary" for more information.
-	/// </summary>
-    public partial class DictionaryScript
-    {
-    }
 
 
 //===== FORMS =====

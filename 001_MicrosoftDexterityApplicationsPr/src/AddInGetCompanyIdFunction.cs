@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         public short Invoke() {
             Argument[] args = new Argument[1];
             // The single argument is the out slot for the company id; it starts at 0.
-            Field<short> _result = ((Field<short>)(((short)(0)))); args[0] = root.PrimitiveToArgument(_result);
+            Field<short> _result = ((Field<short>)(((short)(0)))); args[0] = PrimitiveToArgument(_result);
             WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field already holds the value the script wrote back.
             if (!(_result.IsAnchored)) {

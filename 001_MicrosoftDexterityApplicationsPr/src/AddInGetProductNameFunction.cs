@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             Argument[] args = new Argument[1];
             // Starts as null; the script is expected to fill slot 0.
             Field<string> result = (string) null;
-            args[0] = root.PrimitiveToArgument<string>(result);
+            args[0] = PrimitiveToArgument<string>(result);
             WrappedScript.Invoke(args, InvokeOptions.None);
             // Copied from slot 0 only when the field is not anchored.
             if(!result.IsAnchored)

@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         public bool Invoke() {
             Argument[] args = new Argument[1];
             // The single argument is the out slot for the setup flag; it starts as false.
-            Field<bool> _result = ((Field<bool>)(false)); args[0] = root.PrimitiveToArgument(_result);
+            Field<bool> _result = ((Field<bool>)(false)); args[0] = PrimitiveToArgument(_result);
             WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field already holds the value the script wrote back.
             if (!(_result.IsAnchored)) {

@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The lookup is by the exact procedure name in the host dictionary; renaming the
                 // string breaks the binding at call time, not at build time.
-                return this.root.Dictionary.Procedures["AddIn_GetSessionProperties"];
+                return root.Dictionary.Procedures["AddIn_GetSessionProperties"];
             }
         }
 

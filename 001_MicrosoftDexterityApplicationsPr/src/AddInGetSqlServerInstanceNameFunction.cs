@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         public string Invoke() {
             Argument[] args = new Argument[1];
             // The single argument is the out slot for the server instance name; it starts as null.
-            Field<string> _result = ((Field<string>)(((string)(null)))); args[0] = root.PrimitiveToArgument(_result);
+            Field<string> _result = ((Field<string>)(((string)(null)))); args[0] = PrimitiveToArgument(_result);
             WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field already holds the value the script wrote back.
             if (!(_result.IsAnchored)) {

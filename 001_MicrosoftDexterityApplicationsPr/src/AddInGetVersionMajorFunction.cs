@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			Argument[] funcArgs = new Argument[1];
 			
 			Field<short> retval = (short)0;
-			funcArgs[0] = root.PrimitiveToArgument(retval);
+			funcArgs[0] = PrimitiveToArgument(retval);
 			WrappedScript.Invoke(funcArgs);
 			// When retval is anchored the bridge already wrote the result into it, so copying from
 			// the argument is needed only for an unanchored field.

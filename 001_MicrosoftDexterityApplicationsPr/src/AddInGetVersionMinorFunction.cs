@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			Argument[] funcArgs = new Argument[1];
 			
 			Field<short> retval = (short)0;
-			funcArgs[0] = root.PrimitiveToArgument(retval);
+			funcArgs[0] = PrimitiveToArgument(retval);
 			WrappedScript.Invoke(funcArgs);
 			// An anchored retval already holds the result written by the script; only an
 			// unanchored field needs the value read back from the argument.

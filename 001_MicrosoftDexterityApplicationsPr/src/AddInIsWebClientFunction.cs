@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             // The only slot carries the return value, since the function takes no parameters.
             Argument[] args = new Argument[1];
             Field<bool> result = false;
-            args[0] = root.PrimitiveToArgument<bool>(result);
+            args[0] = PrimitiveToArgument<bool>(result);
             WrappedScript.Invoke(args, InvokeOptions.None);
             // Read from slot 0 only when unanchored; it stays false if the script does not set it.
             if(!result.IsAnchored)

@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             arguments[0] = this.PrimitiveToArgument<bool>(functionReturn);
             arguments[1] = this.PrimitiveToArgument<decimal>(NoteIndex);
             arguments[2] = this.PrimitiveToArgument<string>(NoteId);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.OriginalOnly);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The note index is copied back before the boolean result; each copy is skipped if its
             // field is anchored.
             if ((NoteIndex.IsAnchored == false))

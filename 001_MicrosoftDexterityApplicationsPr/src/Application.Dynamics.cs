@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				// removal targets whatever entry the dictionary currently holds under
 				// "zPCRreportLookup". This must run before Disposed_ is set, so a repeated Dispose
 				// call does not try to remove the form a second time.
-				global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms.Remove(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zPCRreportLookup"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["zPCRreportLookup"]);
 				this.Disposed_ = true;
 				// Clearing the static field lets Instance construct a new form proxy later instead
 				// of handing out this disposed one.
@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		/// for the dictionary form zPCRreportLookup.
 		/// </summary>
 		protected ZPcRreportLookupForm()
-			: base(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zPCRreportLookup"])
+			: base(root.Dictionary.Forms["zPCRreportLookup"])
 		{}
 
 		internal static ZPcRreportLookupForm Instance
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			/// representing form ZPcRreportLookupForm's window zPCRreportLookup.
 			/// </summary>
 			protected internal ZPcRreportLookupWindow()
-				: base(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"])
+				: base(root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"])
 			{}
 
 			/// <summary>
@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// Each read casts the dictionary field again, so an invalid cast exception
 					// appears at access time if the field is not a short single-select list.
-					return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["zSortBy"]));
+					return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["zSortBy"]));
 				}
 			}
 			
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// The "(L)" prefix in the dictionary name is kept exactly as it appears; the
 					// lookup is by that string, so renaming it breaks the access.
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["(L) zFieldForSortBy1"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["(L) zFieldForSortBy1"]));
 				}
 			}
 			
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["zSearchField"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["zSearchField"]));
 				}
 			}
 			
@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["zSelectButton"]));
+					return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["zSelectButton"]));
 				}
 			}
 			
@@ -223,7 +223,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["zCloseButton"]));
+					return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["zCloseButton"]));
 				}
 			}
 			
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["(L) zSingleLineItem1"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["(L) zSingleLineItem1"]));
 				}
 			}
 			
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["zFindBySortLabel"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["zFindBySortLabel"]));
 				}
 			}
 			
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["(L) zSingleLineItem2"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["(L) zSingleLineItem2"]));
 				}
 			}
 			
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// Read as a short; a value outside the short range cannot be held in this
 					// field.
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["(L) ReportType"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["(L) ReportType"]));
 				}
 			}
 			
@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// Read as a short; a value outside the short range cannot be held in this
 					// field.
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["zReportNumber"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["zReportNumber"]));
 				}
 			}
 
@@ -301,7 +301,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// Unlike the other fields, a new wrapper is created on every read, so two
 					// reads return different wrapper objects over the same composite field.
-					return new ZWinPreCompositeWithEvents((global::Microsoft.Dexterity.Bridge.CompositeField)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["zWinPre"]));
+					return new ZWinPreCompositeWithEvents((global::Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].Fields["zWinPre"]));
 				}
 			}
 		}
@@ -319,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			/// subscription and each IsChanged read or write goes to whatever scrolling window the
 			/// dictionary currently holds.
 			/// </summary>
-			private global::Microsoft.Dexterity.Bridge.ScrollingWindow scroll { get { return global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].ScrollingWindows["zPCRreportLookupScroll"]; } }
+			private global::Microsoft.Dexterity.Bridge.ScrollingWindow scroll { get { return root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].ScrollingWindows["zPCRreportLookupScroll"]; } }
 
 			
 			/// <summary>
@@ -455,7 +455,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 					// Fields of the scrolling window are reached through the form, then the
 					// window, then the scrolling window, so all three names must match the
 					// dictionary.
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].ScrollingWindows["zPCRreportLookupScroll"].Fields["zReportOption"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].ScrollingWindows["zPCRreportLookupScroll"].Fields["zReportOption"]));
 				}
 			}
 			
@@ -467,7 +467,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].ScrollingWindows["zPCRreportLookupScroll"].Fields["zReportName"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreportLookup"].Windows["zPCRreportLookup"].ScrollingWindows["zPCRreportLookupScroll"].Fields["zReportName"]));
 				}
 			}
 

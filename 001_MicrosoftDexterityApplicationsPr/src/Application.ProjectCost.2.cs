@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         FormCommands commands = new FormCommands();
         // Constructors
         protected ZPeriodicLaborImportForm() : 
-                base(Dictionary.Forms["zPeriodicLaborImport"]) {
+                base(root.Dictionary.Forms["zPeriodicLaborImport"]) {
         }
         // Properties
         public FormProcedures Procedures {
@@ -86,11 +86,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 return;
             }
             // The flag makes a second Dispose call do nothing, so the form is removed from
-            // Dictionary.Forms only once.
+            // root.Dictionary.Forms only once.
             if ((this.Disposed_ == false)) {
                 // Removing the form from the dictionary's collection drops this proxy's hold on
                 // it.
-                Dictionary.Forms.Remove(Dictionary.Forms["zPeriodicLaborImport"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["zPeriodicLaborImport"]);
                 this.Disposed_ = true;
                 // Clearing the singleton means the next read of Instance builds a new proxy
                 // instead of returning the disposed one.
@@ -106,119 +106,119 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             // Constructors
             protected internal PeriodicLaborImportWindow() : 
-                    base(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"]) {
+                    base(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"]) {
             }
 
             // Properties
             [OriginalNameAttribute("zBatchID")]
             public FieldWithEvents<string> ZBatchId {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zBatchID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zBatchID"]));
                 }
             }
 
             [OriginalNameAttribute("zDateBegin")]
             public FieldWithEvents<DateTime> ZDateBegin {
                 get {
-                    return ((FieldWithEvents<DateTime>)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zDateBegin"]));
+                    return ((FieldWithEvents<DateTime>)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zDateBegin"]));
                 }
             }
 
             [OriginalNameAttribute("zDateEnd")]
             public FieldWithEvents<DateTime> ZDateEnd {
                 get {
-                    return ((FieldWithEvents<DateTime>)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zDateEnd"]));
+                    return ((FieldWithEvents<DateTime>)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zDateEnd"]));
                 }
             }
 
             [OriginalNameAttribute("(L) AutoCorrect")]
             public FieldWithEvents<bool> LocalAutoCorrect {
                 get {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) AutoCorrect"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) AutoCorrect"]));
                 }
             }
 
             [OriginalNameAttribute("zImportID")]
             public FieldWithEvents<string> ZImportId {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zImportID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zImportID"]));
                 }
             }
 
             [OriginalNameAttribute("zFilePath")]
             public FieldWithEvents<string> ZFilePath {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zFilePath"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zFilePath"]));
                 }
             }
 
             [OriginalNameAttribute("zImportButton")]
             public PushButton ZImportButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zImportButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zImportButton"]));
                 }
             }
 
             [OriginalNameAttribute("(L) ImportTransactionMaintenance")]
             public PushButton LocalImportTransactionMaintenance {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) ImportTransactionMaintenance"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) ImportTransactionMaintenance"]));
                 }
             }
 
             [OriginalNameAttribute("zProcessButton")]
             public PushButton ZProcessButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zProcessButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zProcessButton"]));
                 }
             }
 
             [OriginalNameAttribute("(L) ProcessTransactionMaintenance")]
             public PushButton LocalProcessTransactionMaintenance {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) ProcessTransactionMaintenance"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) ProcessTransactionMaintenance"]));
                 }
             }
 
             [OriginalNameAttribute("zCloseButton")]
             public PushButton ZCloseButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zCloseButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zCloseButton"]));
                 }
             }
 
             [OriginalNameAttribute("(L) ClearStopButton")]
             public PushButton LocalClearStopButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) ClearStopButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) ClearStopButton"]));
                 }
             }
 
             [OriginalNameAttribute("zFileLookupPB")]
             public PushButton ZFileLookupPb {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zFileLookupPB"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zFileLookupPB"]));
                 }
             }
 
             [OriginalNameAttribute("zGenericFilePath")]
             public FieldWithEvents<string> ZGenericFilePath {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zGenericFilePath"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zGenericFilePath"]));
                 }
             }
 
             [OriginalNameAttribute("(L) ProcessStatus")]
             public FieldWithEvents<string> LocalProcessStatus {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) ProcessStatus"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) ProcessStatus"]));
                 }
             }
 
             [OriginalNameAttribute("(L) ImportIDZoom")]
             public PushButton LocalImportIdZoom {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) ImportIDZoom"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) ImportIDZoom"]));
                 }
             }
 
@@ -228,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zRestartForm")]
             public FieldWithEvents<Int32> ZRestartForm {
                 get {
-                    return ((FieldWithEvents<Int32>)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zRestartForm"]));
+                    return ((FieldWithEvents<Int32>)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zRestartForm"]));
                 }
             }
 
@@ -238,84 +238,84 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zImportDateFormat")]
             public SingleSelectList<Int16> ZImportDateFormat {
                 get {
-                    return ((SingleSelectList<Int16>)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zImportDateFormat"]));
+                    return ((SingleSelectList<Int16>)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zImportDateFormat"]));
                 }
             }
 
             [OriginalNameAttribute("zWindowState")]
             public FieldWithEvents<Int16> ZWindowState {
                 get {
-                    return ((FieldWithEvents<Int16>)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zWindowState"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["zWindowState"]));
                 }
             }
 
             [OriginalNameAttribute("(L) CancelBackgroundProcess")]
             public FieldWithEvents<bool> LocalCancelBackgroundProcess {
                 get {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) CancelBackgroundProcess"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) CancelBackgroundProcess"]));
                 }
             }
 
             [OriginalNameAttribute("(L) I_TransactionCount")]
             public FieldWithEvents<Int32> LocalITransactionCount {
                 get {
-                    return ((FieldWithEvents<Int32>)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) I_TransactionCount"]));
+                    return ((FieldWithEvents<Int32>)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) I_TransactionCount"]));
                 }
             }
 
             [OriginalNameAttribute("(L) I_TransactionErrorCount")]
             public FieldWithEvents<Int32> LocalITransactionErrorCount {
                 get {
-                    return ((FieldWithEvents<Int32>)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) I_TransactionErrorCount"]));
+                    return ((FieldWithEvents<Int32>)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) I_TransactionErrorCount"]));
                 }
             }
 
             [OriginalNameAttribute("(L) ImportIDLookup")]
             public PushButton LocalImportIdLookup {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) ImportIDLookup"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) ImportIDLookup"]));
                 }
             }
 
             [OriginalNameAttribute("(L) OpenTextEditor")]
             public PushButton LocalOpenTextEditor {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) OpenTextEditor"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) OpenTextEditor"]));
                 }
             }
 
             [OriginalNameAttribute("(L) P_TransactionCount")]
             public FieldWithEvents<Int32> LocalPTransactionCount {
                 get {
-                    return ((FieldWithEvents<Int32>)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) P_TransactionCount"]));
+                    return ((FieldWithEvents<Int32>)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) P_TransactionCount"]));
                 }
             }
 
             [OriginalNameAttribute("(L) P_TransactionProcessedCount")]
             public FieldWithEvents<Int32> LocalPTransactionProcessedCount {
                 get {
-                    return ((FieldWithEvents<Int32>)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) P_TransactionProcessedCount"]));
+                    return ((FieldWithEvents<Int32>)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) P_TransactionProcessedCount"]));
                 }
             }
 
             [OriginalNameAttribute("(L) BatchZoom")]
             public PushButton LocalBatchZoom {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) BatchZoom"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) BatchZoom"]));
                 }
             }
 
             [OriginalNameAttribute("(L) BatchIDLookup")]
             public PushButton LocalBatchIdLookup {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) BatchIDLookup"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) BatchIDLookup"]));
                 }
             }
 
             [OriginalNameAttribute("(L) I_RowsImported")]
             public FieldWithEvents<Int32> LocalIRowsImported {
                 get {
-                    return ((FieldWithEvents<Int32>)(Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) I_RowsImported"]));
+                    return ((FieldWithEvents<Int32>)(root.Dictionary.Forms["zPeriodicLaborImport"].Windows["PeriodicLaborImport"].Fields["(L) I_RowsImported"]));
                 }
             }
         }
@@ -351,7 +351,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Procedures["Import_Main"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Procedures["Import_Main"]));
                 }
             }
 
@@ -470,7 +470,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Procedures["Open"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Procedures["Open"]));
                 }
             }
 
@@ -570,7 +570,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Procedures["Process_Main"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Procedures["Process_Main"]));
                 }
             }
 
@@ -721,7 +721,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["BatchDelete"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["BatchDelete"]));
                 }
             }
 
@@ -834,7 +834,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["GetNextImportNumber"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["GetNextImportNumber"]));
                 }
             }
 
@@ -943,7 +943,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["GetWindowState"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["GetWindowState"]));
                 }
             }
 
@@ -1043,7 +1043,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["Import_ProcessColumn"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["Import_ProcessColumn"]));
                 }
             }
 
@@ -1143,7 +1143,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["Import_SetTableField"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["Import_SetTableField"]));
                 }
             }
 
@@ -1398,7 +1398,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["Import_TranslateValue"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["Import_TranslateValue"]));
                 }
             }
 
@@ -1556,7 +1556,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["IsDuplicateCheckNumber"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["IsDuplicateCheckNumber"]));
                 }
             }
 
@@ -1718,7 +1718,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["SetWindowState"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["SetWindowState"]));
                 }
             }
 
@@ -1827,7 +1827,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["UpdateCounts"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["UpdateCounts"]));
                 }
             }
 
@@ -1937,7 +1937,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["ValidateFields"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["ValidateFields"]));
                 }
             }
 
@@ -2114,7 +2114,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["Validate_BatchHeaders"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["Validate_BatchHeaders"]));
                 }
             }
 
@@ -2223,7 +2223,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["FillColumnHeaderTable"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["FillColumnHeaderTable"]));
                 }
             }
 
@@ -2352,7 +2352,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["FillTempTables"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["FillTempTables"]));
                 }
             }
 
@@ -2509,7 +2509,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["parseAccountString"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["parseAccountString"]));
                 }
             }
 
@@ -2665,7 +2665,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["parseBool"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["parseBool"]));
                 }
             }
 
@@ -2801,7 +2801,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["parseCurrency"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["parseCurrency"]));
                 }
             }
 
@@ -2937,7 +2937,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["parseDate"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["parseDate"]));
                 }
             }
 
@@ -3085,7 +3085,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["parseInt"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["parseInt"]));
                 }
             }
 
@@ -3241,7 +3241,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["parseLong"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["parseLong"]));
                 }
             }
 
@@ -3378,7 +3378,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Script)(Dictionary.Forms["zPeriodicLaborImport"].Functions["parseStr"]));
+                    return ((Script)(root.Dictionary.Forms["zPeriodicLaborImport"].Functions["parseStr"]));
                 }
             }
 

@@ -1,11 +1,5 @@
 #pragma warning disable
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.DexDataDisplay;
-using Microsoft.Dexterity.Bridge.DexTypes.DexFile;
-using Microsoft.Dexterity.Bridge.DexTypes.DexSqlDataObject;
-using Microsoft.Dexterity.Bridge.DexTypes.DexSqlApiForm;
-using Microsoft.Dexterity.Bridge.DexTypes.DexLogApiForm;
-using Microsoft.Dexterity.Bridge.DexTypes.DexXmlApiForm;
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;

@@ -116,7 +116,7 @@ public class SystemVariablesFunction : FunctionBase {
 		args[9] = PrimitiveToArgument<string>(DexAssemblyFullName);
 		// The script runs in a not-checked context. Values are read back from the same array
 		// afterwards, so the slot order above must not change.
-		WrappedScript.Invoke(args, InvokeOptions.NotCheckedContext);
+		WrappedScript.Invoke(args, InvokeOptions.None);
 		// Results are copied back only into fields that are not anchored. An anchored field keeps
 		// its own value. Slots are read in reverse order, but each field reads only its own slot,
 		// so the order does not affect the result.
@@ -228,7 +228,7 @@ public class ZSopGetNextSequenceNumberFunction : FunctionBase {
 		args[0] = PrimitiveToArgument<int>(FunctionReturn);
 		args[1] = PrimitiveToArgument<short>(ZSalesDocumentType);
 		args[2] = PrimitiveToArgument<string>(ZSalesDocumentNumber);
-		WrappedScript.Invoke(args, InvokeOptions.NotCheckedContext);
+		WrappedScript.Invoke(args, InvokeOptions.None);
 		// Unless the return field is anchored, the value the script left in slot 0 becomes the
 		// result. The starting value of 0 is returned otherwise.
 		if ((!FunctionReturn.IsAnchored)) { FunctionReturn.Value = ((int)(args[0].Value)); }
@@ -292,7 +292,7 @@ public class ZSopLocatePcTransactionsFunction : FunctionBase {
 		args[1] = PrimitiveToArgument<short>(SalesDocumentTypeDdl);
 		args[2] = PrimitiveToArgument<string>(SalesDocumentNumber);
 		args[3] = PrimitiveToArgument<int>(SalesLineNumber);
-		WrappedScript.Invoke(args, InvokeOptions.NotCheckedContext);
+		WrappedScript.Invoke(args, InvokeOptions.None);
 		if ((!FunctionReturn.IsAnchored)) { FunctionReturn.Value = ((bool)(args[0].Value)); }
 		return FunctionReturn;
 	}
@@ -352,7 +352,7 @@ public class ZSaveChangesFunction : FunctionBase {
 		args[1] = PrimitiveToArgument<short>(ZErrorNumber);
 		args[2] = PrimitiveToArgument<string>(ZInCallingString);
 		args[3] = PrimitiveToArgument<string>(ZInTableString);
-		WrappedScript.Invoke(args, InvokeOptions.NotCheckedContext);
+		WrappedScript.Invoke(args, InvokeOptions.None);
 		// Without a value copied back from slot 0, the result stays at its starting value of
 		// false.
 		if ((!FunctionReturn.IsAnchored)) { FunctionReturn.Value = ((bool)(args[0].Value)); }

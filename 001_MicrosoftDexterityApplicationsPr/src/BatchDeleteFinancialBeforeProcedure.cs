@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			get {
 				// Looked up by name on every access, so this name has to match the procedure in
 				// the dictionary exactly.
-				return global::Dictionary.Procedures["BatchDelete_Financial_Before"];
+				return root.Dictionary.Procedures["BatchDelete_Financial_Before"];
 			}
 		}
 

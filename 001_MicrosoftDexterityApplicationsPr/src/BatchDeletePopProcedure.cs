@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
 		protected override Script WrappedScript {
 			get {
-				return global::Dictionary.Procedures["BatchDelete_POP"];
+				return root.Dictionary.Procedures["BatchDelete_POP"];
 			}
 		}
 

@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
 		protected override Script WrappedScript {
 			get {
-				return global::Dictionary.Procedures["BatchDelete_Purchasing"];
+				return root.Dictionary.Procedures["BatchDelete_Purchasing"];
 			}
 		}
 

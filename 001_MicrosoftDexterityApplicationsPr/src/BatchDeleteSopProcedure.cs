@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
 		protected override Script WrappedScript {
 			get {
-				return global::Dictionary.Procedures["BatchDelete_SOP"];
+				return root.Dictionary.Procedures["BatchDelete_SOP"];
 			}
 		}
 

@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			get {
 				// The procedure is resolved by name on every access, and the name must exist in
 				// the dictionary.
-				return global::Dictionary.Procedures["CheckExpiration"];
+				return root.Dictionary.Procedures["CheckExpiration"];
 			}
 		}
 

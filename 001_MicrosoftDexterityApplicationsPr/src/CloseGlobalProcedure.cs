@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			get {
 				// The lookup by name happens on each access, so it must match the procedure name
 				// exactly.
-				return global::Dictionary.Procedures["CloseGlobal"];
+				return root.Dictionary.Procedures["CloseGlobal"];
 			}
 		}
 

@@ -112,10 +112,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				Argument[] argumentList = new Argument[7];
 				Field<bool> functionReturn = false;
 				argumentList[0] = PrimitiveToArgument(functionReturn);
-				argumentList[1] = PcTransactionProcess.ToArgument();
-				argumentList[2] = GlAccountIndexMstr.ToArgument();
-				argumentList[3] = PcEmployeeMaster.ToArgument();
-				argumentList[4] = PcDepartmentMaster.ToArgument();
+				argumentList[1] = Table.ToArgument(PcTransactionProcess);
+				argumentList[2] = Table.ToArgument(GlAccountIndexMstr);
+				argumentList[3] = Table.ToArgument(PcEmployeeMaster);
+				argumentList[4] = Table.ToArgument(PcDepartmentMaster);
 				argumentList[5] = PrimitiveToArgument(ErrorsExist);
 				argumentList[6] = PrimitiveToArgument(ProcessSuccess);
 				// The script may change the two flags and the return value. They are read back
@@ -125,15 +125,15 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				// updated in place, so only unanchored fields get their value copied back.
 				if (!(ProcessSuccess).IsAnchored)
 				{
-					((IField<bool>)(ProcessSuccess)).Value = (bool)argumentList[6].Value;
+					((Field<bool>)(ProcessSuccess)).Value = (bool)argumentList[6].Value;
 				}
 				if (!(ErrorsExist).IsAnchored)
 				{
-					((IField<bool>)(ErrorsExist)).Value = (bool)argumentList[5].Value;
+					((Field<bool>)(ErrorsExist)).Value = (bool)argumentList[5].Value;
 				}
 				if (!(functionReturn).IsAnchored)
 				{
-					((IField<bool>)(functionReturn)).Value = (bool)argumentList[0].Value;
+					((Field<bool>)(functionReturn)).Value = (bool)argumentList[0].Value;
 				}
 				// Relies on Field<bool> converting implicitly to bool, so the caller gets the
 				// value as it stands after the copy-back above.
@@ -391,11 +391,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				Argument[] argumentList = new Argument[2];
 				Field<int> functionReturn = 0;
 				argumentList[0] = PrimitiveToArgument(functionReturn);
-				argumentList[1] = PcCreateUprTrx.ToArgument();
+				argumentList[1] = Table.ToArgument(PcCreateUprTrx);
 				WrappedScript.Invoke(argumentList, 0);
 				if (!(functionReturn).IsAnchored)
 				{
-					((IField<int>)(functionReturn)).Value = (int)argumentList[0].Value;
+					((Field<int>)(functionReturn)).Value = (int)argumentList[0].Value;
 				}
 				return functionReturn;
 			}
@@ -539,14 +539,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				Argument[] argumentList = new Argument[3];
 				Field<bool> functionReturn = false;
 				argumentList[0] = PrimitiveToArgument(functionReturn);
-				argumentList[1] = PcCreateUprTrx.ToArgument();
+				argumentList[1] = Table.ToArgument(PcCreateUprTrx);
 				// Passed after the table to match the script's parameter order; the event args
 				// read the same value from args[1].
 				argumentList[2] = PrimitiveToArgument(ParentNodeId);
 				WrappedScript.Invoke(argumentList, 0);
 				if (!(functionReturn).IsAnchored)
 				{
-					((IField<bool>)(functionReturn)).Value = (bool)argumentList[0].Value;
+					((Field<bool>)(functionReturn)).Value = (bool)argumentList[0].Value;
 				}
 				return functionReturn;
 			}
@@ -696,11 +696,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				// Starts as null; what comes back is whatever string the script returns in slot 0.
 				Field<string> functionReturn = (string) null;
 				argumentList[0] = PrimitiveToArgument(functionReturn);
-				argumentList[1] = PcCreateUprTrx.ToArgument();
+				argumentList[1] = Table.ToArgument(PcCreateUprTrx);
 				WrappedScript.Invoke(argumentList, 0);
 				if (!(functionReturn).IsAnchored)
 				{
-					((IField<string>)(functionReturn)).Value = (string)argumentList[0].Value;
+					((Field<string>)(functionReturn)).Value = (string)argumentList[0].Value;
 				}
 				return functionReturn;
 			}
@@ -838,14 +838,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				Argument[] argumentList = new Argument[3];
 				Field<string> functionReturn = (string) null;
 				argumentList[0] = PrimitiveToArgument(functionReturn);
-				argumentList[1] = PcCreateUprTrx.ToArgument();
+				argumentList[1] = Table.ToArgument(PcCreateUprTrx);
 				// The flag goes in slot 2 after the table, and appears as args[1] in the event
 				// args.
 				argumentList[2] = PrimitiveToArgument(IncludeExtendedInfo);
 				WrappedScript.Invoke(argumentList, 0);
 				if (!(functionReturn).IsAnchored)
 				{
-					((IField<string>)(functionReturn)).Value = (string)argumentList[0].Value;
+					((Field<string>)(functionReturn)).Value = (string)argumentList[0].Value;
 				}
 				return functionReturn;
 			}

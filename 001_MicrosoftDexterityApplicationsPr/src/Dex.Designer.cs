@@ -22,10 +22,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["zBillingDescriptionText"];
+                        this.wrappedTable = root.Dictionary.Tables["zBillingDescriptionText"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["zBillingDescriptionText"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["zBillingDescriptionText"];
                     }
                 }
                 return this.wrappedTable;
@@ -82,10 +82,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["pcTransactionAttachments"];
+                        this.wrappedTable = root.Dictionary.Tables["pcTransactionAttachments"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["pcTransactionAttachments"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["pcTransactionAttachments"];
                     }
                 }
                 return this.wrappedTable;
@@ -154,10 +154,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["pcTransactionAttachmentsTemp"];
+                        this.wrappedTable = root.Dictionary.Tables["pcTransactionAttachmentsTemp"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["pcTransactionAttachmentsTemp"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["pcTransactionAttachmentsTemp"];
                     }
                 }
                 return this.wrappedTable;
@@ -214,10 +214,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["pcSystemMasterUDLabels"];
+                        this.wrappedTable = root.Dictionary.Tables["pcSystemMasterUDLabels"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["pcSystemMasterUDLabels"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["pcSystemMasterUDLabels"];
                     }
                 }
                 return this.wrappedTable;

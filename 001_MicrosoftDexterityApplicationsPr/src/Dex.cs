@@ -54,9 +54,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				if (this.wrappedTable == null)
 				{
 					if (this.formName == null)
-						this.wrappedTable = this.root.Dictionary.Tables["pcProjectHistoryDetail"];
+						this.wrappedTable = root.Dictionary.Tables["pcProjectHistoryDetail"];
 					else
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["pcProjectHistoryDetail"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["pcProjectHistoryDetail"];
 				}
 				return this.wrappedTable;
 			}
@@ -313,9 +313,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				if (this.wrappedTable == null)
 				{
 					if (this.formName == null)
-						this.wrappedTable = this.root.Dictionary.Tables["pcProjectHistoryTrx"];
+						this.wrappedTable = root.Dictionary.Tables["pcProjectHistoryTrx"];
 					else
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["pcProjectHistoryTrx"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["pcProjectHistoryTrx"];
 				}
 				return this.wrappedTable;
 			}

@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		protected override Script WrappedScript {
 			get {
 				// The name must match the dictionary procedure, or the lookup fails on first use.
-				return global::Dictionary.Procedures["Explorer_Add_Default_Columns"];
+				return root.Dictionary.Procedures["Explorer_Add_Default_Columns"];
 			}
 		}
 

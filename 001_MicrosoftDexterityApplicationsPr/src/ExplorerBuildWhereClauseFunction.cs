@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			// Handlers added here run before the script body and can inspect or replace the
 			// arguments it will see.
-			add { base.AddEventHandler(value, AttachType.Attach_Before); }
+			add { base.AddEventHandler(value, AttachType.Before); }
 			// Removal takes no attach type, so the same call serves handlers added through either
 			// event.
 			remove { base.RemoveEventHandler(value); }
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		public event InvokeEventHandler InvokeAfterOriginal {
 			// Handlers added here run after the script body and can read or replace the clause and
 			// return value it produced.
-			add { base.AddEventHandler(value, AttachType.Attach_After); }
+			add { base.AddEventHandler(value, AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 

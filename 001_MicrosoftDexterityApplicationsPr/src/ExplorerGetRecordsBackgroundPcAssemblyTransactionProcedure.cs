@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 // The lookup is by the procedure's exact dictionary name. A name that does not
                 // match finds no script to invoke.
-                return this.root.Dictionary.Procedures["Explorer_Get_Records_Background_pcAssemblyTransaction"];
+                return root.Dictionary.Procedures["Explorer_Get_Records_Background_pcAssemblyTransaction"];
             }
         }
         

@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures[@"Explorer_Get_Records_Background_pcBudgetTransaction"];
+                return root.Dictionary.Procedures[@"Explorer_Get_Records_Background_pcBudgetTransaction"];
             }
         }
 

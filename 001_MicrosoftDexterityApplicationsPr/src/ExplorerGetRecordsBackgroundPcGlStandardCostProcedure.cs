@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			get {
 				// Looked up by name on every access, so the procedure must exist in the loaded
 				// dictionary when this property is read.
-				return this.root.Dictionary.Procedures[@"Explorer_Get_Records_Background_pcGLStandardCost"];
+				return root.Dictionary.Procedures[@"Explorer_Get_Records_Background_pcGLStandardCost"];
 			}
 		}
 		

@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             // Pre handlers run before the procedure body and can adjust the in-out record count it
             // will use.
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             // Removal does not need the attach type, so a handler added to either event is removed
             // the same way.
             remove { RemoveEventHandler(value); }
@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         public event InvokeEventHandler InvokeAfterOriginal
         {
             // Post handlers run after the procedure body and see the record count it returned.
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         #endregion

@@ -4,9 +4,7 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Collections.ObjectModel;
 using Microsoft.Dexterity.Bridge;
-using Container = Microsoft.Dexterity.Bridge.Container;
 using Table = Microsoft.Dexterity.Bridge.Table;
-using ParameterList = Microsoft.Dexterity.Bridge.ParameterList;
 
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 {
@@ -325,11 +323,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         /// Handlers added here run before the host procedure does, so they can adjust inoutParam15
         /// before it runs.
         /// </summary>
-        public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.InvokeBeforeOriginal); } remove { RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 
         /// <summary>
         /// Handlers added here run after the host procedure and see the record count it produced.
         /// </summary>
-        public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.InvokeAfterOriginal); } remove { RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
     }
 }

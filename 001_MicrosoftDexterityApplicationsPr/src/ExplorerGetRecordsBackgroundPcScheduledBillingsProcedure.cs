@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				// The lookup is by the procedure's name in the host dictionary; a renamed
 				// procedure would fail here at call time, not at build time.
-				return this.root.Dictionary.Procedures["Explorer_Get_Records_Background_pcScheduledBillings"];
+				return root.Dictionary.Procedures["Explorer_Get_Records_Background_pcScheduledBillings"];
 			}
 		}
 		

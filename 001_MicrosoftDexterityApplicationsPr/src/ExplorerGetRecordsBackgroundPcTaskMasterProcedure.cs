@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 // The procedure is looked up by its Dexterity name on every access. If the name is
                 // renamed in the dictionary, this lookup and every Invoke fail.
-                return this.root.Dictionary.Procedures["Explorer_Get_Records_Background_pcTaskMaster"];
+                return root.Dictionary.Procedures["Explorer_Get_Records_Background_pcTaskMaster"];
             }
         }
         
@@ -171,9 +171,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             args[13] = this.ArrayOfPrimitivesToArgument(InDateTokenTo);
             args[14] = this.PrimitiveToArgument(IoMaxRecords);
-            // The call runs with InvokeOptions.Immediate, so the procedure has finished and
+            // The call runs with InvokeOptions.None, so the procedure has finished and
             // args[14] holds its final value by the time the next line reads it back.
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Immediate);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound to a live Dexterity field rather than holding a local
             // value, so the copy back is skipped for it; only an unanchored field receives the
             // procedure's output here.

@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         /// </summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Explorer_Get_Records_Background_pcTransaction"];
+                return root.Dictionary.Procedures["Explorer_Get_Records_Background_pcTransaction"];
             }
         }
         

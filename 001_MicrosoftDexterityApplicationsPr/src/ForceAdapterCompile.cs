@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// The form is taken out of the dictionary's form collection before the instance is
 				// cleared, so a later call to Instance builds a new proxy over a newly looked-up
 				// form.
-				Dictionary.Forms.Remove(Dictionary.Forms[@"zRegistration"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms[@"zRegistration"]);
 				Disposed_ = true;
 				// Only the static instance is cleared; window proxies and table objects already
 				// handed out still refer to this form.
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		/// through Instance and shares one proxy.
 		/// </summary>
 		protected ZRegistrationForm() : 
-				base(Dictionary.Forms[@"zRegistration"])
+				base(root.Dictionary.Forms[@"zRegistration"])
 		{}
 
 		/// <summary>
@@ -164,94 +164,94 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		/// form fails here and not on first field access.
 		/// </summary>
 		protected internal RegistrationWindow () :
-				base(Dictionary.Forms[@"zRegistration"].Windows[@"Registration"])
+				base(root.Dictionary.Forms[@"zRegistration"].Windows[@"Registration"])
 		{}
 			[OriginalName(@"zCloseButton")]
-			public PushButton ZCloseButton { get {return (PushButton)Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"zCloseButton"]; } }
+			public PushButton ZCloseButton { get {return (PushButton)root.Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"zCloseButton"]; } }
 			[OriginalName(@"zSaveButton")]
-			public PushButton ZSaveButton { get {return (PushButton)Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"zSaveButton"]; } }
+			public PushButton ZSaveButton { get {return (PushButton)root.Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"zSaveButton"]; } }
 			[OriginalName(@"zDisplayExistingRecord")]
-			public FieldWithEvents<short> ZDisplayExistingRecord { get {return (FieldWithEvents<short>)Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"zDisplayExistingRecord"]; } }
+			public FieldWithEvents<short> ZDisplayExistingRecord { get {return (FieldWithEvents<short>)root.Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"zDisplayExistingRecord"]; } }
 			[OriginalName(@"zSaveRecord")]
-			public FieldWithEvents<short> ZSaveRecord { get {return (FieldWithEvents<short>)Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"zSaveRecord"]; } }
+			public FieldWithEvents<short> ZSaveRecord { get {return (FieldWithEvents<short>)root.Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"zSaveRecord"]; } }
 			[OriginalName(@"zHandleChanges")]
-			public FieldWithEvents<short> ZHandleChanges { get {return (FieldWithEvents<short>)Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"zHandleChanges"]; } }
+			public FieldWithEvents<short> ZHandleChanges { get {return (FieldWithEvents<short>)root.Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"zHandleChanges"]; } }
 			[OriginalName(@"(L) OlympicLicenseAgreement")]
-			public FieldWithEvents<string> LocalOlympicLicenseAgreement { get {return (FieldWithEvents<string>)Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"(L) OlympicLicenseAgreement"]; } }
+			public FieldWithEvents<string> LocalOlympicLicenseAgreement { get {return (FieldWithEvents<string>)root.Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"(L) OlympicLicenseAgreement"]; } }
 			[OriginalName(@"zPrintButton")]
-			public PushButton ZPrintButton { get {return (PushButton)Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"zPrintButton"]; } }
+			public PushButton ZPrintButton { get {return (PushButton)root.Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"zPrintButton"]; } }
 			[OriginalName(@"(L) ImportRegistrationButton")]
-			public PushButton LocalImportRegistrationButton { get {return (PushButton)Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"(L) ImportRegistrationButton"]; } }
+			public PushButton LocalImportRegistrationButton { get {return (PushButton)root.Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"(L) ImportRegistrationButton"]; } }
 			[OriginalName(@"(L) DetailsButton")]
-			public PushButton LocalDetailsButton { get {return (PushButton)Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"(L) DetailsButton"]; } }
+			public PushButton LocalDetailsButton { get {return (PushButton)root.Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"(L) DetailsButton"]; } }
 			[OriginalName(@"(L) GetRegistrationOnline")]
-			public PushButton LocalGetRegistrationOnline { get {return (PushButton)Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"(L) GetRegistrationOnline"]; } }
+			public PushButton LocalGetRegistrationOnline { get {return (PushButton)root.Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"(L) GetRegistrationOnline"]; } }
 			[OriginalName(@"(L) LicenseeAgreesCheckBox")]
-			public FieldWithEvents<bool> LocalLicenseeAgreesCheckBox { get {return (FieldWithEvents<bool>)Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"(L) LicenseeAgreesCheckBox"]; } }
+			public FieldWithEvents<bool> LocalLicenseeAgreesCheckBox { get {return (FieldWithEvents<bool>)root.Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"(L) LicenseeAgreesCheckBox"]; } }
 			[OriginalName(@"zRestartForm")]
-			public FieldWithEvents<int> ZRestartForm { get {return (FieldWithEvents<int>)Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"zRestartForm"]; } }
+			public FieldWithEvents<int> ZRestartForm { get {return (FieldWithEvents<int>)root.Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"zRestartForm"]; } }
 			[OriginalName(@"zRegistrationXml")]
-			public FieldWithEvents<string> ZRegistrationXml { get {return (FieldWithEvents<string>)Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"zRegistrationXml"]; } }
+			public FieldWithEvents<string> ZRegistrationXml { get {return (FieldWithEvents<string>)root.Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"zRegistrationXml"]; } }
 			[OriginalName(@"(L) RegistrationInfo1")]
-			public FieldWithEvents<string> LocalRegistrationInfo1 { get {return (FieldWithEvents<string>)Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"(L) RegistrationInfo1"]; } }
+			public FieldWithEvents<string> LocalRegistrationInfo1 { get {return (FieldWithEvents<string>)root.Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"(L) RegistrationInfo1"]; } }
 			[OriginalName(@"(L) RegistrationInfo2")]
-			public FieldWithEvents<string> LocalRegistrationInfo2 { get {return (FieldWithEvents<string>)Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"(L) RegistrationInfo2"]; } }
+			public FieldWithEvents<string> LocalRegistrationInfo2 { get {return (FieldWithEvents<string>)root.Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"(L) RegistrationInfo2"]; } }
 			[OriginalName(@"(L) ValidRegistration")]
-			public FieldWithEvents<bool> LocalValidRegistration { get {return (FieldWithEvents<bool>)Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"(L) ValidRegistration"]; } }
+			public FieldWithEvents<bool> LocalValidRegistration { get {return (FieldWithEvents<bool>)root.Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"(L) ValidRegistration"]; } }
 			[OriginalName(@"(L) OnlineRegistrationXml")]
-			public FieldWithEvents<string> LocalOnlineRegistrationXml { get {return (FieldWithEvents<string>)Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"(L) OnlineRegistrationXml"]; } }
+			public FieldWithEvents<string> LocalOnlineRegistrationXml { get {return (FieldWithEvents<string>)root.Dictionary.Forms[@"zRegistration"].Windows[@"Registration"].Fields[@"(L) OnlineRegistrationXml"]; } }
 	}
 		[OriginalName(@"RegistrationDetails")]
 		public class RegistrationDetailsWindow : WindowProxy {
 		protected internal RegistrationDetailsWindow () :
-				base(Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"])
+				base(root.Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"])
 		{}
 			[OriginalName(@"(L) OkButton")]
-			public PushButton LocalOkButton { get {return (PushButton)Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) OkButton"]; } }
+			public PushButton LocalOkButton { get {return (PushButton)root.Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) OkButton"]; } }
 			[OriginalName(@"(L) Product_SiteName")]
-			public FieldWithEvents<string> LocalProductSiteName { get {return (FieldWithEvents<string>)Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Product_SiteName"]; } }
+			public FieldWithEvents<string> LocalProductSiteName { get {return (FieldWithEvents<string>)root.Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Product_SiteName"]; } }
 			[OriginalName(@"(L) Product_VersionMajor")]
-			public FieldWithEvents<short> LocalProductVersionMajor { get {return (FieldWithEvents<short>)Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Product_VersionMajor"]; } }
+			public FieldWithEvents<short> LocalProductVersionMajor { get {return (FieldWithEvents<short>)root.Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Product_VersionMajor"]; } }
 			[OriginalName(@"(L) Product_VersionMinor")]
-			public FieldWithEvents<short> LocalProductVersionMinor { get {return (FieldWithEvents<short>)Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Product_VersionMinor"]; } }
+			public FieldWithEvents<short> LocalProductVersionMinor { get {return (FieldWithEvents<short>)root.Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Product_VersionMinor"]; } }
 			[OriginalName(@"(L) Registration_SiteName")]
-			public FieldWithEvents<string> LocalRegistrationSiteName { get {return (FieldWithEvents<string>)Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Registration_SiteName"]; } }
+			public FieldWithEvents<string> LocalRegistrationSiteName { get {return (FieldWithEvents<string>)root.Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Registration_SiteName"]; } }
 			[OriginalName(@"(L) Registration_VersionMajor")]
-			public FieldWithEvents<short> LocalRegistrationVersionMajor { get {return (FieldWithEvents<short>)Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Registration_VersionMajor"]; } }
+			public FieldWithEvents<short> LocalRegistrationVersionMajor { get {return (FieldWithEvents<short>)root.Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Registration_VersionMajor"]; } }
 			[OriginalName(@"(L) Registration_VersionMinor")]
-			public FieldWithEvents<short> LocalRegistrationVersionMinor { get {return (FieldWithEvents<short>)Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Registration_VersionMinor"]; } }
+			public FieldWithEvents<short> LocalRegistrationVersionMinor { get {return (FieldWithEvents<short>)root.Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Registration_VersionMinor"]; } }
 			[OriginalName(@"(L) Details")]
-			public FieldWithEvents<string> LocalDetails { get {return (FieldWithEvents<string>)Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Details"]; } }
+			public FieldWithEvents<string> LocalDetails { get {return (FieldWithEvents<string>)root.Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Details"]; } }
 			[OriginalName(@"(L) Registration_RenewalDate")]
-			public FieldWithEvents<DateTime> LocalRegistrationRenewalDate { get {return (FieldWithEvents<DateTime>)Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Registration_RenewalDate"]; } }
+			public FieldWithEvents<DateTime> LocalRegistrationRenewalDate { get {return (FieldWithEvents<DateTime>)root.Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Registration_RenewalDate"]; } }
 			[OriginalName(@"(L) Registration_ExpirationDate")]
-			public FieldWithEvents<DateTime> LocalRegistrationExpirationDate { get {return (FieldWithEvents<DateTime>)Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Registration_ExpirationDate"]; } }
+			public FieldWithEvents<DateTime> LocalRegistrationExpirationDate { get {return (FieldWithEvents<DateTime>)root.Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Registration_ExpirationDate"]; } }
 			[OriginalName(@"(L) Registration_ProductName")]
-			public FieldWithEvents<string> LocalRegistrationProductName { get {return (FieldWithEvents<string>)Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Registration_ProductName"]; } }
+			public FieldWithEvents<string> LocalRegistrationProductName { get {return (FieldWithEvents<string>)root.Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Registration_ProductName"]; } }
 			[OriginalName(@"(L) Product_ProductName")]
-			public FieldWithEvents<string> LocalProductProductName { get {return (FieldWithEvents<string>)Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Product_ProductName"]; } }
+			public FieldWithEvents<string> LocalProductProductName { get {return (FieldWithEvents<string>)root.Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Product_ProductName"]; } }
 			[OriginalName(@"(L) Product_RegistrationType")]
-			public FieldWithEvents<string> LocalProductRegistrationType { get {return (FieldWithEvents<string>)Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Product_RegistrationType"]; } }
+			public FieldWithEvents<string> LocalProductRegistrationType { get {return (FieldWithEvents<string>)root.Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Product_RegistrationType"]; } }
 			[OriginalName(@"(L) Registration_RegistrationType")]
-			public FieldWithEvents<string> LocalRegistrationRegistrationType { get {return (FieldWithEvents<string>)Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Registration_RegistrationType"]; } }
+			public FieldWithEvents<string> LocalRegistrationRegistrationType { get {return (FieldWithEvents<string>)root.Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) Registration_RegistrationType"]; } }
 			[OriginalName(@"(L) FailureReason")]
-			public FieldWithEvents<string> LocalFailureReason { get {return (FieldWithEvents<string>)Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) FailureReason"]; } }
+			public FieldWithEvents<string> LocalFailureReason { get {return (FieldWithEvents<string>)root.Dictionary.Forms[@"zRegistration"].Windows[@"RegistrationDetails"].Fields[@"(L) FailureReason"]; } }
 	}
 		[OriginalName(@"RetrievingRegistration")]
 		public class RetrievingRegistrationWindow : WindowProxy {
 		protected internal RetrievingRegistrationWindow () :
-				base(Dictionary.Forms[@"zRegistration"].Windows[@"RetrievingRegistration"])
+				base(root.Dictionary.Forms[@"zRegistration"].Windows[@"RetrievingRegistration"])
 		{}
 			[OriginalName(@"(L) Message")]
-			public FieldWithEvents<string> LocalMessage { get {return (FieldWithEvents<string>)Dictionary.Forms[@"zRegistration"].Windows[@"RetrievingRegistration"].Fields[@"(L) Message"]; } }
+			public FieldWithEvents<string> LocalMessage { get {return (FieldWithEvents<string>)root.Dictionary.Forms[@"zRegistration"].Windows[@"RetrievingRegistration"].Fields[@"(L) Message"]; } }
 			[OriginalName(@"(L) CloseButton")]
-			public PushButton LocalCloseButton { get {return (PushButton)Dictionary.Forms[@"zRegistration"].Windows[@"RetrievingRegistration"].Fields[@"(L) CloseButton"]; } }
+			public PushButton LocalCloseButton { get {return (PushButton)root.Dictionary.Forms[@"zRegistration"].Windows[@"RetrievingRegistration"].Fields[@"(L) CloseButton"]; } }
 			[OriginalName(@"(L) Success")]
-			public FieldWithEvents<bool> LocalSuccess { get {return (FieldWithEvents<bool>)Dictionary.Forms[@"zRegistration"].Windows[@"RetrievingRegistration"].Fields[@"(L) Success"]; } }
+			public FieldWithEvents<bool> LocalSuccess { get {return (FieldWithEvents<bool>)root.Dictionary.Forms[@"zRegistration"].Windows[@"RetrievingRegistration"].Fields[@"(L) Success"]; } }
 			[OriginalName(@"(L) Result")]
-			public FieldWithEvents<string> LocalResult { get {return (FieldWithEvents<string>)Dictionary.Forms[@"zRegistration"].Windows[@"RetrievingRegistration"].Fields[@"(L) Result"]; } }
+			public FieldWithEvents<string> LocalResult { get {return (FieldWithEvents<string>)root.Dictionary.Forms[@"zRegistration"].Windows[@"RetrievingRegistration"].Fields[@"(L) Result"]; } }
 			[OriginalName(@"(L) CancelButton")]
-			public PushButton LocalCancelButton { get {return (PushButton)Dictionary.Forms[@"zRegistration"].Windows[@"RetrievingRegistration"].Fields[@"(L) CancelButton"]; } }
+			public PushButton LocalCancelButton { get {return (PushButton)root.Dictionary.Forms[@"zRegistration"].Windows[@"RetrievingRegistration"].Fields[@"(L) CancelButton"]; } }
 	}
 		/// <summary>
 		/// Access the singleton instance of the GP function zRegistration.ValidateRegistrationTable
@@ -266,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			/// The script is looked up in the dictionary on each access and not stored in the
 			/// function object.
 			/// </summary>
-			protected override Script WrappedScript { get { return Dictionary.Forms[@"zRegistration"].Functions[@"ValidateRegistrationTable"]; } }
+			protected override Script WrappedScript { get { return root.Dictionary.Forms[@"zRegistration"].Functions[@"ValidateRegistrationTable"]; } }
 			[CLSCompliant(false)]
 			public static ValidateRegistrationTableFunction _Instance {
 				get {

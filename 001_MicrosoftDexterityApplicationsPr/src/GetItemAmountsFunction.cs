@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Cancelable);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Originalless);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             args[12] = PrimitiveToArgument(OrigUnitPrice);
             args[13] = PrimitiveToArgument(UnitPriceFromMarkup);
             // Immediate runs the script now, and the results below are read only after it returns.
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Immediate);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             
             // Marshal back ref and out parameters.
             if ((UnitPriceFromMarkup.IsAnchored == false)) {

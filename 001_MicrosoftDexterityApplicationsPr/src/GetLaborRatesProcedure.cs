@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		/// </summary>
 		protected override Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["GetLaborRates"];
+				return root.Dictionary.Procedures["GetLaborRates"];
 			}
 		}
 		
@@ -69,15 +69,15 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		/// </summary>
 		public void Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inOptionalParam3, FieldReadOnly<string> inOptionalParam4, FieldReadOnly<string> inParam5, FieldReadOnly<System.DateTime> inParam6, ref Field<decimal> outParam7, ref Field<decimal> outParam8, ref Field<bool> outOptionalParam9) {
 			Argument[] args = new Argument[9];
-			args[0] = root.PrimitiveToArgument(inParam1);
-			args[1] = root.PrimitiveToArgument(inParam2);
-			args[2] = root.PrimitiveToArgument(inOptionalParam3);
-			args[3] = root.PrimitiveToArgument(inOptionalParam4);
-			args[4] = root.PrimitiveToArgument(inParam5);
-			args[5] = root.PrimitiveToArgument(inParam6);
-			args[6] = root.PrimitiveToArgument(outParam7);
-			args[7] = root.PrimitiveToArgument(outParam8);
-			args[8] = root.PrimitiveToArgument(outOptionalParam9);
+			args[0] = PrimitiveToArgument(inParam1);
+			args[1] = PrimitiveToArgument(inParam2);
+			args[2] = PrimitiveToArgument(inOptionalParam3);
+			args[3] = PrimitiveToArgument(inOptionalParam4);
+			args[4] = PrimitiveToArgument(inParam5);
+			args[5] = PrimitiveToArgument(inParam6);
+			args[6] = PrimitiveToArgument(outParam7);
+			args[7] = PrimitiveToArgument(outParam8);
+			args[8] = PrimitiveToArgument(outOptionalParam9);
 			this.WrappedScript.Invoke(args, InvokeOptions.None);
             // The casts assume the procedure left values of the declared types. A null or
             // mismatched value throws InvalidCastException.

@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Cancelable);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Originalless);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             // Marshal by value parameters.
             args[0] = PrimitiveToArgument(_result);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Immediate);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             
             // Marshal back ref and out parameters.
             if ((_result.IsAnchored == false)) {

@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AttachBefore);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AttachAfter);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             args[2] = PrimitiveToArgument(UseAsDocumentNumber);
 
             // Call original script
-            WrappedScript.Invoke(args, InvokeOptions.RunOriginal);
+            WrappedScript.Invoke(args, InvokeOptions.None);
 
             // The script's output is copied in only when the field is not anchored. An anchored
             // field is left as it is.

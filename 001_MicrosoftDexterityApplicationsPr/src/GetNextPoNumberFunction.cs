@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AttachBefore);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AttachAfter);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             args[0] = PrimitiveToArgument(NextPoNumber);
 
             // Call original script
-            WrappedScript.Invoke(args, InvokeOptions.RunOriginal);
+            WrappedScript.Invoke(args, InvokeOptions.None);
 
             // The script's output is written back only to an unanchored field. An anchored field
             // keeps its own value.

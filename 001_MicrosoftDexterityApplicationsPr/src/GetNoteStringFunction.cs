@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AttachBefore);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AttachAfter);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             args[1] = PrimitiveToArgument(NoteName);
 
             // Call original script
-            WrappedScript.Invoke(args, InvokeOptions.RunOriginal);
+            WrappedScript.Invoke(args, InvokeOptions.None);
 
             // The script's output is copied in only when the field is not anchored.
             if (false == ((FieldReadOnly<string>)NoteString).IsAnchored)

@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AttachBefore);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AttachAfter);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             args[0] = PrimitiveToArgument(PayrollApprovalRequired);
 
             // Call original script
-            WrappedScript.Invoke(args, InvokeOptions.RunOriginal);
+            WrappedScript.Invoke(args, InvokeOptions.None);
 
             // Only an unanchored field receives the script's output.
             if (false == ((FieldReadOnly<bool>)PayrollApprovalRequired).IsAnchored)

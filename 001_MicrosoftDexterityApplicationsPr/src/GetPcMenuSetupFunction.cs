@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AttachBefore);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AttachAfter);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             args[7] = PrimitiveToArgument(CommandId);
 
             // Call original script
-            WrappedScript.Invoke(args, InvokeOptions.RunOriginal);
+            WrappedScript.Invoke(args, InvokeOptions.None);
 
             // The script's output is written back only to an unanchored field.
             if (false == ((FieldReadOnly<bool>)CreateMenus).IsAnchored)

@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary{
 				return 
 							
 				
-				this.root.Dictionary . Procedures[ @"GetPrivateProfileStringA@kernel32.dll" ];
+				root.Dictionary . Procedures[ @"GetPrivateProfileStringA@kernel32.dll" ];
 			}
 		}
 		

@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary{
 				return 
 							
 				
-				this.root.Dictionary . Procedures[ @"GetTaskAccountDefaults" ];
+				root.Dictionary . Procedures[ @"GetTaskAccountDefaults" ];
 			}
 		}
 		

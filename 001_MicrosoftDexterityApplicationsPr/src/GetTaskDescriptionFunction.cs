@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             arguments[2] = this.PrimitiveToArgument<string>(TaskId);
             // Only the original function runs; before and after handlers do not fire for this
             // call.
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.OriginalOnly);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((taskDescription.IsAnchored == false))
             {
                 taskDescription.Value = ((string)(arguments[0].Value));

@@ -100,9 +100,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             Argument[] args = new Argument[3];
             // Starts as null; the script is expected to fill slot 0.
             Field<string> result = (string) null;
-            args[0] = root.PrimitiveToArgument<string>(result);
-            args[1] = root.PrimitiveToArgument<string>(inParam1);
-            args[2] = root.PrimitiveToArgument<string>(inParam2);
+            args[0] = PrimitiveToArgument<string>(result);
+            args[1] = PrimitiveToArgument<string>(inParam1);
+            args[2] = PrimitiveToArgument<string>(inParam2);
             WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is bound to a host field and already holds the script's value, so
             // it is copied back only when it is not anchored.

@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             arguments[0] = this.PrimitiveToArgument<string>(userDefault);
             arguments[1] = this.PrimitiveToArgument<string>(DefaultName);
             arguments[2] = this.PrimitiveToArgument<string>(UserId);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.OriginalOnly);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The result is read back from slot 0 only when the field is not anchored.
             if ((userDefault.IsAnchored == false))
             {

@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             Microsoft.Dexterity.Bridge.Field<bool> usingPayPeriods = false;
             arguments[0] = this.PrimitiveToArgument<bool>(usingPayPeriods);
             // Runs only the original function; attached handlers are not fired by this call.
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.OriginalOnly);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // If the field is anchored its value is left as bound; otherwise the flag is read from
             // slot 0.
             if ((usingPayPeriods.IsAnchored == false))

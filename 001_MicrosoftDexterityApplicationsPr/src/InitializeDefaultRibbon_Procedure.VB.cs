@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The procedure is looked up by name on every access; the name must match the
                 // dictionary exactly.
-                return this.root.Dictionary.Procedures["InitializeDefaultRibbon"];
+                return root.Dictionary.Procedures["InitializeDefaultRibbon"];
             }
         }
         
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             // The ribbon value is passed both in and out: the procedure receives the caller's
             // current value and may replace it.
             arguments_initializedefaultribbon[4] = this.PrimitiveToArgument<System.Int16>(RibbonTag);
-            this.WrappedScript.Invoke(arguments_initializedefaultribbon, InvokeOptions.NoResult);
+            this.WrappedScript.Invoke(arguments_initializedefaultribbon, InvokeOptions.None);
             // Only an unanchored field gets the result copied back; an anchored field is bound to
             // a window field, which holds the value itself.
             if ((RibbonTag.IsAnchored == false))

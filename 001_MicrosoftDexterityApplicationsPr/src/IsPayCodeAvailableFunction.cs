@@ -89,14 +89,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             // order.
             Argument[] args = new Argument[7];
             Field<bool> result = false;
-            args[0] = root.PrimitiveToArgument<bool>(result);
-            args[1] = root.PrimitiveToArgument<string>(inParam1);
-            args[2] = root.PrimitiveToArgument<string>(inParam2);
-            args[3] = root.PrimitiveToArgument<string>(inParam3);
-            args[4] = root.PrimitiveToArgument<string>(inParam4);
-            args[5] = root.PrimitiveToArgument<string>(inParam5);
+            args[0] = PrimitiveToArgument<bool>(result);
+            args[1] = PrimitiveToArgument<string>(inParam1);
+            args[2] = PrimitiveToArgument<string>(inParam2);
+            args[3] = PrimitiveToArgument<string>(inParam3);
+            args[4] = PrimitiveToArgument<string>(inParam4);
+            args[5] = PrimitiveToArgument<string>(inParam5);
             // The sixth input is a date; it is passed as DateTime, not as a string.
-            args[6] = root.PrimitiveToArgument<DateTime>(inParam6);
+            args[6] = PrimitiveToArgument<DateTime>(inParam6);
             WrappedScript.Invoke(args, InvokeOptions.None);
             // An unanchored result is copied back from slot 0; an anchored one is already bound to
             // the host value.

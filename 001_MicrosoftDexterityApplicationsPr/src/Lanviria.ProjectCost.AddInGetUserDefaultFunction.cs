@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 // Resolved by name on every read; the name must match the script in the dictionary
                 // exactly or the lookup fails at call time.
-                return this.root.Dictionary.Functions["AddIn_GetUserDefault"];
+                return root.Dictionary.Functions["AddIn_GetUserDefault"];
             }
         }
         

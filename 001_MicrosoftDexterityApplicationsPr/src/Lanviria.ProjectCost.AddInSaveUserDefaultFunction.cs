@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Looked up by name each time; a mismatch fails only when called.
-                return this.root.Dictionary.Functions["AddIn_SaveUserDefault"];
+                return root.Dictionary.Functions["AddIn_SaveUserDefault"];
             }
         }
         

@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 // Looked up by script name on each call; renaming the dictionary script breaks
                 // this at run time, not at build time.
-                return this.root.Dictionary.Functions["DidTransactionBeginInSOP"];
+                return root.Dictionary.Functions["DidTransactionBeginInSOP"];
             }
         }
         

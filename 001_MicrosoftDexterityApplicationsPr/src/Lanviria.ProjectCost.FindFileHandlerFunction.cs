@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Looked up by name each call; it must match the dictionary script name.
-                return this.root.Dictionary.Functions["FindFileHandler"];
+                return root.Dictionary.Functions["FindFileHandler"];
             }
         }
         

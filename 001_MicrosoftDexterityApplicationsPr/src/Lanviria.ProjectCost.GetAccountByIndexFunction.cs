@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Name lookup on each call; must match the dictionary's script.
-                return this.root.Dictionary.Functions["GetAccountByIndex"];
+                return root.Dictionary.Functions["GetAccountByIndex"];
             }
         }
         

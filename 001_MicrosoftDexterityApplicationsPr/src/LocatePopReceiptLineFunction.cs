@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             arguments[1] = this.PrimitiveToArgument<string>(ReceiptNumber);
             arguments[2] = this.PrimitiveToArgument<int>(ReceiptLineNumber);
             arguments[3] = this.PrimitiveToArgument<string>(VoucherNumber);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.OriginalOnly);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The voucher is copied back before the location result; each copy is skipped for an
             // anchored field.
             if ((VoucherNumber.IsAnchored == false))

@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 // The lookup is by name on each access, so the script name must match the
                 // dictionary entry exactly.
-                return this.root.Dictionary.Functions["LogException"];
+                return root.Dictionary.Functions["LogException"];
             }
         }
         
@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             // Silent is optional; when it is omitted, whatever default value the field holds is
             // passed on.
             tempArgs[4] = PrimitiveToArgument<bool>(Silent);
-            this.WrappedScript.Invoke(tempArgs, InvokeOptions.ByRefRetreiveArgsAndRetVal);
+            this.WrappedScript.Invoke(tempArgs, InvokeOptions.None);
             // If the field is anchored, the by-ref invoke has already written the result back to
             // it, so it is copied only when it is not anchored.
             if (!retVal.IsAnchored) {

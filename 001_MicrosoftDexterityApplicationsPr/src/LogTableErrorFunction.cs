@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 // The name is looked up on each access and must match the dictionary's function
                 // name.
-                return this.root.Dictionary.Functions["LogTableError"];
+                return root.Dictionary.Functions["LogTableError"];
             }
         }
         
@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             tempArgs[7] = PrimitiveToArgument<string>(WindowName);
             tempArgs[8] = PrimitiveToArgument<string>(ErrorComment);
             tempArgs[9] = PrimitiveToArgument<bool>(Silent);
-            this.WrappedScript.Invoke(tempArgs, InvokeOptions.ByRefRetreiveArgsAndRetVal);
+            this.WrappedScript.Invoke(tempArgs, InvokeOptions.None);
             // An anchored field already receives the by-ref result, so the value is copied only
             // when the field is not anchored.
             if (!retVal.IsAnchored) {

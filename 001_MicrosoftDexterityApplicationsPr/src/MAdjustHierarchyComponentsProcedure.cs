@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		{
 			 // Wrap handlers run around the original call and can adjust SprocStatus and
 			 // ErrorString through the args setters.
-			 add    {  base.AddEventHandler(value, AttachType.Wrap);       }
+			 add    {  base.AddEventHandler(value, AttachType.After);       }
 			 remove {  base.RemoveEventHandler(value);                     }
 		}
 		

@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         public event InvokeEventHandler InvokeAfterOriginal
 		{
 			 // Wrap handlers can change the status and error string the caller receives.
-			 add    {  base.AddEventHandler(value, AttachType.Wrap);       }
+			 add    {  base.AddEventHandler(value, AttachType.After);       }
 			 remove {  base.RemoveEventHandler(value);                     }
 		}
 		

@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
 		protected override Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["mCopyMoveTasks"];
+				return root.Dictionary.Procedures["mCopyMoveTasks"];
 			}
 		}
 		

@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
 		protected override Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["mDeleteTasks_pc00300"];
+				return root.Dictionary.Procedures["mDeleteTasks_pc00300"];
 			}
 		}
 		

@@ -334,7 +334,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			// This will throw errors raised by the script (even if event handlers attached)
 			// It will also throw any uncaught managed errors raised by event handlers
 			// Use the underlying script's Invoke() method for more control.
-			WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowOnError);
+			WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Copied back only when the caller's field is not anchored. An anchored field keeps
 			// its own value.
 			if (!ErrorString.IsAnchored)

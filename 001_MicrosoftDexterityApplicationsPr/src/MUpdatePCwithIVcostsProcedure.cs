@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 	using Microsoft.Dexterity.Shell;
 	using System;
 	using System.Collections.Generic;
-	using Microsoft.Dexterity.Applications.OlympicSystems.ProjectCost.DexAssembly;
 	using Microsoft.Dexterity.Applications;
 
 	/// <summary>

@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["MenuCreate_Cards_ProjectCost"];
+                return root.Dictionary.Functions["MenuCreate_Cards_ProjectCost"];
             }
         }
         
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             Field<bool> retVal = false;
             tempArgs[0] = PrimitiveToArgument<bool>(retVal);
             tempArgs[1] = PrimitiveToArgument<short>(LoadMode);
-            this.WrappedScript.Invoke(tempArgs, InvokeOptions.ByRefRetreiveArgsAndRetVal);
+            this.WrappedScript.Invoke(tempArgs, InvokeOptions.None);
             // An anchored field is already updated by the by-ref invoke; the value is copied only
             // when the field is not anchored.
             if (!retVal.IsAnchored) {

@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary{
 				return 
 							
 				
-				this.root.Dictionary . Procedures[ @"MenuCreate_ProjectCost_NavButton" ];
+				root.Dictionary . Procedures[ @"MenuCreate_ProjectCost_NavButton" ];
 			}
 		}
 		

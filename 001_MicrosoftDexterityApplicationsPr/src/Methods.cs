@@ -1,4 +1,3 @@
-using Application = Microsoft.Dexterity.Applications.ProjectCostDictionary.ProjectCostApplication;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;

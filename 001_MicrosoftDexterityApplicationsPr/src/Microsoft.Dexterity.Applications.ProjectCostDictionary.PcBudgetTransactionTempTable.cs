@@ -5,7 +5,6 @@ using System.CodeDom.Compiler;
 using Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 {
-    using root = Dynamics;
     /// <summary>
     /// Typed wrapper over the table named "pcBudgetTransactionTemp". Each instance is bound to
     /// exactly one underlying Table: either the dictionary-level table, a form's copy of it, or a

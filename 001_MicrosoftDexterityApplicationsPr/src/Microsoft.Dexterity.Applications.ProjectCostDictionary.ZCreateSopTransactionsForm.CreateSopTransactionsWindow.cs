@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The cast assumes the field is a push button in the dictionary; if its type
                     // there changes, this getter throws an invalid cast exception.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["(L) ProjectNotePresentButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) ProjectNotePresentButton"]));
                 }
             }
             
@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // A new proxy is looked up on every read, so callers holding this value keep
                     // whatever object the Fields collection returned at that moment.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["(L) ProjectNoteAbsentButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) ProjectNoteAbsentButton"]));
                 }
             }
             
@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The short type has to agree with the field's storage type in the dictionary,
                     // or the cast fails at run time.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.Fields["(L) SelectProjectNoteIcon"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) SelectProjectNoteIcon"]));
                 }
             }
             
@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // This pairs with the transaction note buttons in the same way the project
                     // note icon pairs with the project note buttons.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.Fields["(L) SelectTransactionNoteIcon"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) SelectTransactionNoteIcon"]));
                 }
             }
             
@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["(L) TransactionNotePresentButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) TransactionNotePresentButton"]));
                 }
             }
             
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["(L) TransactionNoteAbsentButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) TransactionNoteAbsentButton"]));
                 }
             }
             
@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Lookup buttons are exposed only as push buttons, so extensions can hook
                     // their click but cannot reach the lookup result through this proxy.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["(L) RestrictionLookup"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) RestrictionLookup"]));
                 }
             }
             
@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["(L) SalesAccountLookup"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) SalesAccountLookup"]));
                 }
             }
             
@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["(L) ProcessBatchLookup"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) ProcessBatchLookup"]));
                 }
             }
             
@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Description fields carry text only; the account value itself is not exposed
                     // on this window proxy.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Fields["(L) SalesAccountDescription"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) SalesAccountDescription"]));
                 }
             }
             
@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["(L) DefaultLocationCodeLookup"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) DefaultLocationCodeLookup"]));
                 }
             }
             
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["(L) LocationCodeLookup"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) LocationCodeLookup"]));
                 }
             }
             
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["(L) PriceLevelLookup"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) PriceLevelLookup"]));
                 }
             }
             
@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // This name has no "(L) " prefix, so the property name keeps the z form of the
                     // dictionary name instead of a Local prefix.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["zPrintButtonToolBar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zPrintButtonToolBar"]));
                 }
             }
             
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Exposed as a short, so any value outside the short range cannot be
                     // represented through this proxy.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.Fields["(L) OrigDecimalPlaces"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) OrigDecimalPlaces"]));
                 }
             }
             
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 get
                 {
                     // Held as an int, so counts are limited to the int range.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.Fields["(L) TotalTransactionCount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) TotalTransactionCount"]));
                 }
             }
             
@@ -230,7 +230,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Fields["zProjectDescription"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zProjectDescription"]));
                 }
             }
             
@@ -242,7 +242,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Fields["zTaskDescription"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zTaskDescription"]));
                 }
             }
             
@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Read as a bool; setting it through the proxy writes straight to the window
                     // field that other scripts may also read.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.Fields["(L) StopTV_Fill"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) StopTV_Fill"]));
                 }
             }
             
@@ -270,7 +270,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The short values are the list's item positions as the dictionary defines
                     // them, not text, so handlers must compare numbers.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.Fields["(L) SOPBreakOptionDDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) SOPBreakOptionDDL"]));
                 }
             }
             
@@ -284,7 +284,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The "[1]" in the key selects the first element of an array field; other
                     // elements would need their own key with a different index.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["zLookupButton[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zLookupButton[1]"]));
                 }
             }
             
@@ -296,7 +296,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Fields["(L) TaxScheduleDescription"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) TaxScheduleDescription"]));
                 }
             }
             
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // This button relates to the Split window on the same form, which holds the
                     // quantity field.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["(L) Split"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) Split"]));
                 }
             }
         }

@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 // dictionary, so that name and "Process" must both exist or construction fails.
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Fields["(L) SOP_BatchID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["Process"].Fields["(L) SOP_BatchID"]));
                 }
             }
             
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Typed as DateTime, so handlers read and write a .NET date and the bridge
                     // handles conversion to the Dexterity date.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(this.Fields["(L) DocumentDate"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["Process"].Fields["(L) DocumentDate"]));
                 }
             }
             
@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Handlers attached here see the user's choice to process, and Cancel below is
                     // the matching way out of the window.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["(L) Process"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["Process"].Fields["(L) Process"]));
                 }
             }
             
@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["(L) Cancel"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["Process"].Fields["(L) Cancel"]));
                 }
             }
             
@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Looking up a batch and zooming into one are separate buttons, each tied to
                     // its own field name.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["(L) BatchIDLookup"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["Process"].Fields["(L) BatchIDLookup"]));
                 }
             }
             
@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields["(L) SOP_BatchZoom"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["Process"].Fields["(L) SOP_BatchZoom"]));
                 }
             }
             
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The selected, excluded and total counts are separate int fields; the proxy
                     // does not enforce any sum between them.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.Fields["(L) SelectedInvoiceCount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["Process"].Fields["(L) SelectedInvoiceCount"]));
                 }
             }
             
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.Fields["(L) ExcludedCount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["Process"].Fields["(L) ExcludedCount"]));
                 }
             }
             
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.Fields["(L) TotalCount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["Process"].Fields["(L) TotalCount"]));
                 }
             }
             
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.Fields["(L) SelectedReturnCount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["Process"].Fields["(L) SelectedReturnCount"]));
                 }
             }
             
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The estimated counts are separate fields from the selected counts, so
                     // reading one says nothing about the other.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.Fields["(L) EstimatedInvoiceCount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["Process"].Fields["(L) EstimatedInvoiceCount"]));
                 }
             }
             
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.Fields["(L) EstimatedReturnCount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["Process"].Fields["(L) EstimatedReturnCount"]));
                 }
             }
         }

@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Typed as decimal, so the quantity keeps its decimal places instead of being
                     // rounded to a whole number.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.Fields["zQty"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["Split"].Fields["zQty"]));
                 }
             }
         }

@@ -1094,7 +1094,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
                     // PreCall handlers run before the procedure's own script.
-                    AddEventHandler(value, AttachType.PreCall);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     // Removal passes only the delegate. A handler added through both events is
@@ -1106,7 +1106,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
                     // PostCall handlers run after the procedure's own script has completed.
-                    AddEventHandler(value, AttachType.PostCall);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1131,7 +1131,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 invokeArgs[0] = PrimitiveToArgument(WindowState);
                 // CallOriginal runs the procedure's own script; this call does not bypass it to
                 // reach only the attached handlers.
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.CallOriginal);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {

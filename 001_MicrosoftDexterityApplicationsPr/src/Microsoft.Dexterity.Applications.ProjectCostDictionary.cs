@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		/// </summary>
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["Explorer_Get_Records_Background_pcProjectRates"];
+				return root.Dictionary.Procedures["Explorer_Get_Records_Background_pcProjectRates"];
 			}
 		}
 		

@@ -114,8 +114,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		/// </summary>
 		public void Invoke(ref Microsoft.Dexterity.Bridge.Field<System.Int32> inoutParam1, ref Microsoft.Dexterity.Bridge.Field<System.Int16> inoutParam2) {
 			Argument[] args = new Argument[2]; 
-			args[0] = root.PrimitiveToArgument(inoutParam1); 
-			args[1] = root.PrimitiveToArgument(inoutParam2); 
+			args[0] = PrimitiveToArgument(inoutParam1); 
+			args[1] = PrimitiveToArgument(inoutParam2); 
 			WrappedScript.Invoke(args, InvokeOptions.None);
 			// The procedure may change both values; copying back only when the field is not
 			// anchored leaves a field bound to live dictionary data untouched, since writing it
@@ -193,8 +193,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 	
 		public void Invoke(ref Microsoft.Dexterity.Bridge.Field<System.Int32> inoutParam1, ref Microsoft.Dexterity.Bridge.Field<System.Int16> inoutParam2) {
 			Argument[] args = new Argument[2]; 
-			args[0] = root.PrimitiveToArgument(inoutParam1); 
-			args[1] = root.PrimitiveToArgument(inoutParam2); 
+			args[0] = PrimitiveToArgument(inoutParam1); 
+			args[1] = PrimitiveToArgument(inoutParam2); 
 			WrappedScript.Invoke(args, InvokeOptions.None);
 			if (!inoutParam2.IsAnchored) { inoutParam2.Value = (System.Int16)args[1].Value; }
 			if (!inoutParam1.IsAnchored) { inoutParam1.Value = (System.Int32)args[0].Value; }
@@ -259,8 +259,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 	
 		public void Invoke(ref Microsoft.Dexterity.Bridge.Field<System.Int32> inoutParam1, ref Microsoft.Dexterity.Bridge.Field<System.Int16> inoutParam2) {
 			Argument[] args = new Argument[2]; 
-			args[0] = root.PrimitiveToArgument(inoutParam1); 
-			args[1] = root.PrimitiveToArgument(inoutParam2); 
+			args[0] = PrimitiveToArgument(inoutParam1); 
+			args[1] = PrimitiveToArgument(inoutParam2); 
 			WrappedScript.Invoke(args, InvokeOptions.None);
 			if (!inoutParam2.IsAnchored) { inoutParam2.Value = (System.Int16)args[1].Value; }
 			if (!inoutParam1.IsAnchored) { inoutParam1.Value = (System.Int32)args[0].Value; }
@@ -329,17 +329,17 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			// eleven slots from 0 to 10; moving one shifts every later value into the wrong
 			// parameter.
 			Argument[] args = new Argument[11]; 
-			args[0] = root.PrimitiveToArgument(inoutParam1); 
-			args[1] = root.PrimitiveToArgument(inParam2); 
-			args[2] = root.PrimitiveToArgument(inParam3); 
-			args[3] = root.PrimitiveToArgument(inParam4); 
-			args[4] = root.PrimitiveToArgument(inParam5); 
-			args[5] = root.PrimitiveToArgument(inParam6); 
-			args[6] = root.PrimitiveToArgument(inParam7); 
-			args[7] = root.PrimitiveToArgument(inParam8); 
-			args[8] = root.PrimitiveToArgument(inParam9); 
-			args[9] = root.PrimitiveToArgument(inParam10); 
-			args[10] = root.PrimitiveToArgument(inParam11); 
+			args[0] = PrimitiveToArgument(inoutParam1); 
+			args[1] = PrimitiveToArgument(inParam2); 
+			args[2] = PrimitiveToArgument(inParam3); 
+			args[3] = PrimitiveToArgument(inParam4); 
+			args[4] = PrimitiveToArgument(inParam5); 
+			args[5] = PrimitiveToArgument(inParam6); 
+			args[6] = PrimitiveToArgument(inParam7); 
+			args[7] = PrimitiveToArgument(inParam8); 
+			args[8] = PrimitiveToArgument(inParam9); 
+			args[9] = PrimitiveToArgument(inParam10); 
+			args[10] = PrimitiveToArgument(inParam11); 
 			WrappedScript.Invoke(args, InvokeOptions.None);
 			// Only the first argument is passed both ways; the other ten go in read-only, so their
 			// values are never copied back.
@@ -468,7 +468,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			// A function result travels as the first argument slot, seeded with zero, so the value
 			// returned is zero unless the script sets it.
 			Microsoft.Dexterity.Bridge.Field<System.Int16> result = (Int16)0; 
-			args[0] = root.PrimitiveToArgument(result); 
+			args[0] = PrimitiveToArgument(result); 
 			WrappedScript.Invoke(args, InvokeOptions.None);
 			// The result is copied back from the argument only when the field is not anchored.
 			if (!result.IsAnchored) { result.Value = (System.Int16)args[0].Value; }

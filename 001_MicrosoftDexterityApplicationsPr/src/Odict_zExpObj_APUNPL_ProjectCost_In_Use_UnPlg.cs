@@ -5,7 +5,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.ComponentModel;
-	using DictionaryBase = Microsoft.Dexterity.Bridge.DictionaryBase;
 
 	/// <summary>
 	/// Value copy of one exported-object entry: id, name, display name, status text, sequence and

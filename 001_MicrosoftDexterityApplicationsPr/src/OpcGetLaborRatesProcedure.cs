@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		
 		protected override Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["opcGetLaborRates"];
+				return root.Dictionary.Procedures["opcGetLaborRates"];
 			}
 		}
 		
@@ -57,15 +57,15 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		/// </summary>
 		public void Invoke(ref Field<int> inoutParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inParam3, FieldReadOnly<string> inParam4, FieldReadOnly<string> inParam5, FieldReadOnly<string> inParam6, FieldReadOnly<System.DateTime> inParam7, ref Field<decimal> inoutParam8, ref Field<decimal> inoutParam9) {
 			Argument[] args = new Argument[9];
-			args[0] = root.PrimitiveToArgument(inoutParam1);
-			args[1] = root.PrimitiveToArgument(inParam2);
-			args[2] = root.PrimitiveToArgument(inParam3);
-			args[3] = root.PrimitiveToArgument(inParam4);
-			args[4] = root.PrimitiveToArgument(inParam5);
-			args[5] = root.PrimitiveToArgument(inParam6);
-			args[6] = root.PrimitiveToArgument(inParam7);
-			args[7] = root.PrimitiveToArgument(inoutParam8);
-			args[8] = root.PrimitiveToArgument(inoutParam9);
+			args[0] = PrimitiveToArgument(inoutParam1);
+			args[1] = PrimitiveToArgument(inParam2);
+			args[2] = PrimitiveToArgument(inParam3);
+			args[3] = PrimitiveToArgument(inParam4);
+			args[4] = PrimitiveToArgument(inParam5);
+			args[5] = PrimitiveToArgument(inParam6);
+			args[6] = PrimitiveToArgument(inParam7);
+			args[7] = PrimitiveToArgument(inoutParam8);
+			args[8] = PrimitiveToArgument(inoutParam9);
 			this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Each cast throws if the procedure returns null or a different type at that position.
             if (!inoutParam9.IsAnchored)

@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _args[0] = PrimitiveToArgument(SprocStatus);
             // NoInvokeOverride runs the procedure itself rather than a replacement registered for
             // it.
-            WrappedScript.Invoke(_args, InvokeOptions.NoInvokeOverride);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
             // An anchored field is bound to a script value and is updated in place, so only an
             // unanchored one needs the result copied back.
             if ( !SprocStatus.IsAnchored ) { SprocStatus.Value = (Int32)_args[0].Value; }

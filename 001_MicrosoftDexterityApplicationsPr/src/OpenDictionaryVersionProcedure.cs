@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary{
 				return 
 							
 				
-				this.root.Dictionary . Procedures[ @"OpenDictionaryVersion" ];
+				root.Dictionary . Procedures[ @"OpenDictionaryVersion" ];
 			}
 		}
 		

@@ -37,10 +37,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["pcProjectHistory"];
+                        this.wrappedTable = root.Dictionary.Tables["pcProjectHistory"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["pcProjectHistory"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["pcProjectHistory"];
                     }
                 }
                 return this.wrappedTable;

@@ -61,13 +61,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     if ((this.formName == null)) {
                         // The lookup is by the table's technical name, not its display name;
                         // renaming the string breaks every field accessor below.
-                        wrappedTable = this.root.Dictionary.Tables["P_CPY_SETP_Batch"];
+                        wrappedTable = root.Dictionary.Tables["P_CPY_SETP_Batch"];
                     }
                     else {
                         // Throws from the Forms or Tables indexer if the form is not open or has
                         // no such table, so the first field access can fail rather than the
                         // constructor.
-                        wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["P_CPY_SETP_Batch"];
+                        wrappedTable = root.Dictionary.Forms[this.formName].Tables["P_CPY_SETP_Batch"];
                     }
                 }
                 return wrappedTable;

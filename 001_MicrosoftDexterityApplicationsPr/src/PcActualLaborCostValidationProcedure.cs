@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _args[2] = PrimitiveToArgument(EndDate);
             // NoInvokeOverride runs the procedure itself rather than a replacement registered for
             // it.
-            WrappedScript.Invoke(_args, InvokeOptions.NoInvokeOverride);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
             // Only the status is copied back, since the dates are read-only on the way in.
             if ( !SprocStatus.IsAnchored ) { SprocStatus.Value = (Int32)_args[0].Value; }
         }

@@ -50,10 +50,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 if ((wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        wrappedTable = this.root.Dictionary.Tables["pcAlertLog"];
+                        wrappedTable = root.Dictionary.Tables["pcAlertLog"];
                     }
                     else {
-                        wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["pcAlertLog"];
+                        wrappedTable = root.Dictionary.Forms[this.formName].Tables["pcAlertLog"];
                     }
                 }
                 return wrappedTable;

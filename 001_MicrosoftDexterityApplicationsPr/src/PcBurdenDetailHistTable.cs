@@ -59,11 +59,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["pcBurdenDetailHist"];
+						this.wrappedTable = root.Dictionary.Tables["pcBurdenDetailHist"];
 					} else {
 						// Form-scoped lookup: the form's own instance of the table, separate from
 						// the global one used when formName is null.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["pcBurdenDetailHist"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["pcBurdenDetailHist"];
 					}
 				}
 				return this.wrappedTable;

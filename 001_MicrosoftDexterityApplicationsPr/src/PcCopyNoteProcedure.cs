@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _args[0] = PrimitiveToArgument(SprocStatus);
             _args[1] = PrimitiveToArgument(OldNoteIndex);
             _args[2] = PrimitiveToArgument(NewNoteIndex);
-            WrappedScript.Invoke(_args, InvokeOptions.NoInvokeOverride);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
             // Both in-out values are copied back unless anchored. The two lines are independent,
             // so their order has no effect.
             if ( !NewNoteIndex.IsAnchored ) { NewNoteIndex.Value = (Decimal)_args[2].Value; }

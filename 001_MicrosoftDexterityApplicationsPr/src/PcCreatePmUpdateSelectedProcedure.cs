@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		{
 			get
 			{
-				return (Script)this.root.Dictionary.Procedures["pcCreatePM_UpdateSelected"];
+				return (Script)root.Dictionary.Procedures["pcCreatePM_UpdateSelected"];
 			}
 		}
 		

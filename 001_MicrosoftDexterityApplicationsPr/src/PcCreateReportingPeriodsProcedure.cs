@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				// The procedure is looked up by name in the dictionary on every access; the string
 				// must match the procedure name exactly.
-				return (Script)this.root.Dictionary.Procedures["pcCreateReportingPeriods"];
+				return (Script)root.Dictionary.Procedures["pcCreateReportingPeriods"];
 			}
 		}
 		

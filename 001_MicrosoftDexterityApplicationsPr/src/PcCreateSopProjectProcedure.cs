@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			get {
 				// The procedure is looked up by name on every access. If the name does not match
 				// the dictionary, nothing is found until the first call.
-				return this.root.Dictionary.Procedures["pcCreateSOP_Project"];
+				return root.Dictionary.Procedures["pcCreateSOP_Project"];
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			get {
 				// The procedure name is resolved each time this is read. A wrong name fails at the
 				// first call, not at startup.
-				return this.root.Dictionary.Procedures["pcCreateSOP_Tasks"];
+				return root.Dictionary.Procedures["pcCreateSOP_Tasks"];
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
 		protected override Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["pcCreateSOP_TrxAvailable_Fill"];
+				return root.Dictionary.Procedures["pcCreateSOP_TrxAvailable_Fill"];
 			}
 		}
 

@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
     using System;
     using Microsoft.Dexterity.Bridge;
-    using DynamicsDictionary = Microsoft.Dexterity.Applications.Dynamics.Dictionary;
     
     
 	/// <summary>
@@ -97,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         public void Invoke(ref Field<int> SprocStatus) {
             Argument[] _arguments_ = new Argument[1];
             _arguments_[0] = this.PrimitiveToArgument(SprocStatus);
-            WrappedScript.Invoke(_arguments_, InvokeOptions.InvokeWithoutEvents);
+            WrappedScript.Invoke(_arguments_, InvokeOptions.None);
             if ((((FieldReadOnly<int>)(SprocStatus)).IsAnchored == false)) {
                 ((FieldReadWrite<int>)(SprocStatus)).Value = ((int)(_arguments_[0].Value));
             }

@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 // The lookup by name is done on every read, so a procedure missing from the
                 // dictionary fails at the point of use, not at construction.
-                return this.root.Dictionary.Procedures["pcCreateUPR_GetCounts"];
+                return root.Dictionary.Procedures["pcCreateUPR_GetCounts"];
             }
         }
         

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Resolved by name on each access.
-                return this.root.Dictionary.Procedures["pcCreateUPR_TrxAvailable_Fill"];
+                return root.Dictionary.Procedures["pcCreateUPR_TrxAvailable_Fill"];
             }
         }
         

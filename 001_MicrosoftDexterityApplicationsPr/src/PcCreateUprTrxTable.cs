@@ -77,11 +77,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["pcCreateUPR_Trx"];
+                        this.wrappedTable = root.Dictionary.Tables["pcCreateUPR_Trx"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[ this.formName].Tables["pcCreateUPR_Trx"];
+                        this.wrappedTable = root.Dictionary.Forms[ this.formName].Tables["pcCreateUPR_Trx"];
                     }
                 }
                 return this.wrappedTable;

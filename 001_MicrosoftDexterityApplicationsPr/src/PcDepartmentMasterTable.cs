@@ -60,11 +60,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["pcDepartmentMaster"];
+                        this.wrappedTable = root.Dictionary.Tables["pcDepartmentMaster"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[ this.formName].Tables["pcDepartmentMaster"];
+                        this.wrappedTable = root.Dictionary.Forms[ this.formName].Tables["pcDepartmentMaster"];
                     }
                 }
                 return this.wrappedTable;

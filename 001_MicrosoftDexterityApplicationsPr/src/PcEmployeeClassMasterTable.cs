@@ -60,11 +60,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["pcEmployeeClassMaster"];
+                        this.wrappedTable = root.Dictionary.Tables["pcEmployeeClassMaster"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[ this.formName].Tables["pcEmployeeClassMaster"];
+                        this.wrappedTable = root.Dictionary.Forms[ this.formName].Tables["pcEmployeeClassMaster"];
                     }
                 }
                 return this.wrappedTable;

@@ -60,11 +60,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["pcEmployeeCreditCards"];
+                        this.wrappedTable = root.Dictionary.Tables["pcEmployeeCreditCards"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[ this.formName].Tables["pcEmployeeCreditCards"];
+                        this.wrappedTable = root.Dictionary.Forms[ this.formName].Tables["pcEmployeeCreditCards"];
                     }
                 }
                 return this.wrappedTable;

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Looked up by name every time it is read.
-                return this.root.Dictionary.Procedures["pcGetNextProjectID"];
+                return root.Dictionary.Procedures["pcGetNextProjectID"];
             }
         }
         

@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // reads the dictionary-wide table rather than a form's copy.
                     if (this.formName == null)
                     {
-                        this.wrappedTable = global::Microsoft.Dexterity.Applications.ProjectCost.Dictionary.Tables["pcGLReconReportDetail"];
+                        this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Tables["pcGLReconReportDetail"];
                     }
                     else
                     {
@@ -79,7 +79,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                         // project-cost dictionary that owns a table by this name. Otherwise the
                         // lookup through Forms or Tables fails here, on first field access, not at
                         // construction.
-                        this.wrappedTable = global::Microsoft.Dexterity.Applications.ProjectCost.Dictionary.Forms[this.formName].Tables["pcGLReconReportDetail"];
+                        this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Forms[this.formName].Tables["pcGLReconReportDetail"];
                     }
                 }
 

@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["pcGLTransactionOpen_UpdatePCTransaction"];
+                return root.Dictionary.Procedures["pcGLTransactionOpen_UpdatePCTransaction"];
             }
         }
 

@@ -49,11 +49,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					if (formName == null)
 					{
-						wrappedTable = this.root.Dictionary.Tables["pcGroupMasterView"];
+						wrappedTable = root.Dictionary.Tables["pcGroupMasterView"];
 					}
 					else
 					{
-						wrappedTable = ((Microsoft.Dexterity.Bridge.DictionaryForm)this.root.Dictionary.Forms[formName]).Tables["pcGroupMasterView"];
+						wrappedTable = ((Microsoft.Dexterity.Bridge.DictionaryForm)root.Dictionary.Forms[formName]).Tables["pcGroupMasterView"];
 					}
 				}
 				return wrappedTable;

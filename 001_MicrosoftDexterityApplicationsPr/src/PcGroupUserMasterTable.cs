@@ -44,11 +44,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					if (formName == null)
 					{
-						wrappedTable = this.root.Dictionary.Tables["pcGroupUserMaster"];
+						wrappedTable = root.Dictionary.Tables["pcGroupUserMaster"];
 					}
 					else
 					{
-						wrappedTable = ((Microsoft.Dexterity.Bridge.DictionaryForm)this.root.Dictionary.Forms[formName]).Tables["pcGroupUserMaster"];
+						wrappedTable = ((Microsoft.Dexterity.Bridge.DictionaryForm)root.Dictionary.Forms[formName]).Tables["pcGroupUserMaster"];
 					}
 				}
 				return wrappedTable;

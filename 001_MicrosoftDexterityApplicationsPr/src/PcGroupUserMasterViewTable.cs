@@ -52,11 +52,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					if (formName == null)
 					{
-						wrappedTable = this.root.Dictionary.Tables["pcGroupUserMasterView"];
+						wrappedTable = root.Dictionary.Tables["pcGroupUserMasterView"];
 					}
 					else
 					{
-						wrappedTable = ((Microsoft.Dexterity.Bridge.DictionaryForm)this.root.Dictionary.Forms[formName]).Tables["pcGroupUserMasterView"];
+						wrappedTable = ((Microsoft.Dexterity.Bridge.DictionaryForm)root.Dictionary.Forms[formName]).Tables["pcGroupUserMasterView"];
 					}
 				}
 				return wrappedTable;

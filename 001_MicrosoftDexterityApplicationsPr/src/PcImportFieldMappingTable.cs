@@ -52,11 +52,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					if (formName == null)
 					{
-						wrappedTable = this.root.Dictionary.Tables["pcImportFieldMapping"];
+						wrappedTable = root.Dictionary.Tables["pcImportFieldMapping"];
 					}
 					else
 					{
-						wrappedTable = ((Microsoft.Dexterity.Bridge.DictionaryForm)this.root.Dictionary.Forms[formName]).Tables["pcImportFieldMapping"];
+						wrappedTable = ((Microsoft.Dexterity.Bridge.DictionaryForm)root.Dictionary.Forms[formName]).Tables["pcImportFieldMapping"];
 					}
 				}
 				return wrappedTable;

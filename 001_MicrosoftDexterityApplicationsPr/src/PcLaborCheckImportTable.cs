@@ -2,9 +2,6 @@ using System;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Microsoft.Dexterity.Applications.DynamicsDictionary.LookupDefinitions;
-using Microsoft.Dexterity.Applications.DynamicsDictionary.FormDefinitions;
-using Microsoft.Dexterity.Applications.DynamicsDictionary.Resources;
 
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 ///<summary>

@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
     using System;
     using System.Collections.Generic;
-    using Dynamics;
     using Microsoft.Dexterity.Bridge;
     
     
@@ -57,12 +56,12 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     if ((this.formName == null)) {
                         // With no form name, the table is looked up in the dictionary's global
                         // tables; this is the case for the shared _Instance and for any clone.
-                        this.wrappedTable = this.root.Dictionary.Tables[@"pcLaborTransactionTemp"];
+                        this.wrappedTable = root.Dictionary.Tables[@"pcLaborTransactionTemp"];
                     }
                     else {
                         // With a form name, the table is the form-scoped copy, so rows here are
                         // separate from the global table of the same name.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"pcLaborTransactionTemp"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"pcLaborTransactionTemp"];
                     }
                 }
                 return this.wrappedTable;

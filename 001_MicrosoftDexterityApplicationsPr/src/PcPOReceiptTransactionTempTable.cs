@@ -72,14 +72,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // internal constructor sets it.
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["pcPOReceiptTransactionTemp"];
+                        this.wrappedTable = root.Dictionary.Tables["pcPOReceiptTransactionTemp"];
                     }
                     else
                     {
                         // If the named form is not in the dictionary, or has no table of this
                         // name, the failure surfaces here on first field access rather than at
                         // construction.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["pcPOReceiptTransactionTemp"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["pcPOReceiptTransactionTemp"];
                     }
                 }
                 return this.wrappedTable;

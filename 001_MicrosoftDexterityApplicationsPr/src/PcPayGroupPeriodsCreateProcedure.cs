@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			_args[3] = PrimitiveToArgument(NumberOfPeriods);
 			_args[4] = PrimitiveToArgument(StartDate);
 			_args[5] = PrimitiveToArgument(EndDate);
-			WrappedScript.Invoke(_args, InvokeOptions.SelectAnchoredCopy);
+			WrappedScript.Invoke(_args, InvokeOptions.None);
 			if (!SprocStatus.IsAnchored) { SprocStatus.Value = (int)_args[0].Value; }
 		}
 

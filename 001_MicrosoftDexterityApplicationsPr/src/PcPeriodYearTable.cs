@@ -54,9 +54,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // access; clones skip the lookup because their wrappedTable is already set.
                 if (wrappedTable is null) {
                     if (formName is null)
-                        wrappedTable = this.root.Dictionary.Tables["pcPeriodYear"];
+                        wrappedTable = root.Dictionary.Tables["pcPeriodYear"];
                     else
-                        wrappedTable = this.root.Dictionary.Forms[formName].Tables["pcPeriodYear"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["pcPeriodYear"];
                 }
                 return wrappedTable;
             }

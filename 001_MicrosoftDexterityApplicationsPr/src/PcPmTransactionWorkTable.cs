@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
     using System;
     using System.Collections.Generic;
-    using Dynamics;
     using Microsoft.Dexterity.Bridge;
     
     
@@ -53,12 +52,12 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     if ((this.formName == null)) {
                         // With no form name, the table is looked up in the dictionary's global
                         // tables. This is the case for _Instance and for clones.
-                        this.wrappedTable = this.root.Dictionary.Tables[@"pcPMTransactionWork"];
+                        this.wrappedTable = root.Dictionary.Tables[@"pcPMTransactionWork"];
                     }
                     else {
                         // With a form name, the table is that form's own copy of the table, so its
                         // buffer is separate from the global one.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"pcPMTransactionWork"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"pcPMTransactionWork"];
                     }
                 }
                 return this.wrappedTable;

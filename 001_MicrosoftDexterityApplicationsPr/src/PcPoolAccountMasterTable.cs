@@ -46,9 +46,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // which table is used.
                 if (wrappedTable is null) {
                     if (formName is null)
-                        wrappedTable = this.root.Dictionary.Tables["pcPoolAccountMaster"];
+                        wrappedTable = root.Dictionary.Tables["pcPoolAccountMaster"];
                     else
-                        wrappedTable = this.root.Dictionary.Forms[formName].Tables["pcPoolAccountMaster"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["pcPoolAccountMaster"];
                 }
                 return wrappedTable;
             }

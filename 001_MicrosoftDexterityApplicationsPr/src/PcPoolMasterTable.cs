@@ -54,9 +54,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // wrappedTable is already set, never reach this branch.
                 if (wrappedTable is null) {
                     if (formName is null)
-                        wrappedTable = this.root.Dictionary.Tables["pcPoolMaster"];
+                        wrappedTable = root.Dictionary.Tables["pcPoolMaster"];
                     else
-                        wrappedTable = this.root.Dictionary.Forms[formName].Tables["pcPoolMaster"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["pcPoolMaster"];
                 }
                 return wrappedTable;
             }

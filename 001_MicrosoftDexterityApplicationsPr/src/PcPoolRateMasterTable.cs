@@ -45,9 +45,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // proxy.
                 if (wrappedTable is null) {
                     if (formName is null)
-                        wrappedTable = this.root.Dictionary.Tables["pcPoolRateMaster"];
+                        wrappedTable = root.Dictionary.Tables["pcPoolRateMaster"];
                     else
-                        wrappedTable = this.root.Dictionary.Forms[formName].Tables["pcPoolRateMaster"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["pcPoolRateMaster"];
                 }
                 return wrappedTable;
             }

@@ -53,9 +53,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // access, not at construction.
                 if (wrappedTable is null) {
                     if (formName is null)
-                        wrappedTable = this.root.Dictionary.Tables["pcPreviousPurchaseOrders"];
+                        wrappedTable = root.Dictionary.Tables["pcPreviousPurchaseOrders"];
                     else
-                        wrappedTable = this.root.Dictionary.Forms[formName].Tables["pcPreviousPurchaseOrders"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["pcPreviousPurchaseOrders"];
                 }
                 return wrappedTable;
             }

@@ -94,13 +94,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                         // "root" comes from the TableProxy base. The name string must match the
                         // table's name in the dictionary, or the lookup fails here on first field
                         // access.
-                        this.wrappedTable = this.root.Dictionary.Tables["pcProjectAudit"];
+                        this.wrappedTable = root.Dictionary.Tables["pcProjectAudit"];
                     }
                     else
                     {
                         // Looks up the form first, then the table inside that form. A wrong form
                         // name fails here, not in the constructor.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["pcProjectAudit"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["pcProjectAudit"];
                     }
                 }
                 // Can still be null only if the lookups above returned null. Every field property

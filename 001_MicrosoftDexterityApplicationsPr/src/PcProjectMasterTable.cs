@@ -70,14 +70,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 					// any other value routes through that form's own table buffer.
 					if ((this.formName == null))
 					{
-						this.wrappedTable = global::root.Dictionary.Tables["pcProjectMaster"];
+						this.wrappedTable = root.Dictionary.Tables["pcProjectMaster"];
 					}
 					else
 					{
 						// The form name must name a form in the dictionary that carries a
 						// "pcProjectMaster" table, or this lookup fails on first access rather
 						// than at construction.
-						this.wrappedTable = global::root.Dictionary.Forms[this.formName].Tables["pcProjectMaster"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["pcProjectMaster"];
 					}
 				}
 				return this.wrappedTable;

@@ -1,12 +1,8 @@
 using System;
 using System.CodeDom.Compiler;
 using Microsoft.Dexterity.Bridge;
-using DexCS = Microsoft.Dexterity.Bridge.Dex;
-using DDxExceptions=Microsoft.Dexterity.Applications.Exceptions;
-using DexSql = Microsoft.Dexterity.Bridge.DexSql;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.ProjectCostDictionary.Forms;
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 {
     public class PcProjectModelReportTable : TableProxy

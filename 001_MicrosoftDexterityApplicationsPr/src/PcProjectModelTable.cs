@@ -83,13 +83,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 					// binds to the dictionary's global pcProjectModel table rather than a copy
 					// held by a form.
 					if ((this.formName == null)) {
-						this.wrappedTable = Application.Dictionary.Tables["pcProjectModel"];
+						this.wrappedTable = root.Dictionary.Tables["pcProjectModel"];
                     }
 					else {
 						// A form-scoped proxy binds to that form's own pcProjectModel buffer,
 						// looked up by the name given at construction. The form and its table must
 						// exist in the dictionary by the time any field is first read.
-						this.wrappedTable = Application.Dictionary.Forms[this.formName].Tables["pcProjectModel"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["pcProjectModel"];
                     }
                 }
 				return this.wrappedTable;

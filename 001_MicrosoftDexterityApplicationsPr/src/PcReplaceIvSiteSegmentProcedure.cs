@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
     using System;
     using Microsoft.Dexterity.Bridge;
-    using DynamicsDictionary = Microsoft.Dexterity.Applications.Dynamics.Dictionary;
     
     
 	/// <summary>
@@ -96,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             _arguments_[2] = this.PrimitiveToArgument(SiteId);
             _arguments_[3] = this.PrimitiveToArgument(NewAccountIndex);
             _arguments_[4] = this.PrimitiveToArgument(NewAccountString);
-            WrappedScript.Invoke(_arguments_, InvokeOptions.InvokeWithoutEvents);
+            WrappedScript.Invoke(_arguments_, InvokeOptions.None);
             if ((((FieldReadOnly<string>)(NewAccountString)).IsAnchored == false)) {
                 ((FieldReadWrite<string>)(NewAccountString)).Value = ((string)(_arguments_[4].Value));
             }

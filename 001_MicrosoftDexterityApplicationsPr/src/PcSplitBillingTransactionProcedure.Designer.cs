@@ -14,13 +14,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 					
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { base.AddEventHandler(value, AttachType.Pre); }
+			add { base.AddEventHandler(value, AttachType.Before); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { base.AddEventHandler(value, AttachType.Post); }
+			add { base.AddEventHandler(value, AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		

@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 	using System;
 	using Dex = Microsoft.Dexterity.Bridge;
-	using root = Microsoft.Dexterity.Applications.DexterityDictionary;
 	
 	
 	[Dex.OriginalNameAttribute("pcSystemUserSetup")]

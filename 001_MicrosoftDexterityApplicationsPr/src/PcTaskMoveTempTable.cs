@@ -65,11 +65,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 					// access, not in the constructor.
 					if (this.formName == null)
 					{
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.DictionaryData.root.Dictionary.Tables["pcTaskMoveTemp"];
+						this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Tables["pcTaskMoveTemp"];
 					}
 					else
 					{
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.DictionaryData.root.Dictionary.Forms[this.formName].Tables["pcTaskMoveTemp"];
+						this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Forms[this.formName].Tables["pcTaskMoveTemp"];
 					}
 				}
 				return this.wrappedTable;

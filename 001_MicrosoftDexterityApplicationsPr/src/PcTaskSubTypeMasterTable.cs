@@ -45,11 +45,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					if (this.formName == null)
 					{
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.DictionaryData.root.Dictionary.Tables["pcTaskSubTypeMaster"];
+						this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Tables["pcTaskSubTypeMaster"];
 					}
 					else
 					{
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.DictionaryData.root.Dictionary.Forms[this.formName].Tables["pcTaskSubTypeMaster"];
+						this.wrappedTable = global::Microsoft.Dexterity.Applications.root.Dictionary.Forms[this.formName].Tables["pcTaskSubTypeMaster"];
 					}
 				}
 				return this.wrappedTable;

@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["pcTaxInPrice"];
+                return root.Dictionary.Procedures["pcTaxInPrice"];
             }
         }
 

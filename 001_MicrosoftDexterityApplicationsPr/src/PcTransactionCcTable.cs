@@ -81,13 +81,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     {
                         // An unknown table or form name is only found here, at first field access,
                         // not when the proxy is built.
-                        this.wrappedTable = this.root.Dictionary.Tables["pcTransactionCC"];
+                        this.wrappedTable = root.Dictionary.Tables["pcTransactionCC"];
                     }
                     else
                     {
                         // The form name is looked up on every first resolve; a form without this
                         // table fails here rather than falling back to the global table.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["pcTransactionCC"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["pcTransactionCC"];
                     }
                 }
                 return this.wrappedTable;

@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
     using System;
     using Microsoft.Dexterity.Bridge;
-    using DynamicsDictionary = Microsoft.Dexterity.Applications.Dynamics.Dictionary;
     
     
 	/// <summary>
@@ -96,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             _arguments_[0] = this.PrimitiveToArgument(SprocStatus);
             _arguments_[1] = this.PrimitiveToArgument(Comptrnm);
             _arguments_[2] = this.PrimitiveToArgument(ProjectId);
-            WrappedScript.Invoke(_arguments_, InvokeOptions.InvokeWithoutEvents);
+            WrappedScript.Invoke(_arguments_, InvokeOptions.None);
             if ((((FieldReadOnly<int>)(SprocStatus)).IsAnchored == false)) {
                 ((FieldReadWrite<int>)(SprocStatus)).Value = ((int)(_arguments_[0].Value));
             }

@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         protected override Script WrappedScript {
             get {
                 // Resolved by name on every access to the dictionary's procedures.
-                return this.root.Dictionary.Procedures["pcUpdateNextProjectID"];
+                return root.Dictionary.Procedures["pcUpdateNextProjectID"];
             }
         }
         

@@ -118,19 +118,19 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				// Each field property looks the field up again on every read rather than caching
 				// it.
-				get { return root.Dictionary.Forms["pcUserSetup"].Windows["pcUserSetup"].Fields["zUserID"]; }
+				get { return (FieldWithEvents<string>)root.Dictionary.Forms["pcUserSetup"].Windows["pcUserSetup"].Fields["zUserID"]; }
 			}
 
 			[OriginalName("(L) focus")]
 			public FieldWithEvents<bool> LocalFocus
 			{
-				get { return root.Dictionary.Forms["pcUserSetup"].Windows["pcUserSetup"].Fields["(L) focus"]; }
+				get { return (FieldWithEvents<bool>)root.Dictionary.Forms["pcUserSetup"].Windows["pcUserSetup"].Fields["(L) focus"]; }
 			}
 
 			[OriginalName("zEmailAlertForRejectTrx")]
 			public FieldWithEvents<bool> ZEmailAlertForRejectTrx
 			{
-				get { return root.Dictionary.Forms["pcUserSetup"].Windows["pcUserSetup"].Fields["zEmailAlertForRejectTrx"]; }
+				get { return (FieldWithEvents<bool>)root.Dictionary.Forms["pcUserSetup"].Windows["pcUserSetup"].Fields["zEmailAlertForRejectTrx"]; }
 			}
 
 		}
@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				Argument[] args = new Argument[1];
 
-				args[0] = root.PrimitiveToArgument(inOptionalParam1);
+				args[0] = PrimitiveToArgument(inOptionalParam1);
 				WrappedScript.Invoke(args);
 			}
 

@@ -46,10 +46,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// it never reaches this lookup.
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["pcUsersMasterImport"];
+						this.wrappedTable = root.Dictionary.Tables["pcUsersMasterImport"];
 					}
 					else {
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["pcUsersMasterImport"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["pcUsersMasterImport"];
 					}
 				}
 				return this.wrappedTable;
@@ -105,7 +105,7 @@ return ((FieldReadWrite<string>)(this.WrappedTable.Fields["zEmailAddress"]));
 		/// Wraps the table buffer so it can be passed as a table argument to a procedure call.
 		/// </summary>
 		public virtual Argument ToArgument() {
-			return this.WrappedTable.ToArgument();
+			return Table.ToArgument(this);
 		}
 	}
 }

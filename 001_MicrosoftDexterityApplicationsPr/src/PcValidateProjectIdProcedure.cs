@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				// The procedure is looked up by name in the dictionary on every access; the string
 				// must match the procedure name exactly.
-				return (Script)this.root.Dictionary.Procedures["pcValidateProjectID"];
+				return (Script)root.Dictionary.Procedures["pcValidateProjectID"];
 			}
 		}
 		

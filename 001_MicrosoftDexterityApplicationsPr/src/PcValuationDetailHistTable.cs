@@ -58,11 +58,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["pcValuationDetailHist"];
+						this.wrappedTable = root.Dictionary.Tables["pcValuationDetailHist"];
 					} else {
 						// Form-scoped lookup: the form's own instance of the table, distinct from
 						// the global one used when formName is null.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["pcValuationDetailHist"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["pcValuationDetailHist"];
 					}
 				}
 				return this.wrappedTable;

@@ -58,11 +58,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["pcValuationDetailTemp"];
+						this.wrappedTable = root.Dictionary.Tables["pcValuationDetailTemp"];
 					} else {
 						// Form-scoped lookup, yielding the form's own instance of the table rather
 						// than the global one.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["pcValuationDetailTemp"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["pcValuationDetailTemp"];
 					}
 				}
 				return this.wrappedTable;

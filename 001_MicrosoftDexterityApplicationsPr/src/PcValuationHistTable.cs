@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 using DictionaryUntyped = Microsoft.Dexterity.Bridge.Dictionary;
-using RootUntyped = Microsoft.Dexterity.Bridge.Root;
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 {
     /// <summary>

@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             get {
                 // The lookup is by exact procedure name on each access; a name the dictionary does
                 // not hold cannot be resolved here.
-                return this.root.Dictionary.Procedures["pcbFillPO_ASec"];
+                return root.Dictionary.Procedures["pcbFillPO_ASec"];
             }
         }
         

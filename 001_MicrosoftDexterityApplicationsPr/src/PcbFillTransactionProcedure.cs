@@ -1,7 +1,6 @@
 using System;
 using Microsoft.Dexterity.Shell;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Data;
 
 using Microsoft.Dexterity.Applications;
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary

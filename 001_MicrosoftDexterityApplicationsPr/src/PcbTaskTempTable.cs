@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
     using System.CodeDom.Compiler;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
-    using Dialogs = Microsoft.Dexterity.Applications.DynamicsDictionary.Dialogs;
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Applications.DynamicsDictionary;

@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             arguments[16] = this.PrimitiveToArgument(Status);
             // ModifiedOnly is passed so that only changed values are written back into the
             // arguments. The copy-back below reads whatever the slots hold once the call returns.
-            this.WrappedScript.Invoke(arguments, InvokeOptions.ModifiedOnly);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             // Anchored fields are skipped and keep their own value. Only unanchored fields receive
             // the result copied from the argument slot.
             if ((Status.IsAnchored == false))

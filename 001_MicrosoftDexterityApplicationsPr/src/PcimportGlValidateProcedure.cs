@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The lookup is by exact procedure name, so renaming the string breaks the binding
                 // to the dictionary procedure.
-                return this.root.Dictionary.Procedures["pcimportGL_Validate"];
+                return root.Dictionary.Procedures["pcimportGL_Validate"];
             }
         }
 

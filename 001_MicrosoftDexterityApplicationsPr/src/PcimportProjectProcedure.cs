@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             get
             {
                 // Bound by exact procedure name; a mismatch breaks the wrapper.
-                return this.root.Dictionary.Procedures["pcimportProject"];
+                return root.Dictionary.Procedures["pcimportProject"];
             }
         }
 

@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             get
             {
                 // Bound by exact procedure name; renaming breaks the lookup.
-                return this.root.Dictionary.Procedures["pcimportProject_Validate"];
+                return root.Dictionary.Procedures["pcimportProject_Validate"];
             }
         }
 

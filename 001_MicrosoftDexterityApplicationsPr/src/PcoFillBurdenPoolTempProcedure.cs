@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
     protected override Script WrappedScript {
       [System.Diagnostics.DebuggerStepThrough()]
       get {
-        return this.root.Dictionary.Procedures["pcoFillBurdenPoolTemp"];
+        return root.Dictionary.Procedures["pcoFillBurdenPoolTemp"];
       }
     }
     

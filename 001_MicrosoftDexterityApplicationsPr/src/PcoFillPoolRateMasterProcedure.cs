@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["pcoFillPoolRateMaster"];
+                return root.Dictionary.Procedures["pcoFillPoolRateMaster"];
             }
         }
 

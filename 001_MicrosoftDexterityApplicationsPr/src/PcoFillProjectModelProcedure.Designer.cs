@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         protected override Script WrappedScript
         {
 			get {
-                return ((IScriptSite)root).Dictionary.Procedures["pcoFillProjectModel"];
+                return root.Dictionary.Procedures["pcoFillProjectModel"];
             }
         }
 

@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         protected override Script WrappedScript
         {
 			get {
-                return ((IScriptSite)root).Dictionary.Procedures["pcoGetNextJournalEntryNumber"];
+                return root.Dictionary.Procedures["pcoGetNextJournalEntryNumber"];
             }
         }
 

@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         protected override Script WrappedScript
         {
 			get {
-                return ((IScriptSite)root).Dictionary.Procedures["pcoPoolDelete"];
+                return root.Dictionary.Procedures["pcoPoolDelete"];
             }
         }
 

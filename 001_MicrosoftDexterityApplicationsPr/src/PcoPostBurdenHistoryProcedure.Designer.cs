@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         protected override Script WrappedScript
         {
 			get {
-                return ((IScriptSite)root).Dictionary.Procedures["pcoPostBurdenHistory"];
+                return root.Dictionary.Procedures["pcoPostBurdenHistory"];
             }
         }
 

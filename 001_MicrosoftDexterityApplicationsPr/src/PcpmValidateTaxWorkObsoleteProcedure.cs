@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		
 		protected override Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["pcpmValidateTaxWork_Obsolete"];
+				return root.Dictionary.Procedures["pcpmValidateTaxWork_Obsolete"];
 			}
 		}
 		

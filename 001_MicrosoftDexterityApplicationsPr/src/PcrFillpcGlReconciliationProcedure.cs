@@ -35,14 +35,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		// Invoke event (fires immediately before the original Dexterity (vendor) code is executed)
 		public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 		
 		// Invoke event  (fires immediately after the original Dexterity (vendor) code is executed)
 		public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 

@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The procedure is looked up by name on every access, so this string must match
                 // the dictionary entry exactly.
-                return this.root.Dictionary.Procedures[(string) "pcrFillpcReconciliationGLother"];
+                return root.Dictionary.Procedures[(string) "pcrFillpcReconciliationGLother"];
             }
         }
 

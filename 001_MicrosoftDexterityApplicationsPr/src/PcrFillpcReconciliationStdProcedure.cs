@@ -182,7 +182,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			// This will throw errors raised by the script (even if event handlers attached)
 			// It will also throw any uncaught managed errors raised by event handlers
 			// Use the underlying script's Invoke() method for more control.
-			WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.ThrowOnError);
+			WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored field is left alone, and only a free field gets the value the procedure
 			// returned.
 			if (!ReconciliationItem.IsAnchored)

@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         /// </summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["pcsbCreateScheduledBilling"];
+                return root.Dictionary.Procedures["pcsbCreateScheduledBilling"];
             }
         }
         

@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         protected override Script WrappedScript {
             get {
                 // The procedure is found by name in the dictionary each time this is read.
-                return this.root.Dictionary.Procedures["pcsbFillpcProcessingTemp_ASec"];
+                return root.Dictionary.Procedures["pcsbFillpcProcessingTemp_ASec"];
             }
         }
         

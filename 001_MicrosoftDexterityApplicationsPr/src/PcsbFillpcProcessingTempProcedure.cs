@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         /// </summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["pcsbFillpcProcessingTemp"];
+                return root.Dictionary.Procedures["pcsbFillpcProcessingTemp"];
             }
         }
         

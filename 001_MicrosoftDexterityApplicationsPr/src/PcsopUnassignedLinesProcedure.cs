@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The procedure is looked up by name on every access, so the name must match the
                 // dictionary exactly or every call fails.
-                return Dex.Dictionary.Procedures["pcsopUnassignedLines"];
+                return root.Dictionary.Procedures["pcsopUnassignedLines"];
             }
         }
         #endregion

@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The procedure is looked up by name on every access, so the name must match the
                 // dictionary exactly.
-                return Dex.Dictionary.Procedures["pcvFillValuationGLTemp"];
+                return root.Dictionary.Procedures["pcvFillValuationGLTemp"];
             }
         }
         #endregion

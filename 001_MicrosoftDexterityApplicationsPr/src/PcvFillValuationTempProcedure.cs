@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The procedure is looked up by name on every access, so the name must match the
                 // dictionary exactly.
-                return Dex.Dictionary.Procedures["pcvFillValuationTemp"];
+                return root.Dictionary.Procedures["pcvFillValuationTemp"];
             }
         }
         #endregion

@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		
 		protected override Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["pcvFillpcValuationTemp"];
+				return root.Dictionary.Procedures["pcvFillpcValuationTemp"];
 			}
 		}
 		
@@ -57,13 +57,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		/// </summary>
 		public void Invoke(ref Field<int> inoutParam1, FieldReadOnly<string> inParam2, FieldReadOnly<short> inParam3, FieldReadOnly<string> inParam4, FieldReadOnly<string> inParam5, FieldReadOnly<System.DateTime> inParam6, ref Field<string> inoutParam7) {
 			Argument[] args = new Argument[7];
-			args[0] = root.PrimitiveToArgument(inoutParam1);
-			args[1] = root.PrimitiveToArgument(inParam2);
-			args[2] = root.PrimitiveToArgument(inParam3);
-			args[3] = root.PrimitiveToArgument(inParam4);
-			args[4] = root.PrimitiveToArgument(inParam5);
-			args[5] = root.PrimitiveToArgument(inParam6);
-			args[6] = root.PrimitiveToArgument(inoutParam7);
+			args[0] = PrimitiveToArgument(inoutParam1);
+			args[1] = PrimitiveToArgument(inParam2);
+			args[2] = PrimitiveToArgument(inParam3);
+			args[3] = PrimitiveToArgument(inParam4);
+			args[4] = PrimitiveToArgument(inParam5);
+			args[5] = PrimitiveToArgument(inParam6);
+			args[6] = PrimitiveToArgument(inoutParam7);
 			this.WrappedScript.Invoke(args, InvokeOptions.None);
             // A null string at position 6 stays null after the cast. A non-string value throws.
             if (!inoutParam7.IsAnchored)

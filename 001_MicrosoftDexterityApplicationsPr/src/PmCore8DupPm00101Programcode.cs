@@ -69,12 +69,12 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			// The argument order must match the parameter order of the procedure
 			// pcvFillpcValuationTemp1 in the dictionary. A wrong index passes a value to the wrong
 			// parameter, and the cast on copy-back can throw.
-			args[0] = root.PrimitiveToArgument<int> (inoutParam1);
-			args[1] = root.PrimitiveToArgument<string> (inParam2);
-			args[2] = root.PrimitiveToArgument<short> (inParam3);
-			args[3] = root.PrimitiveToArgument<string> (inParam4);
-			args[4] = root.PrimitiveToArgument<string> (inParam5);
-			args[5] = root.PrimitiveToArgument<string> (inoutParam6);
+			args[0] = PrimitiveToArgument<int> (inoutParam1);
+			args[1] = PrimitiveToArgument<string> (inParam2);
+			args[2] = PrimitiveToArgument<short> (inParam3);
+			args[3] = PrimitiveToArgument<string> (inParam4);
+			args[4] = PrimitiveToArgument<string> (inParam5);
+			args[5] = PrimitiveToArgument<string> (inoutParam6);
 			WrappedScript.Invoke (args, InvokeOptions.None);
 			// Out and in-out values are copied back only after WrappedScript.Invoke returns. An
 			// anchored Field is left unwritten here, so a caller holding an anchored field never
@@ -228,12 +228,12 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
 		public void Invoke (ref Field<int> inoutParam1, FieldReadOnly<string> inParam2, FieldReadOnly<short> inParam3, FieldReadOnly<string> inParam4, FieldReadOnly<string> inParam5, ref Field<string> inoutParam6) {
 			Argument[] args = new Argument[6];
-			args[0] = root.PrimitiveToArgument<int> (inoutParam1);
-			args[1] = root.PrimitiveToArgument<string> (inParam2);
-			args[2] = root.PrimitiveToArgument<short> (inParam3);
-			args[3] = root.PrimitiveToArgument<string> (inParam4);
-			args[4] = root.PrimitiveToArgument<string> (inParam5);
-			args[5] = root.PrimitiveToArgument<string> (inoutParam6);
+			args[0] = PrimitiveToArgument<int> (inoutParam1);
+			args[1] = PrimitiveToArgument<string> (inParam2);
+			args[2] = PrimitiveToArgument<short> (inParam3);
+			args[3] = PrimitiveToArgument<string> (inParam4);
+			args[4] = PrimitiveToArgument<string> (inParam5);
+			args[5] = PrimitiveToArgument<string> (inoutParam6);
 			WrappedScript.Invoke (args, InvokeOptions.None);
 			// Results are written back only into non-anchored fields, after the procedure returns.
 			if (!inoutParam6.IsAnchored) {
@@ -373,12 +373,12 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
 		public void Invoke (ref Field<int> inoutParam1, FieldReadOnly<string> inParam2, FieldReadOnly<short> inParam3, FieldReadOnly<string> inParam4, FieldReadOnly<string> inParam5, ref Field<string> inoutParam6) {
 			Argument[] args = new Argument[6];
-			args[0] = root.PrimitiveToArgument<int> (inoutParam1);
-			args[1] = root.PrimitiveToArgument<string> (inParam2);
-			args[2] = root.PrimitiveToArgument<short> (inParam3);
-			args[3] = root.PrimitiveToArgument<string> (inParam4);
-			args[4] = root.PrimitiveToArgument<string> (inParam5);
-			args[5] = root.PrimitiveToArgument<string> (inoutParam6);
+			args[0] = PrimitiveToArgument<int> (inoutParam1);
+			args[1] = PrimitiveToArgument<string> (inParam2);
+			args[2] = PrimitiveToArgument<short> (inParam3);
+			args[3] = PrimitiveToArgument<string> (inParam4);
+			args[4] = PrimitiveToArgument<string> (inParam5);
+			args[5] = PrimitiveToArgument<string> (inoutParam6);
 			WrappedScript.Invoke (args, InvokeOptions.None);
 			// Results are written back only into non-anchored fields, after the procedure returns.
 			if (!inoutParam6.IsAnchored) {
@@ -519,8 +519,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
 		public void Invoke (FieldReadOnly<string> inParam1, ref Field<short> outParam2) {
 			Argument[] args = new Argument[2];
-			args[0] = root.PrimitiveToArgument<string> (inParam1);
-			args[1] = root.PrimitiveToArgument<short> (outParam2);
+			args[0] = PrimitiveToArgument<string> (inParam1);
+			args[1] = PrimitiveToArgument<short> (outParam2);
 			WrappedScript.Invoke (args, InvokeOptions.None);
 			// The short result is copied back only into a non-anchored field.
 			if (!outParam2.IsAnchored) {
@@ -620,7 +620,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
 		public void Invoke (ref Field<short> outParam1) {
 			Argument[] args = new Argument[1];
-			args[0] = root.PrimitiveToArgument<short> (outParam1);
+			args[0] = PrimitiveToArgument<short> (outParam1);
 			WrappedScript.Invoke (args, InvokeOptions.None);
 			if (!outParam1.IsAnchored) {
 				outParam1.Value = (short) args[0].Value;

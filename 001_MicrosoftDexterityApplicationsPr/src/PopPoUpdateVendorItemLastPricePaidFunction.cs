@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		{
 			// The function is looked up by name on each access, so a renamed script fails here at
 			// call time.
-			get { return this.root.Dictionary.Functions["POP_PO_UpdateVendorItemLastPricePaid"]; }
+			get { return root.Dictionary.Functions["POP_PO_UpdateVendorItemLastPricePaid"]; }
 		}
 		
 		[System.CLSCompliant(false)]

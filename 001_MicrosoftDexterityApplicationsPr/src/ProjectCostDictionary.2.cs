@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // Resolved by name on every access, so a procedure missing from the loaded
                 // dictionary surfaces when the script is first used, not when the wrapper is
                 // created.
-                return this.root.Dictionary.Procedures["Explorer_Get_Records_Background_pcTransactionAudit"];
+                return root.Dictionary.Procedures["Explorer_Get_Records_Background_pcTransactionAudit"];
             }
         }
         
@@ -393,7 +393,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Explorer_Get_SQL_Field_Info"];
+                return root.Dictionary.Procedures["Explorer_Get_SQL_Field_Info"];
             }
         }
         

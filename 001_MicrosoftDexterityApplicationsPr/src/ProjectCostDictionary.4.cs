@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		/// </summary>
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Functions[@"GetUpdatingSecurityStatusMessage"];
+				return root.Dictionary.Functions[@"GetUpdatingSecurityStatusMessage"];
 			}
 		}
 		
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Functions[@"IsUpdateSecurityRunning"];
+				return root.Dictionary.Functions[@"IsUpdateSecurityRunning"];
 			}
 		}
 		
@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Functions[@"GetAccountByNumber"];
+				return root.Dictionary.Functions[@"GetAccountByNumber"];
 			}
 		}
 		
@@ -534,7 +534,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Functions[@"GetAccountByString"];
+				return root.Dictionary.Functions[@"GetAccountByString"];
 			}
 		}
 		

@@ -68,12 +68,12 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 						// The table name must match the dictionary resource name exactly, as the
 						// field names below must. Renaming the class does not change what it binds
 						// to.
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.ProjectCostDictionary.DictionaryResources.Dictionary.Tables["pcBurdenPoolTemp"];
+						this.wrappedTable = root.Dictionary.Tables["pcBurdenPoolTemp"];
 					}
 					else {
 						// The form lookup happens only once, so a proxy stays tied to whichever
 						// form instance the dictionary returned at that moment.
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.ProjectCostDictionary.DictionaryResources.Dictionary.Forms[this.formName].Tables["pcBurdenPoolTemp"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["pcBurdenPoolTemp"];
 					}
 				}
 				return this.wrappedTable;
@@ -284,10 +284,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			get {
 				if (this.wrappedTable == null) {
 					if (this.formName == null) {
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.ProjectCostDictionary.DictionaryResources.Dictionary.Tables["pcBurdenTransactionArchive"];
+						this.wrappedTable = root.Dictionary.Tables["pcBurdenTransactionArchive"];
 					}
 					else {
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.ProjectCostDictionary.DictionaryResources.Dictionary.Forms[this.formName].Tables["pcBurdenTransactionArchive"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["pcBurdenTransactionArchive"];
 					}
 				}
 				return this.wrappedTable;
@@ -545,10 +545,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			get {
 				if (this.wrappedTable == null) {
 					if (this.formName == null) {
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.ProjectCostDictionary.DictionaryResources.Dictionary.Tables["pcBurdenTransactionHist"];
+						this.wrappedTable = root.Dictionary.Tables["pcBurdenTransactionHist"];
 					}
 					else {
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.ProjectCostDictionary.DictionaryResources.Dictionary.Forms[this.formName].Tables["pcBurdenTransactionHist"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["pcBurdenTransactionHist"];
 					}
 				}
 				return this.wrappedTable;

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		/// dictionary exactly.
 		/// </summary>
 		protected override Script WrappedScript {
-			get { return this.root.Dictionary.Procedures["pcvFillValuationTemp1"]; }
+			get { return root.Dictionary.Procedures["pcvFillValuationTemp1"]; }
 		}
 
         /// <summary>
@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		private static PcvFillValuationTemp2Procedure instance;
 
 		protected override Script WrappedScript {
-			get { return this.root.Dictionary.Procedures["pcvFillValuationTemp2"]; }
+			get { return root.Dictionary.Procedures["pcvFillValuationTemp2"]; }
 		}
 
         [CLSCompliant(false)]
@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		private static PcvFillValuationTemp3Procedure instance;
 
 		protected override Script WrappedScript {
-			get { return this.root.Dictionary.Procedures["pcvFillValuationTemp3"]; }
+			get { return root.Dictionary.Procedures["pcvFillValuationTemp3"]; }
 		}
 
         [CLSCompliant(false)]
@@ -407,7 +407,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		private static PcvFillValuationDetailTempProjectProcedure instance;
 
 		protected override Script WrappedScript {
-			get { return this.root.Dictionary.Procedures["pcvFillValuationDetailTempProject"]; }
+			get { return root.Dictionary.Procedures["pcvFillValuationDetailTempProject"]; }
 		}
 
         [CLSCompliant(false)]
@@ -548,7 +548,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		private static PcvFillValuationTemp2MstrProcedure instance;
 
 		protected override Script WrappedScript {
-			get { return this.root.Dictionary.Procedures["pcvFillValuationTemp2_MSTR"]; }
+			get { return root.Dictionary.Procedures["pcvFillValuationTemp2_MSTR"]; }
 		}
 
         [CLSCompliant(false)]

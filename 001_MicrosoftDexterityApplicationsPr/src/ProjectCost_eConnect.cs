@@ -5,13 +5,6 @@ using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Dyn = Microsoft.Dexterity.Applications.Dynamics;
-using DictionaryIds = Microsoft.Dexterity.Applications.ProjectCostDictionary.DictionaryIds;
-using FormIds = Microsoft.Dexterity.Applications.ProjectCostDictionary.FormIds;
-using WindowIds = Microsoft.Dexterity.Applications.ProjectCostDictionary.WindowIds;
-using TableIds = Microsoft.Dexterity.Applications.ProjectCostDictionary.TableIds;
-using ReportIds = Microsoft.Dexterity.Applications.ProjectCostDictionary.ReportIds;
-using ResourceIds = Microsoft.Dexterity.Applications.ProjectCostDictionary.StringTables.ResourceIds;
-using TableEventsSweeped = Microsoft.Dexterity.Applications.ProjectCostDictionary.TableEventsSweeped;
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 {
     /// <summary>

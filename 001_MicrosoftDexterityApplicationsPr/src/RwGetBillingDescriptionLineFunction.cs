@@ -86,11 +86,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             // Slot 0 is the return value, slot 1 the string input and slot 2 the short input.
             Argument[] args = new Argument[3];
             Field<string> result = (string) null;
-            args[0] = root.PrimitiveToArgument<string>(result);
-            args[1] = root.PrimitiveToArgument<string>(inParam1);
+            args[0] = PrimitiveToArgument<string>(result);
+            args[1] = PrimitiveToArgument<string>(inParam1);
             // The second input is passed as a short; a wider type would not match the slot's
             // declared type.
-            args[2] = root.PrimitiveToArgument<short>(inParam2);
+            args[2] = PrimitiveToArgument<short>(inParam2);
             WrappedScript.Invoke(args, InvokeOptions.None);
             // Copied back only when the result field is not anchored to a host field.
             if(!result.IsAnchored)

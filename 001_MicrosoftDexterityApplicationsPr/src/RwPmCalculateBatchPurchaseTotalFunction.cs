@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 // The lookup is by the dictionary's own function name, so the string must match it
                 // exactly or no script is found.
-                return this.root.Dictionary.Functions["rwPMCalculateBatchPurchaseTotal"];
+                return root.Dictionary.Functions["rwPMCalculateBatchPurchaseTotal"];
             }
         }
         

@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             get
             {
-                return this.root.Dictionary.Functions["SetTimeout"];
+                return root.Dictionary.Functions["SetTimeout"];
             }
         }
 

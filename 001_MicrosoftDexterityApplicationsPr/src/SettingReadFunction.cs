@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             get
             {
-                return this.root.Dictionary.Functions["Setting_Read"];
+                return root.Dictionary.Functions["Setting_Read"];
             }
         }
 

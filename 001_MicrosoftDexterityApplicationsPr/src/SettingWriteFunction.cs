@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             get
             {
-                return this.root.Dictionary.Functions["Setting_Write"];
+                return root.Dictionary.Functions["Setting_Write"];
             }
         }
 

@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // Looked up by procedure name each time; the name must match the dictionary entry
                 // exactly.
-                return this.root.Dictionary.Procedures["SOP_pcDistRemoveForSales"];
+                return root.Dictionary.Procedures["SOP_pcDistRemoveForSales"];
             }
         }
 

@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 // Looked up by name on every access, so the script must exist under exactly this
                 // name in the dictionary.
-                return this.root.Dictionary.Functions["SQL_PassThru_GetError"];
+                return root.Dictionary.Functions["SQL_PassThru_GetError"];
             }
         }
         

@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 // The lookup is by the dictionary's own function name, so the string must match it
                 // exactly.
-                return this.root.Dictionary.Functions["subtext"];
+                return root.Dictionary.Functions["subtext"];
             }
         }
         

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Trigger_GLBatchEntry_glBatchDelete_procedure_before"];
+                return root.Dictionary.Procedures["Trigger_GLBatchEntry_glBatchDelete_procedure_before"];
             }
         }
         

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Trigger_GL_FillScrollingWindow_procedure_after"];
+                return root.Dictionary.Procedures["Trigger_GL_FillScrollingWindow_procedure_after"];
             }
         }
         

@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 // The script is looked up by name on every access, so the name must match the
                 // procedure in the loaded dictionary exactly.
-                return this.root.Dictionary.Procedures["Trigger_GL_Post_Normal_TRX_HDR_procedure_after"];
+                return root.Dictionary.Procedures["Trigger_GL_Post_Normal_TRX_HDR_procedure_after"];
             }
         }
         

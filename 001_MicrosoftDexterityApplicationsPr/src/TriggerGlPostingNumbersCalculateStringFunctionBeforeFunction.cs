@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             get
             {
                 // The script is looked up by this exact name on every access.
-                return this.root.Dictionary.Functions["Trigger_glPostingNumbers_CalculateString_function_before"];
+                return root.Dictionary.Functions["Trigger_glPostingNumbers_CalculateString_function_before"];
             }
         }
         

@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             get
             {
-                return this.root.Dictionary.Functions["Trigger_IsCompanyOptionActive_function_after"];
+                return root.Dictionary.Functions["Trigger_IsCompanyOptionActive_function_after"];
             }
         }
 

@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             get
             {
-                return this.root.Dictionary.Functions["Trigger_POP_PO_Item_Lookup_CombineSimilarLines_GetNonIV"];
+                return root.Dictionary.Functions["Trigger_POP_PO_Item_Lookup_CombineSimilarLines_GetNonIV"];
             }
         }
 

@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // Looked up by name on every read. The name must match the script exactly or the
                 // lookup fails.
-                return this.root.Dictionary.Functions["Trigger_POP_PO_Item_Lookup_CombineSimilarLines_Post"];
+                return root.Dictionary.Functions["Trigger_POP_PO_Item_Lookup_CombineSimilarLines_Post"];
             }
         }
         

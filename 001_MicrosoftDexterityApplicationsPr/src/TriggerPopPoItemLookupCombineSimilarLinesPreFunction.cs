@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             get
             {
                 // The script is resolved by this exact name on every access.
-                return this.root.Dictionary.Functions["Trigger_POP_PO_Item_Lookup_CombineSimilarLines_Pre"];
+                return root.Dictionary.Functions["Trigger_POP_PO_Item_Lookup_CombineSimilarLines_Pre"];
             }
         }
         

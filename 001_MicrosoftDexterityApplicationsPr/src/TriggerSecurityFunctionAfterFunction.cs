@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                AddEventHandler(value, AttachType.NewBefore);
+                AddEventHandler(value, AttachType.Before);
             }
             remove {
                 RemoveEventHandler(value);
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                AddEventHandler(value, AttachType.NewAfter);
+                AddEventHandler(value, AttachType.After);
             }
             remove {
                 RemoveEventHandler(value);

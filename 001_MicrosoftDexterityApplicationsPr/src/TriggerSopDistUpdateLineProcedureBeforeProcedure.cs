@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         {
             // The lookup is by exact procedure name. A rename in the dictionary breaks this only
             // at call time, not at compile time.
-            get { return this.root.Dictionary.Procedures["Trigger_SOP_Dist_Update_Line_procedure_before"]; }
+            get { return root.Dictionary.Procedures["Trigger_SOP_Dist_Update_Line_procedure_before"]; }
         }
 
         [CLSCompliant(false)]
@@ -303,11 +303,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
             arg[14] = InMcDef.ToArgument();
 
-            arg[15] = RmCustomerMstr.ToArgument();
+            arg[15] = Table.ToArgument(RmCustomerMstr);
 
-            arg[16] = SopDistributionWorkHist.ToArgument();
+            arg[16] = Table.ToArgument(SopDistributionWorkHist);
 
-            arg[17] = SopLineWork.ToArgument();
+            arg[17] = Table.ToArgument(SopLineWork);
 
             // PrimitiveToArgument gets null here when the optional sequence is omitted. The later
             // IsAnchored check would then throw, so callers using this overload should pass a

@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript
         {
             // The lookup is by exact procedure name, so a rename only fails at call time.
-            get { return this.root.Dictionary.Procedures["Trigger_SOP_Dist_Write_procedure_before"]; }
+            get { return root.Dictionary.Procedures["Trigger_SOP_Dist_Write_procedure_before"]; }
         }
 
         [CLSCompliant(false)]
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             // not be null or the IsAnchored check below throws.
             arg[7] = this.PrimitiveToArgument(InoutSeq);
 
-            arg[8] = SopDistributionWorkHist.ToArgument();
+            arg[8] = Table.ToArgument(SopDistributionWorkHist);
 
             arg[9] = this.PrimitiveToArgument(INUpdateMode);
             arg[10] = this.PrimitiveToArgument(IFInvoicedReturn);

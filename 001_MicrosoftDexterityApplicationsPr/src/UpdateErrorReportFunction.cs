@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                AddEventHandler(value, AttachType.NewBefore);
+                AddEventHandler(value, AttachType.Before);
             }
             remove {
                 RemoveEventHandler(value);
@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                AddEventHandler(value, AttachType.NewAfter);
+                AddEventHandler(value, AttachType.After);
             }
             remove {
                 RemoveEventHandler(value);

@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             get {
                 // Taken from the Functions collection rather than Procedures, because this script
                 // returns a value.
-                return this.root.Dictionary.Functions["Update_PO_Qtys"];
+                return root.Dictionary.Functions["Update_PO_Qtys"];
             }
         }
         

@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The lookup is by script name, so this string must match the function's name in
                 // the dictionary exactly.
-                return this.root.Dictionary.Functions["ValidateAssemblyUofM"];
+                return root.Dictionary.Functions["ValidateAssemblyUofM"];
             }
         }
 

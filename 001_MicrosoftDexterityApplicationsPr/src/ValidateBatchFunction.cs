@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The lookup is by script name, so this string must match the function's name in
                 // the dictionary exactly.
-                return this.root.Dictionary.Functions["ValidateBatch"];
+                return root.Dictionary.Functions["ValidateBatch"];
             }
         }
 

@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The script name is spelled "ValidateBudgetID", unlike this class's name, and
                 // must match the dictionary exactly.
-                return this.root.Dictionary.Functions["ValidateBudgetID"];
+                return root.Dictionary.Functions["ValidateBudgetID"];
             }
         }
 

@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		{
 			// The function is looked up by name on each access, so the name must match the
 			// dictionary exactly.
-			get { return this.root.Dictionary.Functions["ValidateImportTaskID"]; }
+			get { return root.Dictionary.Functions["ValidateImportTaskID"]; }
 		}
 		
 		[System.CLSCompliant(false)]

@@ -213,8 +213,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			arguments[9]=base.PrimitiveToArgument(ItemType);
 			arguments[10]=base.PrimitiveToArgument(CostCategory);
 			arguments[11]=base.PrimitiveToArgument(CostCategoryString);
-			// InvokeOptions.Checked is passed on every call made through this method.
-			WrappedScript.Invoke(arguments, InvokeOptions.Checked);
+			// InvokeOptions.None is passed on every call made through this method.
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// Results are copied back only into fields that are not anchored, because an anchored
 			// field reflects window or table data. VendorId is read-only and gets no copy.
 			if (!CostCategoryString.IsAnchored) CostCategoryString.Value=(string)arguments[11].Value;

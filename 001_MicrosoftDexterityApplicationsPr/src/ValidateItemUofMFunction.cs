@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			arguments[2]=base.PrimitiveToArgument(ItemUofM);
 			arguments[3]=base.PrimitiveToArgument(UofMSchedule);
 			arguments[4]=base.PrimitiveToArgument(UofMPurchasesOptions);
-			WrappedScript.Invoke(arguments, InvokeOptions.Checked);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// Copy-back skips anchored fields and runs in reverse slot order, with the return
 			// value read last.
 			if (!UofMPurchasesOptions.IsAnchored) UofMPurchasesOptions.Value=(short)arguments[4].Value;

@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			arguments[1]=base.PrimitiveToArgument(LocationCode);
 			arguments[2]=base.PrimitiveToArgument(ItemNumber);
 			arguments[3]=base.PrimitiveToArgument(ItemAssignedToLocation);
-			WrappedScript.Invoke(arguments, InvokeOptions.Checked);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			if (!ItemAssignedToLocation.IsAnchored) ItemAssignedToLocation.Value=(bool)arguments[3].Value;
 			if (!__returnValue.IsAnchored) __returnValue.Value=(bool)arguments[0].Value;
 			return __returnValue;

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 // The script is looked up by name on every access, so this string must match the
                 // function name in the host dictionary exactly.
-                return this.root.Dictionary.Functions["ValidatePayGroupID"];
+                return root.Dictionary.Functions["ValidatePayGroupID"];
             }
         }
 

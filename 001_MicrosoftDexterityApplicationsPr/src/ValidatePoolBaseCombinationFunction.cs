@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 // This name must match the host dictionary entry; a mismatch only shows up when
                 // the wrapper is used.
-                return this.root.Dictionary.Functions["ValidatePoolBaseCombination"];
+                return root.Dictionary.Functions["ValidatePoolBaseCombination"];
             }
         }
 

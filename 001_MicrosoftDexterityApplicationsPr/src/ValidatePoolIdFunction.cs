@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 // The lookup is by name on each access; the name must match the entry in the host
                 // dictionary.
-                return this.root.Dictionary.Functions["ValidatePoolID"];
+                return root.Dictionary.Functions["ValidatePoolID"];
             }
         }
 

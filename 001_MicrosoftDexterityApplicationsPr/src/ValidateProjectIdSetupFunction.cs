@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		{
 			// The lookup is by script name and runs on every access, so the name must match the
 			// dictionary function exactly.
-			get { return this.root.Dictionary.Functions["ValidateProjectID_Setup"]; }
+			get { return root.Dictionary.Functions["ValidateProjectID_Setup"]; }
 		}
 		
 		[System.CLSCompliant(false)]

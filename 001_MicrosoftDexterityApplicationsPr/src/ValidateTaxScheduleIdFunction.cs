@@ -88,12 +88,12 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             // order.
             Argument[] args = new Argument[4];
             Field<bool> result = false;
-            args[0] = root.PrimitiveToArgument<bool>(result);
-            args[1] = root.PrimitiveToArgument<string>(inoutParam1);
-            args[2] = root.PrimitiveToArgument<string>(inOptionalParam2);
+            args[0] = PrimitiveToArgument<bool>(result);
+            args[1] = PrimitiveToArgument<string>(inoutParam1);
+            args[2] = PrimitiveToArgument<string>(inOptionalParam2);
             // The out parameter is passed in as well, so whatever value the caller puts in the
             // field is visible to the script.
-            args[3] = root.PrimitiveToArgument<string>(outOptionalParam3);
+            args[3] = PrimitiveToArgument<string>(outOptionalParam3);
             WrappedScript.Invoke(args, InvokeOptions.None);
             // The values are copied back only into unanchored fields; anchored ones are bound to
             // host fields and already hold the script's result.

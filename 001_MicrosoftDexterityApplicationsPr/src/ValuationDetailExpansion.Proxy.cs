@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.Decimal>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zBudgetLaborBurdenAmt"];
+					return (FieldWithEvents<System.Decimal>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zBudgetLaborBurdenAmt"];
 				}
 			}
 			
@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.Decimal>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zBudgetLaborAmt"];
+					return (FieldWithEvents<System.Decimal>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zBudgetLaborAmt"];
 				}
 			}
 			
@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zBudgetID"];
+					return (FieldWithEvents<System.String>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zBudgetID"];
 				}
 			}
 			
@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zBudgetDescription"];
+					return (FieldWithEvents<System.String>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zBudgetDescription"];
 				}
 			}
 			
@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zOverheadID"];
+					return (FieldWithEvents<System.String>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zOverheadID"];
 				}
 			}
 			
@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zOverheadDescription"];
+					return (FieldWithEvents<System.String>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zOverheadDescription"];
 				}
 			}
 			
@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zProjectID"];
+					return (FieldWithEvents<System.String>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zProjectID"];
 				}
 			}
 			
@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zProjectDescription"];
+					return (FieldWithEvents<System.String>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zProjectDescription"];
 				}
 			}
 			
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zCostCategoryString"];
+					return (FieldWithEvents<System.String>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zCostCategoryString"];
 				}
 			}
 			
@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zSortBy"];
+					return (SingleSelectList<System.Int16>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zSortBy"];
 				}
 			}
 			
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (PushButton)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zCloseButton"];
+					return (PushButton)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zCloseButton"];
 				}
 			}
 			
@@ -158,7 +158,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zCostCategoryDDL"];
+					return (SingleSelectList<System.Int16>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zCostCategoryDDL"];
 				}
 			}
 			
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.Decimal>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zActualLaborAmt"];
+					return (FieldWithEvents<System.Decimal>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zActualLaborAmt"];
 				}
 			}
 			
@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.Decimal>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zActualLaborBurdenAmt"];
+					return (FieldWithEvents<System.Decimal>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetailExpansion"].Fields["zActualLaborBurdenAmt"];
 				}
 			}
 		}

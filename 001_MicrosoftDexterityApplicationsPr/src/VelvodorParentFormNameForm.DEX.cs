@@ -52,8 +52,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The form is looked up again by name rather than held, so it has to still be
                 // registered under "VelvodorParentFormName" at the time of disposal.
-                DictionaryForm tempForm = Dex.Dictionary.Forms["VelvodorParentFormName"];
-                Dex.Dictionary.Forms.Remove(tempForm);
+                DictionaryForm tempForm = root.Dictionary.Forms["VelvodorParentFormName"];
+                root.Dictionary.Forms.Remove(tempForm);
                 this.Disposed_ = true;
                 // Clearing the static singleton makes the next Instance access build a fresh
                 // proxy. Otherwise callers would keep getting a disposed object whose form has
@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         /// throws if the dictionary has no form with this name.
         /// </summary>
         protected VelvodorParentFormNameForm()
-            : base(Dex.Dictionary.Forms["VelvodorParentFormName"])
+            : base(root.Dictionary.Forms["VelvodorParentFormName"])
         {
         }
 
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             #region Windows 
 
             protected internal VelvodorParentWinNameWindow()
-                : base(Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"])
+                : base(root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"])
             {}
             #endregion
 
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // The cast fixes the field's value type. If the dictionary field's storage
                     // type changes, this throws InvalidCastException instead of failing at compile
                     // time.
-                    return (FieldWithEvents<string>)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zBrowseBox"];
+                    return (FieldWithEvents<string>)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zBrowseBox"];
                 }
             }
 
@@ -188,7 +188,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["VelvodorControlField1"];
+                    return (FieldWithEvents<string>)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["VelvodorControlField1"];
                 }
             }
 
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["VelvodorDataField1"];
+                    return (FieldWithEvents<string>)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["VelvodorDataField1"];
                 }
             }
 
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zSaveButton"];
+                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zSaveButton"];
                 }
             }
 
@@ -215,7 +215,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zNewButton"];
+                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zNewButton"];
                 }
             }
 
@@ -224,7 +224,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zCancelButton"];
+                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zCancelButton"];
                 }
             }
 
@@ -233,7 +233,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zClearButton"];
+                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zClearButton"];
                 }
             }
 
@@ -242,7 +242,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zDeleteButton"];
+                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zDeleteButton"];
                 }
             }
 
@@ -251,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zFirstOfFileButton"];
+                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zFirstOfFileButton"];
                 }
             }
 
@@ -260,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zPreviousButton"];
+                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zPreviousButton"];
                 }
             }
 
@@ -269,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zNextButton"];
+                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zNextButton"];
                 }
             }
 
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zLastOfFileButton"];
+                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zLastOfFileButton"];
                 }
             }
 
@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (SingleSelectList<short>)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zSortBy"];
+                    return (SingleSelectList<short>)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zSortBy"];
                 }
             }
 
@@ -296,7 +296,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zNoteAbsentButton"];
+                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zNoteAbsentButton"];
                 }
             }
 
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zNotePresentButton"];
+                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zNotePresentButton"];
                 }
             }
 
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["(L) zScreenPrompt"];
+                    return (FieldWithEvents<string>)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["(L) zScreenPrompt"];
                 }
             }
 
@@ -327,7 +327,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zSelectNoteIcon"];
+                    return (FieldWithEvents<short>)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zSelectNoteIcon"];
                 }
             }
 
@@ -336,7 +336,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zFocusOnEmptyKey"];
+                    return (FieldWithEvents<bool>)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zFocusOnEmptyKey"];
                 }
             }
 
@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zDisplayExistingRecord"];
+                    return (FieldWithEvents<short>)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zDisplayExistingRecord"];
                 }
             }
 
@@ -354,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zSaveRecord"];
+                    return (FieldWithEvents<short>)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zSaveRecord"];
                 }
             }
 
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zHandleChanges"];
+                    return (FieldWithEvents<short>)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zHandleChanges"];
                 }
             }
 
@@ -372,7 +372,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zWindowState"];
+                    return (FieldWithEvents<short>)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zWindowState"];
                 }
             }
 
@@ -385,7 +385,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zLookupButton1[1]"];
+                    return (PushButton)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zLookupButton1[1]"];
                 }
             }
 
@@ -394,7 +394,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<int>)((Dex.BaseNamedCollection<FieldBase>)Dex.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zRestartForm"];
+                    return (FieldWithEvents<int>)((Dex.BaseNamedCollection<FieldBase>)root.Dictionary.Forms["VelvodorParentFormName"].Windows["VelvodorParentWinName"].Fields)["zRestartForm"];
                 }
             }
 #endregion
@@ -462,7 +462,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Dex.BaseNamedCollection<Dex.Script>)Dex.Dictionary.Forms["VelvodorParentFormName"].Functions)["GetWindowState"];
+                    return ((Dex.BaseNamedCollection<Dex.Script>)root.Dictionary.Forms["VelvodorParentFormName"].Functions)["GetWindowState"];
                 }
             }
             [CLSCompliant(false)]
@@ -630,7 +630,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Dex.BaseNamedCollection<Dex.Script>)Dex.Dictionary.Forms["VelvodorParentFormName"].Functions)["SetWindowState"];
+                    return ((Dex.BaseNamedCollection<Dex.Script>)root.Dictionary.Forms["VelvodorParentFormName"].Functions)["SetWindowState"];
                 }
             }
             [CLSCompliant(false)]

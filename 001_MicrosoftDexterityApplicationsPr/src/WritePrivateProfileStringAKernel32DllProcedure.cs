@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		{
 			 // Wrap handlers run around the original call, so they can read the values the
 			 // procedure produced and change the return value.
-			 add    {  base.AddEventHandler(value, AttachType.Wrap);       }
+			 add    {  base.AddEventHandler(value, AttachType.After);       }
 			 remove {  base.RemoveEventHandler(value);                     }
 		}
 		

@@ -121,147 +121,147 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zNotePresentButton")]
             public PushButton ZNotePresentButton {
                 get {
-                    return ((PushButton)(this.Fields["zNotePresentButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zNotePresentButton"]));
                 }
             }
             
             [OriginalNameAttribute("zAssemblyClass")]
             public FieldWithEvents<string> ZAssemblyClass {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["zAssemblyClass"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zAssemblyClass"]));
                 }
             }
             
             [OriginalNameAttribute("zAssemblyDescription")]
             public FieldWithEvents<string> ZAssemblyDescription {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["zAssemblyDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zAssemblyDescription"]));
                 }
             }
             
             [OriginalNameAttribute("zSaveButton")]
             public PushButton ZSaveButton {
                 get {
-                    return ((PushButton)(this.Fields["zSaveButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zSaveButton"]));
                 }
             }
             
             [OriginalNameAttribute("zNewButton")]
             public PushButton ZNewButton {
                 get {
-                    return ((PushButton)(this.Fields["zNewButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zNewButton"]));
                 }
             }
             
             [OriginalNameAttribute("zCancelButton")]
             public PushButton ZCancelButton {
                 get {
-                    return ((PushButton)(this.Fields["zCancelButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zCancelButton"]));
                 }
             }
             
             [OriginalNameAttribute("zClearButton")]
             public PushButton ZClearButton {
                 get {
-                    return ((PushButton)(this.Fields["zClearButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zClearButton"]));
                 }
             }
             
             [OriginalNameAttribute("zDeleteButton")]
             public PushButton ZDeleteButton {
                 get {
-                    return ((PushButton)(this.Fields["zDeleteButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zDeleteButton"]));
                 }
             }
             
             [OriginalNameAttribute("zFirstOfFileButton")]
             public PushButton ZFirstOfFileButton {
                 get {
-                    return ((PushButton)(this.Fields["zFirstOfFileButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zFirstOfFileButton"]));
                 }
             }
             
             [OriginalNameAttribute("zPreviousButton")]
             public PushButton ZPreviousButton {
                 get {
-                    return ((PushButton)(this.Fields["zPreviousButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zPreviousButton"]));
                 }
             }
             
             [OriginalNameAttribute("zNextButton")]
             public PushButton ZNextButton {
                 get {
-                    return ((PushButton)(this.Fields["zNextButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zNextButton"]));
                 }
             }
             
             [OriginalNameAttribute("zLastOfFileButton")]
             public PushButton ZLastOfFileButton {
                 get {
-                    return ((PushButton)(this.Fields["zLastOfFileButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zLastOfFileButton"]));
                 }
             }
             
             [OriginalNameAttribute("zSortBy")]
             public SingleSelectList<short> ZSortBy {
                 get {
-                    return ((SingleSelectList<short>)(this.Fields["zSortBy"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zSortBy"]));
                 }
             }
             
             [OriginalNameAttribute("zNoteAbsentButton")]
             public PushButton ZNoteAbsentButton {
                 get {
-                    return ((PushButton)(this.Fields["zNoteAbsentButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zNoteAbsentButton"]));
                 }
             }
             
             [OriginalNameAttribute("(L) ScreenPrompt")]
             public FieldWithEvents<string> LocalScreenPrompt {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) ScreenPrompt"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["(L) ScreenPrompt"]));
                 }
             }
             
             [OriginalNameAttribute("zSelectNoteIcon")]
             public FieldWithEvents<short> ZSelectNoteIcon {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["zSelectNoteIcon"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zSelectNoteIcon"]));
                 }
             }
             
             [OriginalNameAttribute("zFocusOnEmptyKey")]
             public FieldWithEvents<bool> ZFocusOnEmptyKey {
                 get {
-                    return ((FieldWithEvents<bool>)(this.Fields["zFocusOnEmptyKey"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zFocusOnEmptyKey"]));
                 }
             }
             
             [OriginalNameAttribute("zDisplayExistingRecord")]
             public FieldWithEvents<short> ZDisplayExistingRecord {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["zDisplayExistingRecord"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zDisplayExistingRecord"]));
                 }
             }
             
             [OriginalNameAttribute("zSaveRecord")]
             public FieldWithEvents<short> ZSaveRecord {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["zSaveRecord"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zSaveRecord"]));
                 }
             }
             
             [OriginalNameAttribute("zHandleChanges")]
             public FieldWithEvents<short> ZHandleChanges {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["zHandleChanges"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zHandleChanges"]));
                 }
             }
             
             [OriginalNameAttribute("zWindowState")]
             public FieldWithEvents<short> ZWindowState {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["zWindowState"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zWindowState"]));
                 }
             }
             
@@ -272,14 +272,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zLookupButton1[1]")]
             public PushButton ZLookupButton11 {
                 get {
-                    return ((PushButton)(this.Fields["zLookupButton1[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zLookupButton1[1]"]));
                 }
             }
             
             [OriginalNameAttribute("zRestartForm")]
             public FieldWithEvents<int> ZRestartForm {
                 get {
-                    return ((FieldWithEvents<int>)(this.Fields["zRestartForm"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zAssemblyClassSetup"].Windows["AssemblyClassSetup"].Fields["zRestartForm"]));
                 }
             }
         }

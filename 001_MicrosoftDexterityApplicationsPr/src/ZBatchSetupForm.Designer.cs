@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 if (Disposed_ == false)
                 {
-                    Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms[@"zBatchSetup"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms[@"zBatchSetup"]);
                     Disposed_ = true;
                     instance = null;
                 }
@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         private FormCommands commands = new FormCommands();
         
         protected ZBatchSetupForm() : 
-                base(Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms[@"zBatchSetup"])
+                base(root.Dictionary.Forms[@"zBatchSetup"])
         {
         }
         
@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             
             protected internal BatchSetupWindow() : 
-                    base(Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms[@"zBatchSetup"].Windows[@"BatchSetup"])
+                    base(root.Dictionary.Forms[@"zBatchSetup"].Windows[@"BatchSetup"])
             {
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Batch Number")]
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Fields[@"Batch Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"Batch Number"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Origin")]
@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.Fields[@"Origin"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"Origin"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Origin")]
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.Fields[@"(L) Origin"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"(L) Origin"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Batch Comment")]
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Fields[@"Batch Comment"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"Batch Comment"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSaveButton")]
@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields[@"zSaveButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zSaveButton"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zNewButton")]
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields[@"zNewButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zNewButton"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zCancelButton")]
@@ -168,7 +168,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields[@"zCancelButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zCancelButton"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zClearButton")]
@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields[@"zClearButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zClearButton"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zDeleteButton")]
@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields[@"zDeleteButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zDeleteButton"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) ScreenPrompt")]
@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Fields[@"(L) ScreenPrompt"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"(L) ScreenPrompt"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zLookupButton[1]")]
@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields[@"zLookupButton[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zLookupButton[1]"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zWindowState")]
@@ -208,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.Fields[@"zWindowState"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zWindowState"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSelectNoteIcon")]
@@ -216,7 +216,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.Fields[@"zSelectNoteIcon"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zSelectNoteIcon"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zFocusOnEmptyKey")]
@@ -224,7 +224,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.Fields[@"zFocusOnEmptyKey"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zFocusOnEmptyKey"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zDisplayExistingRecord")]
@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.Fields[@"zDisplayExistingRecord"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zDisplayExistingRecord"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSaveRecord")]
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.Fields[@"zSaveRecord"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zSaveRecord"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zHandleChanges")]
@@ -248,7 +248,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.Fields[@"zHandleChanges"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zHandleChanges"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zRestartForm")]
@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.Fields[@"zRestartForm"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zRestartForm"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) SelectRecordNoteIcon")]
@@ -264,7 +264,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.Fields[@"(L) SelectRecordNoteIcon"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"(L) SelectRecordNoteIcon"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zNoteAbsentButton")]
@@ -272,7 +272,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields[@"zNoteAbsentButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zNoteAbsentButton"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zNoteAbsentButtonDoc[1]")]
@@ -280,7 +280,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields[@"zNoteAbsentButtonDoc[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zNoteAbsentButtonDoc[1]"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zNotePresentButton")]
@@ -288,7 +288,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields[@"zNotePresentButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zNotePresentButton"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zNotePresentButtonDoc[1]")]
@@ -296,7 +296,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields[@"zNotePresentButtonDoc[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zNotePresentButtonDoc[1]"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zFirstOfFileButton")]
@@ -304,7 +304,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields[@"zFirstOfFileButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zFirstOfFileButton"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zPreviousButton")]
@@ -312,7 +312,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields[@"zPreviousButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zPreviousButton"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zNextButton")]
@@ -320,7 +320,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields[@"zNextButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zNextButton"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zLastOfFileButton")]
@@ -328,7 +328,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Fields[@"zLastOfFileButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"zLastOfFileButton"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Batch Source")]
@@ -336,7 +336,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Fields[@"Batch Source"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"Batch Source"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Index")]
@@ -344,7 +344,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.Fields[@"Note Index"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"Note Index"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Number Of TRX")]
@@ -352,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.Fields[@"Number Of TRX"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"Number Of TRX"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Modified Date")]
@@ -360,7 +360,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(this.Fields[@"Modified Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"Modified Date"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Created Date")]
@@ -368,7 +368,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(this.Fields[@"Created Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"Created Date"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Series")]
@@ -376,7 +376,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.Fields[@"Series"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"Series"]));
                 }
             }
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("User ID")]
@@ -384,7 +384,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Fields[@"User ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zBatchSetup"].Windows["BatchSetup"].Fields[@"User ID"]));
                 }
             }
         }
@@ -439,7 +439,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms[@"zBatchSetup"].Functions[@"GetWindowState"];
+                    return root.Dictionary.Forms[@"zBatchSetup"].Functions[@"GetWindowState"];
                 }
             }
             
@@ -570,7 +570,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms[@"zBatchSetup"].Functions[@"SetWindowState"];
+                    return root.Dictionary.Forms[@"zBatchSetup"].Functions[@"SetWindowState"];
                 }
             }
             
@@ -713,7 +713,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms[@"zBatchSetup"].Functions[@"UpdateBatchActivity"];
+                    return root.Dictionary.Forms[@"zBatchSetup"].Functions[@"UpdateBatchActivity"];
                 }
             }
             

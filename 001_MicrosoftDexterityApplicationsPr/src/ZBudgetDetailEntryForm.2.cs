@@ -355,13 +355,13 @@ public partial class ZBudgetDetailEntryForm : FormProxy, IDisposable {
         /// "zMCDefStructure".
         /// </summary>
         [OriginalName("zMCDefStructure")]
-        public Dynamics.McDefStructureCompositeWithEvents ZMcDefStructure {
+        public DynamicsDictionary.McDefStructureCompositeWithEvents ZMcDefStructure {
           get {
             // Unlike the other properties, this one wraps the composite field in a new
             // McDefStructureCompositeWithEvents on every read. Two reads therefore give two
             // distinct wrapper objects over the same field, so compare by field and not by wrapper
             // reference.
-            return new Dynamics.McDefStructureCompositeWithEvents((CompositeField)root.Dictionary.Forms[
+            return new DynamicsDictionary.McDefStructureCompositeWithEvents((CompositeField)root.Dictionary.Forms[
               "zBudgetDetailEntry"].Windows["BudgetDetailEntry"].Fields["zMCDefStructure"]);
           }
         }

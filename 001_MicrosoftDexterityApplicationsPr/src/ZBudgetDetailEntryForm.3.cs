@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				args[6] = PrimitiveToArgument(ScrollBrowseOnly);
 				// Logical error codes are suppressed, so this call reports no script failure
 				// through a return value.
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.DoNotReturnLogicalErrorCode);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			
 			public class InvokeEventArgs : ProcedureEventArgs	{
@@ -395,7 +395,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// the value passed in.
 				var DetailExists = new Field<bool>(false);
 				args[0] = PrimitiveToArgument(DetailExists);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.DoNotReturnLogicalErrorCode);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// An anchored field is bound to a live form field and already holds the script's
 				// result, so only a detached local is copied back from the argument.
 				if (!DetailExists.IsAnchored) {
@@ -506,7 +506,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// the script's parameter order.
 				args[0] = PrimitiveToArgument(FunctionReturn);
 				args[1] = PrimitiveToArgument(Expand);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.DoNotReturnLogicalErrorCode);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// Same write-back rule as DetailExists: only a detached result field is refreshed
 				// from args[0].
 				if (!FunctionReturn.IsAnchored) {

@@ -149,9 +149,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // return slot.
                 Microsoft.Dexterity.Bridge.Field<bool> FunctionReturnField = false;
                 args[0] = base.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(FunctionReturnField)));
-                // InvokeOptions.Method calls the function as a form-level method of
+                // InvokeOptions.None calls the function as a form-level method of
                 // zBudgetExplorer.
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Method);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // When the field is not anchored to a Dexterity field, the script's result exists
                 // only in args[0]. It is copied back here so the returned value reflects what the
                 // function produced.
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<bool> FunctionReturnField = false;
                 args[0] = base.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(FunctionReturnField)));
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Method);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copies the script's result back only when the field is not anchored, as in the
                 // other wrappers.
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(FunctionReturnField)).IsAnchored == false)) {
@@ -394,7 +394,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<bool> FunctionReturnField = false;
                 args[0] = base.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(FunctionReturnField)));
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Method);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(FunctionReturnField)).IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(FunctionReturnField)).Value = ((bool)(args[0].Value));
                 }
@@ -507,7 +507,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 Microsoft.Dexterity.Bridge.Field<bool> FunctionReturnField = false;
                 args[0] = base.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(FunctionReturnField)));
                 args[1] = base.PrimitiveToArgument(Enable);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Method);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Only the return slot is copied back, so Enable behaves as an in-only parameter
                 // from the caller's side.
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(FunctionReturnField)).IsAnchored == false)) {
@@ -639,7 +639,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 Microsoft.Dexterity.Bridge.Field<bool> FunctionReturnField = false;
                 args[0] = base.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(FunctionReturnField)));
                 args[1] = base.PrimitiveToArgument(Enable);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Method);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(FunctionReturnField)).IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(FunctionReturnField)).Value = ((bool)(args[0].Value));
                 }
@@ -764,7 +764,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 Microsoft.Dexterity.Bridge.Field<bool> FunctionReturnField = false;
                 args[0] = base.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(FunctionReturnField)));
                 args[1] = base.PrimitiveToArgument(Enable);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Method);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(FunctionReturnField)).IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(FunctionReturnField)).Value = ((bool)(args[0].Value));
                 }
@@ -891,7 +891,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 Microsoft.Dexterity.Bridge.Field<bool> FunctionReturnField = false;
                 args[0] = base.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(FunctionReturnField)));
                 args[1] = base.PrimitiveToArgument(Enable);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Method);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copies the result back only for a field that is not anchored. An anchored field
                 // already holds the value the script wrote.
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(FunctionReturnField)).IsAnchored == false)) {

@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // The form and function are looked up by name on every access, so the names
                     // must match the dictionary exactly. A renamed function fails here, not when
                     // this class is constructed.
-                    return this.root.Dictionary.Forms["zBudgetExplorer"].Functions["TV_HasChildNodes"];
+                    return root.Dictionary.Forms["zBudgetExplorer"].Functions["TV_HasChildNodes"];
                 }
             }
             [CLSCompliantAttribute(false)]
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["zBudgetExplorer"].Functions["TV_RemoveChildNodeRecords"];
+                    return root.Dictionary.Forms["zBudgetExplorer"].Functions["TV_RemoveChildNodeRecords"];
                 }
             }
             [CLSCompliantAttribute(false)]
@@ -320,7 +320,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["zBudgetExplorer"].Functions["TV_RemoveNode"];
+                    return root.Dictionary.Forms["zBudgetExplorer"].Functions["TV_RemoveNode"];
                 }
             }
             [CLSCompliantAttribute(false)]
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["zBudgetExplorer"].Functions["TV_UpdateTreeViewBranch"];
+                    return root.Dictionary.Forms["zBudgetExplorer"].Functions["TV_UpdateTreeViewBranch"];
                 }
             }
             [CLSCompliantAttribute(false)]

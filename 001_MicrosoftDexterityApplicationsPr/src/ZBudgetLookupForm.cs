@@ -13,7 +13,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		/// The constructor binds to the dictionary form by name, so no form called "zBudgetLookup"
 		/// means failure here. It is protected to steer callers to Instance.
 		/// </summary>
-		protected ZBudgetLookupForm(): base(global::Dictionary.Forms["zBudgetLookup"])
+		protected ZBudgetLookupForm(): base(root.Dictionary.Forms["zBudgetLookup"])
 		{
 		}
 		public void Dispose()
@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				// The form is removed from the dictionary collection before the singleton is
 				// cleared. The next read of Instance then builds a new proxy and does not hand
 				// back the one that was removed.
-				global::Dictionary.Forms.Remove(global::Dictionary.Forms["zBudgetLookup"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["zBudgetLookup"]);
 				this.Disposed_ = true;
 				ZBudgetLookupForm.instance = null;
 			}
@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		public class ZBudgetLookupWindow : Dex.WindowProxy
 		{
 			private ZBudgetLookupScrollScrollingWindow _ZBudgetLookupScroll;
-			protected internal ZBudgetLookupWindow(): base(global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"])
+			protected internal ZBudgetLookupWindow(): base(root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"])
 			{
 			}
 			[Dex.OriginalName("zBudgetLookupScroll")]
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// The cast to a short single-select list must match the field's type in the
 					// dictionary, or an InvalidCastException is thrown when the property is read.
-					return (Dex.SingleSelectList<short>) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zSortBy"];
+					return (Dex.SingleSelectList<short>) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zSortBy"];
 				}
 			}
 			[Dex.OriginalName("zSelectButton")]
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.PushButton) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zSelectButton"];
+					return (Dex.PushButton) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zSelectButton"];
 				}
 			}
 			[Dex.OriginalName("zCancelButton")]
@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.PushButton) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zCancelButton"];
+					return (Dex.PushButton) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zCancelButton"];
 				}
 			}
 			/// <summary>
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.FieldWithEvents<string>) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["(L) FieldForSortBy1"];
+					return (Dex.FieldWithEvents<string>) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["(L) FieldForSortBy1"];
 				}
 			}
 			[Dex.OriginalName("(L) FieldForSortBy2")]
@@ -182,7 +182,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.FieldWithEvents<string>) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["(L) FieldForSortBy2"];
+					return (Dex.FieldWithEvents<string>) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["(L) FieldForSortBy2"];
 				}
 			}
 			[Dex.OriginalName("(L) FieldForSortBy3")]
@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.FieldWithEvents<string>) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["(L) FieldForSortBy3"];
+					return (Dex.FieldWithEvents<string>) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["(L) FieldForSortBy3"];
 				}
 			}
 			[Dex.OriginalName("(L) FieldForSortBy4")]
@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.FieldWithEvents<string>) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["(L) FieldForSortBy4"];
+					return (Dex.FieldWithEvents<string>) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["(L) FieldForSortBy4"];
 				}
 			}
 			[Dex.OriginalName("zSortByField1")]
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.PushButton) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zSortByField1"];
+					return (Dex.PushButton) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zSortByField1"];
 				}
 			}
 			[Dex.OriginalName("zSortByField2")]
@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.PushButton) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zSortByField2"];
+					return (Dex.PushButton) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zSortByField2"];
 				}
 			}
 			[Dex.OriginalName("zSortByField3")]
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.PushButton) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zSortByField3"];
+					return (Dex.PushButton) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zSortByField3"];
 				}
 			}
 			[Dex.OriginalName("zSortByField4")]
@@ -230,7 +230,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.PushButton) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zSortByField4"];
+					return (Dex.PushButton) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zSortByField4"];
 				}
 			}
 			[Dex.OriginalName("zScrollingWindowButton")]
@@ -238,7 +238,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.PushButton) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zScrollingWindowButton"];
+					return (Dex.PushButton) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zScrollingWindowButton"];
 				}
 			}
 			[Dex.OriginalName("zRefreshButton")]
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.PushButton) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zRefreshButton"];
+					return (Dex.PushButton) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zRefreshButton"];
 				}
 			}
 			[Dex.OriginalName("zFindBySortLabel")]
@@ -254,7 +254,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.FieldWithEvents<string>) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zFindBySortLabel"];
+					return (Dex.FieldWithEvents<string>) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zFindBySortLabel"];
 				}
 			}
 			[Dex.OriginalName("zSearchField")]
@@ -262,7 +262,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.FieldWithEvents<string>) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zSearchField"];
+					return (Dex.FieldWithEvents<string>) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zSearchField"];
 				}
 			}
 			/// <summary>
@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.FieldWithEvents<bool>) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["(L) ReturnBudgetID"];
+					return (Dex.FieldWithEvents<bool>) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["(L) ReturnBudgetID"];
 				}
 			}
 			[Dex.OriginalName("(L) ReturnProjectID")]
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.FieldWithEvents<bool>) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["(L) ReturnProjectID"];
+					return (Dex.FieldWithEvents<bool>) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["(L) ReturnProjectID"];
 				}
 			}
 			[Dex.OriginalName("(L) RestrictByProject")]
@@ -290,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.SingleSelectList<short>) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["(L) RestrictByProject"];
+					return (Dex.SingleSelectList<short>) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["(L) RestrictByProject"];
 				}
 			}
 			[Dex.OriginalName("(L) CurrentProjectID")]
@@ -298,7 +298,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.FieldWithEvents<string>) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["(L) CurrentProjectID"];
+					return (Dex.FieldWithEvents<string>) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["(L) CurrentProjectID"];
 				}
 			}
 			[Dex.OriginalName("zWinPre")]
@@ -308,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// A new composite wrapper is made on each read, so handlers hooked through one
 					// instance are not tied to the object returned by a later read.
-					return new ZWinPreCompositeWithEvents((Dex.CompositeField) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zWinPre"]);
+					return new ZWinPreCompositeWithEvents((Dex.CompositeField) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].Fields["zWinPre"]);
 				}
 			}
 		}
@@ -326,7 +326,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].ScrollingWindows["zBudgetLookupScroll"];
+					return root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].ScrollingWindows["zBudgetLookupScroll"];
 				}
 			}
 			/// <summary>
@@ -489,7 +489,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 					// The scroll fields hold the current line's values. They are read from the
 					// live scrolling window, so their values depend on which line is active when
 					// they are read.
-					return (Dex.FieldWithEvents<string>) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].ScrollingWindows["zBudgetLookupScroll"].Fields["zBudgetID"];
+					return (Dex.FieldWithEvents<string>) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].ScrollingWindows["zBudgetLookupScroll"].Fields["zBudgetID"];
 				}
 			}
 			[Dex.OriginalName("zProjectID")]
@@ -497,7 +497,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.FieldWithEvents<string>) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].ScrollingWindows["zBudgetLookupScroll"].Fields["zProjectID"];
+					return (Dex.FieldWithEvents<string>) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].ScrollingWindows["zBudgetLookupScroll"].Fields["zProjectID"];
 				}
 			}
 			[Dex.OriginalName("zBudgetDescription")]
@@ -505,7 +505,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Dex.FieldWithEvents<string>) global::Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].ScrollingWindows["zBudgetLookupScroll"].Fields["zBudgetDescription"];
+					return (Dex.FieldWithEvents<string>) root.Dictionary.Forms["zBudgetLookup"].Windows["zBudgetLookup"].ScrollingWindows["zBudgetLookupScroll"].Fields["zBudgetDescription"];
 				}
 			}
 		}

@@ -10,7 +10,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         /// up by name on every read, so the names here must match the dictionary exactly.
         /// </summary>
         [OriginalName("AutoCreate")]
-        public class AutoCreateWindow : WindowProxy
+        public partial class AutoCreateWindow : WindowProxy
         {
             #region Fields
             [OriginalName("zUDTransactionLabelString2")]

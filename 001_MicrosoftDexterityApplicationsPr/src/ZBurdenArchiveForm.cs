@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// Removing the form from the dictionary's form collection detaches this proxy from
 				// the running form. The fully qualified root refers to the same dictionary root
 				// used elsewhere in this file.
-				root.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["zBurdenArchive"]);
 				Disposed_ = true;
 				// Clearing the cached singleton makes the next use of Instance build a new proxy
 				// instead of returning one whose form has been removed.
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		/// The form is looked up by its dictionary name when the proxy is built, so a form missing
 		/// under that name fails here rather than later.
 		/// </summary>
-		protected ZBurdenArchiveForm() : base(Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"]) {
+		protected ZBurdenArchiveForm() : base(root.Dictionary.Forms["zBurdenArchive"]) {
 		}
 		
 		#endregion
@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			/// Binds to the window of the same name inside zBurdenArchive; both names must match
 			/// the dictionary exactly.
 			/// </summary>
-			protected internal BurdenArchiveWindow() : base(Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"]) {
+			protected internal BurdenArchiveWindow() : base(root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"]) {
 			}
 			
 			#endregion
@@ -171,154 +171,154 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalName("zSortBy")]
 			public SingleSelectList<short> ZSortBy {
 				get {
-					return (SingleSelectList<short>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["zSortBy"];
+					return (SingleSelectList<short>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["zSortBy"];
 				}
 			}
 			
 			[OriginalName("zSearchField")]
 			public FieldWithEvents<string> ZSearchField {
 				get {
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["zSearchField"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["zSearchField"];
 				}
 			}
 			
 			[OriginalName("(L) TotalOffset")]
 			public FieldWithEvents<decimal> LocalTotalOffset {
 				get {
-					return (FieldWithEvents<decimal>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) TotalOffset"];
+					return (FieldWithEvents<decimal>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) TotalOffset"];
 				}
 			}
 			
 			[OriginalName("(L) TotalExpense")]
 			public FieldWithEvents<decimal> LocalTotalExpense {
 				get {
-					return (FieldWithEvents<decimal>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) TotalExpense"];
+					return (FieldWithEvents<decimal>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) TotalExpense"];
 				}
 			}
 			
 			[OriginalName("zRestrictButton")]
 			public PushButton ZRestrictButton {
 				get {
-					return (PushButton)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["zRestrictButton"];
+					return (PushButton)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["zRestrictButton"];
 				}
 			}
 			
 			[OriginalName("zScrollingWindowButton")]
 			public PushButton ZScrollingWindowButton {
 				get {
-					return (PushButton)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["zScrollingWindowButton"];
+					return (PushButton)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["zScrollingWindowButton"];
 				}
 			}
 			
 			[OriginalName("zRefreshButton")]
 			public PushButton ZRefreshButton {
 				get {
-					return (PushButton)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["zRefreshButton"];
+					return (PushButton)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["zRefreshButton"];
 				}
 			}
 			
 			[OriginalName("zFindBySortLabel")]
 			public FieldWithEvents<string> ZFindBySortLabel {
 				get {
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["zFindBySortLabel"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["zFindBySortLabel"];
 				}
 			}
 			
 			[OriginalName("(L) Dummy")]
 			public FieldWithEvents<string> LocalDummy {
 				get {
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) Dummy"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) Dummy"];
 				}
 			}
 			
 			[OriginalName("zPrintButtonToolBar")]
 			public PushButton ZPrintButtonToolBar {
 				get {
-					return (PushButton)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["zPrintButtonToolBar"];
+					return (PushButton)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["zPrintButtonToolBar"];
 				}
 			}
 			
 			[OriginalName("(L) WindowIsRestricted")]
 			public FieldWithEvents<bool> LocalWindowIsRestricted {
 				get {
-					return (FieldWithEvents<bool>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) WindowIsRestricted"];
+					return (FieldWithEvents<bool>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) WindowIsRestricted"];
 				}
 			}
 			
 			[OriginalName("(L) FieldForSortBy1")]
 			public FieldWithEvents<int> LocalFieldForSortBy1 {
 				get {
-					return (FieldWithEvents<int>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) FieldForSortBy1"];
+					return (FieldWithEvents<int>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) FieldForSortBy1"];
 				}
 			}
 			
 			[OriginalName("(L) FieldForSortBy2")]
 			public FieldWithEvents<int> LocalFieldForSortBy2 {
 				get {
-					return (FieldWithEvents<int>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) FieldForSortBy2"];
+					return (FieldWithEvents<int>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) FieldForSortBy2"];
 				}
 			}
 			
 			[OriginalName("(L) FieldForSortBy3")]
 			public FieldWithEvents<string> LocalFieldForSortBy3 {
 				get {
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) FieldForSortBy3"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) FieldForSortBy3"];
 				}
 			}
 			
 			[OriginalName("(L) FieldForSortBy4")]
 			public FieldWithEvents<string> LocalFieldForSortBy4 {
 				get {
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) FieldForSortBy4"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) FieldForSortBy4"];
 				}
 			}
 			
 			[OriginalName("(L) FieldForSortBy5")]
 			public FieldWithEvents<int> LocalFieldForSortBy5 {
 				get {
-					return (FieldWithEvents<int>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) FieldForSortBy5"];
+					return (FieldWithEvents<int>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) FieldForSortBy5"];
 				}
 			}
 			
 			[OriginalName("(L) FillScrollingWindow")]
 			public FieldWithEvents<string> LocalFillScrollingWindow {
 				get {
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) FillScrollingWindow"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) FillScrollingWindow"];
 				}
 			}
 			
 			[OriginalName("(L) PrintForSortBy1")]
 			public FieldWithEvents<string> LocalPrintForSortBy1 {
 				get {
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) PrintForSortBy1"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) PrintForSortBy1"];
 				}
 			}
 			
 			[OriginalName("(L) PrintForSortBy2")]
 			public FieldWithEvents<string> LocalPrintForSortBy2 {
 				get {
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) PrintForSortBy2"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) PrintForSortBy2"];
 				}
 			}
 			
 			[OriginalName("(L) PrintForSortBy3")]
 			public FieldWithEvents<string> LocalPrintForSortBy3 {
 				get {
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) PrintForSortBy3"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) PrintForSortBy3"];
 				}
 			}
 			
 			[OriginalName("(L) PrintForSortBy4")]
 			public FieldWithEvents<string> LocalPrintForSortBy4 {
 				get {
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) PrintForSortBy4"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) PrintForSortBy4"];
 				}
 			}
 			
 			[OriginalName("(L) PrintForSortBy5")]
 			public FieldWithEvents<string> LocalPrintForSortBy5 {
 				get {
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) PrintForSortBy5"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) PrintForSortBy5"];
 				}
 			}
 			
@@ -329,14 +329,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalName("zWinPre")]
 			public ZWinPreCompositeWithEvents ZWinPre {
 				get {
-					return new ZWinPreCompositeWithEvents((CompositeField)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["zWinPre"]);
+					return new ZWinPreCompositeWithEvents((CompositeField)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["zWinPre"]);
 				}
 			}
 			
 			[OriginalName("(L) Dummy2")]
 			public FieldWithEvents<string> LocalDummy2 {
 				get {
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) Dummy2"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].Fields["(L) Dummy2"];
 				}
 			}
 		}
@@ -360,7 +360,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			/// </summary>
 			private ScrollingWindow scroll {
 				get {
-					return Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"];
+					return root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"];
 				}
 			}
 
@@ -496,77 +496,77 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalName("zDepartmentID")]
 			public FieldWithEvents<string> ZDepartmentId {
 				get {
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zDepartmentID"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zDepartmentID"];
 				}
 			}
 			
 			[OriginalName("zTaskID")]
 			public FieldWithEvents<string> ZTaskId {
 				get {
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zTaskID"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zTaskID"];
 				}
 			}
 			
 			[OriginalName("zProjectID")]
 			public FieldWithEvents<string> ZProjectId {
 				get {
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zProjectID"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zProjectID"];
 				}
 			}
 			
 			[OriginalName("zTransactionNumber")]
 			public FieldWithEvents<int> ZTransactionNumber {
 				get {
-					return (FieldWithEvents<int>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zTransactionNumber"];
+					return (FieldWithEvents<int>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zTransactionNumber"];
 				}
 			}
 			
 			[OriginalName("zPostingDate")]
 			public FieldWithEvents<DateTime> ZPostingDate {
 				get {
-					return (FieldWithEvents<DateTime>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zPostingDate"];
+					return (FieldWithEvents<DateTime>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zPostingDate"];
 				}
 			}
 			
 			[OriginalName("zOverheadID")]
 			public FieldWithEvents<string> ZOverheadId {
 				get {
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zOverheadID"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zOverheadID"];
 				}
 			}
 			
 			[OriginalName("zJournalEntry")]
 			public FieldWithEvents<int> ZJournalEntry {
 				get {
-					return (FieldWithEvents<int>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zJournalEntry"];
+					return (FieldWithEvents<int>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zJournalEntry"];
 				}
 			}
 			
 			[OriginalName("zCostCategoryString")]
 			public FieldWithEvents<string> ZCostCategoryString {
 				get {
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zCostCategoryString"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zCostCategoryString"];
 				}
 			}
 			
 			[OriginalName("zBurdenAccountString")]
 			public FieldWithEvents<string> ZBurdenAccountString {
 				get {
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zBurdenAccountString"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zBurdenAccountString"];
 				}
 			}
 			
 			[OriginalName("zBurdenOffsetString")]
 			public FieldWithEvents<string> ZBurdenOffsetString {
 				get {
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zBurdenOffsetString"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zBurdenOffsetString"];
 				}
 			}
 			
 			[OriginalName("zBurdenAmt")]
 			public FieldWithEvents<decimal> ZBurdenAmt {
 				get {
-					return (FieldWithEvents<decimal>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zBurdenAmt"];
+					return (FieldWithEvents<decimal>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["zBurdenAmt"];
 				}
 			}
 			
@@ -577,7 +577,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalName("(L) OffsetAmount")]
 			public FieldWithEvents<decimal> LocalOffsetAmount {
 				get {
-					return (FieldWithEvents<decimal>)Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["(L) OffsetAmount"];
+					return (FieldWithEvents<decimal>)root.Dictionary.Forms["zBurdenArchive"].Windows["BurdenArchive"].ScrollingWindows["BurdenArchiveScroll"].Fields["(L) OffsetAmount"];
 				}
 			}
 		}
@@ -616,7 +616,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			
 			protected override Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zBurdenArchive"].Functions["Open"];
+					return root.Dictionary.Forms["zBurdenArchive"].Functions["Open"];
 				}
 			}
 			#endregion

@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             if (!Disposed_)
             {
                 // remove ourself from the form table...
-                Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCodeSetup"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["zCodeSetup"]);
                 Disposed_ = true;
                 // Clearing the singleton lets the next read of Instance build a fresh wrapper
                 // rather than hand out the disposed one.
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         /// "zCodeSetup" before Instance is first read.
         /// </summary>
         protected ZCodeSetupForm() :
-            base(Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCodeSetup"])
+            base(root.Dictionary.Forms["zCodeSetup"])
         {
         }
 
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             WindowProxy
         {
             protected internal ZCodeSetupWindow() :
-                base(Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCodeSetup"].Windows["zCodeSetup"])
+                base(root.Dictionary.Forms["zCodeSetup"].Windows["zCodeSetup"])
             {
             }
 
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// Resolved by name on each access, so it always reaches the procedure of the form
             /// currently in the dictionary.
             /// </summary>
-            protected override Microsoft.Dexterity.Bridge.Script WrappedScript => Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCodeSetup"].Procedures["zWindowState"];
+            protected override Microsoft.Dexterity.Bridge.Script WrappedScript => root.Dictionary.Forms["zCodeSetup"].Procedures["zWindowState"];
 
             #region singleton
             [System.CLSCompliant(false)]

@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 					// name string must match the dictionary exactly. The cast to
 					// SingleSelectList<short> fails at run time if the dictionary field is of
 					// another type.
-					return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadApplyPreview"].ScrollingWindows))["OverheadApplyScroll"].Fields))["zValidationStateVS"]));
+					return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadApplyPreview"].ScrollingWindows))["OverheadApplyScroll"].Fields))["zValidationStateVS"]));
 				}
 			}
 			
@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// No field object is cached here. Each get returns whatever the bridge holds
 					// for this name at that moment.
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadApplyPreview"].ScrollingWindows))["OverheadApplyScroll"].Fields))["(L) AllocationMethod"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadApplyPreview"].ScrollingWindows))["OverheadApplyScroll"].Fields))["(L) AllocationMethod"]));
 				}
 			}
 			
@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadApplyPreview"].ScrollingWindows))["OverheadApplyScroll"].Fields))["(L) AllocationLevel"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadApplyPreview"].ScrollingWindows))["OverheadApplyScroll"].Fields))["(L) AllocationLevel"]));
 				}
 			}
 			
@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadApplyPreview"].ScrollingWindows))["OverheadApplyScroll"].Fields))["(L) Filler"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadApplyPreview"].ScrollingWindows))["OverheadApplyScroll"].Fields))["(L) Filler"]));
 				}
 			}
 		}
@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			/// by the WindowProxy base.
 			/// </summary>
 			protected internal OverheadBasePreviewWindow() : 
-					base(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"])
+					base(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"])
 			{
 			}
 			
@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 					// The buttons and fields of this window are found under OverheadBasePreview's
 					// Fields, not under the scrolling window. Putting this name under
 					// OverheadBaseScroll would fail the lookup.
-					return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].Fields))["zCloseButton"]));
+					return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].Fields))["zCloseButton"]));
 				}
 			}
 			
@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].Fields))["zRefreshButton"]));
+					return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].Fields))["zRefreshButton"]));
 				}
 			}
 			
@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].Fields))["zPrintButtonToolBar"]));
+					return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].Fields))["zPrintButtonToolBar"]));
 				}
 			}
 			
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// The cast to FieldWithEvents<DateTime> only works while the dictionary field
 					// is a date type.
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].Fields))["zPostingDate"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].Fields))["zPostingDate"]));
 				}
 			}
 			
@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].Fields))["(L) ProcessStatus"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].Fields))["(L) ProcessStatus"]));
 				}
 			}
 			
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// The list values are shorts. Code that reads or sets the sort choice must use
 					// the same short values the dictionary list defines.
-					return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].Fields))["zSortBy"]));
+					return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].Fields))["zSortBy"]));
 				}
 			}
 			
@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].Fields))["zScrollingWindowButton"]));
+					return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].Fields))["zScrollingWindowButton"]));
 				}
 			}
 		}
@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows)["OverheadBaseScroll"]);
+					return ((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows)["OverheadBaseScroll"]);
 				}
 			}
 			
@@ -386,7 +386,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// Row fields name OverheadBaseScroll under OverheadBasePreview. Their value is
 					// that of the current row in the scroll, not of a fixed row.
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["(L) Filler2"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["(L) Filler2"]));
 				}
 			}
 			
@@ -395,7 +395,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["(L) Filler"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["(L) Filler"]));
 				}
 			}
 			
@@ -404,7 +404,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zCostCategoryString"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zCostCategoryString"]));
 				}
 			}
 			
@@ -413,7 +413,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zDepartmentID"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zDepartmentID"]));
 				}
 			}
 			
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zBaseAmtAcctString"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zBaseAmtAcctString"]));
 				}
 			}
 			
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zBaseUnitAcctString"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zBaseUnitAcctString"]));
 				}
 			}
 			
@@ -440,7 +440,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zDepartmentDescription"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zDepartmentDescription"]));
 				}
 			}
 			
@@ -449,7 +449,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zBaseUnitAccountDesc"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zBaseUnitAccountDesc"]));
 				}
 			}
 			
@@ -462,7 +462,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zBurdenBaseHours"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zBurdenBaseHours"]));
 				}
 			}
 			
@@ -471,7 +471,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zBurdenBaseAmt"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zBurdenBaseAmt"]));
 				}
 			}
 			
@@ -480,7 +480,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zBaseAmtAccountDesc"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zBaseAmtAccountDesc"]));
 				}
 			}
 			
@@ -489,7 +489,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zErrorDescription"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zErrorDescription"]));
 				}
 			}
 			
@@ -500,7 +500,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// This name also exists in OverheadApplyScroll. The window and scroll names in
 					// the path are what tell the two apart.
-					return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zValidationStateVS"]));
+					return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zValidationStateVS"]));
 				}
 			}
 			
@@ -509,7 +509,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zCostCategoryDDL"]));
+					return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zCostCategoryDDL"]));
 				}
 			}
 			
@@ -522,7 +522,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zBaseUnitIndex"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zBaseUnitIndex"]));
 				}
 			}
 			
@@ -531,7 +531,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(((global::Microsoft.Dexterity.Bridge.FieldBase)(((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.Window)(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zBaseAmtIndex"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(((global::Microsoft.Dexterity.Bridge.FieldCollection)(((global::Microsoft.Dexterity.Bridge.ScrollingWindowCollection)(((global::Microsoft.Dexterity.Bridge.WindowCollection)(((global::Microsoft.Dexterity.Bridge.FormCollection)(root.Dictionary.Forms))["zCreateOverheadTransactions"].Windows))["OverheadBasePreview"].ScrollingWindows))["OverheadBaseScroll"].Fields))["zBaseAmtIndex"]));
 				}
 			}
 		}

@@ -2,9 +2,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
     using System;
     using System.ComponentModel;
     using Microsoft.Dexterity.Bridge;
-    using GL_Cost_Install_Database_Dictionary;
-    using Dynamics;
-    using IxsaRen_Cost_DictionaryTemp;
     
     
     /// <summary>
@@ -497,7 +494,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         /// Simple proxy to scrolling window OverheadDetailScroll.
         /// </summary>
         [OriginalNameAttribute("OverheadDetailScroll")]
-        public class OverheadDetailScrollScrollingWindow {
+        public partial class OverheadDetailScrollScrollingWindow {
             
             protected internal OverheadDetailScrollScrollingWindow() {
             }

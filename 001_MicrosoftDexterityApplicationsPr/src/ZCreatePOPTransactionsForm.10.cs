@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.McLib;
 
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 	public partial class ZCreatePopTransactionsForm : FormProxy, IDisposable {

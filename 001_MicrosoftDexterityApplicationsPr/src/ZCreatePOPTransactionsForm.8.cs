@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The form and function names must match the dictionary exactly. The lookup is
                 // done on every access, not cached.
-                get { return (Script)this.root.Dictionary.Forms["zCreatePOPTransactions"].Functions["UofMChange_UpdateQty"]; }
+                get { return (Script)root.Dictionary.Forms["zCreatePOPTransactions"].Functions["UofMChange_UpdateQty"]; }
             }
             [CLSCompliant(false)]
             public static UofMChangeUpdateQtyFunction _Instance
@@ -168,7 +168,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             #endregion
             #region invoke
             /// <summary>
-            /// InvokeOptions.SomeEvents is passed on the call below, so handlers attached to this
+            /// InvokeOptions.None is passed on the call below, so handlers attached to this
             /// wrapper can run around the script as well.
             /// </summary>
             public bool Invoke(FieldReadOnly<string> ItemNumber, FieldReadOnly<string> UofM, FieldReadOnly<decimal> Ratio, FieldReadOnly<decimal> InQty, ref Field<decimal> OutQty)
@@ -186,7 +186,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 arguments[3] = PrimitiveToArgument(Ratio);
                 arguments[4] = PrimitiveToArgument(InQty);
                 arguments[5] = PrimitiveToArgument(OutQty);
-                WrappedScript.Invoke(arguments, InvokeOptions.SomeEvents);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // Values are copied back only into fields that are not anchored. An anchored field
                 // is bound to a live form field and already holds whatever the script wrote, so
                 // writing it again here would be redundant.
@@ -322,7 +322,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             #region instance
             protected override Script WrappedScript
             {
-                get { return (Script)this.root.Dictionary.Forms["zCreatePOPTransactions"].Functions["ValidateDropShipFields"]; }
+                get { return (Script)root.Dictionary.Forms["zCreatePOPTransactions"].Functions["ValidateDropShipFields"]; }
             }
             [CLSCompliant(false)]
             public static ValidateDropShipFieldsFunction _Instance
@@ -369,7 +369,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 arguments[2] = PrimitiveToArgument(CustomerId);
                 arguments[3] = PrimitiveToArgument(CustomerShipToAddressCode);
                 arguments[4] = PrimitiveToArgument(ErrorText);
-                WrappedScript.Invoke(arguments, InvokeOptions.SomeEvents);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // Fields are copied back in reverse slot order. Each copy only touches its own
                 // field, so the order does not affect the values.
                 if(!ErrorText.IsAnchored) ErrorText.Value = (string)arguments[4].Value;
@@ -478,7 +478,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             #region instance
             protected override Script WrappedScript
             {
-                get { return (Script)this.root.Dictionary.Forms["zCreatePOPTransactions"].Functions["ValidateLine"]; }
+                get { return (Script)root.Dictionary.Forms["zCreatePOPTransactions"].Functions["ValidateLine"]; }
             }
             [CLSCompliant(false)]
             public static ValidateLineFunction _Instance
@@ -521,7 +521,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 // script sees the caller's table buffer rather than a copied value.
                 arguments[1] = Table.ToArgument(PcBudgetTransactionTemp);
                 arguments[2] = PrimitiveToArgument(ErrorText);
-                WrappedScript.Invoke(arguments, InvokeOptions.SomeEvents);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // Only the error text and result are copied back. Any change the script makes to
                 // the table is already in the buffer that was passed in.
                 if(!ErrorText.IsAnchored) ErrorText.Value = (string)arguments[2].Value;
@@ -588,7 +588,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             #region instance
             protected override Script WrappedScript
             {
-                get { return (Script)this.root.Dictionary.Forms["zCreatePOPTransactions"].Functions["ValidateMaterialFields"]; }
+                get { return (Script)root.Dictionary.Forms["zCreatePOPTransactions"].Functions["ValidateMaterialFields"]; }
             }
             [CLSCompliant(false)]
             public static ValidateMaterialFieldsFunction _Instance
@@ -639,7 +639,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 arguments[4] = PrimitiveToArgument(LocationCode);
                 arguments[5] = PrimitiveToArgument(Qty);
                 arguments[6] = PrimitiveToArgument(ErrorText);
-                WrappedScript.Invoke(arguments, InvokeOptions.SomeEvents);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if(!ErrorText.IsAnchored) ErrorText.Value = (string)arguments[6].Value;
                 if(!Qty.IsAnchored) Qty.Value = (decimal)arguments[5].Value;
                 if(!LocationCode.IsAnchored) LocationCode.Value = (string)arguments[4].Value;

@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // nothing is cached, so a renamed dictionary field fails only when this getter
                     // first runs. The cast throws InvalidCastException if the field's type in the
                     // dictionary differs from Int32.
-                    return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) RestrictionLong2From"]));
+                    return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) RestrictionLong2From"]));
                 }
             }
             
@@ -29,35 +29,35 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // The DateTime cast must match the field's type in the dictionary. The From
                     // and To bounds of this range are separate fields, and nothing here checks
                     // that From is not later than To.
-                    return ((FieldWithEvents<System.DateTime>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) RestrictionDate2From"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) RestrictionDate2From"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Restriction2From")]
             public FieldWithEvents<System.String> LocalRestriction2From {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) Restriction2From"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) Restriction2From"]));
                 }
             }
             
             [OriginalNameAttribute("(L) RestrictionLong2To")]
             public FieldWithEvents<System.Int32> LocalRestrictionLong2To {
                 get {
-                    return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) RestrictionLong2To"]));
+                    return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) RestrictionLong2To"]));
                 }
             }
             
             [OriginalNameAttribute("(L) RestrictionDate2To")]
             public FieldWithEvents<System.DateTime> LocalRestrictionDate2To {
                 get {
-                    return ((FieldWithEvents<System.DateTime>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) RestrictionDate2To"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) RestrictionDate2To"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Restriction2To")]
             public FieldWithEvents<System.String> LocalRestriction2To {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) Restriction2To"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) Restriction2To"]));
                 }
             }
             
@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // SingleSelectList carries an Int16 value, so a selection is read as a short,
                     // not as its display text. Casting to FieldWithEvents instead would change
                     // which members and events callers can use.
-                    return ((SingleSelectList<System.Int16>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) Restriction3"]));
+                    return ((SingleSelectList<System.Int16>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) Restriction3"]));
                 }
             }
             
@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) RestrictionPOType3")]
             public SingleSelectList<System.Int16> LocalRestrictionPoType3 {
                 get {
-                    return ((SingleSelectList<System.Int16>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) RestrictionPOType3"]));
+                    return ((SingleSelectList<System.Int16>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) RestrictionPOType3"]));
                 }
             }
             
@@ -89,70 +89,70 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) RestrictionLong3From")]
             public FieldWithEvents<System.Int32> LocalRestrictionLong3From {
                 get {
-                    return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) RestrictionLong3From"]));
+                    return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) RestrictionLong3From"]));
                 }
             }
             
             [OriginalNameAttribute("(L) RestrictionDate3From")]
             public FieldWithEvents<System.DateTime> LocalRestrictionDate3From {
                 get {
-                    return ((FieldWithEvents<System.DateTime>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) RestrictionDate3From"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) RestrictionDate3From"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Restriction3From")]
             public FieldWithEvents<System.String> LocalRestriction3From {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) Restriction3From"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) Restriction3From"]));
                 }
             }
             
             [OriginalNameAttribute("(L) RestrictionLong3To")]
             public FieldWithEvents<System.Int32> LocalRestrictionLong3To {
                 get {
-                    return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) RestrictionLong3To"]));
+                    return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) RestrictionLong3To"]));
                 }
             }
             
             [OriginalNameAttribute("(L) RestrictionDate3To")]
             public FieldWithEvents<System.DateTime> LocalRestrictionDate3To {
                 get {
-                    return ((FieldWithEvents<System.DateTime>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) RestrictionDate3To"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) RestrictionDate3To"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Restriction3To")]
             public FieldWithEvents<System.String> LocalRestriction3To {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) Restriction3To"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) Restriction3To"]));
                 }
             }
             
             [OriginalNameAttribute("zVendorID")]
             public FieldWithEvents<System.String> ZVendorId {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zVendorID"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zVendorID"]));
                 }
             }
             
             [OriginalNameAttribute("zItemID")]
             public FieldWithEvents<System.String> ZItemId {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zItemID"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zItemID"]));
                 }
             }
             
             [OriginalNameAttribute("zVendorItemNumber")]
             public FieldWithEvents<System.String> ZVendorItemNumber {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zVendorItemNumber"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zVendorItemNumber"]));
                 }
             }
             
             [OriginalNameAttribute("zUofM")]
             public FieldWithEvents<System.String> ZUofM {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zUofM"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zUofM"]));
                 }
             }
             
@@ -163,21 +163,21 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zQty")]
             public FieldWithEvents<System.Decimal> ZQty {
                 get {
-                    return ((FieldWithEvents<System.Decimal>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zQty"]));
+                    return ((FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zQty"]));
                 }
             }
             
             [OriginalNameAttribute("zUnitCost")]
             public FieldWithEvents<System.Decimal> ZUnitCost {
                 get {
-                    return ((FieldWithEvents<System.Decimal>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zUnitCost"]));
+                    return ((FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zUnitCost"]));
                 }
             }
             
             [OriginalNameAttribute("zCostAmt")]
             public FieldWithEvents<System.Decimal> ZCostAmt {
                 get {
-                    return ((FieldWithEvents<System.Decimal>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zCostAmt"]));
+                    return ((FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zCostAmt"]));
                 }
             }
             
@@ -188,14 +188,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) VendorIDLookupButton")]
             public PushButton LocalVendorIdLookupButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) VendorIDLookupButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) VendorIDLookupButton"]));
                 }
             }
             
             [OriginalNameAttribute("(L) ItemNumberLookupButton")]
             public PushButton LocalItemNumberLookupButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) ItemNumberLookupButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) ItemNumberLookupButton"]));
                 }
             }
             
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) UndoChanges")]
             public PushButton LocalUndoChanges {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) UndoChanges"]));
+                    return ((PushButton)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) UndoChanges"]));
                 }
             }
             
@@ -217,21 +217,21 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) old_VendorID")]
             public FieldWithEvents<System.String> LocalOldVendorId {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) old_VendorID"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) old_VendorID"]));
                 }
             }
             
             [OriginalNameAttribute("(L) old_ItemID")]
             public FieldWithEvents<System.String> LocalOldItemId {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) old_ItemID"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) old_ItemID"]));
                 }
             }
             
             [OriginalNameAttribute("(L) old_VendorItemNumber")]
             public FieldWithEvents<System.String> LocalOldVendorItemNumber {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) old_VendorItemNumber"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) old_VendorItemNumber"]));
                 }
             }
             
@@ -242,14 +242,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) old_Qty")]
             public FieldWithEvents<System.Decimal> LocalOldQty {
                 get {
-                    return ((FieldWithEvents<System.Decimal>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) old_Qty"]));
+                    return ((FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) old_Qty"]));
                 }
             }
             
             [OriginalNameAttribute("(L) old_UnitCost")]
             public FieldWithEvents<System.Decimal> LocalOldUnitCost {
                 get {
-                    return ((FieldWithEvents<System.Decimal>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) old_UnitCost"]));
+                    return ((FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) old_UnitCost"]));
                 }
             }
             
@@ -260,21 +260,21 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) UpdateUofMEnable")]
             public FieldWithEvents<System.Boolean> LocalUpdateUofMEnable {
                 get {
-                    return ((FieldWithEvents<System.Boolean>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) UpdateUofMEnable"]));
+                    return ((FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) UpdateUofMEnable"]));
                 }
             }
             
             [OriginalNameAttribute("(L) UofMLookupButton")]
             public PushButton LocalUofMLookupButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) UofMLookupButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) UofMLookupButton"]));
                 }
             }
             
             [OriginalNameAttribute("(L) old_UofM")]
             public FieldWithEvents<System.String> LocalOldUofM {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) old_UofM"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) old_UofM"]));
                 }
             }
             
@@ -285,14 +285,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) SelectedCostCategory")]
             public FieldWithEvents<System.Int16> LocalSelectedCostCategory {
                 get {
-                    return ((FieldWithEvents<System.Int16>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) SelectedCostCategory"]));
+                    return ((FieldWithEvents<System.Int16>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) SelectedCostCategory"]));
                 }
             }
             
             [OriginalNameAttribute("(L) UnitCostLookup")]
             public PushButton LocalUnitCostLookup {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) UnitCostLookup"]));
+                    return ((PushButton)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["(L) UnitCostLookup"]));
                 }
             }
             
@@ -303,7 +303,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zTransactionNumber")]
             public FieldWithEvents<System.Int32> ZTransactionNumber {
                 get {
-                    return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zTransactionNumber"]));
+                    return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zTransactionNumber"]));
                 }
             }
             
@@ -314,14 +314,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zCostCategoryDDL")]
             public SingleSelectList<System.Int16> ZCostCategoryDdl {
                 get {
-                    return ((SingleSelectList<System.Int16>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zCostCategoryDDL"]));
+                    return ((SingleSelectList<System.Int16>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zCostCategoryDDL"]));
                 }
             }
             
             [OriginalNameAttribute("zLocationCode")]
             public FieldWithEvents<System.String> ZLocationCode {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zLocationCode"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zCreatePOPTransactions"].Windows["CreatePOPTransactions"].Fields["zLocationCode"]));
                 }
             }
         }

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.Dexterity.Bridge;
 using Dict = Microsoft.Dexterity.Applications;
-using DictVariables = Microsoft.Dexterity.Applications.Variables;
-using DictGlobals = Microsoft.Dexterity.Applications.Globals;
 using DictDynamicsDictionary = Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary

@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Applications.DynamicsDictionary;
-    using Microsoft.Dexterity.Applications.OlympicSystems_x0020_Project_x0020_CostDictionary;
     
     
     public partial class ZCreatePayablesTransactionsForm : FormProxy, IDisposable {

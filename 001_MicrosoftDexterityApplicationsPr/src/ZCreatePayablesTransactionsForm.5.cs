@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AttachBefore);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AttachAfter);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AttachBefore);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -399,7 +399,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AttachAfter);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -582,7 +582,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AttachBefore);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -594,7 +594,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AttachAfter);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -761,7 +761,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AttachBefore);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -773,7 +773,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AttachAfter);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -947,7 +947,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AttachBefore);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -959,7 +959,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AttachAfter);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 
                 private int _ParentNodeId;
                 
-                private IxsaRen.ProjectCost.DexAssembly.PcCreatePmTrxTable _PcCreatePmTrx;
+                private PcCreatePmTrxTable _PcCreatePmTrx;
                 
                 internal InvokeEventArgs(Dex.Argument[] args, Dex.Argument returnValue) : 
                         base(args, returnValue) {
@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // The table buffer is cloned from the shared table instance through its
                     // reference, so handlers read and change the buffer the script works on rather
                     // than a fresh empty one.
-                    this._PcCreatePmTrx = IxsaRen.ProjectCost.DexAssembly.PcCreatePmTrxTable._Instance.Clone(((Dex.TableReferenceValue)(args[0].Value)));
+                    this._PcCreatePmTrx = PcCreatePmTrxTable._Instance.Clone(((Dex.TableReferenceValue)(args[0].Value)));
                 }
                 
                 public virtual int result {
@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     }
                 }
                 
-                public virtual IxsaRen.ProjectCost.DexAssembly.PcCreatePmTrxTable inoutParam1 {
+                public virtual PcCreatePmTrxTable inoutParam1 {
                     get {
                         return this._PcCreatePmTrx;
                     }
@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             /// The bool result is whatever the script returns; it is false if the script leaves the
             /// return value unset, since the field starts at false.
             /// </summary>
-            public bool Invoke(IxsaRen.ProjectCost.DexAssembly.PcCreatePmTrxTable PcCreatePmTrx, Dex.FieldReadOnly<int> ParentNodeId) {
+            public bool Invoke(PcCreatePmTrxTable PcCreatePmTrx, Dex.FieldReadOnly<int> ParentNodeId) {
                 // Slot 0 holds the return value and the script parameters follow in order, so the
                 // array is one longer than the parameter count.
                 Dex.Argument[] localArguments = new Dex.Argument[3];
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 
                 private bool _FunctionReturn;
                 
-                private IxsaRen.ProjectCost.DexAssembly.PcCreatePmTrxTable _PcCreatePmTrx;
+                private PcCreatePmTrxTable _PcCreatePmTrx;
                 
                 private int _ParentNodeId;
                 
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // Convert.ChangeType throws if the script's return cannot be turned into a
                     // bool, so a handler never sees a partly filled object.
                     this._FunctionReturn = ((bool)(System.Convert.ChangeType(returnValue.Value, typeof(bool))));
-                    this._PcCreatePmTrx = IxsaRen.ProjectCost.DexAssembly.PcCreatePmTrxTable._Instance.Clone(((Dex.TableReferenceValue)(args[0].Value)));
+                    this._PcCreatePmTrx = PcCreatePmTrxTable._Instance.Clone(((Dex.TableReferenceValue)(args[0].Value)));
                     this._ParentNodeId = ((int)(System.Convert.ChangeType(args[1].Value, typeof(int))));
                 }
                 
@@ -168,7 +168,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     }
                 }
                 
-                public virtual IxsaRen.ProjectCost.DexAssembly.PcCreatePmTrxTable inoutParam1 {
+                public virtual PcCreatePmTrxTable inoutParam1 {
                     get {
                         return this._PcCreatePmTrx;
                     }
@@ -266,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
-            public string Invoke(IxsaRen.ProjectCost.DexAssembly.PcCreatePmTrxTable PcCreatePmTrx) {
+            public string Invoke(PcCreatePmTrxTable PcCreatePmTrx) {
                 Dex.Argument[] localArguments = new Dex.Argument[2];
                 // The return field starts as null; if the script returns nothing the caller gets
                 // null or an empty string, as the script leaves it.
@@ -284,14 +284,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 
                 private string _LockedMessage;
                 
-                private IxsaRen.ProjectCost.DexAssembly.PcCreatePmTrxTable _PcCreatePmTrx;
+                private PcCreatePmTrxTable _PcCreatePmTrx;
                 
                 internal InvokeEventArgs(Dex.Argument[] args, Dex.Argument returnValue) : 
                         base(args, returnValue) {
                     // Convert.ChangeType on a null value with a reference target gives back null
                     // rather than throwing, so a handler can see a null message.
                     this._LockedMessage = ((string)(System.Convert.ChangeType(returnValue.Value, typeof(string))));
-                    this._PcCreatePmTrx = IxsaRen.ProjectCost.DexAssembly.PcCreatePmTrxTable._Instance.Clone(((Dex.TableReferenceValue)(args[0].Value)));
+                    this._PcCreatePmTrx = PcCreatePmTrxTable._Instance.Clone(((Dex.TableReferenceValue)(args[0].Value)));
                 }
                 
                 public virtual string result {
@@ -304,7 +304,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     }
                 }
                 
-                public virtual IxsaRen.ProjectCost.DexAssembly.PcCreatePmTrxTable inoutParam1 {
+                public virtual PcCreatePmTrxTable inoutParam1 {
                     get {
                         return this._PcCreatePmTrx;
                     }
@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
-            public string Invoke(IxsaRen.ProjectCost.DexAssembly.PcCreatePmTrxTable PcCreatePmTrx, Dex.FieldReadOnly<bool> IncludeExtendedInfo) {
+            public string Invoke(PcCreatePmTrxTable PcCreatePmTrx, Dex.FieldReadOnly<bool> IncludeExtendedInfo) {
                 Dex.Argument[] localArguments = new Dex.Argument[3];
                 Dex.Field<string> @return = ((Dex.Field<string>)((string)(null)));
                 localArguments[0] = base.PrimitiveToArgument<string>(@return);
@@ -406,14 +406,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 
                 private string _ParentLabel;
                 
-                private IxsaRen.ProjectCost.DexAssembly.PcCreatePmTrxTable _PcCreatePmTrx;
+                private PcCreatePmTrxTable _PcCreatePmTrx;
                 
                 private bool _IncludeExtendedInfo;
                 
                 internal InvokeEventArgs(Dex.Argument[] args, Dex.Argument returnValue) : 
                         base(args, returnValue) {
                     this._ParentLabel = ((string)(System.Convert.ChangeType(returnValue.Value, typeof(string))));
-                    this._PcCreatePmTrx = IxsaRen.ProjectCost.DexAssembly.PcCreatePmTrxTable._Instance.Clone(((Dex.TableReferenceValue)(args[0].Value)));
+                    this._PcCreatePmTrx = PcCreatePmTrxTable._Instance.Clone(((Dex.TableReferenceValue)(args[0].Value)));
                     // In event data the flag is args[1], one lower than in Invoke, because the
                     // return value is left out.
                     this._IncludeExtendedInfo = ((bool)(System.Convert.ChangeType(args[1].Value, typeof(bool))));
@@ -429,7 +429,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     }
                 }
                 
-                public virtual IxsaRen.ProjectCost.DexAssembly.PcCreatePmTrxTable inoutParam1 {
+                public virtual PcCreatePmTrxTable inoutParam1 {
                     get {
                         return this._PcCreatePmTrx;
                     }
@@ -517,7 +517,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
-            public string Invoke(IxsaRen.ProjectCost.DexAssembly.PcCreatePmTrxTable PcCreatePmTrx) {
+            public string Invoke(PcCreatePmTrxTable PcCreatePmTrx) {
                 Dex.Argument[] localArguments = new Dex.Argument[2];
                 Dex.Field<string> @return = ((Dex.Field<string>)((string)(null)));
                 localArguments[0] = base.PrimitiveToArgument<string>(@return);
@@ -533,12 +533,12 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 
                 private string _TransactionLabel;
                 
-                private IxsaRen.ProjectCost.DexAssembly.PcCreatePmTrxTable _PcCreatePmTrx;
+                private PcCreatePmTrxTable _PcCreatePmTrx;
                 
                 internal InvokeEventArgs(Dex.Argument[] args, Dex.Argument returnValue) : 
                         base(args, returnValue) {
                     this._TransactionLabel = ((string)(System.Convert.ChangeType(returnValue.Value, typeof(string))));
-                    this._PcCreatePmTrx = IxsaRen.ProjectCost.DexAssembly.PcCreatePmTrxTable._Instance.Clone(((Dex.TableReferenceValue)(args[0].Value)));
+                    this._PcCreatePmTrx = PcCreatePmTrxTable._Instance.Clone(((Dex.TableReferenceValue)(args[0].Value)));
                 }
                 
                 public virtual string result {
@@ -551,7 +551,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     }
                 }
                 
-                public virtual IxsaRen.ProjectCost.DexAssembly.PcCreatePmTrxTable inoutParam1 {
+                public virtual PcCreatePmTrxTable inoutParam1 {
                     get {
                         return this._PcCreatePmTrx;
                     }

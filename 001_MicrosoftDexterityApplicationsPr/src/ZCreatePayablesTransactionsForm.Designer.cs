@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 return;
             }
             if (this.Disposed_ == false) {
-                global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms.Remove(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["zCreatePayablesTransactions"]);
                 this.Disposed_ = true;
                 instance = null;
             }
@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         ///Preserves instance of ZCreatePayablesTransactionsForm.
         ///</summary>
         protected ZCreatePayablesTransactionsForm() : 
-                base(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"]) {
+                base(root.Dictionary.Forms["zCreatePayablesTransactions"]) {
         }
         
         internal static ZCreatePayablesTransactionsForm Instance {
@@ -164,223 +164,223 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         public partial class CreatePayablesTransactionsWindow : global::Microsoft.Dexterity.Bridge.WindowProxy {
             
             protected internal CreatePayablesTransactionsWindow() : 
-                    base(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"]) {
+                    base(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"]) {
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) OrigUnitCost_Dummy")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalOrigUnitCostDummy {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) OrigUnitCost_Dummy"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) OrigUnitCost_Dummy"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) OrigCostAmt_Dummy")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalOrigCostAmtDummy {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) OrigCostAmt_Dummy"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) OrigCostAmt_Dummy"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Qty_Dummy")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalQtyDummy {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) Qty_Dummy"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) Qty_Dummy"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) BillingQty_Dummy")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalBillingQtyDummy {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) BillingQty_Dummy"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) BillingQty_Dummy"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) TransactionCountToolTip")]
             public global::Microsoft.Dexterity.Bridge.PushButton LocalTransactionCountToolTip {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) TransactionCountToolTip"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) TransactionCountToolTip"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) OpenTransactionInquiry")]
             public global::Microsoft.Dexterity.Bridge.PushButton LocalOpenTransactionInquiry {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) OpenTransactionInquiry"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) OpenTransactionInquiry"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) ProcessBatchID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalProcessBatchId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) ProcessBatchID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) ProcessBatchID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) BillingPrompt")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalBillingPrompt {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) BillingPrompt"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) BillingPrompt"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) DocType")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalDocType {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) DocType"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) DocType"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) VendorSelect")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalVendorSelect {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) VendorSelect"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) VendorSelect"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) VendorID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalVendorId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) VendorID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) VendorID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) VendorDocumentNumberSelect")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalVendorDocumentNumberSelect {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) VendorDocumentNumberSelect"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) VendorDocumentNumberSelect"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) VendorDocumentNumber")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalVendorDocumentNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) VendorDocumentNumber"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) VendorDocumentNumber"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) DateRange")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalDateRange {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) DateRange"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) DateRange"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) DateBegin")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> LocalDateBegin {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) DateBegin"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) DateBegin"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) DateEnd")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> LocalDateEnd {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) DateEnd"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) DateEnd"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zProjectID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZProjectId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zProjectID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zProjectID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zTaskID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZTaskId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zTaskID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zTaskID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUserID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUserId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zUserID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zUserID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zTransactionDate")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> ZTransactionDate {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zTransactionDate"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zTransactionDate"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zAccountNumber")]
             public global::Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents ZAccountNumber {
                 get {
-                    return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zAccountNumber"])));
+                    return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zAccountNumber"])));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zQtyBilled")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> ZQtyBilled {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zQtyBilled"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zQtyBilled"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zRevenueAmt")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> ZRevenueAmt {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zRevenueAmt"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zRevenueAmt"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zTaxScheduleIDPurchase")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZTaxScheduleIdPurchase {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zTaxScheduleIDPurchase"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zTaxScheduleIDPurchase"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zCurrencyID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZCurrencyId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zCurrencyID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zCurrencyID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zExchangeRate")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> ZExchangeRate {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zExchangeRate"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zExchangeRate"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zCardName")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZCardName {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zCardName"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zCardName"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zNontaxableAmt")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> ZNontaxableAmt {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zNontaxableAmt"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zNontaxableAmt"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zBillingWorkQty")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> ZBillingWorkQty {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zBillingWorkQty"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["zBillingWorkQty"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) UnitPrice_Dummy")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalUnitPriceDummy {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) UnitPrice_Dummy"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) UnitPrice_Dummy"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) BillingAmt_Dummy")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalBillingAmtDummy {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.ProjectCostDictionary.root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) BillingAmt_Dummy"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zCreatePayablesTransactions"].Windows["CreatePayablesTransactions"].Fields["(L) BillingAmt_Dummy"]));
                 }
             }
         }

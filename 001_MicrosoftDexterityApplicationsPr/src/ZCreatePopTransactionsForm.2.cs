@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // field type in the dictionary changes, this getter throws an invalid cast instead
                 // of returning a wrong value.
                 get {
-                    return ((PushButton)(this.root.Dictionary.
+                    return ((PushButton)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) LocationCodeLookup"]));
@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) old_LocationCode")]
             public FieldWithEvents<string> LocalOldLocationCode {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.
+                    return ((FieldWithEvents<string>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) old_LocationCode"]));
@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) ErrorText")]
             public FieldWithEvents<string> LocalErrorText {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.
+                    return ((FieldWithEvents<string>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) ErrorText"]));
@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) SelectedCount")]
             public FieldWithEvents<int> LocalSelectedCount {
                 get {
-                    return ((FieldWithEvents<int>)(this.root.Dictionary.
+                    return ((FieldWithEvents<int>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) SelectedCount"]));
@@ -79,7 +79,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) Item_UofMSchedule")]
             public FieldWithEvents<string> LocalItemUofMSchedule {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.
+                    return ((FieldWithEvents<string>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) Item_UofMSchedule"]));
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("zUofMSchedule")]
             public FieldWithEvents<string> ZUofMSchedule {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.
+                    return ((FieldWithEvents<string>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[@"zUofMSchedule"]));
                 }
@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("zDecimalPlacesCurrDDL")]
             public SingleSelectList<short> ZDecimalPlacesCurrDdl {
                 get {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.
+                    return ((SingleSelectList<short>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"zDecimalPlacesCurrDDL"]));
@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("zDecimalPlacesQtyDDL")]
             public SingleSelectList<short> ZDecimalPlacesQtyDdl {
                 get {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.
+                    return ((SingleSelectList<short>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"zDecimalPlacesQtyDDL"]));
@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) Impersonate")]
             public FieldWithEvents<bool> LocalImpersonate {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.
+                    return ((FieldWithEvents<bool>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) Impersonate"]));
@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) ImpersonateUserID")]
             public SingleSelectList<short> LocalImpersonateUserId {
                 get {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.
+                    return ((SingleSelectList<short>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) ImpersonateUserID"]));
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) ProcessUserID")]
             public FieldWithEvents<string> LocalProcessUserId {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.
+                    return ((FieldWithEvents<string>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) ProcessUserID"]));
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) Common_ItemNumber")]
             public FieldWithEvents<bool> LocalCommonItemNumber {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.
+                    return ((FieldWithEvents<bool>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) Common_ItemNumber"]));
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) Common_UofM")]
             public FieldWithEvents<bool> LocalCommonUofM {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.
+                    return ((FieldWithEvents<bool>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) Common_UofM"]));
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) Common_UofMSchedule")]
             public FieldWithEvents<bool> LocalCommonUofMSchedule {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.
+                    return ((FieldWithEvents<bool>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) Common_UofMSchedule"]));
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) Enable_UpdateCB")]
             public FieldWithEvents<bool> LocalEnableUpdateCb {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.
+                    return ((FieldWithEvents<bool>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) Enable_UpdateCB"]));
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) Restriction1SetFields")]
             public FieldWithEvents<bool> LocalRestriction1SetFields {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.
+                    return ((FieldWithEvents<bool>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) Restriction1SetFields"]));
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) Restriction2SetFields")]
             public FieldWithEvents<bool> LocalRestriction2SetFields {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.
+                    return ((FieldWithEvents<bool>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) Restriction2SetFields"]));
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) Restriction3SetFields")]
             public FieldWithEvents<bool> LocalRestriction3SetFields {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.
+                    return ((FieldWithEvents<bool>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) Restriction3SetFields"]));
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("zPOType")]
             public SingleSelectList<short> ZPoType {
                 get {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.
+                    return ((SingleSelectList<short>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[@"zPOType"]));
                 }
@@ -253,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("zCustomerID")]
             public FieldWithEvents<string> ZCustomerId {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.
+                    return ((FieldWithEvents<string>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[@"zCustomerID"]));
                 }
@@ -262,7 +262,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("zShipToAddressCode")]
             public FieldWithEvents<string> ZShipToAddressCode {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.
+                    return ((FieldWithEvents<string>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"zShipToAddressCode"]));
@@ -276,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) Update")]
             public PushButton LocalUpdate {
                 get {
-                    return ((PushButton)(this.root.Dictionary.
+                    return ((PushButton)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[@"(L) Update"]));
                 }
@@ -289,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) ZoomHide_VendorID")]
             public FieldWithEvents<bool> LocalZoomHideVendorId {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.
+                    return ((FieldWithEvents<bool>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) ZoomHide_VendorID"]));
@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) ZoomHide_ItemNumber")]
             public FieldWithEvents<bool> LocalZoomHideItemNumber {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.
+                    return ((FieldWithEvents<bool>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) ZoomHide_ItemNumber"]));
@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) ZoomHide_VendorItemNumber")]
             public FieldWithEvents<bool> LocalZoomHideVendorItemNumber {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.
+                    return ((FieldWithEvents<bool>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) ZoomHide_VendorItemNumber"]));
@@ -319,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) ZoomHide_UofM")]
             public FieldWithEvents<bool> LocalZoomHideUofM {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.
+                    return ((FieldWithEvents<bool>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) ZoomHide_UofM"]));
@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) UpdateVendorIDEnable")]
             public FieldWithEvents<bool> LocalUpdateVendorIdEnable {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.
+                    return ((FieldWithEvents<bool>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) UpdateVendorIDEnable"]));
@@ -343,7 +343,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) UpdateItemIDEnable")]
             public FieldWithEvents<bool> LocalUpdateItemIdEnable {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.
+                    return ((FieldWithEvents<bool>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) UpdateItemIDEnable"]));
@@ -353,7 +353,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) UpdateVendorItemNumberEnable")]
             public FieldWithEvents<bool> LocalUpdateVendorItemNumberEnable {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.
+                    return ((FieldWithEvents<bool>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) UpdateVendorItemNumberEnable"]));
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) UpdateLocationCodeEnable")]
             public FieldWithEvents<bool> LocalUpdateLocationCodeEnable {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.
+                    return ((FieldWithEvents<bool>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) UpdateLocationCodeEnable"]));
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) Zoom_VendorID")]
             public PushButton LocalZoomVendorId {
                 get {
-                    return ((PushButton)(this.root.Dictionary.
+                    return ((PushButton)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) Zoom_VendorID"]));
@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) Zoom_ItemNumber")]
             public SingleSelectList<short> LocalZoomItemNumber {
                 get {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.
+                    return ((SingleSelectList<short>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) Zoom_ItemNumber"]));
@@ -397,7 +397,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) Zoom_VendorItemNumber")]
             public PushButton LocalZoomVendorItemNumber {
                 get {
-                    return ((PushButton)(this.root.Dictionary.
+                    return ((PushButton)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) Zoom_VendorItemNumber"]));
@@ -407,7 +407,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) Zoom_UofM")]
             public PushButton LocalZoomUofM {
                 get {
-                    return ((PushButton)(this.root.Dictionary.
+                    return ((PushButton)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) Zoom_UofM"]));
@@ -417,7 +417,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) Zoom_LocationCode")]
             public PushButton LocalZoomLocationCode {
                 get {
-                    return ((PushButton)(this.root.Dictionary.
+                    return ((PushButton)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) Zoom_LocationCode"]));
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) SetZooms")]
             public FieldWithEvents<bool> LocalSetZooms {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.
+                    return ((FieldWithEvents<bool>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[@"(L) SetZooms"]));
                 }
@@ -440,7 +440,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalName("(L) ZoomHide_LocationCode")]
             public FieldWithEvents<bool> LocalZoomHideLocationCode {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.
+                    return ((FieldWithEvents<bool>)(root.Dictionary.
                         Forms[@"zCreatePOPTransactions"].Windows[
                         @"CreatePOPTransactions"].Fields[
                         @"(L) ZoomHide_LocationCode"]));

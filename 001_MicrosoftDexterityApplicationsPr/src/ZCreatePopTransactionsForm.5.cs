@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// Looked up by name on each access; if the form or function name changes in
 					// the dictionary, this lookup fails at call time.
-					return this.root.Dictionary.Forms["zCreatePOPTransactions"].Functions["GetPreviousOrdered"];
+					return root.Dictionary.Forms["zCreatePOPTransactions"].Functions["GetPreviousOrdered"];
 				}
 			}
 
@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["zCreatePOPTransactions"].Functions["GetUnitCost_Budget"];
+					return root.Dictionary.Forms["zCreatePOPTransactions"].Functions["GetUnitCost_Budget"];
 				}
 			}
 
@@ -320,7 +320,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["zCreatePOPTransactions"].Functions["GetUnitCost_ItemCurrent"];
+					return root.Dictionary.Forms["zCreatePOPTransactions"].Functions["GetUnitCost_ItemCurrent"];
 				}
 			}
 
@@ -432,7 +432,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["zCreatePOPTransactions"].Functions["GetUnitCost_VendorLastInvoice"];
+					return root.Dictionary.Forms["zCreatePOPTransactions"].Functions["GetUnitCost_VendorLastInvoice"];
 				}
 			}
 
@@ -553,7 +553,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["zCreatePOPTransactions"].Functions["GetUofMRatio"];
+					return root.Dictionary.Forms["zCreatePOPTransactions"].Functions["GetUofMRatio"];
 				}
 			}
 
@@ -676,7 +676,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// The dictionary name uses underscores, unlike this class name; the lookup
 					// must match the dictionary spelling exactly.
-					return this.root.Dictionary.Forms["zCreatePOPTransactions"].Functions["Get_POP_PO_Notes"];
+					return root.Dictionary.Forms["zCreatePOPTransactions"].Functions["Get_POP_PO_Notes"];
 				}
 			}
 

@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		/// Initializes the form object. For internal use only.
 		/// </summary>
 		protected ZCreateSopTransactionsForm() : 
-				base(Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"])
+				base(root.Dictionary.Forms["zCreateSOPTransactions"])
 		{
 			// This method is required. Any customized logic associated with this form should be in the partial class.
 		}
@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				if (!this.Disposed_)
 				{
 					// Remove the form from the dictionary.
-					Microsoft.Dexterity.Base.Root.Dictionary.Forms.Remove(Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"]);
+					root.Dictionary.Forms.Remove(root.Dictionary.Forms["zCreateSOPTransactions"]);
 					// The flag is set before the singleton is cleared; the cleared field lets the
 					// next Instance call build a fresh proxy against the dictionary.
 					Disposed_ = true;
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			/// Initializes the form object.
 			/// </summary>
 			protected internal CreateSopTransactionsWindow() : 
-					base(Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"])
+					base(root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"])
 			{
 				// This method is required. Any customized logic associated with this form should be in the partial class.
 			}
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 					// Field getters keep no cache: each read looks the field up again by form,
 					// window and field name, so a missing or renamed field fails here at access
 					// time rather than when the window is created.
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) BillingAmt_Dummy"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) BillingAmt_Dummy"];
 				}
 			}
 			
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// The cast type has to match the field's type in the dictionary; a mismatch
 					// throws an invalid cast on this read.
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) UnitPrice_Dummy"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) UnitPrice_Dummy"];
 				}
 			}
 			
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) BillingQty_Dummy"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) BillingQty_Dummy"];
 				}
 			}
 			
@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) OpenTransactionInquiry"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) OpenTransactionInquiry"];
 				}
 			}
 			
@@ -223,7 +223,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) ExcludeBranch"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) ExcludeBranch"];
 				}
 			}
 			
@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) SelectAll"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) SelectAll"];
 				}
 			}
 			
@@ -241,7 +241,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) UnselectAll"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) UnselectAll"];
 				}
 			}
 			
@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) ExpandAll"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) ExpandAll"];
 				}
 			}
 			
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) CollapseAll"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) CollapseAll"];
 				}
 			}
 			
@@ -270,7 +270,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// Batch, restriction and status values come back as strings; their length
 					// limits are set by the dictionary field, not by this proxy.
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) ProcessBatchID"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) ProcessBatchID"];
 				}
 			}
 			
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// Drop-down lists carry a short item index as their value, not the item text,
 					// so code that compares against them has to use the dictionary's item order.
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) RestrictionTypeDDL"];
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) RestrictionTypeDDL"];
 				}
 			}
 			
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// This list is the only drop-down here without the "(L)" prefix in its
 					// dictionary name, so its name lookup differs from the filter lists around it.
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zBillingFormatDDL"];
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zBillingFormatDDL"];
 				}
 			}
 			
@@ -301,7 +301,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) BillingCycleDDL"];
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) BillingCycleDDL"];
 				}
 			}
 			
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) Restriction"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) Restriction"];
 				}
 			}
 			
@@ -319,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) DocType"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) DocType"];
 				}
 			}
 			
@@ -328,7 +328,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) StatusInfo"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) StatusInfo"];
 				}
 			}
 			
@@ -337,7 +337,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) OpenBatchEntry"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) OpenBatchEntry"];
 				}
 			}
 			
@@ -348,7 +348,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// The begin and end dates are independent fields; nothing in this proxy checks
 					// that the begin date falls on or before the end date.
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) DateBegin"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) DateBegin"];
 				}
 			}
 			
@@ -357,7 +357,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) DateEnd"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) DateEnd"];
 				}
 			}
 			
@@ -368,7 +368,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// Reading or setting this flag touches only the window field; any effect on
 					// billing comes from scripts attached to the form.
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) ExcludeFromBilling"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) ExcludeFromBilling"];
 				}
 			}
 			
@@ -377,7 +377,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) DefaultLocationCode"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) DefaultLocationCode"];
 				}
 			}
 			
@@ -386,7 +386,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zProjectID"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zProjectID"];
 				}
 			}
 			
@@ -395,7 +395,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zTransactionDate"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zTransactionDate"];
 				}
 			}
 			
@@ -404,7 +404,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zTaskID"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zTaskID"];
 				}
 			}
 			
@@ -413,7 +413,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zCostCategoryString"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zCostCategoryString"];
 				}
 			}
 			
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zUserID"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zUserID"];
 				}
 			}
 			
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zPayRecord"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zPayRecord"];
 				}
 			}
 			
@@ -442,7 +442,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// Unlike the other getters, this one wraps the composite field in a new object
 					// on every read, so two reads give two distinct wrappers over the same field.
-					return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zSalesAccountNumber"]);
+					return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zSalesAccountNumber"]);
 				}
 			}
 			
@@ -451,7 +451,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zTaxScheduleIDSales"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zTaxScheduleIDSales"];
 				}
 			}
 			
@@ -463,7 +463,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 					// Quantity, unit price and amount are separate decimal fields; this proxy
 					// computes none of them from the others, so setting one leaves the rest
 					// unchanged.
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zBillingWorkQty"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zBillingWorkQty"];
 				}
 			}
 			
@@ -472,7 +472,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zUnitPrice"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zUnitPrice"];
 				}
 			}
 			
@@ -481,7 +481,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zBillingWorkAmt"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["zBillingWorkAmt"];
 				}
 			}
 			
@@ -492,7 +492,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// The "_Dummy" fields sit beside the live price, quantity and amount fields;
 					// the proxy treats them as ordinary decimal fields with no link between them.
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Base.Root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) OrigUnitPrice_Dummy"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zCreateSOPTransactions"].Windows["CreateSOPTransactions"].Fields["(L) OrigUnitPrice_Dummy"];
 				}
 			}
 		}

@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 args[0] = PrimitiveToArgument(FunctionReturn);
                 args[1] = Table.ToArgument(BatchHeaders);
                 args[2] = PrimitiveToArgument(ProcessSuccess);
-                WrappedScript.Invoke(args, InvokeOptions.StandardFunction);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // An anchored field is left alone after the call; only an unanchored field gets
                 // the script's value copied back from its argument slot.
                 if ((ProcessSuccess.IsAnchored == false))
@@ -252,7 +252,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 args[3] = PrimitiveToArgument(ProcessSuccess);
                 // Slots 1 and 2 are tables, so only the flag in slot 3 and the return value in
                 // slot 0 are read back.
-                WrappedScript.Invoke(args, InvokeOptions.StandardFunction);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((ProcessSuccess.IsAnchored == false))
                 {
                     ProcessSuccess.Value = ((bool)(args[3].Value));
@@ -413,7 +413,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 args[3] = PrimitiveToArgument(ProcessSuccess);
                 // As with the totals routine, only the success flag and the return value come back
                 // after the call.
-                WrappedScript.Invoke(args, InvokeOptions.StandardFunction);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((ProcessSuccess.IsAnchored == false))
                 {
                     ProcessSuccess.Value = ((bool)(args[3].Value));
@@ -569,7 +569,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 args[0] = PrimitiveToArgument(FunctionReturn);
                 args[1] = PrimitiveToArgument(ProcessBatchId);
                 args[2] = PrimitiveToArgument(RecordsProcessed);
-                WrappedScript.Invoke(args, InvokeOptions.StandardFunction);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // RecordsProcessed is in-out, so its slot is read back just like the success flag
                 // in the other wrappers.
                 if ((RecordsProcessed.IsAnchored == false))
@@ -723,7 +723,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 args[0] = PrimitiveToArgument(FunctionReturn);
                 args[1] = PrimitiveToArgument(ProcessBatchId);
                 args[2] = PrimitiveToArgument(ProcessSuccess);
-                WrappedScript.Invoke(args, InvokeOptions.StandardFunction);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((ProcessSuccess.IsAnchored == false))
                 {
                     ProcessSuccess.Value = ((bool)(args[2].Value));

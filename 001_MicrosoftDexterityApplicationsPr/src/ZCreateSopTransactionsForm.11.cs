@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				// The form and function are looked up by their dictionary names on every access,
 				// so these strings must match the dictionary exactly or the lookup fails when
 				// called.
-				get { return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)base.root.Dictionary.Forms)["zCreateSOPTransactions"].Functions)["Process_FillTemp_Get_Default_IVLocationSetup"]; }
+				get { return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)root.Dictionary.Forms)["zCreateSOPTransactions"].Functions)["Process_FillTemp_Get_Default_IVLocationSetup"]; }
 			}
 
 			[CLSCompliant(false)]
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				Argument[] argumentsLocal = new Argument[4];
 				Field<bool> returnValue = false;
 				argumentsLocal[0] = PrimitiveToArgument(returnValue);
-				argumentsLocal[1] = IvLocationSetp.ToArgument();
+				argumentsLocal[1] = Table.ToArgument(IvLocationSetp);
 				argumentsLocal[2] = PrimitiveToArgument(DefaultLocationCode);
 				argumentsLocal[3] = PrimitiveToArgument(ProcessSuccess);
 				WrappedScript.Invoke(argumentsLocal, InvokeOptions.Default);
@@ -263,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 
 			protected override Script WrappedScript
 			{
-				get { return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)base.root.Dictionary.Forms)["zCreateSOPTransactions"].Functions)["Process_FillTemp_Get_IVLocationSetup"]; }
+				get { return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)root.Dictionary.Forms)["zCreateSOPTransactions"].Functions)["Process_FillTemp_Get_IVLocationSetup"]; }
 			}
 
 			[CLSCompliant(false)]
@@ -303,8 +303,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				// index higher here than in InvokeEventArgs, where args excludes the return value.
 				Field<bool> returnValue = false;
 				argumentsLocal[0] = PrimitiveToArgument(returnValue);
-				argumentsLocal[1] = PcTransactionProcess.ToArgument();
-				argumentsLocal[2] = IvLocationSetp.ToArgument();
+				argumentsLocal[1] = Table.ToArgument(PcTransactionProcess);
+				argumentsLocal[2] = Table.ToArgument(IvLocationSetp);
 				argumentsLocal[3] = PrimitiveToArgument(CreateAsInventoryItem);
 				argumentsLocal[4] = PrimitiveToArgument(ErrorsExist);
 				argumentsLocal[5] = PrimitiveToArgument(ProcessSuccess);
@@ -408,7 +408,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 
 			protected override Script WrappedScript
 			{
-				get { return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)base.root.Dictionary.Forms)["zCreateSOPTransactions"].Functions)["Process_FillTemp_Get_ItemMaster"]; }
+				get { return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)root.Dictionary.Forms)["zCreateSOPTransactions"].Functions)["Process_FillTemp_Get_ItemMaster"]; }
 			}
 
 			[CLSCompliant(false)]
@@ -446,8 +446,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				Argument[] argumentsLocal = new Argument[5];
 				Field<bool> returnValue = false;
 				argumentsLocal[0] = PrimitiveToArgument(returnValue);
-				argumentsLocal[1] = PcTransactionProcess.ToArgument();
-				argumentsLocal[2] = IvItemMstr.ToArgument();
+				argumentsLocal[1] = Table.ToArgument(PcTransactionProcess);
+				argumentsLocal[2] = Table.ToArgument(IvItemMstr);
 				argumentsLocal[3] = PrimitiveToArgument(ErrorsExist);
 				argumentsLocal[4] = PrimitiveToArgument(ProcessSuccess);
 				WrappedScript.Invoke(argumentsLocal, InvokeOptions.Default);
@@ -545,7 +545,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 
 			protected override Script WrappedScript
 			{
-				get { return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)base.root.Dictionary.Forms)["zCreateSOPTransactions"].Functions)["Process_FillTemp_Get_ItemUofMDetail"]; }
+				get { return ((BaseNamedCollection<Script>)((BaseNamedCollection<DictionaryForm>)root.Dictionary.Forms)["zCreateSOPTransactions"].Functions)["Process_FillTemp_Get_ItemUofMDetail"]; }
 			}
 
 			[CLSCompliant(false)]

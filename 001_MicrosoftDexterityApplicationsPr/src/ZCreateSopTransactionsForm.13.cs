@@ -248,15 +248,15 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				Dex.Argument[] args = new Dex.Argument[6];
 				Dex.Field<bool> __returnValue = false;
 				args[0] = PrimitiveToArgument(__returnValue);
-				args[1] = PcTransactionProcess.ToArgument();
-				args[2] = RmCustomerMstrAddr.ToArgument();
-				args[3] = SyShippingMethodsMstr.ToArgument();
+				args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(PcTransactionProcess);
+				args[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(RmCustomerMstrAddr);
+				args[3] = Microsoft.Dexterity.Bridge.Table.ToArgument(SyShippingMethodsMstr);
 				args[4] = PrimitiveToArgument(ErrorsExist);
 				args[5] = PrimitiveToArgument(ProcessSuccess);
 				// WaitForCompletion makes the call return only after the script has finished, so
 				// the argument slots already hold its output values when the copy-back below reads
 				// them.
-				WrappedScript.Invoke(args, Dex.InvokeOptions.WaitForCompletion);
+				WrappedScript.Invoke(args, Dex.InvokeOptions.None);
 				// An anchored field is bound directly to a dictionary field, so the script has
 				// already updated it; only unanchored fields need the value copied back from the
 				// argument slot.
@@ -584,16 +584,16 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				Dex.Argument[] args = new Dex.Argument[19];
 				Dex.Field<bool> __returnValue = false;
 				args[0] = PrimitiveToArgument(__returnValue);
-				args[1] = PcTransactionProcess.ToArgument();
-				args[2] = ZSopHeader.ToArgument();
-				args[3] = PcProjectMaster.ToArgument();
-				args[4] = RmModuleSetp.ToArgument();
-				args[5] = RmCustomerMstr.ToArgument();
-				args[6] = RmCustomerMstrAddr.ToArgument();
-				args[7] = RmSalespersonMstr.ToArgument();
-				args[8] = SopSetp.ToArgument();
-				args[9] = SopIdSetp.ToArgument();
-				args[10] = SyShippingMethodsMstr.ToArgument();
+				args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(PcTransactionProcess);
+				args[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(ZSopHeader);
+				args[3] = Microsoft.Dexterity.Bridge.Table.ToArgument(PcProjectMaster);
+				args[4] = Microsoft.Dexterity.Bridge.Table.ToArgument(RmModuleSetp);
+				args[5] = Microsoft.Dexterity.Bridge.Table.ToArgument(RmCustomerMstr);
+				args[6] = Microsoft.Dexterity.Bridge.Table.ToArgument(RmCustomerMstrAddr);
+				args[7] = Microsoft.Dexterity.Bridge.Table.ToArgument(RmSalespersonMstr);
+				args[8] = Microsoft.Dexterity.Bridge.Table.ToArgument(SopSetp);
+				args[9] = Microsoft.Dexterity.Bridge.Table.ToArgument(SopIdSetp);
+				args[10] = Microsoft.Dexterity.Bridge.Table.ToArgument(SyShippingMethodsMstr);
 				// Read-only fields are passed in but never copied back, because the script only
 				// takes them as input.
 				args[11] = PrimitiveToArgument(ProcessBatchId);
@@ -605,7 +605,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				args[17] = PrimitiveToArgument(ErrorsExist);
 				args[18] = PrimitiveToArgument(ProcessSuccess);
 				// Blocks until the script finishes, so the copy-back below sees the final values.
-				WrappedScript.Invoke(args, Dex.InvokeOptions.WaitForCompletion);
+				WrappedScript.Invoke(args, Dex.InvokeOptions.None);
 				if (!ProcessSuccess.IsAnchored)
 				{
 					ProcessSuccess.Value = (bool) args[18].Value;

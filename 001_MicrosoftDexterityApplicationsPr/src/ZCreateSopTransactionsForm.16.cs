@@ -154,8 +154,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// The argument array layout is fixed: slot 0 holds the function's return value and
 				// the parameters follow in script order. This is why the array holds one more
 				// entry than the method has parameters.
-				args[1] = ZSopLine.ToArgument();
-				args[2] = IvItemMstr.ToArgument();
+				args[1] = Table.ToArgument(ZSopLine);
+				args[2] = Table.ToArgument(IvItemMstr);
 				args[3] = this.PrimitiveToArgument(ProcessSuccess);
 				// The tables are passed as references, so the script works on the caller's table
 				// buffers. Only the primitive fields need the copy-back steps that follow.
@@ -409,7 +409,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				args[0] = this.PrimitiveToArgument(functionReturn);
 				// The setup table goes in slot 1, and MasterNumber and ProcessSuccess go in slots
 				// 2 and 3.
-				args[1] = SopSetp.ToArgument();
+				args[1] = Table.ToArgument(SopSetp);
 				args[2] = this.PrimitiveToArgument(MasterNumber);
 				args[3] = this.PrimitiveToArgument(ProcessSuccess);
 				WrappedScript.Invoke(args, InvokeOptions.None);
@@ -655,7 +655,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				Argument[] args = new Argument[3];
 				Field<bool> functionReturn = false;
 				args[0] = this.PrimitiveToArgument(functionReturn);
-				args[1] = McSetp.ToArgument();
+				args[1] = Table.ToArgument(McSetp);
 				args[2] = this.PrimitiveToArgument(ProcessSuccess);
 				WrappedScript.Invoke(args, InvokeOptions.None);
 				if ((ProcessSuccess.IsAnchored == false)) {
@@ -875,8 +875,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				args[0] = this.PrimitiveToArgument(functionReturn);
 				// The customer table goes before the payment-terms table. This order must match
 				// the script's parameter list.
-				args[1] = RmCustomerMstr.ToArgument();
-				args[2] = SyPaymentTermsMstr.ToArgument();
+				args[1] = Table.ToArgument(RmCustomerMstr);
+				args[2] = Table.ToArgument(SyPaymentTermsMstr);
 				args[3] = this.PrimitiveToArgument(ProcessSuccess);
 				WrappedScript.Invoke(args, InvokeOptions.None);
 				if ((ProcessSuccess.IsAnchored == false)) {
@@ -1108,7 +1108,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				Argument[] args = new Argument[3];
 				Field<bool> functionReturn = false;
 				args[0] = this.PrimitiveToArgument(functionReturn);
-				args[1] = RmModuleSetp.ToArgument();
+				args[1] = Table.ToArgument(RmModuleSetp);
 				args[2] = this.PrimitiveToArgument(ProcessSuccess);
 				WrappedScript.Invoke(args, InvokeOptions.None);
 				// As in the other proxies, the flag is copied back only when the field is not

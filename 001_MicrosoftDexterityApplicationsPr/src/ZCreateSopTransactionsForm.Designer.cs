@@ -8,17 +8,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         public partial class ProcessCreateSopHeaderFunction : Microsoft.Dexterity.Bridge.FunctionBase {
             
             /// <summary>
-            ///Main invoke handler for <see cref="ProcessCreateSopHeaderFunction"/>.
-            ///</summary>
-            /// <param name="sender">
-            ///The source of the event.
-            ///</param>
-            /// <param name="e"> 
-            ///A <see cref="InvokeEventArgs"/> that contains the event data.
-            ///</param>
-            public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-
-            /// <summary>
             ///Provides data for the <see cref="ProcessCreateSopHeaderFunction.InvokeEventHandler"/> event.
             ///</summary>
             public partial class InvokeEventArgs : Microsoft.Dexterity.Bridge.FunctionEventArgs {
@@ -334,17 +323,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             private global::System.Collections.Generic.Dictionary<string, string> userProperties;
             
             private string documentation;
-            
-            /// <summary>
-            ///Main invoke handler for <see cref="ProcessCreateSopLinesFunction"/>.
-            ///</summary>
-            /// <param name="sender">
-            ///The source of the event.
-            ///</param>
-            /// <param name="e"> 
-            ///A <see cref="InvokeEventArgs"/> that contains the event data.
-            ///</param>
-            public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             
             /// <summary>
             ///Add or remove an invoke handler for <see cref="ProcessCreateSopLinesFunction"/> that is called before the original implementation.

@@ -7,13 +7,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
     {
         public partial class GetEstimatedReturnCountFunction : FunctionBase
         {
-            protected override Script WrappedScript
-            {
-                get
-                {
-                    return root.Dictionary.Forms[ "zCreateSOPTransactions" ].Functions[ "GetEstimatedReturnCount" ];
-                }
-            }
 
             /// <summary>
             /// Calls the form's GetEstimatedReturnCount function and returns the count it writes

@@ -8,12 +8,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		
 		public partial class ProcessUpdatePcTransactionsWithJeSequenceLineFunction : FunctionBase {
 			
-			protected override Script WrappedScript {
-				get {
-					return root.Dictionary.Forms["zCreateUPRTransactions"].Functions["Process_Update_PC_TransactionsWithJE_Sequence_Line"];
-				}
-			}
-			
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
 				InvokeEventHandler theDelegate = ((InvokeEventHandler)(handler));
 				theDelegate(this, new InvokeEventArgs(args, returnValue));

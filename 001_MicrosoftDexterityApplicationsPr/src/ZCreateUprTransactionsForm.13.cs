@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.PreEvent);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.DefaultEvent);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -270,7 +270,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.PreEvent);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -279,7 +279,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.DefaultEvent);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.PreEvent);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -423,7 +423,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.DefaultEvent);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -528,7 +528,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.PreEvent);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -537,7 +537,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.DefaultEvent);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -657,7 +657,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.PreEvent);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -666,7 +666,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.DefaultEvent);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -768,7 +768,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.PreEvent);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -777,7 +777,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.DefaultEvent);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);

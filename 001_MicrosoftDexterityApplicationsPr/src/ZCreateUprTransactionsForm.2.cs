@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // A new lookup runs on every read; caching the result in a field would keep a
                     // proxy that no longer follows the dictionary's form instance.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) ProcessButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) ProcessButton"]));
                 }
             }
             
@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) UndoAll"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) UndoAll"]));
                 }
             }
             
@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) PrintButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) PrintButton"]));
                 }
             }
             
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) ExpandAll"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) ExpandAll"]));
                 }
             }
             
@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) CollapseAll"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) CollapseAll"]));
                 }
             }
             
@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) UnselectAll"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) UnselectAll"]));
                 }
             }
             
@@ -79,7 +79,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) SelectAll"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) SelectAll"]));
                 }
             }
             
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) StatusError"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) StatusError"]));
                 }
             }
             
@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zCostAmtEntered"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zCostAmtEntered"]));
                 }
             }
             
@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zHoursEntered"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zHoursEntered"]));
                 }
             }
             
@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zAccountIndex"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zAccountIndex"]));
                 }
             }
             
@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zAccountNumberString"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zAccountNumberString"]));
                 }
             }
             
@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) AccountDescription"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) AccountDescription"]));
                 }
             }
             
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) SelectTransactionNoteIcon"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) SelectTransactionNoteIcon"]));
                 }
             }
             
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zNoteIndex"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zNoteIndex"]));
                 }
             }
             
@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) UnitDecimalPlaces"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) UnitDecimalPlaces"]));
                 }
             }
             
@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) ExcludeBranch"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) ExcludeBranch"]));
                 }
             }
             
@@ -212,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) RefreshTreeView"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) RefreshTreeView"]));
                 }
             }
             
@@ -221,7 +221,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) TransactionCountToolTip"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) TransactionCountToolTip"]));
                 }
             }
             
@@ -234,7 +234,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) TransactionCount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) TransactionCount"]));
                 }
             }
             
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) TransactionSource"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) TransactionSource"]));
                 }
             }
             
@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) HideInUse"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) HideInUse"]));
                 }
             }
             
@@ -269,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) ProcessBatchID_LookupButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) ProcessBatchID_LookupButton"]));
                 }
             }
             
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) ProcessBatch_ZoomButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) ProcessBatch_ZoomButton"]));
                 }
             }
             
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) ExcludeBranchState"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) ExcludeBranchState"]));
                 }
             }
             
@@ -304,7 +304,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) ExpandingAll"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) ExpandingAll"]));
                 }
             }
             
@@ -317,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) Process_UPR_Continue"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) Process_UPR_Continue"]));
                 }
             }
             
@@ -334,7 +334,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // The cast to CompositeField must succeed before the wrapper is built; if the
                     // dictionary field is not composite, the cast throws before the constructor
                     // runs.
-                    return new ZWinPreCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) WinPre"])));
+                    return new ZWinPreCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) WinPre"])));
                 }
             }
             
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) RestartForm"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) RestartForm"]));
                 }
             }
             
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) WebSource"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) WebSource"]));
                 }
             }
             
@@ -369,7 +369,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) PayGroupID_LookupButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) PayGroupID_LookupButton"]));
                 }
             }
             
@@ -378,7 +378,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) EmployeeID_LookupButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) EmployeeID_LookupButton"]));
                 }
             }
             
@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) PayCodeID_LookupButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) PayCodeID_LookupButton"]));
                 }
             }
             
@@ -396,7 +396,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) AccountNumber_LookupButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) AccountNumber_LookupButton"]));
                 }
             }
             
@@ -409,7 +409,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) TransactionType"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) TransactionType"]));
                 }
             }
             
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) TransactionNotePresentButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) TransactionNotePresentButton"]));
                 }
             }
             
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) TransactionNoteAbsentButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) TransactionNoteAbsentButton"]));
                 }
             }
             
@@ -444,7 +444,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zOriginatingCostAmt"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zOriginatingCostAmt"]));
                 }
             }
         }

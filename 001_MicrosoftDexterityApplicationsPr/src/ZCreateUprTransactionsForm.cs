@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                // Each field getter looks the field up by its dictionary name and casts it; a
                // renamed field or a changed data type shows up only at run time, as a lookup
                // failure or an invalid cast.
-               return (FieldWithEvents<decimal>) Fields["(L) CostAmt_Dummy"];
+               return (FieldWithEvents<decimal>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) CostAmt_Dummy"];
             }
          }
 
@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<decimal>) Fields["(L) UnitCost_Dummy"];
+               return (FieldWithEvents<decimal>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) UnitCost_Dummy"];
             }
          }
 
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<decimal>) Fields["(L) Qty_Dummy"];
+               return (FieldWithEvents<decimal>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) Qty_Dummy"];
             }
          }
 
@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<decimal>) Fields["(L) HoursPaid_Dummy"];
+               return (FieldWithEvents<decimal>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) HoursPaid_Dummy"];
             }
          }
 
@@ -268,7 +268,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (PushButton) Fields["(L) OpenTransactionInquiry"];
+               return (PushButton) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) OpenTransactionInquiry"];
             }
          }
 
@@ -280,7 +280,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<string>) Fields["(L) StatusInfo"];
+               return (FieldWithEvents<string>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) StatusInfo"];
             }
          }
 
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<string>) Fields["(L) ProcessBatchID"];
+               return (FieldWithEvents<string>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) ProcessBatchID"];
             }
          }
 
@@ -306,7 +306,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                // The Select fields are short values rather than bool, so they can hold more than
                // two states; the shown code does not say which values are used.
-               return (FieldWithEvents<short>) Fields["(L) PayGroupSelect"];
+               return (FieldWithEvents<short>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) PayGroupSelect"];
             }
          }
 
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<string>) Fields["(L) PayGroupID"];
+               return (FieldWithEvents<string>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) PayGroupID"];
             }
          }
 
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<short>) Fields["(L) EmployeeSelect"];
+               return (FieldWithEvents<short>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) EmployeeSelect"];
             }
          }
 
@@ -342,7 +342,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<string>) Fields["(L) EmployeeID"];
+               return (FieldWithEvents<string>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) EmployeeID"];
             }
          }
 
@@ -354,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<short>) Fields["(L) UserSelect"];
+               return (FieldWithEvents<short>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) UserSelect"];
             }
          }
 
@@ -366,7 +366,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<string>) Fields["(L) UserID"];
+               return (FieldWithEvents<string>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) UserID"];
             }
          }
 
@@ -380,7 +380,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                // Stored as short like the Select fields, separate from the DateBegin and DateEnd
                // values it sits beside.
-               return (FieldWithEvents<short>) Fields["(L) DateRange"];
+               return (FieldWithEvents<short>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) DateRange"];
             }
          }
 
@@ -392,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (PushButton) Fields["(L) UndoChanges"];
+               return (PushButton) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) UndoChanges"];
             }
          }
 
@@ -404,7 +404,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<string>) Fields["zProjectID"];
+               return (FieldWithEvents<string>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zProjectID"];
             }
          }
 
@@ -416,7 +416,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<bool>) Fields["(L) ExcludeFromPayroll"];
+               return (FieldWithEvents<bool>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) ExcludeFromPayroll"];
             }
          }
 
@@ -428,7 +428,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<string>) Fields["zTaskID"];
+               return (FieldWithEvents<string>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zTaskID"];
             }
          }
 
@@ -440,7 +440,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<string>) Fields["zEmployeeID"];
+               return (FieldWithEvents<string>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zEmployeeID"];
             }
          }
 
@@ -452,7 +452,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<System.DateTime>) Fields["(L) DateBegin"];
+               return (FieldWithEvents<System.DateTime>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) DateBegin"];
             }
          }
 
@@ -464,7 +464,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<System.DateTime>) Fields["(L) DateEnd"];
+               return (FieldWithEvents<System.DateTime>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) DateEnd"];
             }
          }
 
@@ -476,7 +476,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<string>) Fields["zPayRecord"];
+               return (FieldWithEvents<string>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zPayRecord"];
             }
          }
 
@@ -488,7 +488,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<System.DateTime>) Fields["zTransactionDate"];
+               return (FieldWithEvents<System.DateTime>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zTransactionDate"];
             }
          }
 
@@ -500,7 +500,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<int>) Fields["zTransactionNumber"];
+               return (FieldWithEvents<int>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zTransactionNumber"];
             }
          }
 
@@ -512,7 +512,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<decimal>) Fields["zHoursPaid"];
+               return (FieldWithEvents<decimal>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zHoursPaid"];
             }
          }
 
@@ -524,7 +524,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<decimal>) Fields["zQty"];
+               return (FieldWithEvents<decimal>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zQty"];
             }
          }
 
@@ -536,7 +536,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<decimal>) Fields["zUnitCost"];
+               return (FieldWithEvents<decimal>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zUnitCost"];
             }
          }
 
@@ -548,7 +548,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<decimal>) Fields["zCostAmt"];
+               return (FieldWithEvents<decimal>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zCostAmt"];
             }
          }
 
@@ -563,7 +563,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                // Unlike the other fields, this wraps the composite field in a new object on every
                // read, so two reads return different wrapper instances and reference comparison
                // between them fails.
-               return new AccountNumberCompositeWithEvents((CompositeField) Fields["zAccountNumber"]);
+               return new AccountNumberCompositeWithEvents((CompositeField) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zAccountNumber"]);
             }
          }
 
@@ -575,7 +575,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (FieldWithEvents<string>) Fields["zTransactionDescription"];
+               return (FieldWithEvents<string>) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["zTransactionDescription"];
             }
          }
 
@@ -587,7 +587,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             get
             {
-               return (PushButton) Fields["(L) CloseButton"];
+               return (PushButton) root.Dictionary.Forms["zCreateUPRTransactions"].Windows["CreateUPRTransactions"].Fields["(L) CloseButton"];
             }
          }
       }

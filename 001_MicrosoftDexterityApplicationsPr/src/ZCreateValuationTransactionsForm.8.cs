@@ -411,7 +411,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
 				// Looks up the script by its form and function names on each read. A renamed form
 				// or function fails here, at the point of invocation.
-				get { return this.root.Dictionary.Forms["zCreateValuationTransactions"].Functions["Process_Main_PostToGL"]; }
+				get { return root.Dictionary.Forms["zCreateValuationTransactions"].Functions["Process_Main_PostToGL"]; }
 
 			}
 
@@ -572,73 +572,73 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// only its own slot.
 				if (!ProcessSuccess.IsAnchored) {
 
-					ProcessSuccess.Value = args[14].Value;
+					ProcessSuccess.Value = (bool)args[14].Value;
 
 				}
 
 				if (!SelectedRecordsProcessed.IsAnchored) {
 
-					SelectedRecordsProcessed.Value = args[13].Value;
+					SelectedRecordsProcessed.Value = (int)args[13].Value;
 
 				}
 
 				if (!ReversingPostingToHistory.IsAnchored) {
 
-					ReversingPostingToHistory.Value = args[12].Value;
+					ReversingPostingToHistory.Value = (bool)args[12].Value;
 
 				}
 
 				if (!ReversingClosingYear.IsAnchored) {
 
-					ReversingClosingYear.Value = args[11].Value;
+					ReversingClosingYear.Value = (short)args[11].Value;
 
 				}
 
 				if (!ReversingPeriodId.IsAnchored) {
 
-					ReversingPeriodId.Value = args[10].Value;
+					ReversingPeriodId.Value = (short)args[10].Value;
 
 				}
 
 				if (!ReversingYear.IsAnchored) {
 
-					ReversingYear.Value = args[9].Value;
+					ReversingYear.Value = (short)args[9].Value;
 
 				}
 
 				if (!ReversingDate.IsAnchored) {
 
-					ReversingDate.Value = args[8].Value;
+					ReversingDate.Value = (DateTime)args[8].Value;
 
 				}
 
 				if (!PostingToHistory.IsAnchored) {
 
-					PostingToHistory.Value = args[7].Value;
+					PostingToHistory.Value = (bool)args[7].Value;
 
 				}
 
 				if (!ClosingYear.IsAnchored) {
 
-					ClosingYear.Value = args[6].Value;
+					ClosingYear.Value = (short)args[6].Value;
 
 				}
 
 				if (!PeriodId.IsAnchored) {
 
-					PeriodId.Value = args[5].Value;
+					PeriodId.Value = (short)args[5].Value;
 
 				}
 
 				if (!OpenYear.IsAnchored) {
 
-					OpenYear.Value = args[4].Value;
+					OpenYear.Value = (short)args[4].Value;
 
 				}
 
 				if (!PostingDate.IsAnchored) {
 
-					PostingDate.Value = args[3].Value;
+					PostingDate.Value = (DateTime)args[3].Value;
 
 				}
 
@@ -646,7 +646,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// the value it had before the call.
 				if (!result.IsAnchored) {
 
-					result.Value = args[0].Value;
+					result.Value = (bool)args[0].Value;
 
 				}
 
@@ -1083,7 +1083,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 
-				get { return this.root.Dictionary.Forms["zCreateValuationTransactions"].Functions["Process_Remove_GL_BatchActvity"]; }
+				get { return root.Dictionary.Forms["zCreateValuationTransactions"].Functions["Process_Remove_GL_BatchActvity"]; }
 
 			}
 
@@ -1203,13 +1203,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// and the script's value is dropped.
 				if (!ProcessSuccess.IsAnchored) {
 
-					ProcessSuccess.Value = args[2].Value;
+					ProcessSuccess.Value = (bool)args[2].Value;
 
 				}
 
 				if (!result.IsAnchored) {
 
-					result.Value = args[0].Value;
+					result.Value = (bool)args[0].Value;
 
 				}
 

@@ -286,7 +286,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 Argument[] args = new Argument[2];
                 args[0] = this.PrimitiveToArgument<string>(ProjectId);
                 args[1] = this.PrimitiveToArgument<string>(UserId);
-                this.WrappedScript.Invoke(args, InvokeOptions.Call);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public event InvokeEventHandler InvokeBeforeOriginal {
@@ -390,7 +390,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 Argument[] args = new Argument[2];
                 args[0] = this.PrimitiveToArgument<bool>(AllSelectedSuccessfully);
                 args[1] = this.PrimitiveToArgument<bool>(ProcessSuccess);
-                this.WrappedScript.Invoke(args, InvokeOptions.Call);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((ProcessSuccess.IsAnchored == false)) {
                     ProcessSuccess.Value = ((bool)(args[1].Value));
                 }
@@ -522,7 +522,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 args[3] = this.PrimitiveToArgument<bool>(TransactionSelected);
                 args[4] = this.PrimitiveToArgument<bool>(ProcessCbUpdateSuccess);
                 args[5] = this.PrimitiveToArgument<bool>(ProcessSuccess);
-                this.WrappedScript.Invoke(args, InvokeOptions.Call);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((ProcessSuccess.IsAnchored == false)) {
                     ProcessSuccess.Value = ((bool)(args[5].Value));
                 }

@@ -268,7 +268,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				arguments[ 2 ] = PrimitiveToArgument( ImportRow );
 				// A procedure has no return slot, so the arguments map one to one onto its
 				// parameters from index 0.
-				this.WrappedScript.Invoke( arguments, InvokeOptions.Empty );
+				this.WrappedScript.Invoke( arguments, InvokeOptions.None );
 			}
 
 		}
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// value 0 stays in it if the script never assigns its result.
 				Field< Int16 > result = (Field< Int16 >)( (Int16)( 0 ) );
 				arguments[0] = PrimitiveToArgument( result );
-				this.WrappedScript.Invoke( arguments, InvokeOptions.Empty );
+				this.WrappedScript.Invoke( arguments, InvokeOptions.None );
 				if ( !result.IsAnchored ) {
 					result.Value = (Int16)arguments[ 0 ].Value;
 				}
@@ -483,7 +483,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				arguments[3] = PrimitiveToArgument( ErrorsOnly );
 				arguments[4] = PrimitiveToArgument( ImportNumber );
 				arguments[5] = PrimitiveToArgument( ImportRow );
-				this.WrappedScript.Invoke( arguments, InvokeOptions.Empty );
+				this.WrappedScript.Invoke( arguments, InvokeOptions.None );
 				// An anchored result field already received the script's value. Otherwise it has
 				// to be copied back from slot 0, or the caller would only ever see the initial
 				// false.
@@ -577,7 +577,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				Field< Boolean > result = (Field< Boolean >)( false );
 				arguments[0] = PrimitiveToArgument( result );
 				arguments[1] = PrimitiveToArgument( WindowState );
-				this.WrappedScript.Invoke( arguments, InvokeOptions.Empty );
+				this.WrappedScript.Invoke( arguments, InvokeOptions.None );
 				if ( !result.IsAnchored ) {
 					result.Value = (Boolean)arguments[ 0 ].Value;
 				}
@@ -671,7 +671,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				arguments[0] = PrimitiveToArgument( result );
 				arguments[1] = PrimitiveToArgument( BatchId );
 				arguments[2] = PrimitiveToArgument( ImportNumber );
-				this.WrappedScript.Invoke( arguments, InvokeOptions.Empty );
+				this.WrappedScript.Invoke( arguments, InvokeOptions.None );
 				if ( !result.IsAnchored ) {
 					result.Value = (Boolean)arguments[ 0 ].Value;
 				}
@@ -768,7 +768,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				arguments[1] = PrimitiveToArgument( BatchId );
 				arguments[2] = PrimitiveToArgument( ImportNumber );
 				arguments[3] = PrimitiveToArgument( ImportRow );
-				this.WrappedScript.Invoke( arguments, InvokeOptions.Empty );
+				this.WrappedScript.Invoke( arguments, InvokeOptions.None );
 				if ( !result.IsAnchored ) {
 					result.Value = (Boolean)arguments[ 0 ].Value;
 				}

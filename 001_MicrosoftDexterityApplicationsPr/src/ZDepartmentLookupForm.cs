@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         /// This method is protected.
         /// </remarks>
         protected ZDepartmentLookupForm()
-            : base(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"]) {
+            : base(root.Dictionary.Forms["zDepartmentLookup"]) {
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // This removes the form proxy from the bridge's form collection for this
                 // dictionary. Fields and windows reached through the proxy should not be used
                 // after this point.
-                Dex.Dictionary.Forms.Remove(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["zDepartmentLookup"]);
                 Disposed_ = true;
                 // Clearing the static reference makes the next Instance access build a fresh proxy
                 // instead of returning the disposed one.
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             /// This method is protected.
             /// </remarks>
             protected internal DepartmentLookupWindow()
-                : base(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows["DepartmentLookup"]) {
+                : base(root.Dictionary.Forms["zDepartmentLookup"].Windows["DepartmentLookup"]) {
             }
 
             /// <summary>
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // The field is looked up by its dictionary name on every get, and the result
                     // is cast to the expected field type. A field renamed in the dictionary, or
                     // with a different type, fails here at runtime.
-                    return (Dex.SingleSelectList<short>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zSortBy"];
+                    return (Dex.SingleSelectList<short>)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zSortBy"];
                 }
             }
 
@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("zSelectButton")]
             public Dex.PushButton ZSelectButton {
                 get {
-                    return (Dex.PushButton)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zSelectButton"];
+                    return (Dex.PushButton)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zSelectButton"];
                 }
             }
 
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("zCancelButton")]
             public Dex.PushButton ZCancelButton {
                 get {
-                    return (Dex.PushButton)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zCancelButton"];
+                    return (Dex.PushButton)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zCancelButton"];
                 }
             }
 
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("(L) FieldForSortBy1")]
             public Dex.FieldWithEvents<string> LocalFieldForSortBy1 {
                 get {
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) FieldForSortBy1"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) FieldForSortBy1"];
                 }
             }
 
@@ -269,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("(L) FieldForSortBy2")]
             public Dex.FieldWithEvents<string> LocalFieldForSortBy2 {
                 get {
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) FieldForSortBy2"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) FieldForSortBy2"];
                 }
             }
 
@@ -279,7 +279,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("(L) FieldForSortBy3")]
             public Dex.FieldWithEvents<string> LocalFieldForSortBy3 {
                 get {
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) FieldForSortBy3"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) FieldForSortBy3"];
                 }
             }
 
@@ -289,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("(L) FieldForSortBy4")]
             public Dex.FieldWithEvents<string> LocalFieldForSortBy4 {
                 get {
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) FieldForSortBy4"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) FieldForSortBy4"];
                 }
             }
 
@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("(L) SingleLineItem1")]
             public Dex.FieldWithEvents<string> LocalSingleLineItem1 {
                 get {
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) SingleLineItem1"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) SingleLineItem1"];
                 }
             }
 
@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("(L) SingleLineItem2")]
             public Dex.FieldWithEvents<string> LocalSingleLineItem2 {
                 get {
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) SingleLineItem2"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) SingleLineItem2"];
                 }
             }
 
@@ -319,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("(L) SingleLineItem3")]
             public Dex.FieldWithEvents<string> LocalSingleLineItem3 {
                 get {
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) SingleLineItem3"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) SingleLineItem3"];
                 }
             }
 
@@ -329,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("(L) SingleLineItem4")]
             public Dex.FieldWithEvents<string> LocalSingleLineItem4 {
                 get {
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) SingleLineItem4"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) SingleLineItem4"];
                 }
             }
 
@@ -339,7 +339,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("(L) DoubleLineItem1")]
             public Dex.FieldWithEvents<string> LocalDoubleLineItem1 {
                 get {
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) DoubleLineItem1"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) DoubleLineItem1"];
                 }
             }
 
@@ -349,7 +349,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("(L) DoubleLineItem2")]
             public Dex.FieldWithEvents<string> LocalDoubleLineItem2 {
                 get {
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) DoubleLineItem2"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) DoubleLineItem2"];
                 }
             }
 
@@ -359,7 +359,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("(L) DoubleLineItem3")]
             public Dex.FieldWithEvents<string> LocalDoubleLineItem3 {
                 get {
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) DoubleLineItem3"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) DoubleLineItem3"];
                 }
             }
 
@@ -369,7 +369,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("(L) DoubleLineItem4")]
             public Dex.FieldWithEvents<string> LocalDoubleLineItem4 {
                 get {
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) DoubleLineItem4"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) DoubleLineItem4"];
                 }
             }
 
@@ -379,7 +379,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("(L) DoubleLineItem5")]
             public Dex.FieldWithEvents<string> LocalDoubleLineItem5 {
                 get {
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) DoubleLineItem5"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) DoubleLineItem5"];
                 }
             }
 
@@ -389,7 +389,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("(L) DoubleLineItem6")]
             public Dex.FieldWithEvents<string> LocalDoubleLineItem6 {
                 get {
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) DoubleLineItem6"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) DoubleLineItem6"];
                 }
             }
 
@@ -399,7 +399,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("(L) DoubleLineItem7")]
             public Dex.FieldWithEvents<string> LocalDoubleLineItem7 {
                 get {
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) DoubleLineItem7"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) DoubleLineItem7"];
                 }
             }
 
@@ -409,7 +409,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("(L) DoubleLineItem8")]
             public Dex.FieldWithEvents<string> LocalDoubleLineItem8 {
                 get {
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) DoubleLineItem8"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["(L) DoubleLineItem8"];
                 }
             }
 
@@ -419,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("zSortByField1")]
             public Dex.PushButton ZSortByField1 {
                 get {
-                    return (Dex.PushButton)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zSortByField1"];
+                    return (Dex.PushButton)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zSortByField1"];
                 }
             }
 
@@ -429,7 +429,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("zSortByField2")]
             public Dex.PushButton ZSortByField2 {
                 get {
-                    return (Dex.PushButton)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zSortByField2"];
+                    return (Dex.PushButton)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zSortByField2"];
                 }
             }
 
@@ -439,7 +439,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("zSortByField3")]
             public Dex.PushButton ZSortByField3 {
                 get {
-                    return (Dex.PushButton)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zSortByField3"];
+                    return (Dex.PushButton)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zSortByField3"];
                 }
             }
 
@@ -449,7 +449,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("zSortByField4")]
             public Dex.PushButton ZSortByField4 {
                 get {
-                    return (Dex.PushButton)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zSortByField4"];
+                    return (Dex.PushButton)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zSortByField4"];
                 }
             }
 
@@ -459,7 +459,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("zScrollingWindowButton")]
             public Dex.PushButton ZScrollingWindowButton {
                 get {
-                    return (Dex.PushButton)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zScrollingWindowButton"];
+                    return (Dex.PushButton)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zScrollingWindowButton"];
                 }
             }
 
@@ -469,7 +469,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("zRefreshButton")]
             public Dex.PushButton ZRefreshButton {
                 get {
-                    return (Dex.PushButton)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zRefreshButton"];
+                    return (Dex.PushButton)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zRefreshButton"];
                 }
             }
 
@@ -479,7 +479,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("zFindBySortLabel")]
             public Dex.FieldWithEvents<string> ZFindBySortLabel {
                 get {
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zFindBySortLabel"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zFindBySortLabel"];
                 }
             }
 
@@ -489,7 +489,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("zSearchField")]
             public Dex.FieldWithEvents<string> ZSearchField {
                 get {
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zSearchField"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].Fields))["zSearchField"];
                 }
             }
 
@@ -517,7 +517,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 get {
                     // The scrolling window is resolved by name on every use. Event adds and
                     // removes therefore reach whatever object the dictionary currently returns.
-                    return ((Dex.SystemDictionary.ScrollingWindows)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].ScrollingWindows))["DepartmentLookupScroll"];
+                    return ((Dex.ScrollingWindowCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].ScrollingWindows))["DepartmentLookupScroll"];
                 }
             }
 
@@ -651,7 +651,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 get {
                     // The field is resolved through form, window and scrolling window on every
                     // get. It holds the value of whichever row is current.
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.ScrollingWindows)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].ScrollingWindows))["DepartmentLookupScroll"].Fields))["zDepartmentID"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.ScrollingWindowCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].ScrollingWindows))["DepartmentLookupScroll"].Fields))["zDepartmentID"];
                 }
             }
 
@@ -661,7 +661,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Dex.OriginalName("zDepartmentDescription")]
             public Dex.FieldWithEvents<string> ZDepartmentDescription {
                 get {
-                    return (Dex.FieldWithEvents<string>)((Dex.SystemDictionary.Fields)(((Dex.SystemDictionary.ScrollingWindows)(((Dex.SystemDictionary.Windows)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Windows))["DepartmentLookup"].ScrollingWindows))["DepartmentLookupScroll"].Fields))["zDepartmentDescription"];
+                    return (Dex.FieldWithEvents<string>)((Dex.FieldCollection)(((Dex.ScrollingWindowCollection)(((Dex.WindowCollection)(root.Dictionary.Forms["zDepartmentLookup"].Windows))["DepartmentLookup"].ScrollingWindows))["DepartmentLookupScroll"].Fields))["zDepartmentDescription"];
                 }
             }
 
@@ -718,7 +718,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             protected override Dex.Script WrappedScript {
                 get {
                     // The script is looked up by form and procedure name each time it is needed.
-                    return ((Dex.SystemDictionary.Scripts)(((Dex.SystemDictionary.Forms)(Dex.Dictionary.Forms))["zDepartmentLookup"].Procedures))["Open"];
+                    return ((Dex.ScriptCollection)(root.Dictionary.Forms["zDepartmentLookup"].Procedures))["Open"];
                 }
             }
 

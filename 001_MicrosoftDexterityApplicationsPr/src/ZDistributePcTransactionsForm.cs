@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             /// here must match the dictionary exactly.
             /// </summary>
             protected internal DistributePcTransactionsWindow() : 
-                    base(root.Dictionary.Forms["zDistributePCTransactions"].Windows.Item("DistributePCTransactions")) {
+                    base(root.Dictionary.Forms["zDistributePCTransactions"].Windows["DistributePCTransactions"]) {
             }
             
             /// <summary>
@@ -157,8 +157,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 get {
                     // Each field accessor looks the field up again on every read instead of
                     // caching it, so it always reflects the current dictionary form.
-                    return ((PushButton)(root.Dictionary.Forms["zDistributePCTransactions"].Windows.Item(
-                            "DistributePCTransactions").Fields.Item("zNoteAbsentButton")));
+                    return ((PushButton)(root.Dictionary.Forms["zDistributePCTransactions"].Windows[
+                            "DistributePCTransactions"].Fields["zNoteAbsentButton"]));
                 }
             }
             
@@ -168,8 +168,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zNotePresentButton")]
             public PushButton ZNotePresentButton {
                 get {
-                    return ((PushButton)(root.Dictionary.Forms["zDistributePCTransactions"].Windows.Item(
-                            "DistributePCTransactions").Fields.Item("zNotePresentButton")));
+                    return ((PushButton)(root.Dictionary.Forms["zDistributePCTransactions"].Windows[
+                            "DistributePCTransactions"].Fields["zNotePresentButton"]));
                 }
             }
             
@@ -180,8 +180,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             public FieldWithEvents<short> ZSelectNoteIcon {
                 get {
                     // The field is typed as short, so its value must fit in a 16-bit integer.
-                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zDistributePCTransactions"].Windows.Item(
-                            "DistributePCTransactions").Fields.Item("zSelectNoteIcon")));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zDistributePCTransactions"].Windows[
+                            "DistributePCTransactions"].Fields["zSelectNoteIcon"]));
                 }
             }
             
@@ -193,8 +193,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 get {
                     // Typed as int, unlike the short note icon, so the cast must keep the field's
                     // 32-bit width.
-                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zDistributePCTransactions"].Windows.Item(
-                            "DistributePCTransactions").Fields.Item("zRestartForm")));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zDistributePCTransactions"].Windows[
+                            "DistributePCTransactions"].Fields["zRestartForm"]));
                 }
             }
             
@@ -204,8 +204,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zDistributionID")]
             public FieldWithEvents<string> ZDistributionId {
                 get {
-                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zDistributePCTransactions"].Windows.Item(
-                            "DistributePCTransactions").Fields.Item("zDistributionID")));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zDistributePCTransactions"].Windows[
+                            "DistributePCTransactions"].Fields["zDistributionID"]));
                 }
             }
             
@@ -215,8 +215,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zDistributionDescription")]
             public FieldWithEvents<string> ZDistributionDescription {
                 get {
-                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zDistributePCTransactions"].Windows.Item(
-                            "DistributePCTransactions").Fields.Item("zDistributionDescription")));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zDistributePCTransactions"].Windows[
+                            "DistributePCTransactions"].Fields["zDistributionDescription"]));
                 }
             }
             
@@ -227,8 +227,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             public SingleSelectList<short> ZCostCategoryDdl {
                 get {
                     // The list selection is exposed as a short index rather than as item text.
-                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zDistributePCTransactions"].Windows.Item(
-                            "DistributePCTransactions").Fields.Item("zCostCategoryDDL")));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zDistributePCTransactions"].Windows[
+                            "DistributePCTransactions"].Fields["zCostCategoryDDL"]));
                 }
             }
             
@@ -238,8 +238,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBillingDescriptionText")]
             public FieldWithEvents<string> ZBillingDescriptionText {
                 get {
-                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zDistributePCTransactions"].Windows.Item(
-                            "DistributePCTransactions").Fields.Item("zBillingDescriptionText")));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zDistributePCTransactions"].Windows[
+                            "DistributePCTransactions"].Fields["zBillingDescriptionText"]));
                 }
             }
             
@@ -251,8 +251,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 get {
                     // The dictionary name includes the "(L) " prefix and the space, so the lookup
                     // string must keep them unchanged.
-                    return ((PushButton)(root.Dictionary.Forms["zDistributePCTransactions"].Windows.Item(
-                            "DistributePCTransactions").Fields.Item("(L) ProcessButton")));
+                    return ((PushButton)(root.Dictionary.Forms["zDistributePCTransactions"].Windows[
+                            "DistributePCTransactions"].Fields["(L) ProcessButton"]));
                 }
             }
             
@@ -262,8 +262,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) CancelButton")]
             public PushButton LocalCancelButton {
                 get {
-                    return ((PushButton)(root.Dictionary.Forms["zDistributePCTransactions"].Windows.Item(
-                            "DistributePCTransactions").Fields.Item("(L) CancelButton")));
+                    return ((PushButton)(root.Dictionary.Forms["zDistributePCTransactions"].Windows[
+                            "DistributePCTransactions"].Fields["(L) CancelButton"]));
                 }
             }
             
@@ -275,8 +275,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 get {
                     // The bracketed index is part of the dictionary field name and has to stay in
                     // the lookup string.
-                    return ((PushButton)(root.Dictionary.Forms["zDistributePCTransactions"].Windows.Item(
-                            "DistributePCTransactions").Fields.Item("zLookupButton1[1]")));
+                    return ((PushButton)(root.Dictionary.Forms["zDistributePCTransactions"].Windows[
+                            "DistributePCTransactions"].Fields["zLookupButton1[1]"]));
                 }
             }
         }
@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 get {
                     // Resolved on every access, so the script is looked up by name each time it is
                     // invoked or hooked.
-                    return root.Dictionary.Forms["zDistributePCTransactions"].Procedures.Item("Open");
+                    return root.Dictionary.Forms["zDistributePCTransactions"].Procedures["Open"];
                 }
             }
             
@@ -474,7 +474,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return root.Dictionary.Forms["zDistributePCTransactions"].Functions.Item("ValidateDistributionID");
+                    return root.Dictionary.Forms["zDistributePCTransactions"].Functions["ValidateDistributionID"];
                 }
             }
             
@@ -686,7 +686,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 get {
                     // Resolved on every access, so the script is looked up by name each time it is
                     // invoked or hooked.
-                    return root.Dictionary.Forms["zDistributePCTransactions"].Functions.Item("ValidateTask");
+                    return root.Dictionary.Forms["zDistributePCTransactions"].Functions["ValidateTask"];
                 }
             }
             

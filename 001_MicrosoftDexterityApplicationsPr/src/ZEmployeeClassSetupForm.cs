@@ -1069,7 +1069,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 
 				args[0] = PrimitiveToArgument(EmployeeClass);
 
-				WrappedScript.Invoke(args, InvokeOptions.FireEvents);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 		}
 		
@@ -1224,7 +1224,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 
 				args[0] = PrimitiveToArgument(WindowState);
 
-				this.WrappedScript.Invoke(args, InvokeOptions.FireEvents);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 
 				if(!WindowState.IsAnchored)
 				{
@@ -1424,7 +1424,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				args[4] = PrimitiveToArgument(PayCode);
 				args[5] = PrimitiveToArgument(DateBegin);
 
-				this.WrappedScript.Invoke(args, InvokeOptions.FireEvents);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 
 				// An anchored field takes its value from the dictionary directly. The result is
 				// copied back from args[0] only when the field is not anchored, which a freshly
@@ -1578,7 +1578,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				args[0] = PrimitiveToArgument(_FunctionReturn);
 				args[1] = PrimitiveToArgument(WindowState);
 
-				this.WrappedScript.Invoke(args, InvokeOptions.FireEvents);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 
 				if(!_FunctionReturn.IsAnchored)
 				{
@@ -1736,7 +1736,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				args[1] = PrimitiveToArgument(AllTasks);
 				args[2] = PrimitiveToArgument(AllPayCodes);
 
-				this.WrappedScript.Invoke(args, InvokeOptions.FireEvents);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 
 				if(!RatesRecordExists.IsAnchored)
 				{

@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				// Removing the form from the dictionary's Forms collection by name comes before
 				// the flag and the singleton are reset. Any proxy still holding this instance
 				// keeps pointing at a removed form afterwards.
-				Dex.Dictionary.Forms.Remove(Dex.Dictionary.Forms["zEmployeeHoursInquiry"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["zEmployeeHoursInquiry"]);
 				this.Disposed_ = true;
 				// Clearing the singleton makes the next read of Instance build a new proxy, which
 				// looks the form up by name again. Callers that cached the old reference keep a
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		/// Initializes a new instance of the <see cref="ZEmployeeHoursInquiryForm"/> class.
 		/// </summary>
 		protected ZEmployeeHoursInquiryForm() : 
-				base(Dex.Dictionary.Forms["zEmployeeHoursInquiry"])
+				base(root.Dictionary.Forms["zEmployeeHoursInquiry"])
 		{
 		}
 
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				if ((instance == null))
 				{
 					// The proxy is created on first access. Its constructor resolves
-					// "zEmployeeHoursInquiry" from Dex.Dictionary.Forms, so that form must already
+					// "zEmployeeHoursInquiry" from root.Dictionary.Forms, so that form must already
 					// be present in the dictionary when Instance is first read.
 					instance = new ZEmployeeHoursInquiryForm();
 				}
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			/// <summary>
 			/// Setup the proxy object.
 			/// </summary>
-			protected internal EmployeeHoursInquiryWindow() : base (Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"])
+			protected internal EmployeeHoursInquiryWindow() : base (root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"])
 			{
 			}
 
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 					// If the dictionary field is not of the cast type, the call throws
 					// InvalidCastException, so the name and type here must match the form
 					// definition.
-					return ((Dex.PushButton)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zScrollingWindowButton"]));
+					return ((Dex.PushButton)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zScrollingWindowButton"]));
 				}
 			}
 			
@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.PushButton)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zRefresh"]));
+					return ((Dex.PushButton)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zRefresh"]));
 				}
 			}
 			
@@ -268,7 +268,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.PushButton)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zSortByField1"]));
+					return ((Dex.PushButton)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zSortByField1"]));
 				}
 			}
 			
@@ -280,7 +280,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.PushButton)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zSortByField4"]));
+					return ((Dex.PushButton)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zSortByField4"]));
 				}
 			}
 			
@@ -294,7 +294,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// The begin date is exposed as DateTime. Together with zDateEnd it forms the
 					// date range the inquiry uses.
-					return ((Dex.FieldWithEvents<System.DateTime>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zDateBegin"]));
+					return ((Dex.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zDateBegin"]));
 				}
 			}
 			
@@ -306,7 +306,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<System.DateTime>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zDateEnd"]));
+					return ((Dex.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zDateEnd"]));
 				}
 			}
 			
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zSearchField"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zSearchField"]));
 				}
 			}
 			
@@ -332,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// The sort selection is a single-select list typed as short, so its value is
 					// an item position rather than a field name.
-					return ((Dex.SingleSelectList<short>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zSortBy"]));
+					return ((Dex.SingleSelectList<short>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zSortBy"]));
 				}
 			}
 			
@@ -344,7 +344,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.PushButton)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zCloseButton"]));
+					return ((Dex.PushButton)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zCloseButton"]));
 				}
 			}
 			
@@ -358,7 +358,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// "(L)" marks a window-local field. It belongs to this window only and has no
 					// table column behind it.
-					return ((Dex.SingleSelectList<short>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) Zoom"]));
+					return ((Dex.SingleSelectList<short>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) Zoom"]));
 				}
 			}
 			
@@ -372,7 +372,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// The sort-by field names are plain strings, numbered 1 to 5 to match the
 					// zSortByField1 to zSortByField5 buttons.
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zFieldForSortBy1"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zFieldForSortBy1"]));
 				}
 			}
 			
@@ -384,7 +384,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zFieldForSortBy2"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zFieldForSortBy2"]));
 				}
 			}
 			
@@ -396,7 +396,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zFieldForSortBy3"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zFieldForSortBy3"]));
 				}
 			}
 			
@@ -408,7 +408,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zFieldForSortBy4"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zFieldForSortBy4"]));
 				}
 			}
 			
@@ -420,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zSingleLineItem1"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zSingleLineItem1"]));
 				}
 			}
 			
@@ -432,7 +432,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zSingleLineItem2"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zSingleLineItem2"]));
 				}
 			}
 			
@@ -444,7 +444,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zSingleLineItem3"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zSingleLineItem3"]));
 				}
 			}
 			
@@ -456,7 +456,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zSingleLineItem4"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zSingleLineItem4"]));
 				}
 			}
 			
@@ -468,7 +468,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zDoubleLineItem1"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zDoubleLineItem1"]));
 				}
 			}
 			
@@ -480,7 +480,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zDoubleLineItem2"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zDoubleLineItem2"]));
 				}
 			}
 			
@@ -492,7 +492,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zDoubleLineItem3"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zDoubleLineItem3"]));
 				}
 			}
 			
@@ -504,7 +504,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zDoubleLineItem4"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zDoubleLineItem4"]));
 				}
 			}
 			
@@ -516,7 +516,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zDoubleLineItem5"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zDoubleLineItem5"]));
 				}
 			}
 			
@@ -528,7 +528,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zDoubleLineItem6"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zDoubleLineItem6"]));
 				}
 			}
 			
@@ -540,7 +540,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zDoubleLineItem7"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zDoubleLineItem7"]));
 				}
 			}
 			
@@ -552,7 +552,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zDoubleLineItem8"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zDoubleLineItem8"]));
 				}
 			}
 			
@@ -564,7 +564,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.PushButton)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zSortByField2"]));
+					return ((Dex.PushButton)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zSortByField2"]));
 				}
 			}
 			
@@ -576,7 +576,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.PushButton)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zSortByField3"]));
+					return ((Dex.PushButton)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zSortByField3"]));
 				}
 			}
 			
@@ -588,7 +588,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zFindBySortLabel"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zFindBySortLabel"]));
 				}
 			}
 			
@@ -600,7 +600,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.PushButton)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zSortByField5"]));
+					return ((Dex.PushButton)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zSortByField5"]));
 				}
 			}
 			
@@ -612,7 +612,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zFieldForSortBy5"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["(L) zFieldForSortBy5"]));
 				}
 			}
 			
@@ -624,7 +624,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.PushButton)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zPrintButtonToolBar"]));
+					return ((Dex.PushButton)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zPrintButtonToolBar"]));
 				}
 			}
 			
@@ -636,7 +636,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.PushButton)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zRefreshButton"]));
+					return ((Dex.PushButton)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zRefreshButton"]));
 				}
 			}
 			
@@ -648,7 +648,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.PushButton)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zDevExpPrintToolBar"]));
+					return ((Dex.PushButton)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].Fields["zDevExpPrintToolBar"]));
 				}
 			}
 		}
@@ -677,7 +677,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 					// The scrolling window is looked up by form, window and scroll name on every
 					// access instead of being stored. Each event and field member therefore sees
 					// whatever object the dictionary holds at call time.
-					return Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"];
+					return root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"];
 				}
 			}
 
@@ -899,7 +899,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// The hour and quantity columns are typed decimal, so values read here keep
 					// their fractional hours without floating-point rounding.
-					return ((Dex.FieldWithEvents<decimal>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zHoursPaid"]));
+					return ((Dex.FieldWithEvents<decimal>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zHoursPaid"]));
 				}
 			}
 			
@@ -911,7 +911,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<decimal>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zQtyBilled"]));
+					return ((Dex.FieldWithEvents<decimal>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zQtyBilled"]));
 				}
 			}
 			
@@ -923,7 +923,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<decimal>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zBillingWorkQty"]));
+					return ((Dex.FieldWithEvents<decimal>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zBillingWorkQty"]));
 				}
 			}
 			
@@ -937,7 +937,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// Identifier columns such as department, vendor, employee and user come back
 					// as strings exactly as stored in the line.
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zDepartmentID"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zDepartmentID"]));
 				}
 			}
 			
@@ -949,7 +949,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zEmployeeName"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zEmployeeName"]));
 				}
 			}
 			
@@ -961,7 +961,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zVendorID"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zVendorID"]));
 				}
 			}
 			
@@ -973,7 +973,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zEmployeeClass"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zEmployeeClass"]));
 				}
 			}
 			
@@ -985,7 +985,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zEmployeeID"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zEmployeeID"]));
 				}
 			}
 			
@@ -997,7 +997,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zUserID"]));
+					return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zUserID"]));
 				}
 			}
 			
@@ -1009,7 +1009,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((Dex.FieldWithEvents<decimal>)(Dex.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zHoursEntered"]));
+					return ((Dex.FieldWithEvents<decimal>)(root.Dictionary.Forms["zEmployeeHoursInquiry"].Windows["EmployeeHoursInquiry"].ScrollingWindows["HoursScroll"].Fields["zHoursEntered"]));
 				}
 			}
 		}

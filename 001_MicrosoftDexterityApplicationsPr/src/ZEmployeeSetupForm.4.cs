@@ -173,21 +173,21 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalName("zDeleteRowButton")]
 			public PushButton ZDeleteRowButton {
 				get {
-					return ((PushButton)(((Field)(((Window)(((DictionaryForm)(root.Dictionary.Forms["zEmployeeSetup"])).Windows["EmployeeRoles"])).Fields["zDeleteRowButton"]))));
+					return ((PushButton)(((FieldBase)(((Window)(((DictionaryForm)(root.Dictionary.Forms["zEmployeeSetup"])).Windows["EmployeeRoles"])).Fields["zDeleteRowButton"]))));
 				}
 			}
 
 			[OriginalName("zCloseButton")]
 			public PushButton ZCloseButton {
 				get {
-					return ((PushButton)(((Field)(((Window)(((DictionaryForm)(root.Dictionary.Forms["zEmployeeSetup"])).Windows["EmployeeRoles"])).Fields["zCloseButton"]))));
+					return ((PushButton)(((FieldBase)(((Window)(((DictionaryForm)(root.Dictionary.Forms["zEmployeeSetup"])).Windows["EmployeeRoles"])).Fields["zCloseButton"]))));
 				}
 			}
 
 			[OriginalName("zLookupButton[1]")]
 			public PushButton ZLookupButton1 {
 				get {
-					return ((PushButton)(((Field)(((Window)(((DictionaryForm)(root.Dictionary.Forms["zEmployeeSetup"])).Windows["EmployeeRoles"])).Fields["zLookupButton[1]"]))));
+					return ((PushButton)(((FieldBase)(((Window)(((DictionaryForm)(root.Dictionary.Forms["zEmployeeSetup"])).Windows["EmployeeRoles"])).Fields["zLookupButton[1]"]))));
 				}
 			}
 
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalName("zSortBy")]
 			public SingleSelectList<short> ZSortBy {
 				get {
-					return ((SingleSelectList<short>)(((Field)(((Window)(((DictionaryForm)(root.Dictionary.Forms["zEmployeeSetup"])).Windows["EmployeeRoles"])).Fields["zSortBy"]))));
+					return ((SingleSelectList<short>)(((FieldBase)(((Window)(((DictionaryForm)(root.Dictionary.Forms["zEmployeeSetup"])).Windows["EmployeeRoles"])).Fields["zSortBy"]))));
 				}
 			}
 
@@ -208,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalName("zRoleIDLookupReturn")]
 			public ZRoleIdLookupReturnCompositeWithEvents ZRoleIdLookupReturn {
 				get {
-					return new ZRoleIdLookupReturnCompositeWithEvents(((CompositeField)(((Field)(((Window)(((DictionaryForm)(root.Dictionary.Forms["zEmployeeSetup"])).Windows["EmployeeRoles"])).Fields["zRoleIDLookupReturn"])))));
+					return new ZRoleIdLookupReturnCompositeWithEvents(((CompositeField)(((FieldBase)(((Window)(((DictionaryForm)(root.Dictionary.Forms["zEmployeeSetup"])).Windows["EmployeeRoles"])).Fields["zRoleIDLookupReturn"])))));
 				}
 			}
 
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalName("zUserNumber")]
 			public FieldWithEvents<int> ZUserNumber {
 				get {
-					return ((FieldWithEvents<int>)(((Field)(((Window)(((DictionaryForm)(root.Dictionary.Forms["zEmployeeSetup"])).Windows["EmployeeRoles"])).Fields["zUserNumber"]))));
+					return ((FieldWithEvents<int>)(((FieldBase)(((Window)(((DictionaryForm)(root.Dictionary.Forms["zEmployeeSetup"])).Windows["EmployeeRoles"])).Fields["zUserNumber"]))));
 				}
 			}
 
@@ -230,14 +230,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalName("zWinPre")]
 			public ZWinPreCompositeWithEvents ZWinPre {
 				get {
-					return new ZWinPreCompositeWithEvents(((CompositeField)(((Field)(((Window)(((DictionaryForm)(root.Dictionary.Forms["zEmployeeSetup"])).Windows["EmployeeRoles"])).Fields["zWinPre"])))));
+					return new ZWinPreCompositeWithEvents(((CompositeField)(((FieldBase)(((Window)(((DictionaryForm)(root.Dictionary.Forms["zEmployeeSetup"])).Windows["EmployeeRoles"])).Fields["zWinPre"])))));
 				}
 			}
 
 			[OriginalName("(L) UpdateSecurityPB")]
 			public PushButton LocalUpdateSecurityPb {
 				get {
-					return ((PushButton)(((Field)(((Window)(((DictionaryForm)(root.Dictionary.Forms["zEmployeeSetup"])).Windows["EmployeeRoles"])).Fields["(L) UpdateSecurityPB"]))));
+					return ((PushButton)(((FieldBase)(((Window)(((DictionaryForm)(root.Dictionary.Forms["zEmployeeSetup"])).Windows["EmployeeRoles"])).Fields["(L) UpdateSecurityPB"]))));
 				}
 			}
 
@@ -248,7 +248,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalName("(L) UpdatingSecurityStatus")]
 			public FieldWithEvents<string> LocalUpdatingSecurityStatus {
 				get {
-					return ((FieldWithEvents<string>)(((Field)(((Window)(((DictionaryForm)(root.Dictionary.Forms["zEmployeeSetup"])).Windows["EmployeeRoles"])).Fields["(L) UpdatingSecurityStatus"]))));
+					return ((FieldWithEvents<string>)(((FieldBase)(((Window)(((DictionaryForm)(root.Dictionary.Forms["zEmployeeSetup"])).Windows["EmployeeRoles"])).Fields["(L) UpdatingSecurityStatus"]))));
 				}
 			}
 		}

@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // The three string keys must match the dictionary names exactly, including
                     // spaces, brackets and the "(L) " prefix; a mismatch is only caught when the
                     // getter runs, not at compile time.
-                    return ((SingleSelectList<Int16>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zSortBy"]));
+                    return ((SingleSelectList<Int16>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zSortBy"]));
                 }
             }
             
@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zNoteAbsentButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zNoteAbsentButton"]));
                 }
             }
             
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zNotePresentButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zNotePresentButton"]));
                 }
             }
             
@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) ScreenPrompt"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) ScreenPrompt"]));
                 }
             }
             
@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<Int16>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zSelectNoteIcon"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zSelectNoteIcon"]));
                 }
             }
             
@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<Boolean>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zFocusOnEmptyKey"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zFocusOnEmptyKey"]));
                 }
             }
             
@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<Int16>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zDisplayExistingRecord"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zDisplayExistingRecord"]));
                 }
             }
             
@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<Int16>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zSaveRecord"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zSaveRecord"]));
                 }
             }
             
@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<Int16>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zHandleChanges"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zHandleChanges"]));
                 }
             }
             
@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<Int16>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zWindowState"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zWindowState"]));
                 }
             }
             
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) EmployeeName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) EmployeeName"]));
                 }
             }
             
@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["Lookup Button 3"]));
+                    return ((PushButton)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["Lookup Button 3"]));
                 }
             }
             
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["Lookup Button 4"]));
+                    return ((PushButton)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["Lookup Button 4"]));
                 }
             }
             
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zLookupButton1[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zLookupButton1[1]"]));
                 }
             }
             
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["Lookup Button 5"]));
+                    return ((PushButton)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["Lookup Button 5"]));
                 }
             }
             
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zDescription"]));
                 }
             }
             
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zPayGroupDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zPayGroupDescription"]));
                 }
             }
             
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zVendorName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zVendorName"]));
                 }
             }
             
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) UserIDZoomPB"]));
+                    return ((PushButton)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) UserIDZoomPB"]));
                 }
             }
             
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) DynEmployeeMasterZoomPB"]));
+                    return ((PushButton)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) DynEmployeeMasterZoomPB"]));
                 }
             }
             
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) VenodorMasterZoomPB"]));
+                    return ((PushButton)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) VenodorMasterZoomPB"]));
                 }
             }
             
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<Boolean>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) PayGroupHasPayables"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) PayGroupHasPayables"]));
                 }
             }
             
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<Boolean>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) PayGroupHasPayroll"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) PayGroupHasPayroll"]));
                 }
             }
             
@@ -254,7 +254,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<Int32>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zRestartForm"]));
+                    return ((FieldWithEvents<Int32>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zRestartForm"]));
                 }
             }
             
@@ -263,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<Int32>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zImpersonation"]));
+                    return ((FieldWithEvents<Int32>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zImpersonation"]));
                 }
             }
             
@@ -272,7 +272,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zDefaultExpensePayCode"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zDefaultExpensePayCode"]));
                 }
             }
             
@@ -285,7 +285,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<Int16>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zDefaultExpSubCostCat"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zDefaultExpSubCostCat"]));
                 }
             }
             
@@ -294,7 +294,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<Int16>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zDefaultTimeSubCostCat"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zDefaultTimeSubCostCat"]));
                 }
             }
             
@@ -307,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<Int16>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zPayrollProcessOptionRG"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zPayrollProcessOptionRG"]));
                 }
             }
             
@@ -316,7 +316,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) UpdateDefaultTimePayCode"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) UpdateDefaultTimePayCode"]));
                 }
             }
             
@@ -325,7 +325,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) PayrollProcessOption"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) PayrollProcessOption"]));
                 }
             }
             
@@ -334,7 +334,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) ExpenseProcessOption"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) ExpenseProcessOption"]));
                 }
             }
             
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<Int16>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zExpenseProcessOptionRG"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zExpenseProcessOptionRG"]));
                 }
             }
             
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zDepartmentDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zDepartmentDescription"]));
                 }
             }
             
@@ -365,7 +365,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) InactiveMessage"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) InactiveMessage"]));
                 }
             }
             
@@ -374,7 +374,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<Boolean>)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) ModuleRegistered_EnterpriseSuite"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["(L) ModuleRegistered_EnterpriseSuite"]));
                 }
             }
             
@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zLookupButton[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zLookupButton[1]"]));
                 }
             }
             
@@ -396,7 +396,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zLookupButton[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zEmployeeSetup"].Windows["EmployeeSetup"].Fields["zLookupButton[2]"]));
                 }
             }
         }

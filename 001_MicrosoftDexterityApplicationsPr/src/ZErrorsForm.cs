@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Dex=Microsoft.Dexterity.Applications;
-using DexEnums=Microsoft.Dexterity.Applications.DexterityEnums;
 using Microsoft.Dexterity.Bridge;
 using Dynamics=Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Applications.ProjectCostDictionary;

@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             Argument[] args = new Argument[1];
             // Starts at 0, so the caller gets 0 if the script leaves the slot unset.
             Field<decimal> result = (decimal) 0;
-            args[0] = root.PrimitiveToArgument<decimal>(result);
+            args[0] = PrimitiveToArgument<decimal>(result);
             WrappedScript.Invoke(args, InvokeOptions.None);
             // Copied from slot 0 only when the field is not anchored to a host field.
             if(!result.IsAnchored)

@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			get {
 				// Looked up by script name on each access. The name must match the host dictionary
 				// function exactly, or no script is found.
-				return ((DictionaryScript)(this.root.Dictionary.Functions["zGetPostingAccountIndex"]));
+				return ((DictionaryScript)(root.Dictionary.Functions["zGetPostingAccountIndex"]));
 			}
 		}
 		

@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			get {
 				// Looked up by script name on each access. The name must match the host dictionary
 				// function exactly.
-				return ((DictionaryScript)(this.root.Dictionary.Functions["zGetReportingPeriod"]));
+				return ((DictionaryScript)(root.Dictionary.Functions["zGetReportingPeriod"]));
 			}
 		}
 		

@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			get {
 				// Looked up by script name on each access. The name must match the host dictionary
 				// function exactly.
-				return ((DictionaryScript)(this.root.Dictionary.Functions["zGetSourceDocument"]));
+				return ((DictionaryScript)(root.Dictionary.Functions["zGetSourceDocument"]));
 			}
 		}
 		

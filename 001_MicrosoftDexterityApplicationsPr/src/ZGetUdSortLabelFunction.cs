@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			get {
 				// The dictionary name is spelled zGetUDSortLabel, which differs in case from the
 				// class name. Keep this spelling for the lookup.
-				return ((DictionaryScript)(this.root.Dictionary.Functions["zGetUDSortLabel"]));
+				return ((DictionaryScript)(root.Dictionary.Functions["zGetUDSortLabel"]));
 			}
 		}
 		

@@ -50,11 +50,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = Application.Dictionary.Tables["zImportColumnHeader"];
+                        this.wrappedTable = root.Dictionary.Tables["zImportColumnHeader"];
                     }
                     else
                     {
-                        this.wrappedTable = Application.Dictionary.Forms[this.formName].Tables["zImportColumnHeader"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["zImportColumnHeader"];
                     }
                 }
                 return this.wrappedTable;

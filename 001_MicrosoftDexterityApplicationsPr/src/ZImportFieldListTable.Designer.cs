@@ -50,11 +50,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = Application.Dictionary.Tables["zImportFieldList"];
+                        this.wrappedTable = root.Dictionary.Tables["zImportFieldList"];
                     }
                     else
                     {
-                        this.wrappedTable = Application.Dictionary.Forms[this.formName].Tables["zImportFieldList"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["zImportFieldList"];
                     }
                 }
                 return this.wrappedTable;

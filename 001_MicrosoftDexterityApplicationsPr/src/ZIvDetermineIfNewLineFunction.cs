@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			get {
 				// The dictionary name is spelled zIVDetermineIfNewLine, which differs in case from
 				// the class name. Keep this spelling for the lookup.
-				return ((DictionaryScript)(this.root.Dictionary.Functions["zIVDetermineIfNewLine"]));
+				return ((DictionaryScript)(root.Dictionary.Functions["zIVDetermineIfNewLine"]));
 			}
 		}
 		

@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			get {
 				// The dictionary name is spelled zIVLocatePCTransactions, which differs in case
 				// from the class name. Keep this spelling for the lookup.
-				return ((DictionaryScript)(this.root.Dictionary.Functions["zIVLocatePCTransactions"]));
+				return ((DictionaryScript)(root.Dictionary.Functions["zIVLocatePCTransactions"]));
 			}
 		}
 		

@@ -50,11 +50,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = Application.Dictionary.Tables["zLaborRateExplorerNodes"];
+                        this.wrappedTable = root.Dictionary.Tables["zLaborRateExplorerNodes"];
                     }
                     else
                     {
-                        this.wrappedTable = Application.Dictionary.Forms[this.formName].Tables["zLaborRateExplorerNodes"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["zLaborRateExplorerNodes"];
                     }
                 }
                 return this.wrappedTable;

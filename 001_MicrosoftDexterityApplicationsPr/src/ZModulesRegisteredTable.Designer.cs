@@ -50,11 +50,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = Application.Dictionary.Tables["zModulesRegistered"];
+                        this.wrappedTable = root.Dictionary.Tables["zModulesRegistered"];
                     }
                     else
                     {
-                        this.wrappedTable = Application.Dictionary.Forms[this.formName].Tables["zModulesRegistered"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["zModulesRegistered"];
                     }
                 }
                 return this.wrappedTable;

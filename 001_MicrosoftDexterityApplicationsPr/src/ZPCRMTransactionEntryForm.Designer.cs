@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["(L) CostTotal"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["(L) CostTotal"]));
                 }
             }
             
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["(L) SalesTotal"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["(L) SalesTotal"]));
                 }
             }
             
@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["(L) zDebitTotal"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["(L) zDebitTotal"]));
                 }
             }
 
@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["(L) zCreditTotal"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["(L) zCreditTotal"]));
                 }
             }
             
@@ -79,7 +79,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zProjectID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["zProjectID"]));
                 }
             }
             
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zTaskID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["zTaskID"]));
                 }
             }
             
@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zCostCategoryString"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["zCostCategoryString"]));
                 }
             }
             
@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(this.Fields["(L) CostCategoryDDLtemp"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["(L) CostCategoryDDLtemp"]));
                 }
             }
             
@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(this.Fields["zSubCostCategoryDDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["zSubCostCategoryDDL"]));
                 }
             }
             
@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(this.Fields["zCostCategoryDDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["zCostCategoryDDL"]));
                 }
             }
             
@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["(L) zTransactionAmount"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["(L) zTransactionAmount"]));
                 }
             }
             
@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zDepartmentID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["zDepartmentID"]));
                 }
             }
             
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zTransactionDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["zTransactionDescription"]));
                 }
             }
             
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((CompositeField)(this.Fields["zSalesAccountNumber"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["zSalesAccountNumber"])));
                 }
             }
             
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((CompositeField)(this.Fields["zAccountNumber"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["zAccountNumber"])));
                 }
             }
             
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zAccountDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["zAccountDescription"]));
                 }
             }
             
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.DateTime>)(this.Fields["zUserDefinedDate"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["zUserDefinedDate"]));
                 }
             }
 
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.DateTime>)(this.Fields["zUserDefinedDate2"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["zUserDefinedDate2"]));
                 }
             }
             
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["zUserDefinedCurrency"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["zUserDefinedCurrency"]));
                 }
             }
             
@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["zUserDefinedCurrency2"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["zUserDefinedCurrency2"]));
                 }
             }
             
@@ -223,7 +223,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zUserDefinedString"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zPCRMTransactionEntry"].Fields["zUserDefinedString"]));
                 }
             }
         }
@@ -238,7 +238,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.Fields["(L) zDistType"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zDummyWindow"].Fields["(L) zDistType"]));
                 }
             }
             
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.Fields["(L) zScrollWindowHasFocus"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zDummyWindow"].Fields["(L) zScrollWindowHasFocus"]));
                 }
             }
             
@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.Fields["(L) zOpenedFromDistWindow"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zDummyWindow"].Fields["(L) zOpenedFromDistWindow"]));
                 }
             }
             
@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zSalesDocumentNumber"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zDummyWindow"].Fields["zSalesDocumentNumber"]));
                 }
             }
             
@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(this.Fields["zSalesDocumentTypeDDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zDummyWindow"].Fields["zSalesDocumentTypeDDL"]));
                 }
             }
             
@@ -283,7 +283,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zSalesAccountIndex"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zDummyWindow"].Fields["zSalesAccountIndex"]));
                 }
             }
             
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zSalesLineNumber"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zDummyWindow"].Fields["zSalesLineNumber"]));
                 }
             }
             
@@ -301,7 +301,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zAccountIndex"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zDummyWindow"].Fields["zAccountIndex"]));
                 }
             }
             
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["(L) OrigCostAmount"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zDummyWindow"].Fields["(L) OrigCostAmount"]));
                 }
             }
             
@@ -319,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["(L) CostAmount"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zDummyWindow"].Fields["(L) CostAmount"]));
                 }
             }
             
@@ -328,7 +328,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.DateTime>)(this.Fields["zSalesPostingDate"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zDummyWindow"].Fields["zSalesPostingDate"]));
                 }
             }
 
@@ -337,7 +337,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["(L) TradeDiscountAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zDummyWindow"].Fields["(L) TradeDiscountAmt"]));
                 }
             }
             
@@ -346,7 +346,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["(L) OriginatingTradeDiscountAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zDummyWindow"].Fields["(L) OriginatingTradeDiscountAmt"]));
                 }
             }
             
@@ -355,7 +355,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zSalesSourceDoc"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionEntry"].Windows["zDummyWindow"].Fields["zSalesSourceDoc"]));
                 }
             }
         }

@@ -551,7 +551,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				// The argument array is passed to the wrapped script, which can overwrite slot 0.
 				// That is why the return value is read from arguments[0] afterwards and not from
 				// the field passed in.
-				this.WrappedScript.Invoke(arguments, Dx.InvokeOptions.Script);
+				this.WrappedScript.Invoke(arguments, Dx.InvokeOptions.None);
 			
 				// Copy the script's result back only when the caller's field is not anchored to a
 				// dictionary field. An anchored field is written by the script itself, so

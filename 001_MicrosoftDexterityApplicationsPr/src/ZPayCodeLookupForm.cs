@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			if (!Disposed_) {
 				// Unregisters this form from the dictionary's form collection. The flag is set
 				// afterwards so a second Dispose does nothing and never removes the form twice.
-				Dictionary.Forms.Remove(Dictionary.Forms["zPayCodeLookup"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["zPayCodeLookup"]);
 				Disposed_ = true;
 				// Clearing the cached singleton makes the next Instance access build a new proxy
 				// against a freshly looked-up "zPayCodeLookup" form, not return this disposed one.
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		/// Protected so callers go through Instance. The form is looked up by its dictionary name
 		/// when the proxy is built, so the name must match the dictionary exactly.
 		/// </summary>
-		protected ZPayCodeLookupForm() : base(Dictionary.Forms["zPayCodeLookup"]) {}
+		protected ZPayCodeLookupForm() : base(root.Dictionary.Forms["zPayCodeLookup"]) {}
 
 		internal static ZPayCodeLookupForm Instance {
 			get {
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		[OriginalName("PayCodeLookup")]
 		public class PayCodeLookupWindow : WindowProxy {
 
-			protected internal PayCodeLookupWindow() : base(Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"]) {
+			protected internal PayCodeLookupWindow() : base(root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"]) {
 			} 
 
 			LookupScrollScrollingWindow _LookupScroll;
@@ -107,97 +107,97 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// Field proxies are not cached. Each read resolves form, window and field by name
 				// and casts, so a renamed field or a type that differs from the dictionary fails
 				// here at access time.
-				get { return (SingleSelectList<short>) Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zSortBy"]; }
+				get { return (SingleSelectList<short>) root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zSortBy"]; }
 			}
 
 			[OriginalName("zSelectButton")]
 			public PushButton ZSelectButton {
-				get { return (PushButton) Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zSelectButton"]; }
+				get { return (PushButton) root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zSelectButton"]; }
 			}
 
 			[OriginalName("zCancelButton")]
 			public PushButton ZCancelButton {
-				get { return (PushButton) Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zCancelButton"]; }
+				get { return (PushButton) root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zCancelButton"]; }
 			}
 
 			[OriginalName("(L) zFieldForSortBy1")]
 			public FieldWithEvents<string> LocalZFieldForSortBy1 {
-				get { return (FieldWithEvents<string>) Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["(L) zFieldForSortBy1"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["(L) zFieldForSortBy1"]; }
 			}
 
 			[OriginalName("(L) zFieldForSortBy2")]
 			public FieldWithEvents<string> LocalZFieldForSortBy2 {
-				get { return (FieldWithEvents<string>) Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["(L) zFieldForSortBy2"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["(L) zFieldForSortBy2"]; }
 			}
 
 			[OriginalName("(L) zFieldForSortBy3")]
 			public FieldWithEvents<string> LocalZFieldForSortBy3 {
-				get { return (FieldWithEvents<string>) Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["(L) zFieldForSortBy3"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["(L) zFieldForSortBy3"]; }
 			}
 
 			[OriginalName("(L) zFieldForSortBy4")]
 			public FieldWithEvents<string> LocalZFieldForSortBy4 {
-				get { return (FieldWithEvents<string>) Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["(L) zFieldForSortBy4"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["(L) zFieldForSortBy4"]; }
 			}
 
 			[OriginalName("zSortByField1")]
 			public PushButton ZSortByField1 {
-				get { return (PushButton) Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zSortByField1"]; }
+				get { return (PushButton) root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zSortByField1"]; }
 			}
 
 			[OriginalName("zSortByField2")]
 			public PushButton ZSortByField2 {
-				get { return (PushButton) Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zSortByField2"]; }
+				get { return (PushButton) root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zSortByField2"]; }
 			}
 
 			[OriginalName("zSortByField3")]
 			public PushButton ZSortByField3 {
-				get { return (PushButton) Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zSortByField3"]; }
+				get { return (PushButton) root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zSortByField3"]; }
 			}
 
 			[OriginalName("zSortByField4")]
 			public PushButton ZSortByField4 {
-				get { return (PushButton) Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zSortByField4"]; }
+				get { return (PushButton) root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zSortByField4"]; }
 			}
 
 			[OriginalName("zScrollingWindowButton")]
 			public PushButton ZScrollingWindowButton {
-				get { return (PushButton) Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zScrollingWindowButton"]; }
+				get { return (PushButton) root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zScrollingWindowButton"]; }
 			}
 
 			[OriginalName("zRefreshButton")]
 			public PushButton ZRefreshButton {
-				get { return (PushButton) Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zRefreshButton"]; }
+				get { return (PushButton) root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zRefreshButton"]; }
 			}
 
 			[OriginalName("zFindBySortLabel")]
 			public FieldWithEvents<string> ZFindBySortLabel {
-				get { return (FieldWithEvents<string>) Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zFindBySortLabel"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zFindBySortLabel"]; }
 			}
 
 			[OriginalName("zSearchField")]
 			public FieldWithEvents<string> ZSearchField {
-				get { return (FieldWithEvents<string>) Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zSearchField"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zSearchField"]; }
 			}
 
 			[OriginalName("zPayCodeLookupReturn")]
 			public ZPayCodeLookupReturnCompositeWithEvents ZPayCodeLookupReturn {
-				get { return new ZPayCodeLookupReturnCompositeWithEvents((CompositeField) Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zPayCodeLookupReturn"]); }
+				get { return new ZPayCodeLookupReturnCompositeWithEvents((CompositeField) root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zPayCodeLookupReturn"]); }
 			}
 
 			[OriginalName("(L) ReturnTypeDDL")]
 			public SingleSelectList<short> LocalReturnTypeDdl {
-				get { return (SingleSelectList<short>) Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["(L) ReturnTypeDDL"]; }
+				get { return (SingleSelectList<short>) root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["(L) ReturnTypeDDL"]; }
 			}
 
 			[OriginalName("zPayCodeTypeDDL")]
 			public SingleSelectList<short> ZPayCodeTypeDdl {
-				get { return (SingleSelectList<short>) Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zPayCodeTypeDDL"]; }
+				get { return (SingleSelectList<short>) root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zPayCodeTypeDDL"]; }
 			}
 
 			[OriginalName("zWinPre")]
 			public ZWinPreCompositeWithEvents ZWinPre {
-				get { return new ZWinPreCompositeWithEvents((CompositeField) Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zWinPre"]); }
+				get { return new ZWinPreCompositeWithEvents((CompositeField) root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].Fields["zWinPre"]); }
 			}
 
 
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		public class LookupScrollScrollingWindow {
 
 			Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
-				get { return Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].ScrollingWindows["Lookup_Scroll"]; }
+				get { return root.Dictionary.Forms["zPayCodeLookup"].Windows["PayCodeLookup"].ScrollingWindows["Lookup_Scroll"]; }
 			}
 
 			protected internal LookupScrollScrollingWindow() {} 

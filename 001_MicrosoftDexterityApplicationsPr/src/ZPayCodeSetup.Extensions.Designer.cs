@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics.Globals;
 
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 {

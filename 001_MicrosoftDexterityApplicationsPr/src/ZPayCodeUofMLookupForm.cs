@@ -4,11 +4,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 {
 	using System;
 	using Microsoft.Dexterity.Bridge;
-	using Dex = Microsoft.Dexterity.Applications.Dynamics.Dex;
-	using DexFunction = Microsoft.Dexterity.Applications.Dynamics.DexFunction;
-	using DexProcedure = Microsoft.Dexterity.Applications.Dynamics.DexProcedure;
-	using DexyIntegerAttribute = Microsoft.Dexterity.Applications.Dynamics.DexyIntegerAttribute;
-	using DexyNumberAttribute = Microsoft.Dexterity.Applications.Dynamics.DexyNumberAttribute;
 
 	[OriginalName("zPayCodeUofMLookup")]
 	public class ZPayCodeUofMLookupForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable

@@ -109,336 +109,336 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zReportOption")]
             public FieldWithEvents<string> ZReportOption {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["zReportOption"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zReportOption"]));
                 }
             }
             
             [OriginalNameAttribute("zBegProjectID")]
             public FieldWithEvents<string> ZBegProjectId {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["zBegProjectID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zBegProjectID"]));
                 }
             }
             
             [OriginalNameAttribute("zSaveButton")]
             public PushButton ZSaveButton {
                 get {
-                    return ((PushButton)(this.Fields["zSaveButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zSaveButton"]));
                 }
             }
             
             [OriginalNameAttribute("zNewButton")]
             public PushButton ZNewButton {
                 get {
-                    return ((PushButton)(this.Fields["zNewButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zNewButton"]));
                 }
             }
             
             [OriginalNameAttribute("zCancelButton")]
             public PushButton ZCancelButton {
                 get {
-                    return ((PushButton)(this.Fields["zCancelButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zCancelButton"]));
                 }
             }
             
             [OriginalNameAttribute("zClearButton")]
             public PushButton ZClearButton {
                 get {
-                    return ((PushButton)(this.Fields["zClearButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zClearButton"]));
                 }
             }
             
             [OriginalNameAttribute("zDeleteButton")]
             public PushButton ZDeleteButton {
                 get {
-                    return ((PushButton)(this.Fields["zDeleteButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zDeleteButton"]));
                 }
             }
             
             [OriginalNameAttribute("zFirstOfFileButton")]
             public PushButton ZFirstOfFileButton {
                 get {
-                    return ((PushButton)(this.Fields["zFirstOfFileButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zFirstOfFileButton"]));
                 }
             }
             
             [OriginalNameAttribute("zPreviousButton")]
             public PushButton ZPreviousButton {
                 get {
-                    return ((PushButton)(this.Fields["zPreviousButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zPreviousButton"]));
                 }
             }
             
             [OriginalNameAttribute("zNextButton")]
             public PushButton ZNextButton {
                 get {
-                    return ((PushButton)(this.Fields["zNextButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zNextButton"]));
                 }
             }
             
             [OriginalNameAttribute("zLastOfFileButton")]
             public PushButton ZLastOfFileButton {
                 get {
-                    return ((PushButton)(this.Fields["zLastOfFileButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zLastOfFileButton"]));
                 }
             }
             
             [OriginalNameAttribute("zSortBy")]
             public SingleSelectList<short> ZSortBy {
                 get {
-                    return ((SingleSelectList<short>)(this.Fields["zSortBy"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zSortBy"]));
                 }
             }
             
             [OriginalNameAttribute("zNoteAbsentButton")]
             public PushButton ZNoteAbsentButton {
                 get {
-                    return ((PushButton)(this.Fields["zNoteAbsentButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zNoteAbsentButton"]));
                 }
             }
             
             [OriginalNameAttribute("zNotePresentButton")]
             public PushButton ZNotePresentButton {
                 get {
-                    return ((PushButton)(this.Fields["zNotePresentButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zNotePresentButton"]));
                 }
             }
             
             [OriginalNameAttribute("(L) ScreenPrompt")]
             public FieldWithEvents<string> LocalScreenPrompt {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) ScreenPrompt"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["(L) ScreenPrompt"]));
                 }
             }
             
             [OriginalNameAttribute("zSelectNoteIcon")]
             public FieldWithEvents<short> ZSelectNoteIcon {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["zSelectNoteIcon"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zSelectNoteIcon"]));
                 }
             }
             
             [OriginalNameAttribute("zFocusOnEmptyKey")]
             public FieldWithEvents<bool> ZFocusOnEmptyKey {
                 get {
-                    return ((FieldWithEvents<bool>)(this.Fields["zFocusOnEmptyKey"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zFocusOnEmptyKey"]));
                 }
             }
             
             [OriginalNameAttribute("zDisplayExistingRecord")]
             public FieldWithEvents<short> ZDisplayExistingRecord {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["zDisplayExistingRecord"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zDisplayExistingRecord"]));
                 }
             }
             
             [OriginalNameAttribute("zSaveRecord")]
             public FieldWithEvents<short> ZSaveRecord {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["zSaveRecord"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zSaveRecord"]));
                 }
             }
             
             [OriginalNameAttribute("zHandleChanges")]
             public FieldWithEvents<short> ZHandleChanges {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["zHandleChanges"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zHandleChanges"]));
                 }
             }
             
             [OriginalNameAttribute("zWindowState")]
             public FieldWithEvents<short> ZWindowState {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["zWindowState"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zWindowState"]));
                 }
             }
             
             [OriginalNameAttribute("zLookupButton1[1]")]
             public PushButton ZLookupButton11 {
                 get {
-                    return ((PushButton)(this.Fields["zLookupButton1[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zLookupButton1[1]"]));
                 }
             }
             
             [OriginalNameAttribute("zReportName")]
             public FieldWithEvents<string> ZReportName {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["zReportName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zReportName"]));
                 }
             }
             
             [OriginalNameAttribute("zPrintButton")]
             public PushButton ZPrintButton {
                 get {
-                    return ((PushButton)(this.Fields["zPrintButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zPrintButton"]));
                 }
             }
             
             [OriginalNameAttribute("(L) ReportType")]
             public FieldWithEvents<short> LocalReportType {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["(L) ReportType"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["(L) ReportType"]));
                 }
             }
             
             [OriginalNameAttribute("zReportNumber")]
             public FieldWithEvents<short> ZReportNumber {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["zReportNumber"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zReportNumber"]));
                 }
             }
             
             [OriginalNameAttribute("zSortReportByDDL")]
             public SingleSelectList<short> ZSortReportByDdl {
                 get {
-                    return ((SingleSelectList<short>)(this.Fields["zSortReportByDDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zSortReportByDDL"]));
                 }
             }
             
             [OriginalNameAttribute("(L) SortByRange2From")]
             public FieldWithEvents<string> LocalSortByRange2From {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) SortByRange2From"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["(L) SortByRange2From"]));
                 }
             }
             
             [OriginalNameAttribute("(L) SortByRange2To")]
             public FieldWithEvents<string> LocalSortByRange2To {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) SortByRange2To"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["(L) SortByRange2To"]));
                 }
             }
             
             [OriginalNameAttribute("(L) SortByRangeFrom")]
             public FieldWithEvents<string> LocalSortByRangeFrom {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) SortByRangeFrom"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["(L) SortByRangeFrom"]));
                 }
             }
             
             [OriginalNameAttribute("(L) SortByRangeTo")]
             public FieldWithEvents<string> LocalSortByRangeTo {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) SortByRangeTo"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["(L) SortByRangeTo"]));
                 }
             }
             
             [OriginalNameAttribute("(L) SortByKeySeg1Desc")]
             public FieldWithEvents<string> LocalSortByKeySeg1Desc {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) SortByKeySeg1Desc"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["(L) SortByKeySeg1Desc"]));
                 }
             }
             
             [OriginalNameAttribute("(L) SortByKeySeg2Desc")]
             public FieldWithEvents<string> LocalSortByKeySeg2Desc {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) SortByKeySeg2Desc"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["(L) SortByKeySeg2Desc"]));
                 }
             }
             
             [OriginalNameAttribute("Lookup Button 1")]
             public PushButton LookupButton1 {
                 get {
-                    return ((PushButton)(this.Fields["Lookup Button 1"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["Lookup Button 1"]));
                 }
             }
             
             [OriginalNameAttribute("Lookup Button 2")]
             public PushButton LookupButton2 {
                 get {
-                    return ((PushButton)(this.Fields["Lookup Button 2"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["Lookup Button 2"]));
                 }
             }
             
             [OriginalNameAttribute("Lookup Button 3")]
             public PushButton LookupButton3 {
                 get {
-                    return ((PushButton)(this.Fields["Lookup Button 3"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["Lookup Button 3"]));
                 }
             }
             
             [OriginalNameAttribute("Lookup Button 4")]
             public PushButton LookupButton4 {
                 get {
-                    return ((PushButton)(this.Fields["Lookup Button 4"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["Lookup Button 4"]));
                 }
             }
             
             [OriginalNameAttribute("(L) SetSortOptionLabels")]
             public FieldWithEvents<string> LocalSetSortOptionLabels {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) SetSortOptionLabels"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["(L) SetSortOptionLabels"]));
                 }
             }
             
             [OriginalNameAttribute("(L) RangeDesc1")]
             public FieldWithEvents<string> LocalRangeDesc1 {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) RangeDesc1"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["(L) RangeDesc1"]));
                 }
             }
             
             [OriginalNameAttribute("(L) RangeDesc2")]
             public FieldWithEvents<string> LocalRangeDesc2 {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) RangeDesc2"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["(L) RangeDesc2"]));
                 }
             }
             
             [OriginalNameAttribute("(L) RangeDesc3")]
             public FieldWithEvents<string> LocalRangeDesc3 {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) RangeDesc3"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["(L) RangeDesc3"]));
                 }
             }
             
             [OriginalNameAttribute("(L) RangeDesc4")]
             public FieldWithEvents<string> LocalRangeDesc4 {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) RangeDesc4"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["(L) RangeDesc4"]));
                 }
             }
             
             [OriginalNameAttribute("(L) RangeDesc5")]
             public FieldWithEvents<string> LocalRangeDesc5 {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) RangeDesc5"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["(L) RangeDesc5"]));
                 }
             }
             
             [OriginalNameAttribute("(L) RangeDesc6")]
             public FieldWithEvents<string> LocalRangeDesc6 {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) RangeDesc6"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["(L) RangeDesc6"]));
                 }
             }
             
             [OriginalNameAttribute("(L) RangeDesc7")]
             public FieldWithEvents<string> LocalRangeDesc7 {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) RangeDesc7"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["(L) RangeDesc7"]));
                 }
             }
             
             [OriginalNameAttribute("(L) RangeDesc8")]
             public FieldWithEvents<string> LocalRangeDesc8 {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) RangeDesc8"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["(L) RangeDesc8"]));
                 }
             }
             
             [OriginalNameAttribute("(L) RangeDesc9")]
             public FieldWithEvents<string> LocalRangeDesc9 {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) RangeDesc9"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["(L) RangeDesc9"]));
                 }
             }
             
             [OriginalNameAttribute("zRestartForm")]
             public FieldWithEvents<int> ZRestartForm {
                 get {
-                    return ((FieldWithEvents<int>)(this.Fields["zRestartForm"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zPCRreport"].Windows["zPCRreport"].Fields["zRestartForm"]));
                 }
             }
         }

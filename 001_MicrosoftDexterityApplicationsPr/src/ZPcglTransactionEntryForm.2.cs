@@ -1,4 +1,3 @@
-using Microsoft.Dexterity.Applications.ProjectCostDictionary.TypedLookupSelectionClasses;
 using System;
 using Microsoft.Dexterity.Bridge;
 

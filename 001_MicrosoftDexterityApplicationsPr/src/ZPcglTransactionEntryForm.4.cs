@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		// Provides access to the controls on CostsAndRevenues_LineScroll plus add and remove event handlers for
 		// its events.
 		[OriginalName("CostsAndRevenues_LineScroll")]
-		public class CostsAndRevenuesLineScrollScrollingWindow {
+		public partial class CostsAndRevenuesLineScrollScrollingWindow {
 			private ScrollingWindow scroll {
 				// The form, window and scrolling window are looked up by their dictionary names on
 				// every access, not cached. A misspelled or renamed name only fails at run time,

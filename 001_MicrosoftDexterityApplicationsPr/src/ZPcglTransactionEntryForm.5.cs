@@ -13,7 +13,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         /// CostsAndRevenues_LineScroll (ScrollingWindow) window proxy.
         /// </summary>
         [OriginalName("CostsAndRevenues_LineScroll")]
-        public class CostsAndRevenuesLineScrollScrollingWindow {
+        public partial class CostsAndRevenuesLineScrollScrollingWindow {
             /// <summary>
             /// Each property below resolves its field by name through the form, window and
             /// scrolling window chain on every access, so no field object is cached; a renamed

@@ -9,7 +9,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
 			/// <summary>
 			/// Every property here re-resolves its field by name on each get, walking
-			/// Dictionary.Forms, then Windows, then Fields, so no field object is cached in this
+			/// root.Dictionary.Forms, then Windows, then Fields, so no field object is cached in this
 			/// class. The lookup strings must match the dictionary names exactly, including
 			/// bracketed array indexes and the "(L) " prefix; a mismatch only surfaces when the
 			/// property is read, not at compile time.

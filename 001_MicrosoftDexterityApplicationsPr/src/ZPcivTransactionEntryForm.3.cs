@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 {
 	using Microsoft.Dexterity.Bridge;
 	
-	using Microsoft.Dexterity.Bridge.WinformsIntegration;
 	using System;
 	using System.ComponentModel;
 	using System.Collections.Generic;

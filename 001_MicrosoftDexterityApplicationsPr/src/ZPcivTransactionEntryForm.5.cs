@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             /// </summary>
             protected override Dex.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["zPCIVTransactionEntry"].Functions["RollDown"];
+                    return root.Dictionary.Forms["zPCIVTransactionEntry"].Functions["RollDown"];
                 }
             }
             
@@ -288,7 +288,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             /// </summary>
             protected override Dex.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["zPCIVTransactionEntry"].Functions["SetDefaultFields"];
+                    return root.Dictionary.Forms["zPCIVTransactionEntry"].Functions["SetDefaultFields"];
                 }
             }
             
@@ -398,7 +398,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             protected override Dex.Script WrappedScript {
                 get {
                     // The form and function names must match the dictionary exactly.
-                    return this.root.Dictionary.Forms["zPCIVTransactionEntry"].Functions["SetInitialTransaction"];
+                    return root.Dictionary.Forms["zPCIVTransactionEntry"].Functions["SetInitialTransaction"];
                 }
             }
             
@@ -506,7 +506,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             protected override Dex.Script WrappedScript {
                 get {
                     // The form and function names must match the dictionary exactly.
-                    return this.root.Dictionary.Forms["zPCIVTransactionEntry"].Functions["SetUserDefinedFields"];
+                    return root.Dictionary.Forms["zPCIVTransactionEntry"].Functions["SetUserDefinedFields"];
                 }
             }
             
@@ -614,7 +614,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             protected override Dex.Script WrappedScript {
                 get {
                     // The form and function names must match the dictionary exactly.
-                    return this.root.Dictionary.Forms["zPCIVTransactionEntry"].Functions["SetWindowFields"];
+                    return root.Dictionary.Forms["zPCIVTransactionEntry"].Functions["SetWindowFields"];
                 }
             }
             
@@ -721,7 +721,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             protected override Dex.Script WrappedScript {
                 get {
                     // The form and function names must match the dictionary exactly.
-                    return this.root.Dictionary.Forms["zPCIVTransactionEntry"].Functions["SetWindowState"];
+                    return root.Dictionary.Forms["zPCIVTransactionEntry"].Functions["SetWindowState"];
                 }
             }
             
@@ -844,7 +844,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             /// </summary>
             protected override Dex.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["zPCIVTransactionEntry"].Functions["UnassignedIVLines"];
+                    return root.Dictionary.Forms["zPCIVTransactionEntry"].Functions["UnassignedIVLines"];
                 }
             }
             

@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 args[1] = this.PrimitiveToArgument(DocumentType);
                 args[2] = this.PrimitiveToArgument(DocumentNumber);
                 args[3] = this.PrimitiveToArgument(CurrentLineNumber);
-                global::Microsoft.Dexterity.Bridge.Argument _ReturnValue = WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((((global::Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(_FunctionReturn)).IsAnchored == false))
                 {
                     ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<System.Boolean>)(_FunctionReturn)).Value = ((global::System.Boolean)(args[0].Value));
@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 global::Microsoft.Dexterity.Bridge.Field<System.Boolean> _FunctionReturn = ((global::Microsoft.Dexterity.Bridge.Field<System.Boolean>)(false));
                 args[0] = this.PrimitiveToArgument(((global::Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(_FunctionReturn)));
                 args[1] = this.PrimitiveToArgument(((global::Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int32>)(AccountIndex)));
-                global::Microsoft.Dexterity.Bridge.Argument _ReturnValue = WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((((global::Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int32>)(AccountIndex)).IsAnchored == false))
                 {
                     ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<System.Int32>)(AccountIndex)).Value = ((global::System.Int32)(args[1].Value));

@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["zPCPMTransactionEntry"].Procedures["InitializeProjectCost"];
+                    return root.Dictionary.Forms["zPCPMTransactionEntry"].Procedures["InitializeProjectCost"];
                 }
             }
             [CLSCompliant(false)]
@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["zPCPMTransactionEntry"].Procedures["ModifyDistributions"];
+                    return root.Dictionary.Forms["zPCPMTransactionEntry"].Procedures["ModifyDistributions"];
                 }
             }
             [CLSCompliant(false)]
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -215,7 +215,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -248,7 +248,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["zPCPMTransactionEntry"].Procedures["OpenWindow"];
+                    return root.Dictionary.Forms["zPCPMTransactionEntry"].Procedures["OpenWindow"];
                 }
             }
             [CLSCompliant(false)]
@@ -283,7 +283,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -324,7 +324,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["zPCPMTransactionEntry"].Procedures["RemovePurchaseDistributions"];
+                    return root.Dictionary.Forms["zPCPMTransactionEntry"].Procedures["RemovePurchaseDistributions"];
                 }
             }
             [CLSCompliant(false)]
@@ -359,7 +359,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -367,7 +367,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -409,7 +409,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["zPCPMTransactionEntry"].Procedures["ResetBalanceAmounts"];
+                    return root.Dictionary.Forms["zPCPMTransactionEntry"].Procedures["ResetBalanceAmounts"];
                 }
             }
             [CLSCompliant(false)]
@@ -444,7 +444,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -452,7 +452,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -485,7 +485,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["zPCPMTransactionEntry"].Procedures["SetDefaultFields"];
+                    return root.Dictionary.Forms["zPCPMTransactionEntry"].Procedures["SetDefaultFields"];
                 }
             }
             [CLSCompliant(false)]
@@ -520,7 +520,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -528,7 +528,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -561,7 +561,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["zPCPMTransactionEntry"].Procedures["SetInitialTransaction"];
+                    return root.Dictionary.Forms["zPCPMTransactionEntry"].Procedures["SetInitialTransaction"];
                 }
             }
             [CLSCompliant(false)]
@@ -596,7 +596,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -604,7 +604,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -637,7 +637,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["zPCPMTransactionEntry"].Procedures["SetMCAmount"];
+                    return root.Dictionary.Forms["zPCPMTransactionEntry"].Procedures["SetMCAmount"];
                 }
             }
             [CLSCompliant(false)]
@@ -672,7 +672,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -680,7 +680,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);

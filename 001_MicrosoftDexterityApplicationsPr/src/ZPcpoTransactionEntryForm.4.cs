@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The cast throws InvalidCastException if the dictionary field is not a
                     // decimal field.
-                    return ((FieldWithEvents<decimal>)(((FieldBase)(this.Fields["zUserDefinedCurrency"]))));
+                    return ((FieldWithEvents<decimal>)(((FieldBase)(root.Dictionary.Forms["zPCPOTransactionEntry"].Windows["Options"].Fields["zUserDefinedCurrency"]))));
                 }
             }
             
@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(((FieldBase)(this.Fields["zUserDefinedCurrency2"]))));
+                    return ((FieldWithEvents<decimal>)(((FieldBase)(root.Dictionary.Forms["zPCPOTransactionEntry"].Windows["Options"].Fields["zUserDefinedCurrency2"]))));
                 }
             }
             
@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.DateTime>)(((FieldBase)(this.Fields["zUserDefinedDate"]))));
+                    return ((FieldWithEvents<System.DateTime>)(((FieldBase)(root.Dictionary.Forms["zPCPOTransactionEntry"].Windows["Options"].Fields["zUserDefinedDate"]))));
                 }
             }
             
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.DateTime>)(((FieldBase)(this.Fields["zUserDefinedDate2"]))));
+                    return ((FieldWithEvents<System.DateTime>)(((FieldBase)(root.Dictionary.Forms["zPCPOTransactionEntry"].Windows["Options"].Fields["zUserDefinedDate2"]))));
                 }
             }
             
@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(((FieldBase)(this.Fields["zUserDefinedString"]))));
+                    return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["zPCPOTransactionEntry"].Windows["Options"].Fields["zUserDefinedString"]))));
                 }
             }
             
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(((FieldBase)(this.Fields["zUserDefinedString2"]))));
+                    return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["zPCPOTransactionEntry"].Windows["Options"].Fields["zUserDefinedString2"]))));
                 }
             }
             
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // This field is exposed as a PushButton rather than a typed value field, so it
                     // has no value to read or set here.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((FieldBase)(this.Fields["zCloseButton"]))));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((FieldBase)(root.Dictionary.Forms["zPCPOTransactionEntry"].Windows["Options"].Fields["zCloseButton"]))));
                 }
             }
             
@@ -188,7 +188,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 // it names.
                 get
                 {
-                    return ((FieldWithEvents<string>)(((FieldBase)(this.Fields["zUDTransactionLabelDate"]))));
+                    return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["zPCPOTransactionEntry"].Windows["Options"].Fields["zUDTransactionLabelDate"]))));
                 }
             }
             
@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(((FieldBase)(this.Fields["zUDTransactionLabelDate2"]))));
+                    return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["zPCPOTransactionEntry"].Windows["Options"].Fields["zUDTransactionLabelDate2"]))));
                 }
             }
             
@@ -212,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(((FieldBase)(this.Fields["zUDTransactionLabelCurrency"]))));
+                    return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["zPCPOTransactionEntry"].Windows["Options"].Fields["zUDTransactionLabelCurrency"]))));
                 }
             }
             
@@ -224,7 +224,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(((FieldBase)(this.Fields["zUDTransactionLabelCurrency2"]))));
+                    return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["zPCPOTransactionEntry"].Windows["Options"].Fields["zUDTransactionLabelCurrency2"]))));
                 }
             }
             
@@ -236,7 +236,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(((FieldBase)(this.Fields["zUDTransactionLabelString"]))));
+                    return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["zPCPOTransactionEntry"].Windows["Options"].Fields["zUDTransactionLabelString"]))));
                 }
             }
             
@@ -248,7 +248,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(((FieldBase)(this.Fields["zUDTransactionLabelString2"]))));
+                    return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["zPCPOTransactionEntry"].Windows["Options"].Fields["zUDTransactionLabelString2"]))));
                 }
             }
         }

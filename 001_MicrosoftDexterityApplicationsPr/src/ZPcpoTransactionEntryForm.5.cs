@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				add
 				{
-					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.Pre);
+					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove
 				{
@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				add
 				{
-					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.Post);
+					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove
 				{
@@ -293,7 +293,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				add
 				{
-					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.Pre);
+					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove
 				{
@@ -304,7 +304,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				add
 				{
-					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.Post);
+					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove
 				{
@@ -412,7 +412,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				add
 				{
-					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.Pre);
+					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove
 				{
@@ -423,7 +423,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				add
 				{
-					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.Post);
+					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove
 				{
@@ -600,7 +600,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				add
 				{
-					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.Pre);
+					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove
 				{
@@ -611,7 +611,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				add
 				{
-					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.Post);
+					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove
 				{
@@ -731,7 +731,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				add
 				{
-					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.Pre);
+					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove
 				{
@@ -742,7 +742,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				add
 				{
-					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.Post);
+					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove
 				{
@@ -849,7 +849,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				add
 				{
-					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.Pre);
+					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove
 				{
@@ -860,7 +860,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				add
 				{
-					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.Post);
+					AddEventHandler(value,Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove
 				{

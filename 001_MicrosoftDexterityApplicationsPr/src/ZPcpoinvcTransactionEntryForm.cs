@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zLookupButton[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zLookupButton[2]"]));
                 }
             }
             
@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zLookupButton[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zLookupButton[1]"]));
                 }
             }
             
@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zProjectID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zProjectID"]));
                 }
             }
             
@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zTaskID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zTaskID"]));
                 }
             }
             
@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(this.Fields["(L) CostCategoryDDLtemp"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["(L) CostCategoryDDLtemp"]));
                 }
             }
             
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(this.Fields["zCostCategoryDDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zCostCategoryDDL"]));
                 }
             }
             
@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(this.Fields["zSubCostCategoryDDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zSubCostCategoryDDL"]));
                 }
             }
             
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["zQty"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zQty"]));
                 }
             }
             
@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["zUnitPrice"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zUnitPrice"]));
                 }
             }
             
@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["(L) OriginatingUnitPrice"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["(L) OriginatingUnitPrice"]));
                 }
             }
             
@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // A new composite wrapper is created on each access around the same underlying
                     // field.
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((CompositeField)(this.Fields["zAccountNumber"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zAccountNumber"])));
                 }
             }
             
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["zUnitCost"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zUnitCost"]));
                 }
             }
             
@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zItemID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zItemID"]));
                 }
             }
             
@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zDepartmentID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zDepartmentID"]));
                 }
             }
             
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zBillingDescriptionText"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zBillingDescriptionText"]));
                 }
             }
             
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zTransactionDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zTransactionDescription"]));
                 }
             }
             
@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.DateTime>)(this.Fields["zUserDefinedDate"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zUserDefinedDate"]));
                 }
             }
             
@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.DateTime>)(this.Fields["zUserDefinedDate2"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zUserDefinedDate2"]));
                 }
             }
             
@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["zUserDefinedCurrency"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zUserDefinedCurrency"]));
                 }
             }
             
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["zUserDefinedCurrency2"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zUserDefinedCurrency2"]));
                 }
             }
             
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zUserDefinedString"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zUserDefinedString"]));
                 }
             }
             
@@ -228,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zUserDefinedString2"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zUserDefinedString2"]));
                 }
             }
             
@@ -237,7 +237,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zCloseButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zCloseButton"]));
                 }
             }
             
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zSaveButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zSaveButton"]));
                 }
             }
             
@@ -255,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zClearButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zClearButton"]));
                 }
             }
             
@@ -264,7 +264,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zCancelButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zCancelButton"]));
                 }
             }
             
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zDeleteButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zDeleteButton"]));
                 }
             }
             
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zNoteAbsentButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zNoteAbsentButton"]));
                 }
             }
             
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zNotePresentButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zNotePresentButton"]));
                 }
             }
             
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) ScreenPrompt"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["(L) ScreenPrompt"]));
                 }
             }
             
@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.Fields["zSelectNoteIcon"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zSelectNoteIcon"]));
                 }
             }
             
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.Fields["zFocusOnEmptyKey"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zFocusOnEmptyKey"]));
                 }
             }
             
@@ -327,7 +327,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.Fields["zDisplayExistingRecord"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zDisplayExistingRecord"]));
                 }
             }
             
@@ -336,7 +336,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.Fields["zSaveRecord"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zSaveRecord"]));
                 }
             }
             
@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.Fields["zHandleChanges"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zHandleChanges"]));
                 }
             }
             
@@ -354,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.Fields["zWindowState"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zWindowState"]));
                 }
             }
             
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zRestartForm"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zRestartForm"]));
                 }
             }
             
@@ -372,7 +372,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zTransactionNumber"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zTransactionNumber"]));
                 }
             }
             
@@ -381,7 +381,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zAccountIndex"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zAccountIndex"]));
                 }
             }
             
@@ -390,7 +390,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zAccountNumberString"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zAccountNumberString"]));
                 }
             }
             
@@ -399,7 +399,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["zCostAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zCostAmt"]));
                 }
             }
             
@@ -408,7 +408,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zCostCategoryString"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zCostCategoryString"]));
                 }
             }
             
@@ -417,7 +417,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zItemDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zItemDescription"]));
                 }
             }
             
@@ -426,7 +426,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["zItemQty"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zItemQty"]));
                 }
             }
             
@@ -435,7 +435,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["zNoteIndex"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zNoteIndex"]));
                 }
             }
             
@@ -444,7 +444,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.Fields["zSubCostCategory"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zSubCostCategory"]));
                 }
             }
             
@@ -453,7 +453,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zSubCostCategoryString"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zSubCostCategoryString"]));
                 }
             }
             
@@ -462,7 +462,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.DateTime>)(this.Fields["zTransactionDate"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zTransactionDate"]));
                 }
             }
             
@@ -471,7 +471,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zUofM"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zUofM"]));
                 }
             }
             
@@ -480,7 +480,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zUserID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zUserID"]));
                 }
             }
             
@@ -489,7 +489,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zNoteAbsentButtonDoc[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zNoteAbsentButtonDoc[1]"]));
                 }
             }
             
@@ -498,7 +498,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zNotePresentButtonDoc[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zNotePresentButtonDoc[1]"]));
                 }
             }
             
@@ -507,7 +507,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zAccountDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zAccountDescription"]));
                 }
             }
             
@@ -516,7 +516,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["(L) ProjectZoom"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["(L) ProjectZoom"]));
                 }
             }
             
@@ -525,7 +525,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["(L) TaskZoom"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["(L) TaskZoom"]));
                 }
             }
             
@@ -534,7 +534,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["(L) CostCategoryZoom"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["(L) CostCategoryZoom"]));
                 }
             }
             
@@ -543,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["(L) AccountNumberZoom"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["(L) AccountNumberZoom"]));
                 }
             }
             
@@ -552,7 +552,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["(L) ItemNumberZoom"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["(L) ItemNumberZoom"]));
                 }
             }
             
@@ -561,7 +561,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zLookupButton[3]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zLookupButton[3]"]));
                 }
             }
             
@@ -570,7 +570,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) Changed"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["(L) Changed"]));
                 }
             }
             
@@ -579,7 +579,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.Fields["(L) SelectRecordNoteIcon"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["(L) SelectRecordNoteIcon"]));
                 }
             }
             
@@ -588,7 +588,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zPOLineNumber"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zPOLineNumber"]));
                 }
             }
             
@@ -597,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) FromField"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["(L) FromField"]));
                 }
             }
             
@@ -606,7 +606,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zVendorID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zVendorID"]));
                 }
             }
 
@@ -614,7 +614,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             public FieldWithEvents<bool> ZAllowDistributionEdit
             {
                 get {
-                    return ((FieldWithEvents<bool>)(this.Fields["zAllowDistributionEdit"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zAllowDistributionEdit"]));
                 }
             }
 
@@ -622,7 +622,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             public FieldWithEvents<decimal> ZOriginatingCostAmt
             {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.Fields["zOriginatingCostAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zOriginatingCostAmt"]));
                 }
             }
 
@@ -630,7 +630,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             public FieldWithEvents<decimal> ZOriginatingUnitCost
             {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.Fields["zOriginatingUnitCost"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zOriginatingUnitCost"]));
                 }
             }
 
@@ -638,7 +638,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             public FieldWithEvents<int> ZInventoryIndex
             {
                 get {
-                    return ((FieldWithEvents<int>)(this.Fields["zInventoryIndex"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zInventoryIndex"]));
                 }
             }
 
@@ -646,7 +646,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             public FieldWithEvents<short> ZDecimalPlacesQty
             {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["zDecimalPlacesQty"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zDecimalPlacesQty"]));
                 }
             }
 
@@ -654,7 +654,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             public FieldWithEvents<short> ZCurrencyIndex
             {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["zCurrencyIndex"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zCurrencyIndex"]));
                 }
             }
 
@@ -662,7 +662,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             public FieldWithEvents<string> ZReceiptNumber
             {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["zReceiptNumber"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zReceiptNumber"]));
                 }
             }
 
@@ -670,7 +670,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             public FieldWithEvents<int> ZReceiptLineNumber
             {
                 get {
-                    return ((FieldWithEvents<int>)(this.Fields["zReceiptLineNumber"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zReceiptLineNumber"]));
                 }
             }
 
@@ -678,7 +678,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             public FieldWithEvents<string> ZUdTransactionLabelCurrency
             {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["zUDTransactionLabelCurrency"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zUDTransactionLabelCurrency"]));
                 }
             }
 
@@ -686,7 +686,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             public FieldWithEvents<string> ZUdTransactionLabelCurrency2
             {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["zUDTransactionLabelCurrency2"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zUDTransactionLabelCurrency2"]));
                 }
             }
 
@@ -694,7 +694,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             public FieldWithEvents<string> ZUdTransactionLabelDate
             {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["zUDTransactionLabelDate"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zUDTransactionLabelDate"]));
                 }
             }
 
@@ -702,7 +702,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             public FieldWithEvents<string> ZUdTransactionLabelDate2
             {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["zUDTransactionLabelDate2"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zUDTransactionLabelDate2"]));
                 }
             }
 
@@ -710,7 +710,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             public FieldWithEvents<string> ZUdTransactionLabelString
             {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["zUDTransactionLabelString"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zUDTransactionLabelString"]));
                 }
             }
 
@@ -718,7 +718,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             public FieldWithEvents<string> ZUdTransactionLabelString2
             {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["zUDTransactionLabelString2"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zUDTransactionLabelString2"]));
                 }
             }
 
@@ -727,7 +727,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.Fields["(L) NonIV"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["(L) NonIV"]));
                 }
             }
             
@@ -736,7 +736,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["(L) RevenueAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["(L) RevenueAmt"]));
                 }
             }
             
@@ -745,7 +745,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.Fields["(L) OriginatingRevenueAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["(L) OriginatingRevenueAmt"]));
                 }
             }
             
@@ -754,7 +754,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.Fields["zAllowSlsCostCat"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zAllowSlsCostCat"]));
                 }
             }
             
@@ -763,7 +763,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) ItemDeptPrompt"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["(L) ItemDeptPrompt"]));
                 }
             }
             
@@ -772,7 +772,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zDepartmentDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["zDepartmentDescription"]));
                 }
             }
             
@@ -781,7 +781,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["(L) DepartmentZoom"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["(L) DepartmentZoom"]));
                 }
             }
             
@@ -790,7 +790,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) HideShowItemDept"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["(L) HideShowItemDept"]));
                 }
             }
             
@@ -799,7 +799,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["(L) zDepartmentLookup"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Windows["PCPOINVCTransactionEntry"].Fields["(L) zDepartmentLookup"]));
                 }
             }
             #endregion
@@ -814,7 +814,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             private static OpenProcedure instance;
             protected override Script WrappedScript {
                 get {
-                    return base.Root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Procedures["Open"];
+                    return root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Procedures["Open"];
                 }
             }
 
@@ -1115,7 +1115,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             private static CostCategoryDdlAddItemsFunction instance;
             protected override Script WrappedScript {
                 get {
-                    return base.Root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["CostCategoryDDL_AddItems"];
+                    return root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["CostCategoryDDL_AddItems"];
                 }
             }
 
@@ -1290,7 +1290,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             private static CostCategoryDdlGetFunction instance;
             protected override Script WrappedScript {
                 get {
-                    return base.Root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["CostCategoryDDL_Get"];
+                    return root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["CostCategoryDDL_Get"];
                 }
             }
 
@@ -1457,7 +1457,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             private static CostCategoryDdlSetFunction instance;
             protected override Script WrappedScript {
                 get {
-                    return base.Root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["CostCategoryDDL_Set"];
+                    return root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["CostCategoryDDL_Set"];
                 }
             }
 
@@ -1597,7 +1597,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             private static DisplayAmountsDescriptionsFunction instance;
             protected override Script WrappedScript {
                 get {
-                    return base.Root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["Display_Amounts_Descriptions"];
+                    return root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["Display_Amounts_Descriptions"];
                 }
             }
 
@@ -1725,7 +1725,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             private static GetFunctionalAmtFunction instance;
             protected override Script WrappedScript {
                 get {
-                    return base.Root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["GetFunctionalAmt"];
+                    return root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["GetFunctionalAmt"];
                 }
             }
 
@@ -1867,7 +1867,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             private static GetWindowStateFunction instance;
             protected override Script WrappedScript {
                 get {
-                    return base.Root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["GetWindowState"];
+                    return root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["GetWindowState"];
                 }
             }
 
@@ -1994,7 +1994,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             private static InitializeUserDefinedFieldsFunction instance;
             protected override Script WrappedScript {
                 get {
-                    return base.Root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["InitializeUserDefinedFields"];
+                    return root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["InitializeUserDefinedFields"];
                 }
             }
 
@@ -2121,7 +2121,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             private static LockFieldsFunction instance;
             protected override Script WrappedScript {
                 get {
-                    return base.Root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["LockFields"];
+                    return root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["LockFields"];
                 }
             }
 
@@ -2272,7 +2272,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             private static RoundOriginatingFunction instance;
             protected override Script WrappedScript {
                 get {
-                    return base.Root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["RoundOriginating"];
+                    return root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["RoundOriginating"];
                 }
             }
 
@@ -2412,7 +2412,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             private static SetWindowStateFunction instance;
             protected override Script WrappedScript {
                 get {
-                    return base.Root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["SetWindowState"];
+                    return root.Dictionary.Forms["zPCPOINVCTransactionEntry"].Functions["SetWindowState"];
                 }
             }
 
@@ -2587,7 +2587,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             if ((this.Disposed_ == false)) {
                 // Removes the form from the dictionary's form collection and then clears the
                 // shared instance, so later use goes through a newly built proxy.
-                this.Root.Dictionary.Forms.Remove(this.Root.Dictionary.Forms["zPCPOINVCTransactionEntry"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["zPCPOINVCTransactionEntry"]);
                 this.Disposed_ = true;
                 instance = null;
             }

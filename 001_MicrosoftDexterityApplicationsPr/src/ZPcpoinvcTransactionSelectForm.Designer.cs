@@ -152,313 +152,313 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// Represents the window's <c>zQtyApply</c> field.
             /// </summary>
             [OriginalName("zQtyApply")]
-            public FieldWithEvents<decimal> ZQtyApply { get { return ((FieldWithEvents<decimal>)(this.Fields["zQtyApply"])); } }
+            public FieldWithEvents<decimal> ZQtyApply { get { return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zQtyApply"])); } }
         
             /// <summary>
             /// Represents the window's <c>zCostCategoryDDL</c> field.
             /// </summary>
             [OriginalName("zCostCategoryDDL")]
-            public SingleSelectList<short> ZCostCategoryDdl { get { return ((SingleSelectList<short>)(this.Fields["zCostCategoryDDL"])); } }
+            public SingleSelectList<short> ZCostCategoryDdl { get { return ((SingleSelectList<short>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zCostCategoryDDL"])); } }
         
             /// <summary>
             /// Represents the window's <c>zCloseButton</c> field.
             /// </summary>
             [OriginalName("zCloseButton")]
-            public PushButton ZCloseButton { get { return ((PushButton)(this.Fields["zCloseButton"])); } }
+            public PushButton ZCloseButton { get { return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zCloseButton"])); } }
         
             /// <summary>
             /// Represents the window's <c>zSelectButton</c> field.
             /// </summary>
             [OriginalName("zSelectButton")]
-            public PushButton ZSelectButton { get { return ((PushButton)(this.Fields["zSelectButton"])); } }
+            public PushButton ZSelectButton { get { return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zSelectButton"])); } }
         
             /// <summary>
             /// Represents the window's <c>zOptionButton</c> field.
             /// </summary>
             [OriginalName("zOptionButton")]
-            public PushButton ZOptionButton { get { return ((PushButton)(this.Fields["zOptionButton"])); } }
+            public PushButton ZOptionButton { get { return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zOptionButton"])); } }
         
             /// <summary>
             /// Represents the window's <c>(L) AddLine</c> field.
             /// </summary>
             [OriginalName("(L) AddLine")]
-            public PushButton LocalAddLine { get { return ((PushButton)(this.Fields["(L) AddLine"])); } }
+            public PushButton LocalAddLine { get { return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["(L) AddLine"])); } }
         
             /// <summary>
             /// Represents the window's <c>zItemID</c> field.
             /// </summary>
             [OriginalName("zItemID")]
-            public FieldWithEvents<string> ZItemId { get { return ((FieldWithEvents<string>)(this.Fields["zItemID"])); } }
+            public FieldWithEvents<string> ZItemId { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zItemID"])); } }
         
             /// <summary>
             /// Represents the window's <c>zUnitCost</c> field.
             /// </summary>
             [OriginalName("zUnitCost")]
-            public FieldWithEvents<decimal> ZUnitCost { get { return ((FieldWithEvents<decimal>)(this.Fields["zUnitCost"])); } }
+            public FieldWithEvents<decimal> ZUnitCost { get { return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zUnitCost"])); } }
         
             /// <summary>
             /// Represents the window's <c>zNoteAbsentButton</c> field.
             /// </summary>
             [OriginalName("zNoteAbsentButton")]
-            public PushButton ZNoteAbsentButton { get { return ((PushButton)(this.Fields["zNoteAbsentButton"])); } }
+            public PushButton ZNoteAbsentButton { get { return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zNoteAbsentButton"])); } }
         
             /// <summary>
             /// Represents the window's <c>zNotePresentButton</c> field.
             /// </summary>
             [OriginalName("zNotePresentButton")]
-            public PushButton ZNotePresentButton { get { return ((PushButton)(this.Fields["zNotePresentButton"])); } }
+            public PushButton ZNotePresentButton { get { return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zNotePresentButton"])); } }
         
             /// <summary>
             /// Represents the window's <c>zSelectNoteIcon</c> field.
             /// </summary>
             [OriginalName("zSelectNoteIcon")]
-            public FieldWithEvents<short> ZSelectNoteIcon { get { return ((FieldWithEvents<short>)(this.Fields["zSelectNoteIcon"])); } }
+            public FieldWithEvents<short> ZSelectNoteIcon { get { return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zSelectNoteIcon"])); } }
         
             /// <summary>
             /// Represents the window's <c>zRestartForm</c> field.
             /// </summary>
             [OriginalName("zRestartForm")]
-            public FieldWithEvents<int> ZRestartForm { get { return ((FieldWithEvents<int>)(this.Fields["zRestartForm"])); } }
+            public FieldWithEvents<int> ZRestartForm { get { return ((FieldWithEvents<int>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zRestartForm"])); } }
         
             /// <summary>
             /// Represents the window's <c>zTransactionNumber</c> field.
             /// </summary>
             [OriginalName("zTransactionNumber")]
-            public FieldWithEvents<int> ZTransactionNumber { get { return ((FieldWithEvents<int>)(this.Fields["zTransactionNumber"])); } }
+            public FieldWithEvents<int> ZTransactionNumber { get { return ((FieldWithEvents<int>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zTransactionNumber"])); } }
         
             /// <summary>
             /// Represents the window's <c>zAccountIndex</c> field.
             /// </summary>
             [OriginalName("zAccountIndex")]
-            public FieldWithEvents<int> ZAccountIndex { get { return ((FieldWithEvents<int>)(this.Fields["zAccountIndex"])); } }
+            public FieldWithEvents<int> ZAccountIndex { get { return ((FieldWithEvents<int>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zAccountIndex"])); } }
         
             /// <summary>
             /// Represents the window's <c>zCostCategoryString</c> field.
             /// </summary>
             [OriginalName("zCostCategoryString")]
-            public FieldWithEvents<string> ZCostCategoryString { get { return ((FieldWithEvents<string>)(this.Fields["zCostCategoryString"])); } }
+            public FieldWithEvents<string> ZCostCategoryString { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zCostCategoryString"])); } }
         
             /// <summary>
             /// Represents the window's <c>zItemDescription</c> field.
             /// </summary>
             [OriginalName("zItemDescription")]
-            public FieldWithEvents<string> ZItemDescription { get { return ((FieldWithEvents<string>)(this.Fields["zItemDescription"])); } }
+            public FieldWithEvents<string> ZItemDescription { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zItemDescription"])); } }
         
             /// <summary>
             /// Represents the window's <c>zNoteIndex</c> field.
             /// </summary>
             [OriginalName("zNoteIndex")]
-            public FieldWithEvents<decimal> ZNoteIndex { get { return ((FieldWithEvents<decimal>)(this.Fields["zNoteIndex"])); } }
+            public FieldWithEvents<decimal> ZNoteIndex { get { return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zNoteIndex"])); } }
         
             /// <summary>
             /// Represents the window's <c>zSubCostCategory</c> field.
             /// </summary>
             [OriginalName("zSubCostCategory")]
-            public FieldWithEvents<short> ZSubCostCategory { get { return ((FieldWithEvents<short>)(this.Fields["zSubCostCategory"])); } }
+            public FieldWithEvents<short> ZSubCostCategory { get { return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zSubCostCategory"])); } }
         
             /// <summary>
             /// Represents the window's <c>zSubCostCategoryString</c> field.
             /// </summary>
             [OriginalName("zSubCostCategoryString")]
-            public FieldWithEvents<string> ZSubCostCategoryString { get { return ((FieldWithEvents<string>)(this.Fields["zSubCostCategoryString"])); } }
+            public FieldWithEvents<string> ZSubCostCategoryString { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zSubCostCategoryString"])); } }
         
             /// <summary>
             /// Represents the window's <c>zTransactionDate</c> field.
             /// </summary>
             [OriginalName("zTransactionDate")]
-            public FieldWithEvents<System.DateTime> ZTransactionDate { get { return ((FieldWithEvents<System.DateTime>)(this.Fields["zTransactionDate"])); } }
+            public FieldWithEvents<System.DateTime> ZTransactionDate { get { return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zTransactionDate"])); } }
         
             /// <summary>
             /// Represents the window's <c>zUofM</c> field.
             /// </summary>
             [OriginalName("zUofM")]
-            public FieldWithEvents<string> ZUofM { get { return ((FieldWithEvents<string>)(this.Fields["zUofM"])); } }
+            public FieldWithEvents<string> ZUofM { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zUofM"])); } }
         
             /// <summary>
             /// Represents the window's <c>zUserDefinedCurrency</c> field.
             /// </summary>
             [OriginalName("zUserDefinedCurrency")]
-            public FieldWithEvents<decimal> ZUserDefinedCurrency { get { return ((FieldWithEvents<decimal>)(this.Fields["zUserDefinedCurrency"])); } }
+            public FieldWithEvents<decimal> ZUserDefinedCurrency { get { return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zUserDefinedCurrency"])); } }
         
             /// <summary>
             /// Represents the window's <c>zUserDefinedCurrency2</c> field.
             /// </summary>
             [OriginalName("zUserDefinedCurrency2")]
-            public FieldWithEvents<decimal> ZUserDefinedCurrency2 { get { return ((FieldWithEvents<decimal>)(this.Fields["zUserDefinedCurrency2"])); } }
+            public FieldWithEvents<decimal> ZUserDefinedCurrency2 { get { return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zUserDefinedCurrency2"])); } }
         
             /// <summary>
             /// Represents the window's <c>zUserDefinedDate</c> field.
             /// </summary>
             [OriginalName("zUserDefinedDate")]
-            public FieldWithEvents<System.DateTime> ZUserDefinedDate { get { return ((FieldWithEvents<System.DateTime>)(this.Fields["zUserDefinedDate"])); } }
+            public FieldWithEvents<System.DateTime> ZUserDefinedDate { get { return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zUserDefinedDate"])); } }
         
             /// <summary>
             /// Represents the window's <c>zUserDefinedDate2</c> field.
             /// </summary>
             [OriginalName("zUserDefinedDate2")]
-            public FieldWithEvents<System.DateTime> ZUserDefinedDate2 { get { return ((FieldWithEvents<System.DateTime>)(this.Fields["zUserDefinedDate2"])); } }
+            public FieldWithEvents<System.DateTime> ZUserDefinedDate2 { get { return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zUserDefinedDate2"])); } }
         
             /// <summary>
             /// Represents the window's <c>zUserDefinedString</c> field.
             /// </summary>
             [OriginalName("zUserDefinedString")]
-            public FieldWithEvents<string> ZUserDefinedString { get { return ((FieldWithEvents<string>)(this.Fields["zUserDefinedString"])); } }
+            public FieldWithEvents<string> ZUserDefinedString { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zUserDefinedString"])); } }
         
             /// <summary>
             /// Represents the window's <c>zUserDefinedString2</c> field.
             /// </summary>
             [OriginalName("zUserDefinedString2")]
-            public FieldWithEvents<string> ZUserDefinedString2 { get { return ((FieldWithEvents<string>)(this.Fields["zUserDefinedString2"])); } }
+            public FieldWithEvents<string> ZUserDefinedString2 { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zUserDefinedString2"])); } }
         
             /// <summary>
             /// Represents the window's <c>zUserID</c> field.
             /// </summary>
             [OriginalName("zUserID")]
-            public FieldWithEvents<string> ZUserId { get { return ((FieldWithEvents<string>)(this.Fields["zUserID"])); } }
+            public FieldWithEvents<string> ZUserId { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zUserID"])); } }
         
             /// <summary>
             /// Represents the window's <c>zWinPre</c> field.
             /// </summary>
             [OriginalName("zWinPre")]
-            public ZWinPreCompositeWithEvents ZWinPre { get { return new ZWinPreCompositeWithEvents((CompositeField)(this.Fields["zWinPre"])); } }
+            public ZWinPreCompositeWithEvents ZWinPre { get { return new ZWinPreCompositeWithEvents((CompositeField)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zWinPre"])); } }
         
             /// <summary>
             /// Represents the window's <c>zPOLineNumber</c> field.
             /// </summary>
             [OriginalName("zPOLineNumber")]
-            public FieldWithEvents<int> ZPoLineNumber { get { return ((FieldWithEvents<int>)(this.Fields["zPOLineNumber"])); } }
+            public FieldWithEvents<int> ZPoLineNumber { get { return ((FieldWithEvents<int>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zPOLineNumber"])); } }
         
             /// <summary>
             /// Represents the window's <c>zPONumber</c> field.
             /// </summary>
             [OriginalName("zPONumber")]
-            public FieldWithEvents<string> ZPoNumber { get { return ((FieldWithEvents<string>)(this.Fields["zPONumber"])); } }
+            public FieldWithEvents<string> ZPoNumber { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zPONumber"])); } }
         
             /// <summary>
             /// Represents the window's <c>zReceiptLineNumber</c> field.
             /// </summary>
             [OriginalName("zReceiptLineNumber")]
-            public FieldWithEvents<int> ZReceiptLineNumber { get { return ((FieldWithEvents<int>)(this.Fields["zReceiptLineNumber"])); } }
+            public FieldWithEvents<int> ZReceiptLineNumber { get { return ((FieldWithEvents<int>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zReceiptLineNumber"])); } }
         
             /// <summary>
             /// Represents the window's <c>zReceiptNumber</c> field.
             /// </summary>
             [OriginalName("zReceiptNumber")]
-            public FieldWithEvents<string> ZReceiptNumber { get { return ((FieldWithEvents<string>)(this.Fields["zReceiptNumber"])); } }
+            public FieldWithEvents<string> ZReceiptNumber { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zReceiptNumber"])); } }
         
             /// <summary>
             /// Represents the window's <c>zDocumentType</c> field.
             /// </summary>
             [OriginalName("zDocumentType")]
-            public SingleSelectList<short> ZDocumentType { get { return ((SingleSelectList<short>)(this.Fields["zDocumentType"])); } }
+            public SingleSelectList<short> ZDocumentType { get { return ((SingleSelectList<short>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zDocumentType"])); } }
         
             /// <summary>
             /// Represents the window's <c>zQty</c> field.
             /// </summary>
             [OriginalName("zQty")]
-            public FieldWithEvents<decimal> ZQty { get { return ((FieldWithEvents<decimal>)(this.Fields["zQty"])); } }
+            public FieldWithEvents<decimal> ZQty { get { return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zQty"])); } }
         
             /// <summary>
             /// Represents the window's <c>(L) VendorItemNumber</c> field.
             /// </summary>
             [OriginalName("(L) VendorItemNumber")]
-            public FieldWithEvents<string> LocalVendorItemNumber { get { return ((FieldWithEvents<string>)(this.Fields["(L) VendorItemNumber"])); } }
+            public FieldWithEvents<string> LocalVendorItemNumber { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["(L) VendorItemNumber"])); } }
         
             /// <summary>
             /// Represents the window's <c>zVendorID</c> field.
             /// </summary>
             [OriginalName("zVendorID")]
-            public FieldWithEvents<string> ZVendorId { get { return ((FieldWithEvents<string>)(this.Fields["zVendorID"])); } }
+            public FieldWithEvents<string> ZVendorId { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zVendorID"])); } }
         
             /// <summary>
             /// Represents the window's <c>zOriginatingCostAmt</c> field.
             /// </summary>
             [OriginalName("zOriginatingCostAmt")]
-            public FieldWithEvents<decimal> ZOriginatingCostAmt { get { return ((FieldWithEvents<decimal>)(this.Fields["zOriginatingCostAmt"])); } }
+            public FieldWithEvents<decimal> ZOriginatingCostAmt { get { return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zOriginatingCostAmt"])); } }
         
             /// <summary>
             /// Represents the window's <c>zOriginatingUnitCost</c> field.
             /// </summary>
             [OriginalName("zOriginatingUnitCost")]
-            public FieldWithEvents<decimal> ZOriginatingUnitCost { get { return ((FieldWithEvents<decimal>)(this.Fields["zOriginatingUnitCost"])); } }
+            public FieldWithEvents<decimal> ZOriginatingUnitCost { get { return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zOriginatingUnitCost"])); } }
         
             /// <summary>
             /// Represents the window's <c>zCurrencyIndex</c> field.
             /// </summary>
             [OriginalName("zCurrencyIndex")]
-            public FieldWithEvents<short> ZCurrencyIndex { get { return ((FieldWithEvents<short>)(this.Fields["zCurrencyIndex"])); } }
+            public FieldWithEvents<short> ZCurrencyIndex { get { return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zCurrencyIndex"])); } }
         
             /// <summary>
             /// Represents the window's <c>zDecimalPlacesQty</c> field.
             /// </summary>
             [OriginalName("zDecimalPlacesQty")]
-            public FieldWithEvents<short> ZDecimalPlacesQty { get { return ((FieldWithEvents<short>)(this.Fields["zDecimalPlacesQty"])); } }
+            public FieldWithEvents<short> ZDecimalPlacesQty { get { return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zDecimalPlacesQty"])); } }
         
             /// <summary>
             /// Represents the window's <c>zCostAmt</c> field.
             /// </summary>
             [OriginalName("zCostAmt")]
-            public FieldWithEvents<decimal> ZCostAmt { get { return ((FieldWithEvents<decimal>)(this.Fields["zCostAmt"])); } }
+            public FieldWithEvents<decimal> ZCostAmt { get { return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zCostAmt"])); } }
         
             /// <summary>
             /// Represents the window's <c>(L) CurrencyView</c> field.
             /// </summary>
             [OriginalName("(L) CurrencyView")]
-            public FieldWithEvents<short> LocalCurrencyView { get { return ((FieldWithEvents<short>)(this.Fields["(L) CurrencyView"])); } }
+            public FieldWithEvents<short> LocalCurrencyView { get { return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["(L) CurrencyView"])); } }
         
             /// <summary>
             /// Represents the window's <c>zInventoryIndex</c> field.
             /// </summary>
             [OriginalName("zInventoryIndex")]
-            public FieldWithEvents<int> ZInventoryIndex { get { return ((FieldWithEvents<int>)(this.Fields["zInventoryIndex"])); } }
+            public FieldWithEvents<int> ZInventoryIndex { get { return ((FieldWithEvents<int>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zInventoryIndex"])); } }
         
             /// <summary>
             /// Represents the window's <c>(L) SelectContinue</c> field.
             /// </summary>
             [OriginalName("(L) SelectContinue")]
-            public PushButton LocalSelectContinue { get { return ((PushButton)(this.Fields["(L) SelectContinue"])); } }
+            public PushButton LocalSelectContinue { get { return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["(L) SelectContinue"])); } }
         
             /// <summary>
             /// Represents the window's <c>zQtyAvailable</c> field.
             /// </summary>
             [OriginalName("zQtyAvailable")]
-            public FieldWithEvents<decimal> ZQtyAvailable { get { return ((FieldWithEvents<decimal>)(this.Fields["zQtyAvailable"])); } }
+            public FieldWithEvents<decimal> ZQtyAvailable { get { return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["zQtyAvailable"])); } }
         
             /// <summary>
             /// Represents the window's <c>(L) LineSelected</c> field.
             /// </summary>
             [OriginalName("(L) LineSelected")]
-            public FieldWithEvents<bool> LocalLineSelected { get { return ((FieldWithEvents<bool>)(this.Fields["(L) LineSelected"])); } }
+            public FieldWithEvents<bool> LocalLineSelected { get { return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["(L) LineSelected"])); } }
         
             /// <summary>
             /// Represents the window's <c>(L) RedisplayListView</c> field.
             /// </summary>
             [OriginalName("(L) RedisplayListView")]
-            public FieldWithEvents<bool> LocalRedisplayListView { get { return ((FieldWithEvents<bool>)(this.Fields["(L) RedisplayListView"])); } }
+            public FieldWithEvents<bool> LocalRedisplayListView { get { return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["(L) RedisplayListView"])); } }
         
             /// <summary>
             /// Represents the window's <c>(L) SortListView</c> field.
             /// </summary>
             [OriginalName("(L) SortListView")]
-            public FieldWithEvents<short> LocalSortListView { get { return ((FieldWithEvents<short>)(this.Fields["(L) SortListView"])); } }
+            public FieldWithEvents<short> LocalSortListView { get { return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["(L) SortListView"])); } }
         
             /// <summary>
             /// Represents the window's <c>(L) NonIV</c> field.
             /// </summary>
             [OriginalName("(L) NonIV")]
-            public FieldWithEvents<bool> LocalNonIv { get { return ((FieldWithEvents<bool>)(this.Fields["(L) NonIV"])); } }
+            public FieldWithEvents<bool> LocalNonIv { get { return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["(L) NonIV"])); } }
         
             /// <summary>
             /// Represents the window's <c>(L) ItemNumber</c> field.
             /// </summary>
             [OriginalName("(L) ItemNumber")]
-            public FieldWithEvents<string> LocalItemNumber { get { return ((FieldWithEvents<string>)(this.Fields["(L) ItemNumber"])); } }
+            public FieldWithEvents<string> LocalItemNumber { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["(L) ItemNumber"])); } }
         
             /// <summary>
             /// Represents the window's <c>(L) ItemDescription</c> field.
             /// </summary>
             [OriginalName("(L) ItemDescription")]
-            public FieldWithEvents<string> LocalItemDescription { get { return ((FieldWithEvents<string>)(this.Fields["(L) ItemDescription"])); } }
+            public FieldWithEvents<string> LocalItemDescription { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["PCPOINVCTransactionSelect"].Fields["(L) ItemDescription"])); } }
         }
         
         /// <summary>
@@ -495,79 +495,79 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// Represents the Options window's <c>zUserDefinedDate</c> field.
             /// </summary>
             [OriginalName("zUserDefinedDate")]
-            public FieldWithEvents<System.DateTime> ZUserDefinedDate { get { return ((FieldWithEvents<System.DateTime>)(this.Fields["zUserDefinedDate"])); } }
+            public FieldWithEvents<System.DateTime> ZUserDefinedDate { get { return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["Options"].Fields["zUserDefinedDate"])); } }
         
             /// <summary>
             /// Represents the Options window's <c>zUserDefinedDate2</c> field.
             /// </summary>
             [OriginalName("zUserDefinedDate2")]
-            public FieldWithEvents<System.DateTime> ZUserDefinedDate2 { get { return ((FieldWithEvents<System.DateTime>)(this.Fields["zUserDefinedDate2"])); } }
+            public FieldWithEvents<System.DateTime> ZUserDefinedDate2 { get { return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["Options"].Fields["zUserDefinedDate2"])); } }
         
             /// <summary>
             /// Represents the Options window's <c>zUserDefinedCurrency</c> field.
             /// </summary>
             [OriginalName("zUserDefinedCurrency")]
-            public FieldWithEvents<decimal> ZUserDefinedCurrency { get { return ((FieldWithEvents<decimal>)(this.Fields["zUserDefinedCurrency"])); } }
+            public FieldWithEvents<decimal> ZUserDefinedCurrency { get { return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["Options"].Fields["zUserDefinedCurrency"])); } }
         
             /// <summary>
             /// Represents the Options window's <c>zUserDefinedCurrency2</c> field.
             /// </summary>
             [OriginalName("zUserDefinedCurrency2")]
-            public FieldWithEvents<decimal> ZUserDefinedCurrency2 { get { return ((FieldWithEvents<decimal>)(this.Fields["zUserDefinedCurrency2"])); } }
+            public FieldWithEvents<decimal> ZUserDefinedCurrency2 { get { return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["Options"].Fields["zUserDefinedCurrency2"])); } }
         
             /// <summary>
             /// Represents the Options window's <c>zUserDefinedString</c> field.
             /// </summary>
             [OriginalName("zUserDefinedString")]
-            public FieldWithEvents<string> ZUserDefinedString { get { return ((FieldWithEvents<string>)(this.Fields["zUserDefinedString"])); } }
+            public FieldWithEvents<string> ZUserDefinedString { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["Options"].Fields["zUserDefinedString"])); } }
         
             /// <summary>
             /// Represents the Options window's <c>zUserDefinedString2</c> field.
             /// </summary>
             [OriginalName("zUserDefinedString2")]
-            public FieldWithEvents<string> ZUserDefinedString2 { get { return ((FieldWithEvents<string>)(this.Fields["zUserDefinedString2"])); } }
+            public FieldWithEvents<string> ZUserDefinedString2 { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["Options"].Fields["zUserDefinedString2"])); } }
         
             /// <summary>
             /// Represents the Options window's <c>zCloseButton</c> field.
             /// </summary>
             [OriginalName("zCloseButton")]
-            public PushButton ZCloseButton { get { return ((PushButton)(this.Fields["zCloseButton"])); } }
+            public PushButton ZCloseButton { get { return ((PushButton)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["Options"].Fields["zCloseButton"])); } }
         
             /// <summary>
             /// Represents the Options window's <c>zUDTransactionLabelDate</c> field.
             /// </summary>
             [OriginalName("zUDTransactionLabelDate")]
-            public FieldWithEvents<string> ZUdTransactionLabelDate { get { return ((FieldWithEvents<string>)(this.Fields["zUDTransactionLabelDate"])); } }
+            public FieldWithEvents<string> ZUdTransactionLabelDate { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["Options"].Fields["zUDTransactionLabelDate"])); } }
         
             /// <summary>
             /// Represents the Options window's <c>zUDTransactionLabelDate2</c> field.
             /// </summary>
             [OriginalName("zUDTransactionLabelDate2")]
-            public FieldWithEvents<string> ZUdTransactionLabelDate2 { get { return ((FieldWithEvents<string>)(this.Fields["zUDTransactionLabelDate2"])); } }
+            public FieldWithEvents<string> ZUdTransactionLabelDate2 { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["Options"].Fields["zUDTransactionLabelDate2"])); } }
         
             /// <summary>
             /// Represents the Options window's <c>zUDTransactionLabelCurrency</c> field.
             /// </summary>
             [OriginalName("zUDTransactionLabelCurrency")]
-            public FieldWithEvents<string> ZUdTransactionLabelCurrency { get { return ((FieldWithEvents<string>)(this.Fields["zUDTransactionLabelCurrency"])); } }
+            public FieldWithEvents<string> ZUdTransactionLabelCurrency { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["Options"].Fields["zUDTransactionLabelCurrency"])); } }
         
             /// <summary>
             /// Represents the Options window's <c>zUDTransactionLabelCurrency2</c> field.
             /// </summary>
             [OriginalName("zUDTransactionLabelCurrency2")]
-            public FieldWithEvents<string> ZUdTransactionLabelCurrency2 { get { return ((FieldWithEvents<string>)(this.Fields["zUDTransactionLabelCurrency2"])); } }
+            public FieldWithEvents<string> ZUdTransactionLabelCurrency2 { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["Options"].Fields["zUDTransactionLabelCurrency2"])); } }
         
             /// <summary>
             /// Represents the Options window's <c>zUDTransactionLabelString</c> field.
             /// </summary>
             [OriginalName("zUDTransactionLabelString")]
-            public FieldWithEvents<string> ZUdTransactionLabelString { get { return ((FieldWithEvents<string>)(this.Fields["zUDTransactionLabelString"])); } }
+            public FieldWithEvents<string> ZUdTransactionLabelString { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["Options"].Fields["zUDTransactionLabelString"])); } }
         
             /// <summary>
             /// Represents the Options window's <c>zUDTransactionLabelString2</c> field.
             /// </summary>
             [OriginalName("zUDTransactionLabelString2")]
-            public FieldWithEvents<string> ZUdTransactionLabelString2 { get { return ((FieldWithEvents<string>)(this.Fields["zUDTransactionLabelString2"])); } }
+            public FieldWithEvents<string> ZUdTransactionLabelString2 { get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCPOINVCTransactionSelect"].Windows["Options"].Fields["zUDTransactionLabelString2"])); } }
         }
         
         /// <summary>

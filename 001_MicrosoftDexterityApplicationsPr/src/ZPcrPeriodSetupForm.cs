@@ -28,16 +28,16 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         /// <remarks>New managed resource holders should destroy those resources here.  Old classes may destroy managed resources anywhere if those resources are only used internally.</remarks>
         protected virtual void Dispose(bool managedResources) {
             // A finalizer-style call with false releases nothing, because the only resource held
-            // here is the form's registration in the managed Dictionary.Forms collection.
+            // here is the form's registration in the managed root.Dictionary.Forms collection.
             if (!managedResources) {
                 return;
             }
             // The disposed flag makes a second Dispose call a no-op instead of trying to remove
             // the form entry twice.
             if ((!(Disposed_))) {
-                // Removing the form from Dictionary.Forms before clearing the singleton means a
+                // Removing the form from root.Dictionary.Forms before clearing the singleton means a
                 // later Instance call looks the form up again rather than reusing a removed entry.
-                Dictionary.Forms.Remove(Dictionary.Forms["zPCR_PeriodSetup"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["zPCR_PeriodSetup"]);
                 Disposed_ = true;
                 // Clearing the static field lets Instance build a new proxy after disposal; any
                 // caller still holding the old reference keeps a disposed object.
@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         /// Protected constructor for the class.
         /// </summary>
         protected ZPcrPeriodSetupForm() : 
-                base(Dictionary.Forms["zPCR_PeriodSetup"]) {
+                base(root.Dictionary.Forms["zPCR_PeriodSetup"]) {
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         [OriginalNameAttribute("zPCRreport")]
         public class ZPcRreportWindow : WindowProxy {
             protected internal ZPcRreportWindow() : 
-                    base(Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"]) {
+                    base(root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"]) {
             }
 
             [OriginalNameAttribute("zReportOption")]
@@ -135,67 +135,67 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // Each field property looks the field up by its dictionary name on every read, so
                 // a renamed field in the dictionary fails here at run time rather than at compile
                 // time.
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zReportOption"]; }
+                get { return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zReportOption"]; }
             }
 
             [OriginalNameAttribute("zSaveButton")]
             public PushButton ZSaveButton {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zSaveButton"]; }
+                get { return (PushButton)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zSaveButton"]; }
             }
 
             [OriginalNameAttribute("zNewButton")]
             public PushButton ZNewButton {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zNewButton"]; }
+                get { return (PushButton)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zNewButton"]; }
             }
 
             [OriginalNameAttribute("zCancelButton")]
             public PushButton ZCancelButton {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zCancelButton"]; }
+                get { return (PushButton)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zCancelButton"]; }
             }
 
             [OriginalNameAttribute("zClearButton")]
             public PushButton ZClearButton {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zClearButton"]; }
+                get { return (PushButton)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zClearButton"]; }
             }
 
             [OriginalNameAttribute("zDeleteButton")]
             public PushButton ZDeleteButton {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zDeleteButton"]; }
+                get { return (PushButton)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zDeleteButton"]; }
             }
 
             [OriginalNameAttribute("zFirstOfFileButton")]
             public PushButton ZFirstOfFileButton {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zFirstOfFileButton"]; }
+                get { return (PushButton)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zFirstOfFileButton"]; }
             }
 
             [OriginalNameAttribute("zPreviousButton")]
             public PushButton ZPreviousButton {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zPreviousButton"]; }
+                get { return (PushButton)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zPreviousButton"]; }
             }
 
             [OriginalNameAttribute("zNextButton")]
             public PushButton ZNextButton {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zNextButton"]; }
+                get { return (PushButton)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zNextButton"]; }
             }
 
             [OriginalNameAttribute("zLastOfFileButton")]
             public PushButton ZLastOfFileButton {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zLastOfFileButton"]; }
+                get { return (PushButton)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zLastOfFileButton"]; }
             }
 
             [OriginalNameAttribute("zSortBy")]
             public SingleSelectList<Int16> ZSortBy {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zSortBy"]; }
+                get { return (SingleSelectList<short>)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zSortBy"]; }
             }
 
             [OriginalNameAttribute("zNoteAbsentButton")]
             public PushButton ZNoteAbsentButton {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zNoteAbsentButton"]; }
+                get { return (PushButton)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zNoteAbsentButton"]; }
             }
 
             [OriginalNameAttribute("zNotePresentButton")]
             public PushButton ZNotePresentButton {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zNotePresentButton"]; }
+                get { return (PushButton)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zNotePresentButton"]; }
             }
 
             /// <summary>
@@ -204,37 +204,37 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             /// </summary>
             [OriginalNameAttribute("(L) ScreenPrompt")]
             public FieldWithEvents<string> LocalScreenPrompt {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["(L) ScreenPrompt"]; }
+                get { return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["(L) ScreenPrompt"]; }
             }
 
             [OriginalNameAttribute("zSelectNoteIcon")]
             public FieldWithEvents<Int16> ZSelectNoteIcon {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zSelectNoteIcon"]; }
+                get { return (FieldWithEvents<short>)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zSelectNoteIcon"]; }
             }
 
             [OriginalNameAttribute("zFocusOnEmptyKey")]
             public FieldWithEvents<bool> ZFocusOnEmptyKey {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zFocusOnEmptyKey"]; }
+                get { return (FieldWithEvents<bool>)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zFocusOnEmptyKey"]; }
             }
 
             [OriginalNameAttribute("zDisplayExistingRecord")]
             public FieldWithEvents<Int16> ZDisplayExistingRecord {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zDisplayExistingRecord"]; }
+                get { return (FieldWithEvents<short>)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zDisplayExistingRecord"]; }
             }
 
             [OriginalNameAttribute("zSaveRecord")]
             public FieldWithEvents<Int16> ZSaveRecord {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zSaveRecord"]; }
+                get { return (FieldWithEvents<short>)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zSaveRecord"]; }
             }
 
             [OriginalNameAttribute("zHandleChanges")]
             public FieldWithEvents<Int16> ZHandleChanges {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zHandleChanges"]; }
+                get { return (FieldWithEvents<short>)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zHandleChanges"]; }
             }
 
             [OriginalNameAttribute("zWindowState")]
             public FieldWithEvents<Int16> ZWindowState {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zWindowState"]; }
+                get { return (FieldWithEvents<short>)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zWindowState"]; }
             }
 
             /// <summary>
@@ -243,32 +243,32 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             /// </summary>
             [OriginalNameAttribute("zLookupButton1[1]")]
             public PushButton ZLookupButton11 {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zLookupButton1[1]"]; }
+                get { return (PushButton)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zLookupButton1[1]"]; }
             }
 
             [OriginalNameAttribute("zReportName")]
             public FieldWithEvents<string> ZReportName {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zReportName"]; }
+                get { return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zReportName"]; }
             }
 
             [OriginalNameAttribute("zPrintButton")]
             public PushButton ZPrintButton {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zPrintButton"]; }
+                get { return (PushButton)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zPrintButton"]; }
             }
 
             [OriginalNameAttribute("(L) ReportType")]
             public FieldWithEvents<Int16> LocalReportType {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["(L) ReportType"]; }
+                get { return (FieldWithEvents<short>)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["(L) ReportType"]; }
             }
 
             [OriginalNameAttribute("zReportNumber")]
             public FieldWithEvents<Int16> ZReportNumber {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zReportNumber"]; }
+                get { return (FieldWithEvents<short>)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zReportNumber"]; }
             }
 
             [OriginalNameAttribute("zBegYearReporting")]
             public FieldWithEvents<Int16> ZBegYearReporting {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zBegYearReporting"]; }
+                get { return (FieldWithEvents<short>)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zBegYearReporting"]; }
             }
 
             /// <summary>
@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             /// </summary>
             [OriginalNameAttribute("zRestartForm")]
             public FieldWithEvents<Int32> ZRestartForm {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zRestartForm"]; }
+                get { return (FieldWithEvents<int>)root.Dictionary.Forms["zPCR_PeriodSetup"].Windows["zPCRreport"].Fields["zRestartForm"]; }
             }
         }
 
@@ -312,7 +312,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             /// reflects the current form in the dictionary.
             /// </summary>
             protected override Script WrappedScript {
-                get { return Dictionary.Forms["zPCR_PeriodSetup"].Procedures["zWindowState"]; }
+                get { return root.Dictionary.Forms["zPCR_PeriodSetup"].Procedures["zWindowState"]; }
             }
             [CLSCompliant(false)]
             public static ZWindowStateProcedure _Instance {

@@ -25,13 +25,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             
             if(!Disposed_)
             {
-                Dictionary.Forms.Remove(Dictionary.Forms["zPCR_ProjectReports"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["zPCR_ProjectReports"]);
                 Disposed_ = true;
                 instance = null;
             }
         }
         
-        protected ZPcrProjectReportsForm() : base(Dictionary.Forms["zPCR_ProjectReports"])
+        protected ZPcrProjectReportsForm() : base(root.Dictionary.Forms["zPCR_ProjectReports"])
         {
         }
 
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         public class ZPcrProjectReportsWindow : WindowProxy
         {
         
-            protected internal ZPcrProjectReportsWindow() : base(Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"])
+            protected internal ZPcrProjectReportsWindow() : base(root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"])
             {
             
             }
@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zReportOption"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zReportOption"];
                 }
             }
             
@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (SingleSelectList<short>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zSortReportByDDL"];
+                    return (SingleSelectList<short>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zSortReportByDDL"];
                 }
             }          
             
@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) SortByRangeFrom"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) SortByRangeFrom"];
                 }
             }
             
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) SortByRangeTo"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) SortByRangeTo"];
                 }
             }
             
@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) SortByRange2From"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) SortByRange2From"];
                 }
             }
             
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) SortByRange2To"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) SortByRange2To"];
                 }
             }
             
@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (SingleSelectList<short>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zBegProjectStatusDDL"];
+                    return (SingleSelectList<short>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zBegProjectStatusDDL"];
                 }
             }          
             
@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (SingleSelectList<short>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zEndProjectStatusDDL"];
+                    return (SingleSelectList<short>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zEndProjectStatusDDL"];
                 }
             }          
             
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zBegTerritoryID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zBegTerritoryID"];
                 }
             }
             
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zEndTerritoryID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zEndTerritoryID"];
                 }
             }
             
@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zBegSalesPersonID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zBegSalesPersonID"];
                 }
             }
             
@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zEndSalesPersonID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zEndSalesPersonID"];
                 }
             }
             
@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.DateTime>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zBegDateOpen"];
+                    return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zBegDateOpen"];
                 }
             }
             
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.DateTime>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zEndDateOpen"];
+                    return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zEndDateOpen"];
                 }
             }
             
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.DateTime>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zBegDateClose"];
+                    return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zBegDateClose"];
                 }
             }
             
@@ -228,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.DateTime>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zEndDateClose"];
+                    return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zEndDateClose"];
                 }
             }
             
@@ -237,7 +237,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zBegUserDefinedCurrency"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zBegUserDefinedCurrency"];
                 }
             }
             
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zEndUserDefinedCurrency"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zEndUserDefinedCurrency"];
                 }
             }
             
@@ -255,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.DateTime>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zBegUserDefinedDate"];
+                    return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zBegUserDefinedDate"];
                 }
             }
             
@@ -264,7 +264,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.DateTime>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zEndUserDefinedDate"];
+                    return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zEndUserDefinedDate"];
                 }
             }
             
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zBegUserDefinedString"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zBegUserDefinedString"];
                 }
             }
             
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zEndUserDefinedString"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zEndUserDefinedString"];
                 }
             }
             
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zSaveButton"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zSaveButton"];
                 }
             }
             
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zNewButton"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zNewButton"];
                 }
             }
             
@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zCancelButton"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zCancelButton"];
                 }
             }
             
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zClearButton"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zClearButton"];
                 }
             }
             
@@ -327,7 +327,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zDeleteButton"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zDeleteButton"];
                 }
             }
             
@@ -336,7 +336,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zPrintButton"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zPrintButton"];
                 }
             }
             
@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (SingleSelectList<short>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegProjectStatusDDL"];
+                    return (SingleSelectList<short>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegProjectStatusDDL"];
                 }
             }          
             
@@ -354,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (SingleSelectList<short>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndProjectStatusDDL"];
+                    return (SingleSelectList<short>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndProjectStatusDDL"];
                 }
             }          
             
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegTerritoryID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegTerritoryID"];
                 }
             }
             
@@ -372,7 +372,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndTerritoryID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndTerritoryID"];
                 }
             }
             
@@ -381,7 +381,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegSalesPersonID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegSalesPersonID"];
                 }
             }
             
@@ -390,7 +390,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndSalesPersonID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndSalesPersonID"];
                 }
             }
             
@@ -399,7 +399,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.DateTime>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegDateOpen"];
+                    return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegDateOpen"];
                 }
             }
             
@@ -408,7 +408,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.DateTime>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndDateOpen"];
+                    return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndDateOpen"];
                 }
             }
             
@@ -417,7 +417,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.DateTime>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegDateClose"];
+                    return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegDateClose"];
                 }
             }
             
@@ -426,7 +426,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.DateTime>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndDateClose"];
+                    return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndDateClose"];
                 }
             }
             
@@ -435,7 +435,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.DateTime>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegUserDefinedDate"];
+                    return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegUserDefinedDate"];
                 }
             }
             
@@ -444,7 +444,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.DateTime>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndUserDefinedDate"];
+                    return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndUserDefinedDate"];
                 }
             }
             
@@ -453,7 +453,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegUserDefinedString"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegUserDefinedString"];
                 }
             }
             
@@ -462,7 +462,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndUserDefinedString"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndUserDefinedString"];
                 }
             }
             
@@ -471,7 +471,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zFirstOfFileButton"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zFirstOfFileButton"];
                 }
             }
             
@@ -480,7 +480,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zPreviousButton"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zPreviousButton"];
                 }
             }
             
@@ -489,7 +489,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zNextButton"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zNextButton"];
                 }
             }
             
@@ -498,7 +498,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zLastOfFileButton"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zLastOfFileButton"];
                 }
             }
             
@@ -507,7 +507,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (SingleSelectList<short>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zSortBy"];
+                    return (SingleSelectList<short>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zSortBy"];
                 }
             }          
             
@@ -516,7 +516,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zNoteAbsentButton"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zNoteAbsentButton"];
                 }
             }
             
@@ -525,7 +525,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zNotePresentButton"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zNotePresentButton"];
                 }
             }
             
@@ -534,7 +534,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zScreenPrompt"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zScreenPrompt"];
                 }
             }
             
@@ -543,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zSelectNoteIcon"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zSelectNoteIcon"];
                 }
             }
             
@@ -552,7 +552,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zFocusOnEmptyKey"];
+                    return (FieldWithEvents<bool>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zFocusOnEmptyKey"];
                 }
             }
             
@@ -561,7 +561,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zDisplayExistingRecord"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zDisplayExistingRecord"];
                 }
             }
             
@@ -570,7 +570,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zSaveRecord"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zSaveRecord"];
                 }
             }
             
@@ -579,7 +579,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zHandleChanges"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zHandleChanges"];
                 }
             }
             
@@ -588,7 +588,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zWindowState"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zWindowState"];
                 }
             }
             
@@ -597,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zLookupButton1[1]"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zLookupButton1[1]"];
                 }
             }
             
@@ -606,7 +606,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zReportName"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zReportName"];
                 }
             }
             
@@ -615,7 +615,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) ReportType"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) ReportType"];
                 }
             }
             
@@ -624,7 +624,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zReportNumber"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zReportNumber"];
                 }
             }
             
@@ -633,7 +633,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) SortByKeySeg1Desc"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) SortByKeySeg1Desc"];
                 }
             }
             
@@ -642,7 +642,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) SortByKeySeg2Desc"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) SortByKeySeg2Desc"];
                 }
             }
             
@@ -651,7 +651,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["Lookup Button 1"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["Lookup Button 1"];
                 }
             }
             
@@ -660,7 +660,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["Lookup Button 2"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["Lookup Button 2"];
                 }
             }
             
@@ -669,7 +669,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["Lookup Button 3"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["Lookup Button 3"];
                 }
             }
             
@@ -678,7 +678,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["Lookup Button 4"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["Lookup Button 4"];
                 }
             }
             
@@ -687,7 +687,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zSetSortOptionLabels"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zSetSortOptionLabels"];
                 }
             }
             
@@ -696,7 +696,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) RangeDesc1"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) RangeDesc1"];
                 }
             }
             
@@ -705,7 +705,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) RangeDesc2"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) RangeDesc2"];
                 }
             }
             
@@ -714,7 +714,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) RangeDesc3"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) RangeDesc3"];
                 }
             }
             
@@ -723,7 +723,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) RangeDesc4"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) RangeDesc4"];
                 }
             }
             
@@ -732,7 +732,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) RangeDesc5"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) RangeDesc5"];
                 }
             }
             
@@ -741,7 +741,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) RangeDesc8"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) RangeDesc8"];
                 }
             }
             
@@ -750,7 +750,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegProjectID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegProjectID"];
                 }
             }
             
@@ -759,7 +759,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegMasterProjectID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegMasterProjectID"];
                 }
             }
             
@@ -768,7 +768,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegCustomerID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegCustomerID"];
                 }
             }
             
@@ -777,7 +777,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegProjectType"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegProjectType"];
                 }
             }
             
@@ -786,7 +786,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegProjectSubType"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegProjectSubType"];
                 }
             }
             
@@ -795,7 +795,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegProjectSort1"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegProjectSort1"];
                 }
             }
             
@@ -804,7 +804,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegProjectSort2"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegProjectSort2"];
                 }
             }
             
@@ -813,7 +813,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegProjectSort3"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegProjectSort3"];
                 }
             }
             
@@ -822,7 +822,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndCustomerID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndCustomerID"];
                 }
             }
             
@@ -831,7 +831,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndMasterProjectID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndMasterProjectID"];
                 }
             }
             
@@ -840,7 +840,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndProjectID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndProjectID"];
                 }
             }
             
@@ -849,7 +849,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndProjectSort1"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndProjectSort1"];
                 }
             }
             
@@ -858,7 +858,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndProjectSort2"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndProjectSort2"];
                 }
             }
             
@@ -867,7 +867,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndProjectSort3"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndProjectSort3"];
                 }
             }
             
@@ -876,7 +876,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndProjectType"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndProjectType"];
                 }
             }
             
@@ -885,7 +885,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndProjectSubType"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndProjectSubType"];
                 }
             }
             
@@ -894,7 +894,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zSetSortOptionsDataForDisplay"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zSetSortOptionsDataForDisplay"];
                 }
             }
             
@@ -903,7 +903,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) ClearSortByDataValues"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) ClearSortByDataValues"];
                 }
             }
             
@@ -912,7 +912,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["Lookup Button 6"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["Lookup Button 6"];
                 }
             }
             
@@ -921,7 +921,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["Lookup Button 5"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["Lookup Button 5"];
                 }
             }
             
@@ -930,7 +930,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["Lookup Button 7"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["Lookup Button 7"];
                 }
             }
             
@@ -939,7 +939,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["Lookup Button 8"];
+                    return (PushButton)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["Lookup Button 8"];
                 }
             }
             
@@ -948,7 +948,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) RangeDesc6"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) RangeDesc6"];
                 }
             }
             
@@ -957,7 +957,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) RangeDesc7"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) RangeDesc7"];
                 }
             }
             
@@ -966,7 +966,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegUserDefinedCurrency"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zBegUserDefinedCurrency"];
                 }
             }
             
@@ -975,7 +975,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndUserDefinedCurrency"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zEndUserDefinedCurrency"];
                 }
             }
             
@@ -984,7 +984,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zSetRangeValuesForSave"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zSetRangeValuesForSave"];
                 }
             }
             
@@ -993,7 +993,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zSetRangeOptionsDataForDisplay"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zSetRangeOptionsDataForDisplay"];
                 }
             }
             
@@ -1002,7 +1002,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zSetSortValesForSave"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) zSetSortValesForSave"];
                 }
             }
             
@@ -1011,7 +1011,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) Report_PC_ProjectMaster"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) Report_PC_ProjectMaster"];
                 }
             }
             
@@ -1020,7 +1020,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) Report_PC_ProjectPeriod"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) Report_PC_ProjectPeriod"];
                 }
             }
             
@@ -1029,7 +1029,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<int>)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zRestartForm"];
+                    return (FieldWithEvents<int>)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["zRestartForm"];
                 }
             }
 
@@ -1038,7 +1038,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return new ZProjectSubTypeLookupReturnCompositeWithEvents((CompositeField)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) ProjectSubTypeLookupReturn_From"]);
+                    return new ZProjectSubTypeLookupReturnCompositeWithEvents((CompositeField)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) ProjectSubTypeLookupReturn_From"]);
                 }
             }
             
@@ -1047,7 +1047,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return new ZProjectSubTypeLookupReturnCompositeWithEvents((CompositeField)Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) ProjectSubTypeLookupReturn_To"]);
+                    return new ZProjectSubTypeLookupReturnCompositeWithEvents((CompositeField)root.Dictionary.Forms["zPCR_ProjectReports"].Windows["zPCR_ProjectReports"].Fields["(L) ProjectSubTypeLookupReturn_To"]);
                 }
             }
             #endregion Controls

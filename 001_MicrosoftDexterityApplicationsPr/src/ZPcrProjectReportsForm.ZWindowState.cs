@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // The caller's field value is wrapped as the single argument, so the order and
                     // count must match the Dexterity procedure's parameter list.
                     WrappedScript.Invoke(new Argument[] { 
-                        PrimitiveToArgument(WindowState)}, InvokeOptions.DefaultInvoke);
+                        PrimitiveToArgument(WindowState)}, InvokeOptions.None);
                 
             }
             

@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
              // Looked up by name on each access, so the form and procedure must exist in the
              // loaded dictionary.
-             get { return Dictionary.Forms["zPCR_ProjectReports"].Procedures["zWindowState"];}
+             get { return root.Dictionary.Forms["zPCR_ProjectReports"].Procedures["zWindowState"];}
             }
 
             public string Documentation

@@ -27,637 +27,637 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zReportOption")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZReportOption {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zReportOption"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zReportOption"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zSortReportByDDL")]
 			public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> ZSortReportByDdl {
 				get {
-					return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Window.Fields["zSortReportByDDL"]));
+					return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zSortReportByDDL"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) SortByRangeFrom")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalSortByRangeFrom {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) SortByRangeFrom"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) SortByRangeFrom"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) SortByRangeTo")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalSortByRangeTo {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) SortByRangeTo"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) SortByRangeTo"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) SortByRange2From")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalSortByRange2From {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) SortByRange2From"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) SortByRange2From"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) SortByRange2To")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalSortByRange2To {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) SortByRange2To"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) SortByRange2To"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBegTerritoryID")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZBegTerritoryId {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zBegTerritoryID"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zBegTerritoryID"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zEndTerritoryID")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZEndTerritoryId {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zEndTerritoryID"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zEndTerritoryID"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBegDateOpen")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> ZBegDateOpen {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Window.Fields["zBegDateOpen"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zBegDateOpen"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zEndDateOpen")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> ZEndDateOpen {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Window.Fields["zEndDateOpen"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zEndDateOpen"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBegDateClose")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> ZBegDateClose {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Window.Fields["zBegDateClose"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zBegDateClose"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zEndDateClose")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> ZEndDateClose {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Window.Fields["zEndDateClose"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zEndDateClose"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBegUserDefinedDate")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> ZBegUserDefinedDate {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Window.Fields["zBegUserDefinedDate"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zBegUserDefinedDate"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zEndUserDefinedDate")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> ZEndUserDefinedDate {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Window.Fields["zEndUserDefinedDate"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zEndUserDefinedDate"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBegUserDefinedString")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZBegUserDefinedString {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zBegUserDefinedString"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zBegUserDefinedString"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zEndUserDefinedString")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZEndUserDefinedString {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zEndUserDefinedString"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zEndUserDefinedString"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zBegTaskStatusDDL")]
 			public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> LocalZBegTaskStatusDdl {
 				get {
-					return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Window.Fields["(L) zBegTaskStatusDDL"]));
+					return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) zBegTaskStatusDDL"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zEndTaskStatusDDL")]
 			public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> LocalZEndTaskStatusDdl {
 				get {
-					return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Window.Fields["(L) zEndTaskStatusDDL"]));
+					return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) zEndTaskStatusDDL"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zBegDateOpen")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> LocalZBegDateOpen {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Window.Fields["(L) zBegDateOpen"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) zBegDateOpen"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zEndDateOpen")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> LocalZEndDateOpen {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Window.Fields["(L) zEndDateOpen"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) zEndDateOpen"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zBegDateClose")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> LocalZBegDateClose {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Window.Fields["(L) zBegDateClose"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) zBegDateClose"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zEndDateClose")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> LocalZEndDateClose {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Window.Fields["(L) zEndDateClose"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) zEndDateClose"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zBegUserDefinedCurrency")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalZBegUserDefinedCurrency {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Window.Fields["(L) zBegUserDefinedCurrency"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) zBegUserDefinedCurrency"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zEndUserDefinedCurrency")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalZEndUserDefinedCurrency {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Window.Fields["(L) zEndUserDefinedCurrency"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) zEndUserDefinedCurrency"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zBegUserDefinedDate")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> LocalZBegUserDefinedDate {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Window.Fields["(L) zBegUserDefinedDate"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) zBegUserDefinedDate"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zEndUserDefinedDate")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> LocalZEndUserDefinedDate {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Window.Fields["(L) zEndUserDefinedDate"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) zEndUserDefinedDate"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zBegUserDefinedString")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalZBegUserDefinedString {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) zBegUserDefinedString"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) zBegUserDefinedString"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zEndUserDefinedString")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalZEndUserDefinedString {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) zEndUserDefinedString"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) zEndUserDefinedString"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zSaveButton")]
 			public Microsoft.Dexterity.Bridge.PushButton ZSaveButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Window.Fields["zSaveButton"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zSaveButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zNewButton")]
 			public Microsoft.Dexterity.Bridge.PushButton ZNewButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Window.Fields["zNewButton"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zNewButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zCancelButton")]
 			public Microsoft.Dexterity.Bridge.PushButton ZCancelButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Window.Fields["zCancelButton"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zCancelButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zClearButton")]
 			public Microsoft.Dexterity.Bridge.PushButton ZClearButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Window.Fields["zClearButton"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zClearButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zDeleteButton")]
 			public Microsoft.Dexterity.Bridge.PushButton ZDeleteButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Window.Fields["zDeleteButton"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zDeleteButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zFirstOfFileButton")]
 			public Microsoft.Dexterity.Bridge.PushButton ZFirstOfFileButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Window.Fields["zFirstOfFileButton"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zFirstOfFileButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zPreviousButton")]
 			public Microsoft.Dexterity.Bridge.PushButton ZPreviousButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Window.Fields["zPreviousButton"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zPreviousButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zNextButton")]
 			public Microsoft.Dexterity.Bridge.PushButton ZNextButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Window.Fields["zNextButton"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zNextButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zLastOfFileButton")]
 			public Microsoft.Dexterity.Bridge.PushButton ZLastOfFileButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Window.Fields["zLastOfFileButton"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zLastOfFileButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zSortBy")]
 			public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> ZSortBy {
 				get {
-					return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Window.Fields["zSortBy"]));
+					return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zSortBy"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zNoteAbsentButton")]
 			public Microsoft.Dexterity.Bridge.PushButton ZNoteAbsentButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Window.Fields["zNoteAbsentButton"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zNoteAbsentButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zNotePresentButton")]
 			public Microsoft.Dexterity.Bridge.PushButton ZNotePresentButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Window.Fields["zNotePresentButton"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zNotePresentButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zScreenPrompt")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalZScreenPrompt {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) zScreenPrompt"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) zScreenPrompt"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zSelectNoteIcon")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> ZSelectNoteIcon {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(Window.Fields["zSelectNoteIcon"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zSelectNoteIcon"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zFocusOnEmptyKey")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> ZFocusOnEmptyKey {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Window.Fields["zFocusOnEmptyKey"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zFocusOnEmptyKey"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zDisplayExistingRecord")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> ZDisplayExistingRecord {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(Window.Fields["zDisplayExistingRecord"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zDisplayExistingRecord"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zSaveRecord")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> ZSaveRecord {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(Window.Fields["zSaveRecord"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zSaveRecord"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zHandleChanges")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> ZHandleChanges {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(Window.Fields["zHandleChanges"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zHandleChanges"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zWindowState")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> ZWindowState {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(Window.Fields["zWindowState"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zWindowState"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zLookupButton1[1]")]
 			public Microsoft.Dexterity.Bridge.PushButton ZLookupButton11 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Window.Fields["zLookupButton1[1]"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zLookupButton1[1]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zReportName")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZReportName {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zReportName"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zReportName"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zPrintButton")]
 			public Microsoft.Dexterity.Bridge.PushButton ZPrintButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Window.Fields["zPrintButton"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zPrintButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) ReportType")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> LocalReportType {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(Window.Fields["(L) ReportType"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) ReportType"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zReportNumber")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> ZReportNumber {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(Window.Fields["zReportNumber"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zReportNumber"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) SortByKeySeg1Desc")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalSortByKeySeg1Desc {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) SortByKeySeg1Desc"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) SortByKeySeg1Desc"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) SortByKeySeg2Desc")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalSortByKeySeg2Desc {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) SortByKeySeg2Desc"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) SortByKeySeg2Desc"]));
 				}
 			}
 			
 			[OriginalNameAttribute("Lookup Button 1")]
 			public Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Window.Fields["Lookup Button 1"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["Lookup Button 1"]));
 				}
 			}
 			
 			[OriginalNameAttribute("Lookup Button 2")]
 			public Microsoft.Dexterity.Bridge.PushButton LookupButton2 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Window.Fields["Lookup Button 2"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["Lookup Button 2"]));
 				}
 			}
 			
 			[OriginalNameAttribute("Lookup Button 3")]
 			public Microsoft.Dexterity.Bridge.PushButton LookupButton3 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Window.Fields["Lookup Button 3"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["Lookup Button 3"]));
 				}
 			}
 			
 			[OriginalNameAttribute("Lookup Button 4")]
 			public Microsoft.Dexterity.Bridge.PushButton LookupButton4 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Window.Fields["Lookup Button 4"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["Lookup Button 4"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zSetSortOptionLabels")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalZSetSortOptionLabels {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) zSetSortOptionLabels"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) zSetSortOptionLabels"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) RangeDesc1")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalRangeDesc1 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) RangeDesc1"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) RangeDesc1"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) RangeDesc2")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalRangeDesc2 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) RangeDesc2"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) RangeDesc2"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) RangeDesc3")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalRangeDesc3 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) RangeDesc3"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) RangeDesc3"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) RangeDesc4")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalRangeDesc4 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) RangeDesc4"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) RangeDesc4"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) RangeDesc5")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalRangeDesc5 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) RangeDesc5"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) RangeDesc5"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBegProjectID")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZBegProjectId {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zBegProjectID"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zBegProjectID"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zEndProjectID")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZEndProjectId {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zEndProjectID"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zEndProjectID"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zSetSortOptionsDataForDisplay")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalZSetSortOptionsDataForDisplay {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) zSetSortOptionsDataForDisplay"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) zSetSortOptionsDataForDisplay"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) ClearSortByDataValues")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalClearSortByDataValues {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) ClearSortByDataValues"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) ClearSortByDataValues"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) RangeDesc6")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalRangeDesc6 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) RangeDesc6"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) RangeDesc6"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBegUserDefinedCurrency")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> ZBegUserDefinedCurrency {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Window.Fields["zBegUserDefinedCurrency"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zBegUserDefinedCurrency"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zEndUserDefinedCurrency")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> ZEndUserDefinedCurrency {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Window.Fields["zEndUserDefinedCurrency"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zEndUserDefinedCurrency"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zSetRangeValuesForSave")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalZSetRangeValuesForSave {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) zSetRangeValuesForSave"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) zSetRangeValuesForSave"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zSetRangeOptionsDataForDisplay")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalZSetRangeOptionsDataForDisplay {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) zSetRangeOptionsDataForDisplay"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) zSetRangeOptionsDataForDisplay"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zSetSortValesForSave")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalZSetSortValesForSave {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) zSetSortValesForSave"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) zSetSortValesForSave"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) Report_PC_TaskMaster")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalReportPcTaskMaster {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["(L) Report_PC_TaskMaster"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["(L) Report_PC_TaskMaster"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBegTaskID")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZBegTaskId {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zBegTaskID"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zBegTaskID"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zEndTaskID")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZEndTaskId {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zEndTaskID"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zEndTaskID"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zEndTaskType")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZEndTaskType {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zEndTaskType"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zEndTaskType"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zEndTaskSubType")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZEndTaskSubType {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zEndTaskSubType"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zEndTaskSubType"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zEndTaskSort1")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZEndTaskSort1 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zEndTaskSort1"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zEndTaskSort1"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zEndTaskSort2")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZEndTaskSort2 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zEndTaskSort2"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zEndTaskSort2"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zEndTaskSort3")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZEndTaskSort3 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zEndTaskSort3"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zEndTaskSort3"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBegTaskSort3")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZBegTaskSort3 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zBegTaskSort3"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zBegTaskSort3"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBegTaskSort2")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZBegTaskSort2 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zBegTaskSort2"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zBegTaskSort2"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBegTaskSort1")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZBegTaskSort1 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zBegTaskSort1"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zBegTaskSort1"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBegTaskType")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZBegTaskType {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zBegTaskType"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zBegTaskType"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBegTaskSubType")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZBegTaskSubType {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Window.Fields["zBegTaskSubType"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zBegTaskSubType"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBegTaskStatusDDL")]
 			public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> ZBegTaskStatusDdl {
 				get {
-					return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Window.Fields["zBegTaskStatusDDL"]));
+					return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zBegTaskStatusDDL"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zEndTaskStatusDDL")]
 			public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> ZEndTaskStatusDdl {
 				get {
-					return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Window.Fields["zEndTaskStatusDDL"]));
+					return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zEndTaskStatusDDL"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zRestartForm")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32> ZRestartForm {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(Window.Fields["zRestartForm"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zRestartForm"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zTaskSubTypeLookupReturn")]
 			public ZTaskSubTypeLookupReturnCompositeWithEvents ZTaskSubTypeLookupReturn {
 				get {
-					return new ZTaskSubTypeLookupReturnCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(Window.Fields["zTaskSubTypeLookupReturn"])));
+					return new ZTaskSubTypeLookupReturnCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["zPCR_TaskReports"].Windows["zPCR_TaskReports"].Fields["zTaskSubTypeLookupReturn"])));
 				}
 			}
 		}

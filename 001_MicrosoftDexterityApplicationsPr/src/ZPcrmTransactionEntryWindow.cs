@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // whatever the dictionary holds now. Nothing is cached, so a handle taken
                     // earlier and one taken later refer to the same named field. Each step casts
                     // the collection to BaseNamedCollection to reach its string indexer.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) zDistAmountString"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) zDistAmountString"]));
                 }
             }
             
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // Both the form key and the window key are "zPCRMTransactionEntry". Renaming
                     // either in the dictionary breaks every property in this class at the first
                     // access, not at compile time.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) zDocAmountString"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) zDocAmountString"]));
                 }
             }
             
@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The decimal type argument must match the dictionary field's type. A mismatch
                     // compiles without error but throws InvalidCastException when the getter runs.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) zDistCredit"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) zDistCredit"]));
                 }
             }
             
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The debit field is looked up independently of the credit field above.
                     // Neither getter touches the other's value.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) zDistDebit"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) zDistDebit"]));
                 }
             }
             
@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // This field is separate from the current credit field; the proxy keeps no
                     // link between the two.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) zPrevCreditAmount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) zPrevCreditAmount"]));
                 }
             }
             
@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) zPrevDebitAmount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) zPrevDebitAmount"]));
                 }
             }
             
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // String fields come back as FieldWithEvents<string>, and their lengths are
                     // limited by the dictionary definition, not by this class.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zOrigID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zOrigID"]));
                 }
             }
             
@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zOrigDocumentNumber"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zOrigDocumentNumber"]));
                 }
             }
             
@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The value arrives as System.DateTime, so readers handle a date value here
                     // rather than text.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zOrigDocumentDate"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zOrigDocumentDate"]));
                 }
             }
             
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zOrigName"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zOrigName"]));
                 }
             }
 
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The local document amount is a separate field from the "(L)
                     // zDocAmountString" text field.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) zDocumentAmount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) zDocumentAmount"]));
                 }
             }
             
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 get
                 {
                     // Same lookup path as the other local decimal fields.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) zApplied"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) zApplied"]));
                 }
             }
             
@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Unlike the "(L)" fields, this key has no prefix, so it is looked up under
                     // its plain name.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zOriginatingCostAmt"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zOriginatingCostAmt"]));
                 }
             }
             
@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zOriginatingRevenueAmt"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zOriginatingRevenueAmt"]));
                 }
             }
             
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // This one is short, while the index, line and period fields below are int.
                     // Each width must follow its own dictionary field, not its neighbours.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zSaveDistDefaultRecords"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zSaveDistDefaultRecords"]));
                 }
             }
             
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The user-defined label fields come in pairs: the base name and the same name
                     // with "2". Each pair resolves to two distinct dictionary fields.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zUDTransactionLabelCurrency"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zUDTransactionLabelCurrency"]));
                 }
             }
             
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zUDTransactionLabelCurrency2"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zUDTransactionLabelCurrency2"]));
                 }
             }
             
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zUDTransactionLabelDate"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zUDTransactionLabelDate"]));
                 }
             }
             
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zUDTransactionLabelDate2"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zUDTransactionLabelDate2"]));
                 }
             }
             
@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zUDTransactionLabelString"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zUDTransactionLabelString"]));
                 }
             }
             
@@ -223,7 +223,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zUDTransactionLabelString2"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zUDTransactionLabelString2"]));
                 }
             }
 
@@ -234,7 +234,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 get
                 {
                     // This is a button, not a value field, so it is fetched as PushButton.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) zCancelEscape"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) zCancelEscape"]));
                 }
             }
             
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // The account index is int and ZSalesAccountString is a string. They are
                     // separate fields, so updating one in code does not change the other through
                     // this proxy.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zSalesAccountIndex"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zSalesAccountIndex"]));
                 }
             }
             
@@ -255,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zSalesAccountString"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zSalesAccountString"]));
                 }
             }
             
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // This field is exposed as SingleSelectList<short> rather than
                     // FieldWithEvents, so it is a list field holding a short value. The cast must
                     // match that list type, or it throws.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zSalesDocumentTypeDDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zSalesDocumentTypeDDL"]));
                 }
             }
             
@@ -276,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zSalesDocumentNumber"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zSalesDocumentNumber"]));
                 }
             }
             
@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Same pattern as the sales account pair: the index and the number string are
                     // separate fields.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zAccountIndex"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zAccountIndex"]));
                 }
             }
             
@@ -296,7 +296,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zAccountNumberString"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zAccountNumberString"]));
                 }
             }
             
@@ -307,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // This boolean field shares the same lookup path as the others. Only the type
                     // argument differs.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zAllowSlsCostCat"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zAllowSlsCostCat"]));
                 }
             }
             
@@ -316,7 +316,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zSalesLineNumber"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zSalesLineNumber"]));
                 }
             }
             
@@ -325,7 +325,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zCurrencyID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zCurrencyID"]));
                 }
             }
             
@@ -334,7 +334,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zPeriodNumber"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zPeriodNumber"]));
                 }
             }
             
@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // This field is int-typed and is read through the same lookup path as the data
                     // fields.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zRestartForm"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zRestartForm"]));
                 }
             }
             
@@ -354,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zSalesAccountDescription"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zSalesAccountDescription"]));
                 }
             }
             
@@ -370,7 +370,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The cast to PushButton fails at runtime if the dictionary entry is not a
                     // button, because the collection itself is untyped FieldBase.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zZoomPB[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zZoomPB[4]"]));
                 }
             }
             
@@ -383,7 +383,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zLookupButton1[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["zLookupButton1[1]"]));
                 }
             }
             
@@ -394,7 +394,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The key is "(L) CostAmount" without the z prefix that the other fields
                     // carry. It must be written exactly like this to be found.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) CostAmount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zPCRMTransactionEntry"].Windows))["zPCRMTransactionEntry"].Fields))["(L) CostAmount"]));
                 }
             }
         }

@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
     /// proxy. Subclasses can still construct.
     /// </summary>
     protected ZPcrmTransactionInquiryForm() : 
-        base(Dynamics.Forms["zPCRMTransactionInquiry"])
+        base(root.Dictionary.Forms["zPCRMTransactionInquiry"])
     {
     }
     
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       if ((Disposed_ == false))
       {
         // only dispose once
-        Dynamics.Forms.Remove(Dynamics.Forms["zPCRMTransactionInquiry"]);
+        root.Dictionary.Forms.Remove(root.Dictionary.Forms["zPCRMTransactionInquiry"]);
         Disposed_ = true;
         // Clearing the static field makes the next Instance read create a new proxy. References
         // already held to the old proxy still point at the disposed object.
@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       /// ZPcrmTransactionInquiry property, which caches one per form proxy.
       /// </summary>
       protected internal ZPcrmTransactionInquiryWindow() : 
-          base(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"])
+          base(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"])
       {
       }
       
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
           // The cast is unchecked against the field's real type. A field whose type differs from
           // decimal makes this getter throw InvalidCastException.
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) DebitTotal"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) DebitTotal"]));
         }
       }
       
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) CreditTotal"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) CreditTotal"]));
         }
       }
       
@@ -215,7 +215,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zProjectID"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zProjectID"]));
         }
       }
       
@@ -224,7 +224,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zTaskID"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zTaskID"]));
         }
       }
       
@@ -233,7 +233,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zCostCategoryString"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zCostCategoryString"]));
         }
       }
       
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
           // These drop-down fields are exposed as SingleSelectList<short>, so values are read and
           // set as short indexes, not as the displayed text.
-          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSubCostCategoryDDL"]));
+          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSubCostCategoryDDL"]));
         }
       }
       
@@ -253,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zCostCategoryDDL"]));
+          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zCostCategoryDDL"]));
         }
       }
       
@@ -262,7 +262,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) TransactionAmount"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) TransactionAmount"]));
         }
       }
       
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
           // A new composite wrapper is built on every read, so two reads give distinct objects
           // over the same underlying field.
-          return new AccountNumberCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField) (Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zAccountNumber"])));
+          return new AccountNumberCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField) (root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zAccountNumber"])));
         }
       }
       
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zAccountDescription"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zAccountDescription"]));
         }
       }
       
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zTransactionDescription"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zTransactionDescription"]));
         }
       }
       
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<DateTime>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUserDefinedDate"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<DateTime>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUserDefinedDate"]));
         }
       }
       
@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<DateTime>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUserDefinedDate2"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<DateTime>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUserDefinedDate2"]));
         }
       }
       
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUserDefinedCurrency"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUserDefinedCurrency"]));
         }
       }
       
@@ -327,7 +327,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUserDefinedCurrency2"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUserDefinedCurrency2"]));
         }
       }
       
@@ -336,7 +336,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUserDefinedString"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUserDefinedString"]));
         }
       }
       
@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUserDefinedString2"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUserDefinedString2"]));
         }
       }
       
@@ -354,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSubCostCategoryString"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSubCostCategoryString"]));
         }
       }
       
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zCostAmt"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zCostAmt"]));
         }
       }
       
@@ -372,7 +372,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zRevenueAmt"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zRevenueAmt"]));
         }
       }
       
@@ -381,7 +381,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zDistHistoryYear"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zDistHistoryYear"]));
         }
       }
       
@@ -390,7 +390,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zTransactionNumber"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zTransactionNumber"]));
         }
       }
       
@@ -399,7 +399,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSeriesDDL"]));
+          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSeriesDDL"]));
         }
       }
       
@@ -408,7 +408,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSourceDoc"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSourceDoc"]));
         }
       }
       
@@ -417,7 +417,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) Balance"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) Balance"]));
         }
       }
       
@@ -426,7 +426,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zZoomPB[1]"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zZoomPB[1]"]));
         }
       }
       
@@ -435,7 +435,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zZoomPB[2]"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zZoomPB[2]"]));
         }
       }
       
@@ -444,7 +444,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zZoomPB[3]"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zZoomPB[3]"]));
         }
       }
       
@@ -453,7 +453,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zZoomPB[4]"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zZoomPB[4]"]));
         }
       }
       
@@ -462,7 +462,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) ScreenPrompt"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) ScreenPrompt"]));
         }
       }
       
@@ -471,7 +471,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zWindowState"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zWindowState"]));
         }
       }
       
@@ -480,7 +480,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zLineState"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zLineState"]));
         }
       }
       
@@ -489,7 +489,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) ScreenLinePrompt"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) ScreenLinePrompt"]));
         }
       }
       
@@ -498,7 +498,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zCurrencyIndex"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zCurrencyIndex"]));
         }
       }
       
@@ -507,7 +507,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) DistAmountString"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) DistAmountString"]));
         }
       }
       
@@ -516,7 +516,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) DocAmountString"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) DocAmountString"]));
         }
       }
       
@@ -525,7 +525,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) DocumentAmount"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) DocumentAmount"]));
         }
       }
       
@@ -534,7 +534,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) Applied"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) Applied"]));
         }
       }
       
@@ -543,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zOriginatingCostAmt"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zOriginatingCostAmt"]));
         }
       }
       
@@ -552,7 +552,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zOriginatingRevenueAmt"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zOriginatingRevenueAmt"]));
         }
       }
       
@@ -561,7 +561,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUDTransactionLabelCurrency"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUDTransactionLabelCurrency"]));
         }
       }
       
@@ -570,7 +570,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUDTransactionLabelCurrency2"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUDTransactionLabelCurrency2"]));
         }
       }
       
@@ -579,7 +579,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUDTransactionLabelDate"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUDTransactionLabelDate"]));
         }
       }
       
@@ -588,7 +588,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUDTransactionLabelDate2"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUDTransactionLabelDate2"]));
         }
       }
       
@@ -597,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUDTransactionLabelString"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUDTransactionLabelString"]));
         }
       }
       
@@ -606,7 +606,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUDTransactionLabelString2"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zUDTransactionLabelString2"]));
         }
       }
       
@@ -615,7 +615,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) CancelEscape"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) CancelEscape"]));
         }
       }
       
@@ -624,7 +624,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSalesAccountIndex"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSalesAccountIndex"]));
         }
       }
       
@@ -633,7 +633,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSalesAccountString"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSalesAccountString"]));
         }
       }
       
@@ -642,7 +642,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSalesDocumentTypeDDL"]));
+          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSalesDocumentTypeDDL"]));
         }
       }
       
@@ -651,7 +651,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSalesDocumentNumber"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSalesDocumentNumber"]));
         }
       }
       
@@ -660,7 +660,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zAccountIndex"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zAccountIndex"]));
         }
       }
       
@@ -669,7 +669,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zAccountNumberString"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zAccountNumberString"]));
         }
       }
       
@@ -678,7 +678,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zAllowSlsCostCat"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zAllowSlsCostCat"]));
         }
       }
       
@@ -687,7 +687,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSalesLineNumber"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSalesLineNumber"]));
         }
       }
       
@@ -696,7 +696,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSortBy"]));
+          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSortBy"]));
         }
       }
       
@@ -705,7 +705,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zCloseButton"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zCloseButton"]));
         }
       }
       
@@ -714,7 +714,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zCurrencyState"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zCurrencyState"]));
         }
       }
       
@@ -723,7 +723,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zCurrencyID"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zCurrencyID"]));
         }
       }
       
@@ -732,7 +732,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zZoomPB[5]"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zZoomPB[5]"]));
         }
       }
       
@@ -741,7 +741,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zRestartForm"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zRestartForm"]));
         }
       }
       
@@ -750,7 +750,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) CostAmount"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) CostAmount"]));
         }
       }
       
@@ -761,7 +761,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
           // As with the account number, a new composite wrapper is built per read. Keep a local if
           // the same wrapper object is needed across calls.
-          return new ZWinPreCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField) (Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zWinPre"])));
+          return new ZWinPreCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField) (root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zWinPre"])));
         }
       }
       
@@ -770,7 +770,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zDepartmentID"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zDepartmentID"]));
         }
       }
       
@@ -779,7 +779,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zDepartmentDescription"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zDepartmentDescription"]));
         }
       }
       
@@ -788,7 +788,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zZoomPB[6]"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zZoomPB[6]"]));
         }
       }
       
@@ -797,7 +797,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zZoomPB[7]"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zZoomPB[7]"]));
         }
       }
       
@@ -806,7 +806,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return new AccountNumberCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField) (Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSalesAccountNumber"])));
+          return new AccountNumberCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField) (root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSalesAccountNumber"])));
         }
       }
       
@@ -815,7 +815,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSalesAccountDescription"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["zSalesAccountDescription"]));
         }
       }
       
@@ -824,7 +824,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) TransactionNumber"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].Fields["(L) TransactionNumber"]));
         }
       }
     }
@@ -848,7 +848,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"];
+          return root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"];
         }
       }
       
@@ -1027,7 +1027,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
           // Fields here are resolved within the scrolling window, not the main window. A name
           // present in both, such as zProjectID, refers to two different fields.
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zProjectID"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zProjectID"]));
         }
       }
       
@@ -1036,7 +1036,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zTaskID"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zTaskID"]));
         }
       }
       
@@ -1045,7 +1045,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zSubCostCategoryString"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zSubCostCategoryString"]));
         }
       }
       
@@ -1054,7 +1054,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zCostAmt"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zCostAmt"]));
         }
       }
       
@@ -1063,7 +1063,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zRevenueAmt"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zRevenueAmt"]));
         }
       }
       
@@ -1072,7 +1072,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zTransactionNumber"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zTransactionNumber"]));
         }
       }
       
@@ -1081,7 +1081,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zDistHistoryYear"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zDistHistoryYear"]));
         }
       }
       
@@ -1090,7 +1090,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zSeriesDDL"]));
+          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zSeriesDDL"]));
         }
       }
       
@@ -1099,7 +1099,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zSourceDoc"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zSourceDoc"]));
         }
       }
       
@@ -1108,7 +1108,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zCostCategoryDDL"]));
+          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zCostCategoryDDL"]));
         }
       }
       
@@ -1117,7 +1117,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zSubCostCategoryDDL"]));
+          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zSubCostCategoryDDL"]));
         }
       }
       
@@ -1126,7 +1126,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zPeriodReporting"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zPeriodReporting"]));
         }
       }
       
@@ -1135,7 +1135,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<DateTime>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zPostingDate"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<DateTime>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zPostingDate"]));
         }
       }
       
@@ -1144,7 +1144,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<DateTime>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zTransactionDate"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<DateTime>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zTransactionDate"]));
         }
       }
       
@@ -1153,7 +1153,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zYearReporting"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zYearReporting"]));
         }
       }
       
@@ -1162,7 +1162,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zCurrencyIndex"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zCurrencyIndex"]));
         }
       }
       
@@ -1175,7 +1175,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["(L) CreditAmount"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["(L) CreditAmount"]));
         }
       }
       
@@ -1184,7 +1184,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["(L) DebitAmount"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["(L) DebitAmount"]));
         }
       }
       
@@ -1193,7 +1193,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zCostCategoryString"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zCostCategoryString"]));
         }
       }
       
@@ -1202,7 +1202,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<DateTime>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zOrigDocumentDate"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<DateTime>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zOrigDocumentDate"]));
         }
       }
       
@@ -1211,7 +1211,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zOrigDocumentNumber"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zOrigDocumentNumber"]));
         }
       }
       
@@ -1220,7 +1220,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zOrigID"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zOrigID"]));
         }
       }
       
@@ -1229,7 +1229,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zOrigName"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zOrigName"]));
         }
       }
       
@@ -1238,7 +1238,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zOriginatingCostAmt"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zOriginatingCostAmt"]));
         }
       }
       
@@ -1247,7 +1247,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zOriginatingRevenueAmt"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zOriginatingRevenueAmt"]));
         }
       }
       
@@ -1256,7 +1256,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zSalesDocumentNumber"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zSalesDocumentNumber"]));
         }
       }
       
@@ -1265,7 +1265,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zSalesDocumentTypeDDL"]));
+          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zSalesDocumentTypeDDL"]));
         }
       }
       
@@ -1274,7 +1274,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zSalesAccountIndex"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zSalesAccountIndex"]));
         }
       }
       
@@ -1283,7 +1283,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zSalesAccountString"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zSalesAccountString"]));
         }
       }
       
@@ -1292,7 +1292,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zAccountNumberString"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zAccountNumberString"]));
         }
       }
       
@@ -1301,7 +1301,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zAccountIndex"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zAccountIndex"]));
         }
       }
       
@@ -1310,7 +1310,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Dynamics.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zSalesLineNumber"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zPCRMTransactionInquiry"].Windows["zPCRMTransactionInquiry"].ScrollingWindows["zRMTransactionScroll"].Fields["zSalesLineNumber"]));
         }
       }
     }
@@ -1341,13 +1341,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       
       /// <summary>
       /// The script is looked up by name on every access rather than cached, so a recreated form is
-      /// always reached through Dynamics.Forms.
+      /// always reached through root.Dictionary.Forms.
       /// </summary>
       protected override Microsoft.Dexterity.Bridge.Script WrappedScript
       {
         get
         {
-          return Dynamics.Forms["zPCRMTransactionInquiry"].Procedures["Open"];
+          return root.Dictionary.Forms["zPCRMTransactionInquiry"].Procedures["Open"];
         }
       }
       
@@ -1510,7 +1510,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return Dynamics.Forms["zPCRMTransactionInquiry"].Procedures["zDisplaySelectedRecord"];
+          return root.Dictionary.Forms["zPCRMTransactionInquiry"].Procedures["zDisplaySelectedRecord"];
         }
       }
       
@@ -1620,7 +1620,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return Dynamics.Forms["zPCRMTransactionInquiry"].Procedures["zHandleTaskCostCategories"];
+          return root.Dictionary.Forms["zPCRMTransactionInquiry"].Procedures["zHandleTaskCostCategories"];
         }
       }
       
@@ -1700,11 +1700,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         arguments[3] = base.PrimitiveToArgument(ZCostCategoryAllowed);
         this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         // The script's value is copied back only when the caller's field is not anchored to a live
-        // window field, and either the script marked argument 3 as tainted or the caller's field
-        // is not itself tainted. Otherwise the caller keeps its own value even if the script
-        // changed the argument.
-        if (((ZCostCategoryAllowed.IsAnchored == false) 
-                    && (arguments[3].IsTaint || (ZCostCategoryAllowed.IsTaint == false))))
+        // window field.
+        if ((ZCostCategoryAllowed.IsAnchored == false))
         {
           ZCostCategoryAllowed.Value = ((bool)(arguments[3].Value));
         }
@@ -1819,7 +1816,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return Dynamics.Forms["zPCRMTransactionInquiry"].Procedures["zResetBalanceAmounts"];
+          return root.Dictionary.Forms["zPCRMTransactionInquiry"].Procedures["zResetBalanceAmounts"];
         }
       }
       
@@ -1953,7 +1950,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return Dynamics.Forms["zPCRMTransactionInquiry"].Procedures["zSetUserDefinedFields"];
+          return root.Dictionary.Forms["zPCRMTransactionInquiry"].Procedures["zSetUserDefinedFields"];
         }
       }
       
@@ -2064,7 +2061,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return Dynamics.Forms["zPCRMTransactionInquiry"].Procedures["zSetWindowFields"];
+          return root.Dictionary.Forms["zPCRMTransactionInquiry"].Procedures["zSetWindowFields"];
         }
       }
       
@@ -2173,7 +2170,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
       {
         get
         {
-          return Dynamics.Forms["zPCRMTransactionInquiry"].Procedures["zWindowState"];
+          return root.Dictionary.Forms["zPCRMTransactionInquiry"].Procedures["zWindowState"];
         }
       }
       

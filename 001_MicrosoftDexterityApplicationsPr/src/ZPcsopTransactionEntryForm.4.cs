@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // The explicit cast fixes the managed type of the field as short. If the
                     // dictionary field has a different storage type, this line throws
                     // InvalidCastException when read, not when compiled.
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["Functional Currency Index"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["Functional Currency Index"]));
                 }
             }
             
@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The key keeps the brackets exactly as in the dictionary. Writing
                     // "zNoteAbsentButtonDoc1" here would fail to find the field.
-                    return ((PushButton)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zNoteAbsentButtonDoc[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zNoteAbsentButtonDoc[1]"]));
                 }
             }
             
@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zNotePresentButtonDoc[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zNotePresentButtonDoc[1]"]));
                 }
             }
             
@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zSalesAccountString"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zSalesAccountString"]));
                 }
             }
             
@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // A new composite wrapper is built on every read, so two reads never return
                     // the same object. Keep one instance in a local if its events are hooked up
                     // and later unhooked, or if reference equality matters.
-                    return new DynamicsDictionary.McDefStructureCompositeWithEvents(((CompositeField)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["MC Def Structure"])));
+                    return new DynamicsDictionary.McDefStructureCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["MC Def Structure"])));
                 }
             }
             
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) SelectRecordNoteIcon"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) SelectRecordNoteIcon"]));
                 }
             }
             
@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zNoteAbsentButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zNoteAbsentButton"]));
                 }
             }
             
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zNotePresentButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zNotePresentButton"]));
                 }
             }
             
@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) AutoAssignPB"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) AutoAssignPB"]));
                 }
             }
             
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zAllowLbrCostCat"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zAllowLbrCostCat"]));
                 }
             }
             
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zAllowSCCostCat"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zAllowSCCostCat"]));
                 }
             }
             
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zAllowPurCostCat"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zAllowPurCostCat"]));
                 }
             }
             
@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zAllowMtrlCostCat"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zAllowMtrlCostCat"]));
                 }
             }
             
@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zSalesAccountDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zSalesAccountDescription"]));
                 }
             }
             
@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zAccountDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zAccountDescription"]));
                 }
             }
             
@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) SaveOrderRecord"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) SaveOrderRecord"]));
                 }
             }
             
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) DeleteOrder"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) DeleteOrder"]));
                 }
             }
             
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zDecimalPlacesQty"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zDecimalPlacesQty"]));
                 }
             }
             
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) MCDPCurrencyIndex"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) MCDPCurrencyIndex"]));
                 }
             }
             
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zDepartmentDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zDepartmentDescription"]));
                 }
             }
             
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zZoomPB[7]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zZoomPB[7]"]));
                 }
             }
             
@@ -258,7 +258,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zLookupButton[5]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zLookupButton[5]"]));
                 }
             }
             
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The cast assumes a single-select list with short values. A different list
                     // kind or value type makes this throw at the point of access.
-                    return ((SingleSelectList<short>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) AutoAssign"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) AutoAssign"]));
                 }
             }
             
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["Item Generic Description"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["Item Generic Description"]));
                 }
             }
             
@@ -295,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["Item Type"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["Item Type"]));
                 }
             }
             
@@ -304,7 +304,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) TransactionNumber"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) TransactionNumber"]));
                 }
             }
             
@@ -317,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) RollDown"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) RollDown"]));
                 }
             }
             
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) AutoAssignSource"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) AutoAssignSource"]));
                 }
             }
             
@@ -339,7 +339,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) AutoAssignOnSave"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) AutoAssignOnSave"]));
                 }
             }
             
@@ -348,7 +348,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zSalesSourceDoc"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zSalesSourceDoc"]));
                 }
             }
             
@@ -357,7 +357,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["Location Code"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["Location Code"]));
                 }
             }
             
@@ -371,7 +371,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) Qty"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) Qty"]));
                 }
             }
             
@@ -380,7 +380,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) QtyBilled"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) QtyBilled"]));
                 }
             }
             
@@ -389,7 +389,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) CostAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) CostAmt"]));
                 }
             }
             
@@ -402,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) OriginatingCostAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) OriginatingCostAmt"]));
                 }
             }
             
@@ -411,7 +411,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) RevenueAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) RevenueAmt"]));
                 }
             }
             
@@ -423,7 +423,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) OriginatingRevenueAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) OriginatingRevenueAmt"]));
                 }
             }
         }

@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // give two distinct wrapper objects. Compare the field values, not the
                     // wrappers, and attach event handlers knowing each read yields a separate
                     // object.
-                    return new ZTaskLookupReturnCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zTaskLookupReturn"]));
+                    return new ZTaskLookupReturnCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["zTaskLookupReturn"]));
                 }
             }
             
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // This explicit cast throws InvalidCastException if the dictionary field is
                     // not a push button. If the field type changes in the dictionary, the declared
                     // property type must change with it.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) AttachmentAbsentPB"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) AttachmentAbsentPB"]));
                 }
             }
             
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // attachment state may need to read or act on both, since each is resolved on its
                 // own.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) AttachmentPresentPB"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) AttachmentPresentPB"]));
                 }
             }
             
@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 get {
                     // The form, window and field are resolved by name on every access, and nothing
                     // is cached between reads.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) SelectAttachmentIcon"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["zPCSOPTransactionEntry"].Fields["(L) SelectAttachmentIcon"]));
                 }
             }
         }
@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // must not pass through double, so totals taken from these options keep exact
                 // cents.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUserDefinedCurrency"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUserDefinedCurrency"]));
                 }
             }
             
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // through the "2" in the key string, so keep the key and the property paired when
                 // editing.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUserDefinedCurrency2"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUserDefinedCurrency2"]));
                 }
             }
             
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // Date fields come back as System.DateTime. Code reading them should not assume a
                 // time-of-day part is meaningful.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUserDefinedDate"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUserDefinedDate"]));
                 }
             }
             
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUserDefinedDate2")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> ZUserDefinedDate2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUserDefinedDate2"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUserDefinedDate2"]));
                 }
             }
             
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // User-defined strings are read as string. Callers should be prepared for empty
                 // text rather than assume a value was entered.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUserDefinedString"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUserDefinedString"]));
                 }
             }
             
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUserDefinedString2")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUserDefinedString2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUserDefinedString2"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUserDefinedString2"]));
                 }
             }
             
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // The OK button is exposed as a PushButton, so callers react to its events instead
                 // of reading a value from it.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zOKButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zOKButton"]));
                 }
             }
             
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // For example, ZUdTransactionLabelString2 labels ZUserDefinedString2. A label and
                 // its value are separate fields and are not updated together.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUDTransactionLabelString2"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUDTransactionLabelString2"]));
                 }
             }
             
@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDTransactionLabelString")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdTransactionLabelString {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUDTransactionLabelString"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUDTransactionLabelString"]));
                 }
             }
             
@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // The date labels are typed string, not DateTime, because they hold captions
                 // rather than dates.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUDTransactionLabelDate2"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUDTransactionLabelDate2"]));
                 }
             }
 
@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDTransactionLabelDate")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdTransactionLabelDate {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUDTransactionLabelDate"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUDTransactionLabelDate"]));
                 }
             }
 
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdTransactionLabelCurrency2 {
                 // The currency labels are likewise string captions. Do not parse them as amounts.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUDTransactionLabelCurrency2"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUDTransactionLabelCurrency2"]));
                 }
             }
             
@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDTransactionLabelCurrency")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdTransactionLabelCurrency {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUDTransactionLabelCurrency"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["zUDTransactionLabelCurrency"]));
                 }
             }
             
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // handlers can react when it changes, separately from the value fields it sits
                 // beside.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["(L) zEnabledFieldAvailable"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["PCOPTIONS"].Fields["(L) zEnabledFieldAvailable"]));
                 }
             }
         }
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // SOP Type is a single-select list keyed by Int16. The selected item is identified
                 // by its short index, not by its display text.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["SOP Type"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["SOP Type"]));
                 }
             }
             
@@ -285,7 +285,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // Together with SopType and LineItemSequence, this identifies the saved line.
                 // Reading only one of the three does not pin down a single line.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["SOP Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["SOP Number"]));
                 }
             }
             
@@ -297,7 +297,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // Line Item Sequence is a 32-bit int, so it does not share the Int16 range limit
                 // of SopType.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["Line Item Sequence"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["Line Item Sequence"]));
                 }
             }
             
@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // DocumentDate and ZOrigDocumentDate are two separate fields. Code comparing the
                 // old and new document dates must pick the intended one by key.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["Document Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["Document Date"]));
                 }
             }
             
@@ -321,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // The posting date is kept apart from the document date, so the two can differ for
                 // the same line.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["GL Posting Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["GL Posting Date"]));
                 }
             }
 
@@ -331,7 +331,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Customer Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> CustomerNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["Customer Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["Customer Number"]));
                 }
             }
             
@@ -341,7 +341,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Customer Name")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> CustomerName {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["Customer Name"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["Customer Name"]));
                 }
             }
             
@@ -351,7 +351,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Customer PO Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> CustomerPoNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["Customer PO Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["Customer PO Number"]));
                 }
             }
 
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // ZItemQty and Qty are separate decimal fields with different keys ("zItemQty" and
                 // "QTY"). Code comparing quantities must choose the intended one.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["zItemQty"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["zItemQty"]));
                 }
             }
 
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zOrigDocumentDate")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> ZOrigDocumentDate {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["zOrigDocumentDate"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["zOrigDocumentDate"]));
                 }
             }
 
@@ -383,7 +383,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zItemID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZItemId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["zItemID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["zItemID"]));
                 }
             }
             
@@ -393,7 +393,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zItemDescription")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZItemDescription {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["zItemDescription"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["zItemDescription"]));
                 }
             }
 
@@ -403,7 +403,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("U Of M")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> UOfM {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["U Of M"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["U Of M"]));
                 }
             }
             
@@ -415,7 +415,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // Quantity, cost and price are decimal. For example, with a saved Qty of 3 and an
                 // OriginatingUnitCost of 12.50, an extended cost of 37.50 stays exact in decimal.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["QTY"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["QTY"]));
                 }
             }
             
@@ -425,7 +425,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Unit Cost")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> UnitCost {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["Unit Cost"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["Unit Cost"]));
                 }
             }
             
@@ -437,7 +437,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // The "Originating" fields are separate fields from UnitCost, held under their own
                 // keys. Code comparing saved costs must choose the intended field.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["Originating Unit Cost"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["Originating Unit Cost"]));
                 }
             }
             
@@ -447,7 +447,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Originating Extended Cost")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> OriginatingExtendedCost {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["Originating Extended Cost"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["Originating Extended Cost"]));
                 }
             }
             
@@ -459,7 +459,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // The extended price is read as decimal, as is every monetary field in this
                 // window.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["Originating Extended Price"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCSOPTransactionEntry"].Windows["Internal_OriginalValues"].Fields["Originating Extended Price"]));
                 }
             }
         }

@@ -598,7 +598,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Procedures[@"Open_2_Set_TransactionBeganInSOPFlag"];
+                    return root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Procedures[@"Open_2_Set_TransactionBeganInSOPFlag"];
                 }
             }
 
@@ -976,7 +976,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Procedures[@"Open_3_Set_DefaultTransactionFields"];
+                    return root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Procedures[@"Open_3_Set_DefaultTransactionFields"];
                 }
             }
 

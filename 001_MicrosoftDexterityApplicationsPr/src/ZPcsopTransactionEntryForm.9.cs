@@ -451,7 +451,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // *** Argument 6 is "ItemId"
                 args0[6] = this.PrimitiveToArgument<string>(ItemId);
                 // Evaluate the script function
-                this.WrappedScript.Invoke(args0, Microsoft.Dexterity.Bridge.InvokeOptions.LookupLocal);
+                this.WrappedScript.Invoke(args0, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Assign 'out' parameters...
                 if ((_LastReturnValue.IsAnchored == false)) {
                     _LastReturnValue.Value = ((bool)(args0[0].Value));
@@ -657,7 +657,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // *** Argument 1 is "CostCategoryString"
                 args0[1] = PrimitiveToArgument<string>(CostCategoryString);
                 // Evaluate the script function
-                this.WrappedScript.Invoke(args0, Microsoft.Dexterity.Bridge.InvokeOptions.LookupLocal);
+                this.WrappedScript.Invoke(args0, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Assign 'out' parameters...
                 if ((CostCategoryString.IsAnchored == false))
                 {
@@ -839,7 +839,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // *** Argument 1 is "CostCategory"
                 args0[1] = PrimitiveToArgument<short>(CostCategory);
                 // Evaluate the script function
-                this.WrappedScript.Invoke(args0, Microsoft.Dexterity.Bridge.InvokeOptions.LookupLocal);
+                this.WrappedScript.Invoke(args0, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Assign 'out' parameters...
                 if ((_LastReturnValue.IsAnchored == false))
                 {

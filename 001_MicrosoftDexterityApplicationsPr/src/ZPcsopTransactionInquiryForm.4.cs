@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // The script is looked up by form and procedure name on every access. A
                     // renamed script in the dictionary fails here at run time, not at compile
                     // time.
-                    return this.root.Dictionary.Forms["zPCSOPTransactionInquiry"].Procedures["Open_9_SetUserDefinedFieldPrompts"];
+                    return root.Dictionary.Forms["zPCSOPTransactionInquiry"].Procedures["Open_9_SetUserDefinedFieldPrompts"];
                 }
             }
             
@@ -354,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["zPCSOPTransactionInquiry"].Procedures["zUpdateSOPLineAccountIndexes"];
+                    return root.Dictionary.Forms["zPCSOPTransactionInquiry"].Procedures["zUpdateSOPLineAccountIndexes"];
                 }
             }
             
@@ -612,7 +612,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["zPCSOPTransactionInquiry"].Functions["CostCategoryDDL_AddItems"];
+                    return root.Dictionary.Forms["zPCSOPTransactionInquiry"].Functions["CostCategoryDDL_AddItems"];
                 }
             }
             
@@ -840,7 +840,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["zPCSOPTransactionInquiry"].Functions["CostCategoryDDL_Get"];
+                    return root.Dictionary.Forms["zPCSOPTransactionInquiry"].Functions["CostCategoryDDL_Get"];
                 }
             }
             
@@ -1028,7 +1028,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Names the dictionary function that sets the current cost category selection.
                     // The lookup happens on every access, as with the other wrappers.
-                    return this.root.Dictionary.Forms["zPCSOPTransactionInquiry"].Functions["CostCategoryDDL_Set"];
+                    return root.Dictionary.Forms["zPCSOPTransactionInquiry"].Functions["CostCategoryDDL_Set"];
                 }
             }
         }

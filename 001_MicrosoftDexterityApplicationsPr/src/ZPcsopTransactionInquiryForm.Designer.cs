@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event GetWindowStateFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.TM_Before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event GetWindowStateFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.TM_After);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event HandleTaskCostCategoriesFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.TM_Before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event HandleTaskCostCategoriesFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.TM_After);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -357,7 +357,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event SetWindowStateFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.TM_Before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -365,7 +365,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event SetWindowStateFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.TM_After);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -453,7 +453,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event ZLocateSopDistributionsFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.TM_Before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -461,7 +461,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event ZLocateSopDistributionsFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.TM_After);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -541,7 +541,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event DeleteRevenueXxxFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.TM_Before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -549,7 +549,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             public event DeleteRevenueXxxFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.TM_After);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

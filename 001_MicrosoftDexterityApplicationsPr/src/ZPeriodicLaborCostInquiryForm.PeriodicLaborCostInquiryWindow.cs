@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zSortBy")]
 			public SingleSelectList<short> ZSortBy {
 				get {
-					return ((SingleSelectList<short>)(WindowBase.Fields["zSortBy"]));
+					return ((SingleSelectList<short>)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PeriodicLaborCostInquiry"].Fields["zSortBy"]));
 				}
 			}
 			
@@ -47,28 +47,28 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("(L) zFieldForSortBy1")]
 			public FieldWithEvents<string> LocalZFieldForSortBy1 {
 				get {
-					return ((FieldWithEvents<string>)(WindowBase.Fields["(L) zFieldForSortBy1"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PeriodicLaborCostInquiry"].Fields["(L) zFieldForSortBy1"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zFieldForSortBy2")]
 			public FieldWithEvents<string> LocalZFieldForSortBy2 {
 				get {
-					return ((FieldWithEvents<string>)(WindowBase.Fields["(L) zFieldForSortBy2"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PeriodicLaborCostInquiry"].Fields["(L) zFieldForSortBy2"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zFieldForSortBy3")]
 			public FieldWithEvents<System.DateTime> LocalZFieldForSortBy3 {
 				get {
-					return ((FieldWithEvents<System.DateTime>)(WindowBase.Fields["(L) zFieldForSortBy3"]));
+					return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PeriodicLaborCostInquiry"].Fields["(L) zFieldForSortBy3"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) zFieldForSortBy4")]
 			public FieldWithEvents<string> LocalZFieldForSortBy4 {
 				get {
-					return ((FieldWithEvents<string>)(WindowBase.Fields["(L) zFieldForSortBy4"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PeriodicLaborCostInquiry"].Fields["(L) zFieldForSortBy4"]));
 				}
 			}
 			
@@ -78,14 +78,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zSearchField")]
 			public FieldWithEvents<string> ZSearchField {
 				get {
-					return ((FieldWithEvents<string>)(WindowBase.Fields["zSearchField"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PeriodicLaborCostInquiry"].Fields["zSearchField"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) SearchDate")]
 			public FieldWithEvents<System.DateTime> LocalSearchDate {
 				get {
-					return ((FieldWithEvents<System.DateTime>)(WindowBase.Fields["(L) SearchDate"]));
+					return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PeriodicLaborCostInquiry"].Fields["(L) SearchDate"]));
 				}
 			}
 			
@@ -95,56 +95,56 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zSortByField1")]
 			public PushButton ZSortByField1 {
 				get {
-					return ((PushButton)(WindowBase.Fields["zSortByField1"]));
+					return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PeriodicLaborCostInquiry"].Fields["zSortByField1"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zSortByField2")]
 			public PushButton ZSortByField2 {
 				get {
-					return ((PushButton)(WindowBase.Fields["zSortByField2"]));
+					return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PeriodicLaborCostInquiry"].Fields["zSortByField2"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zSortByField3")]
 			public PushButton ZSortByField3 {
 				get {
-					return ((PushButton)(WindowBase.Fields["zSortByField3"]));
+					return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PeriodicLaborCostInquiry"].Fields["zSortByField3"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollingWindowButton")]
 			public PushButton ZScrollingWindowButton {
 				get {
-					return ((PushButton)(WindowBase.Fields["zScrollingWindowButton"]));
+					return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PeriodicLaborCostInquiry"].Fields["zScrollingWindowButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zRefreshButton")]
 			public PushButton ZRefreshButton {
 				get {
-					return ((PushButton)(WindowBase.Fields["zRefreshButton"]));
+					return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PeriodicLaborCostInquiry"].Fields["zRefreshButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zFindBySortLabel")]
 			public FieldWithEvents<string> ZFindBySortLabel {
 				get {
-					return ((FieldWithEvents<string>)(WindowBase.Fields["zFindBySortLabel"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PeriodicLaborCostInquiry"].Fields["zFindBySortLabel"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zCloseButton")]
 			public PushButton ZCloseButton {
 				get {
-					return ((PushButton)(WindowBase.Fields["zCloseButton"]));
+					return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PeriodicLaborCostInquiry"].Fields["zCloseButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zPrintButtonToolBar")]
 			public PushButton ZPrintButtonToolBar {
 				get {
-					return ((PushButton)(WindowBase.Fields["zPrintButtonToolBar"]));
+					return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PeriodicLaborCostInquiry"].Fields["zPrintButtonToolBar"]));
 				}
 			}
 			
@@ -154,14 +154,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("(L) LastSortBy")]
 			public FieldWithEvents<short> LocalLastSortBy {
 				get {
-					return ((FieldWithEvents<short>)(WindowBase.Fields["(L) LastSortBy"]));
+					return ((FieldWithEvents<short>)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PeriodicLaborCostInquiry"].Fields["(L) LastSortBy"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) Sort_Ascending")]
 			public FieldWithEvents<bool> LocalSortAscending {
 				get {
-					return ((FieldWithEvents<bool>)(WindowBase.Fields["(L) Sort_Ascending"]));
+					return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PeriodicLaborCostInquiry"].Fields["(L) Sort_Ascending"]));
 				}
 			}
 		}

@@ -18,14 +18,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zCloseButton")]
 			public PushButton ZCloseButton {
 				get {
-					return ((PushButton)(WindowBase.Fields["zCloseButton"]));
+					return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PrintReport"].Fields["zCloseButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zPrintButton")]
 			public PushButton ZPrintButton {
 				get {
-					return ((PushButton)(WindowBase.Fields["zPrintButton"]));
+					return ((PushButton)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PrintReport"].Fields["zPrintButton"]));
 				}
 			}
 			
@@ -36,14 +36,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("(L) BegAuditControlCode")]
 			public FieldWithEvents<string> LocalBegAuditControlCode {
 				get {
-					return ((FieldWithEvents<string>)(WindowBase.Fields["(L) BegAuditControlCode"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PrintReport"].Fields["(L) BegAuditControlCode"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) EndAuditControlCode")]
 			public FieldWithEvents<string> LocalEndAuditControlCode {
 				get {
-					return ((FieldWithEvents<string>)(WindowBase.Fields["(L) EndAuditControlCode"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PrintReport"].Fields["(L) EndAuditControlCode"]));
 				}
 			}
 			
@@ -53,14 +53,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zBegEmployeeID")]
 			public FieldWithEvents<string> ZBegEmployeeId {
 				get {
-					return ((FieldWithEvents<string>)(WindowBase.Fields["zBegEmployeeID"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PrintReport"].Fields["zBegEmployeeID"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zEndEmployeeID")]
 			public FieldWithEvents<string> ZEndEmployeeId {
 				get {
-					return ((FieldWithEvents<string>)(WindowBase.Fields["zEndEmployeeID"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PrintReport"].Fields["zEndEmployeeID"]));
 				}
 			}
 			
@@ -71,14 +71,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zDateBegin")]
 			public FieldWithEvents<System.DateTime> ZDateBegin {
 				get {
-					return ((FieldWithEvents<System.DateTime>)(WindowBase.Fields["zDateBegin"]));
+					return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PrintReport"].Fields["zDateBegin"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zDateEnd")]
 			public FieldWithEvents<System.DateTime> ZDateEnd {
 				get {
-					return ((FieldWithEvents<System.DateTime>)(WindowBase.Fields["zDateEnd"]));
+					return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPeriodicLaborCostInquiry"].Windows["PrintReport"].Fields["zDateEnd"]));
 				}
 			}
 		}

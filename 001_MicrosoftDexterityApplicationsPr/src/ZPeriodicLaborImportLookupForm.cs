@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.ExceptionServices;
 using System.ComponentModel;
 using Dex = Microsoft.Dexterity.Bridge;
-using root = DexUserApplications;
-using DexUserApplications;
-using DexUserApplications.CustomerObjects;
 using Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
     [OriginalNameAttribute("zPeriodicLaborImportLookup")]

@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 return;
             }
             if ((this.Disposed_ == false)) {
-                Dictionary.Forms.Remove(Dictionary.Forms["zPeriodicLaborImportMaintenance"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"]);
                 this.Disposed_ = true;
                 ZPeriodicLaborImportMaintenanceForm.instance = null;
             }
@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         private FormCommands commands = new FormCommands();
 
         protected ZPeriodicLaborImportMaintenanceForm() : 
-                base(Dictionary.Forms["zPeriodicLaborImportMaintenance"]) {
+                base(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"]) {
         }
         
         internal static ZPeriodicLaborImportMaintenanceForm Instance {
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("PeriodicLaborImportMaintenance")]
         public class PeriodicLaborImportMaintenanceWindow : global::Microsoft.Dexterity.Bridge.WindowProxy {
             protected internal PeriodicLaborImportMaintenanceWindow() : 
-                    base(Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"]) {
+                    base(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"]) {
             }
             
             #region Fields
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zBatchID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZBatchId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this["zBatchID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zBatchID"]));
                 }
             }
             
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zImportNumber")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZImportNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this["zImportNumber"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zImportNumber"]));
                 }
             }
             
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zTransactionNumber")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<int> ZTransactionNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this["zTransactionNumber"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zTransactionNumber"]));
                 }
             }
             
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zCheckNumber")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZCheckNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this["zCheckNumber"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zCheckNumber"]));
                 }
             }
             
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zCheckDate")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime> ZCheckDate {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(this["zCheckDate"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zCheckDate"]));
                 }
             }
             
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zEmployeeID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZEmployeeId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this["zEmployeeID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zEmployeeID"]));
                 }
             }
             
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zGrossWagesPayRun")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> ZGrossWagesPayRun {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this["zGrossWagesPayRun"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zGrossWagesPayRun"]));
                 }
             }
             
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zPaymentNumber")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<int> ZPaymentNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this["zPaymentNumber"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zPaymentNumber"]));
                 }
             }
             
@@ -215,7 +215,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zAuditControlCode")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZAuditControlCode {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this["zAuditControlCode"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zAuditControlCode"]));
                 }
             }
             
@@ -225,7 +225,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zDateBegin")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime> ZDateBegin {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(this["zDateBegin"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zDateBegin"]));
                 }
             }
             
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zDateEnd")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime> ZDateEnd {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(this["zDateEnd"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zDateEnd"]));
                 }
             }
             
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSaveButton")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZSaveButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this["zSaveButton"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zSaveButton"]));
                 }
             }
             
@@ -255,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zCancelButton")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZCancelButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this["zCancelButton"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zCancelButton"]));
                 }
             }
             
@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zClearButton")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZClearButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this["zClearButton"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zClearButton"]));
                 }
             }
             
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zDeleteButton")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZDeleteButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this["zDeleteButton"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zDeleteButton"]));
                 }
             }
             
@@ -285,7 +285,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zFirstOfFileButton")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZFirstOfFileButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this["zFirstOfFileButton"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zFirstOfFileButton"]));
                 }
             }
             
@@ -295,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zPreviousButton")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZPreviousButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this["zPreviousButton"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zPreviousButton"]));
                 }
             }
             
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zNextButton")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZNextButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this["zNextButton"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zNextButton"]));
                 }
             }
             
@@ -317,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zLastOfFileButton")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZLastOfFileButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this["zLastOfFileButton"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zLastOfFileButton"]));
                 }
             }
             
@@ -327,7 +327,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSortBy")]
             public global::Microsoft.Dexterity.Bridge.SingleSelectList<short> ZSortBy {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this["zSortBy"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zSortBy"]));
                 }
             }
             
@@ -337,7 +337,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zNoteAbsentButton")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZNoteAbsentButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this["zNoteAbsentButton"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zNoteAbsentButton"]));
                 }
             }
             
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zNotePresentButton")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZNotePresentButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this["zNotePresentButton"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zNotePresentButton"]));
                 }
             }
             
@@ -357,7 +357,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) ScreenPrompt")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalScreenPrompt {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this["(L) ScreenPrompt"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["(L) ScreenPrompt"]));
                 }
             }
             
@@ -367,7 +367,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSelectNoteIcon")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> ZSelectNoteIcon {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this["zSelectNoteIcon"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zSelectNoteIcon"]));
                 }
             }
             
@@ -377,7 +377,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zFocusOnEmptyKey")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> ZFocusOnEmptyKey {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this["zFocusOnEmptyKey"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zFocusOnEmptyKey"]));
                 }
             }
             
@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zDisplayExistingRecord")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> ZDisplayExistingRecord {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this["zDisplayExistingRecord"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zDisplayExistingRecord"]));
                 }
             }
             
@@ -397,7 +397,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSaveRecord")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> ZSaveRecord {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this["zSaveRecord"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zSaveRecord"]));
                 }
             }
             
@@ -407,7 +407,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zHandleChanges")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> ZHandleChanges {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this["zHandleChanges"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zHandleChanges"]));
                 }
             }
             
@@ -417,7 +417,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zWindowState")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> ZWindowState {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this["zWindowState"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zWindowState"]));
                 }
             }
             
@@ -427,7 +427,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zRestartForm")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<int> ZRestartForm {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this["zRestartForm"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zRestartForm"]));
                 }
             }
             
@@ -437,7 +437,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zErrorDescription")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZErrorDescription {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this["zErrorDescription"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zErrorDescription"]));
                 }
             }
             
@@ -447,7 +447,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) OpenErrorDetail")]
             public global::Microsoft.Dexterity.Bridge.PushButton LocalOpenErrorDetail {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this["(L) OpenErrorDetail"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["(L) OpenErrorDetail"]));
                 }
             }
             
@@ -457,7 +457,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) ErrorsOnly")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalErrorsOnly {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this["(L) ErrorsOnly"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["(L) ErrorsOnly"]));
                 }
             }
             
@@ -467,7 +467,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) TransactionNumberLookup")]
             public global::Microsoft.Dexterity.Bridge.PushButton LocalTransactionNumberLookup {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this["(L) TransactionNumberLookup"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["(L) TransactionNumberLookup"]));
                 }
             }
             
@@ -477,7 +477,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zHoursThisPeriod")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> ZHoursThisPeriod {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this["zHoursThisPeriod"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zHoursThisPeriod"]));
                 }
             }
             
@@ -487,7 +487,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zLaborCostSourceDDL")]
             public global::Microsoft.Dexterity.Bridge.SingleSelectList<short> ZLaborCostSourceDdl {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this["zLaborCostSourceDDL"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zLaborCostSourceDDL"]));
                 }
             }
             
@@ -497,7 +497,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zProcessUserID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZProcessUserId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this["zProcessUserID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zProcessUserID"]));
                 }
             }
             
@@ -507,7 +507,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zRateCost")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> ZRateCost {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this["zRateCost"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zRateCost"]));
                 }
             }
             
@@ -517,7 +517,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zValidData")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> ZValidData {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this["zValidData"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zValidData"]));
                 }
             }
             
@@ -527,7 +527,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zPeriodicLaborLookupReturn")]
             public ZPeriodicLaborLookupReturnCompositeWithEvents ZPeriodicLaborLookupReturn {
                 get {
-                    return new ZPeriodicLaborLookupReturnCompositeWithEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(this["zPeriodicLaborLookupReturn"])));
+                    return new ZPeriodicLaborLookupReturnCompositeWithEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["zPeriodicLaborLookupReturn"])));
                 }
             }
             
@@ -537,7 +537,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) BatchLookup")]
             public global::Microsoft.Dexterity.Bridge.PushButton LocalBatchLookup {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this["(L) BatchLookup"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["(L) BatchLookup"]));
                 }
             }
             
@@ -547,7 +547,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) PayPeriodEndDate")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime> LocalPayPeriodEndDate {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(this["(L) PayPeriodEndDate"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["(L) PayPeriodEndDate"]));
                 }
             }
             
@@ -557,7 +557,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) PayPeriodStartDate")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime> LocalPayPeriodStartDate {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(this["(L) PayPeriodStartDate"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["PeriodicLaborImportMaintenance"].Fields["(L) PayPeriodStartDate"]));
                 }
             }
             #endregion
@@ -570,7 +570,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("ErrorDetail")]
         public class ErrorDetailWindow : global::Microsoft.Dexterity.Bridge.WindowProxy {
             protected internal ErrorDetailWindow() : 
-                    base(Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["ErrorDetail"]) {
+                    base(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["ErrorDetail"]) {
             }
             
             #region Fields
@@ -580,7 +580,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) ErrorDetail")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalErrorDetail {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this["(L) ErrorDetail"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["ErrorDetail"].Fields["(L) ErrorDetail"]));
                 }
             }
             
@@ -590,7 +590,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zWinPre")]
             public ZWinPreCompositeWithEvents ZWinPre {
                 get {
-                    return new ZWinPreCompositeWithEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(this["zWinPre"])));
+                    return new ZWinPreCompositeWithEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["ErrorDetail"].Fields["zWinPre"])));
                 }
             }
             
@@ -600,7 +600,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zOKButton")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZOkButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this["zOKButton"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Windows["ErrorDetail"].Fields["zOKButton"]));
                 }
             }
             #endregion
@@ -646,7 +646,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["zPeriodicLaborImportMaintenance"].Procedures["Open"];
+                    return root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Procedures["Open"];
                 }
             }
             #region Procedures
@@ -788,7 +788,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["zPeriodicLaborImportMaintenance"].Functions["GetWindowState"];
+                    return root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Functions["GetWindowState"];
                 }
             }
             #region Functions
@@ -904,7 +904,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["zPeriodicLaborImportMaintenance"].Functions["SetWindowState"];
+                    return root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Functions["SetWindowState"];
                 }
             }
             #region Functions
@@ -1028,7 +1028,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["zPeriodicLaborImportMaintenance"].Functions["UpdateCounts"];
+                    return root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Functions["UpdateCounts"];
                 }
             }
             #region Functions
@@ -1144,7 +1144,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["zPeriodicLaborImportMaintenance"].Functions["ValidateDates"];
+                    return root.Dictionary.Forms["zPeriodicLaborImportMaintenance"].Functions["ValidateDates"];
                 }
             }
             #region Functions

@@ -594,7 +594,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 args_[0] = LookupReturn.ToArgument();
                 // FormLevel runs the script as a procedure of this form, so it resolves against
                 // zPeriodicLaborProcessLookup rather than a global procedure of the same name.
-                WrappedScript.Invoke(args_, Microsoft.Dexterity.Bridge.InvokeOptions.FormLevel);
+                WrappedScript.Invoke(args_, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored composite is tied to live window fields, which the script has
                 // already written; only an unanchored copy needs the returned values pulled back
                 // out of the argument array.

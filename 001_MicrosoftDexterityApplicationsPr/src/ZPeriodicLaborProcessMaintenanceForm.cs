@@ -118,238 +118,238 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalName("zCheckNumber")]
 			public FieldWithEvents<string> ZCheckNumber {
 				get {
-					return (FieldWithEvents<string>)this.Fields["zCheckNumber"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zCheckNumber"];
 				}
 			}
 		
 			[OriginalName("zCheckDate")]
 			public FieldWithEvents<DateTime> ZCheckDate {
 				get {
-					return (FieldWithEvents<DateTime>)this.Fields["zCheckDate"];
+					return (FieldWithEvents<DateTime>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zCheckDate"];
 				}
 			}
 		
 			[OriginalName("zEmployeeID")]
 			public FieldWithEvents<string> ZEmployeeId {
 				get {
-					return (FieldWithEvents<string>)this.Fields["zEmployeeID"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zEmployeeID"];
 				}
 			}
 		
 			[OriginalName("zGrossWagesPayRun")]
 			public FieldWithEvents<decimal> ZGrossWagesPayRun {
 				get {
-					return (FieldWithEvents<decimal>)this.Fields["zGrossWagesPayRun"];
+					return (FieldWithEvents<decimal>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zGrossWagesPayRun"];
 				}
 			}
 		
 			[OriginalName("zPaymentNumber")]
 			public FieldWithEvents<int> ZPaymentNumber {
 				get {
-					return (FieldWithEvents<int>)this.Fields["zPaymentNumber"];
+					return (FieldWithEvents<int>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zPaymentNumber"];
 				}
 			}
 		
 			[OriginalName("zAuditControlCode")]
 			public FieldWithEvents<string> ZAuditControlCode {
 				get {
-					return (FieldWithEvents<string>)this.Fields["zAuditControlCode"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zAuditControlCode"];
 				}
 			}
 		
 			[OriginalName("zDateBegin")]
 			public FieldWithEvents<DateTime> ZDateBegin {
 				get {
-					return (FieldWithEvents<DateTime>)this.Fields["zDateBegin"];
+					return (FieldWithEvents<DateTime>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zDateBegin"];
 				}
 			}
 		
 			[OriginalName("zDateEnd")]
 			public FieldWithEvents<DateTime> ZDateEnd {
 				get {
-					return (FieldWithEvents<DateTime>)this.Fields["zDateEnd"];
+					return (FieldWithEvents<DateTime>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zDateEnd"];
 				}
 			}
 		
 			[OriginalName("zSaveButton")]
 			public PushButton ZSaveButton {
 				get {
-					return (PushButton)this.Fields["zSaveButton"];
+					return (PushButton)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zSaveButton"];
 				}
 			}
 		
 			[OriginalName("zCancelButton")]
 			public PushButton ZCancelButton {
 				get {
-					return (PushButton)this.Fields["zCancelButton"];
+					return (PushButton)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zCancelButton"];
 				}
 			}
 		
 			[OriginalName("zClearButton")]
 			public PushButton ZClearButton {
 				get {
-					return (PushButton)this.Fields["zClearButton"];
+					return (PushButton)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zClearButton"];
 				}
 			}
 		
 			[OriginalName("zDeleteButton")]
 			public PushButton ZDeleteButton {
 				get {
-					return (PushButton)this.Fields["zDeleteButton"];
+					return (PushButton)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zDeleteButton"];
 				}
 			}
 		
 			[OriginalName("zFirstOfFileButton")]
 			public PushButton ZFirstOfFileButton {
 				get {
-					return (PushButton)this.Fields["zFirstOfFileButton"];
+					return (PushButton)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zFirstOfFileButton"];
 				}
 			}
 		
 			[OriginalName("zPreviousButton")]
 			public PushButton ZPreviousButton {
 				get {
-					return (PushButton)this.Fields["zPreviousButton"];
+					return (PushButton)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zPreviousButton"];
 				}
 			}
 		
 			[OriginalName("zNextButton")]
 			public PushButton ZNextButton {
 				get {
-					return (PushButton)this.Fields["zNextButton"];
+					return (PushButton)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zNextButton"];
 				}
 			}
 		
 			[OriginalName("zLastOfFileButton")]
 			public PushButton ZLastOfFileButton {
 				get {
-					return (PushButton)this.Fields["zLastOfFileButton"];
+					return (PushButton)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zLastOfFileButton"];
 				}
 			}
 		
 			[OriginalName("zSortBy")]
 			public SingleSelectList<short> ZSortBy {
 				get {
-					return (SingleSelectList<short>)this.Fields["zSortBy"];
+					return (SingleSelectList<short>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zSortBy"];
 				}
 			}
 		
 			[OriginalName("zNoteAbsentButton")]
 			public PushButton ZNoteAbsentButton {
 				get {
-					return (PushButton)this.Fields["zNoteAbsentButton"];
+					return (PushButton)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zNoteAbsentButton"];
 				}
 			}
 		
 			[OriginalName("zNotePresentButton")]
 			public PushButton ZNotePresentButton {
 				get {
-					return (PushButton)this.Fields["zNotePresentButton"];
+					return (PushButton)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zNotePresentButton"];
 				}
 			}
 		
 			[OriginalName("(L) ScreenPrompt")]
 			public FieldWithEvents<string> LocalScreenPrompt {
 				get {
-					return (FieldWithEvents<string>)this.Fields["(L) ScreenPrompt"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["(L) ScreenPrompt"];
 				}
 			}
 		
 			[OriginalName("zSelectNoteIcon")]
 			public FieldWithEvents<short> ZSelectNoteIcon {
 				get {
-					return (FieldWithEvents<short>)this.Fields["zSelectNoteIcon"];
+					return (FieldWithEvents<short>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zSelectNoteIcon"];
 				}
 			}
 		
 			[OriginalName("zFocusOnEmptyKey")]
 			public FieldWithEvents<bool> ZFocusOnEmptyKey {
 				get {
-					return (FieldWithEvents<bool>)this.Fields["zFocusOnEmptyKey"];
+					return (FieldWithEvents<bool>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zFocusOnEmptyKey"];
 				}
 			}
 		
 			[OriginalName("zDisplayExistingRecord")]
 			public FieldWithEvents<short> ZDisplayExistingRecord {
 				get {
-					return (FieldWithEvents<short>)this.Fields["zDisplayExistingRecord"];
+					return (FieldWithEvents<short>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zDisplayExistingRecord"];
 				}
 			}
 		
 			[OriginalName("zSaveRecord")]
 			public FieldWithEvents<short> ZSaveRecord {
 				get {
-					return (FieldWithEvents<short>)this.Fields["zSaveRecord"];
+					return (FieldWithEvents<short>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zSaveRecord"];
 				}
 			}
 		
 			[OriginalName("zHandleChanges")]
 			public FieldWithEvents<short> ZHandleChanges {
 				get {
-					return (FieldWithEvents<short>)this.Fields["zHandleChanges"];
+					return (FieldWithEvents<short>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zHandleChanges"];
 				}
 			}
 		
 			[OriginalName("zWindowState")]
 			public FieldWithEvents<short> ZWindowState {
 				get {
-					return (FieldWithEvents<short>)this.Fields["zWindowState"];
+					return (FieldWithEvents<short>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zWindowState"];
 				}
 			}
 		
 			[OriginalName("zRestartForm")]
 			public FieldWithEvents<int> ZRestartForm {
 				get {
-					return (FieldWithEvents<int>)this.Fields["zRestartForm"];
+					return (FieldWithEvents<int>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zRestartForm"];
 				}
 			}
 		
 			[OriginalName("zHoursThisPeriod")]
 			public FieldWithEvents<decimal> ZHoursThisPeriod {
 				get {
-					return (FieldWithEvents<decimal>)this.Fields["zHoursThisPeriod"];
+					return (FieldWithEvents<decimal>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zHoursThisPeriod"];
 				}
 			}
 		
 			[OriginalName("zLaborCostSourceDDL")]
 			public SingleSelectList<short> ZLaborCostSourceDdl {
 				get {
-					return (SingleSelectList<short>)this.Fields["zLaborCostSourceDDL"];
+					return (SingleSelectList<short>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zLaborCostSourceDDL"];
 				}
 			}
 		
 			[OriginalName("zRateCost")]
 			public FieldWithEvents<decimal> ZRateCost {
 				get {
-					return (FieldWithEvents<decimal>)this.Fields["zRateCost"];
+					return (FieldWithEvents<decimal>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zRateCost"];
 				}
 			}
 		
 			[OriginalName("zValidData")]
 			public FieldWithEvents<bool> ZValidData {
 				get {
-					return (FieldWithEvents<bool>)this.Fields["zValidData"];
+					return (FieldWithEvents<bool>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zValidData"];
 				}
 			}
 		
 			[OriginalName("(L) PayPeriodBegin")]
 			public FieldWithEvents<DateTime> LocalPayPeriodBegin {
 				get {
-					return (FieldWithEvents<DateTime>)this.Fields["(L) PayPeriodBegin"];
+					return (FieldWithEvents<DateTime>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["(L) PayPeriodBegin"];
 				}
 			}
 		
 			[OriginalName("(L) PayPeriodEnd")]
 			public FieldWithEvents<DateTime> LocalPayPeriodEnd {
 				get {
-					return (FieldWithEvents<DateTime>)this.Fields["(L) PayPeriodEnd"];
+					return (FieldWithEvents<DateTime>)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["(L) PayPeriodEnd"];
 				}
 			}
 		
 			[OriginalName("zLookupButton[1]")]
 			public PushButton ZLookupButton1 {
 				get {
-					return (PushButton)this.Fields["zLookupButton[1]"];
+					return (PushButton)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zLookupButton[1]"];
 				}
 			}
 		
@@ -360,7 +360,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalName("zPeriodicLaborLookupReturn")]
 			public ZPeriodicLaborLookupReturnCompositeWithEvents ZPeriodicLaborLookupReturn {
 				get {
-					return new ZPeriodicLaborLookupReturnCompositeWithEvents((CompositeField)this.Fields["zPeriodicLaborLookupReturn"]);
+					return new ZPeriodicLaborLookupReturnCompositeWithEvents((CompositeField)root.Dictionary.Forms["zPeriodicLaborProcessMaintenance"].Windows["PeriodicLaborProcessMaintenance"].Fields["zPeriodicLaborLookupReturn"]);
 				}
 			}
 		}

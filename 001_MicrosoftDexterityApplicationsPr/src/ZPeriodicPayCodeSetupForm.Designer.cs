@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
 using Microsoft.Dexterity.Bridge;
-using DexErrors = Microsoft.Dexterity.Bridge.Errors;
-using Dex = Microsoft.Dexterity.Bridge.Dexterity;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Shell;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;

@@ -50,11 +50,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = Application.Dictionary.Tables["zPM_Distributions"];
+                        this.wrappedTable = root.Dictionary.Tables["zPM_Distributions"];
                     }
                     else
                     {
-                        this.wrappedTable = Application.Dictionary.Forms[this.formName].Tables["zPM_Distributions"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["zPM_Distributions"];
                     }
                 }
                 return this.wrappedTable;

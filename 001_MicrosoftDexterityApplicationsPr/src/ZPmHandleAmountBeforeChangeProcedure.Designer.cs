@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["zPMHandleAmountBeforeChange"];
+                return root.Dictionary.Procedures["zPMHandleAmountBeforeChange"];
             }
         }
 

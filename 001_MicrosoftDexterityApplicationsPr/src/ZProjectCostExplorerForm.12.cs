@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          {
             // Handlers are attached to run before the script; removal takes the delegate alone,
             // without the attach type.
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.OnBefore); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
          }
 
@@ -269,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          /// </remarks>
          public event InvokeEventHandler InvokeAfterOriginal
          {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.OnAfter); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
          }
 
@@ -545,7 +545,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          /// </remarks>
          public event InvokeEventHandler InvokeBeforeOriginal
          {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.OnBefore); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
          }
 
@@ -558,7 +558,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          /// </remarks>
          public event InvokeEventHandler InvokeAfterOriginal
          {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.OnAfter); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
          }
 
@@ -724,7 +724,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          /// </remarks>
          public event InvokeEventHandler InvokeBeforeOriginal
          {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.OnBefore); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
          }
 
@@ -737,7 +737,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
          /// </remarks>
          public event InvokeEventHandler InvokeAfterOriginal
          {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.OnAfter); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
          }
 

@@ -1,9 +1,4 @@
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SmartListBuilderCommon;
-using Microsoft.Dexterity.Bridge.SmartListBuilderCommon.GenericTables;
-using Microsoft.Dexterity.Bridge.StandardModule;
-using Microsoft.Dexterity.Bridge.StudioDesktopCommon;
-using Microsoft.Dexterity.Bridge.TableOperations;
 using System;
 using System.Collections.Generic;
 

@@ -289,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             public void Invoke() {
                 // The procedure takes no parameters, so an empty argument array is passed.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.DefaultOptions);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
 
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // The argument array is sized to exactly one slot, matching the single
                 // StatusMessage parameter the script expects.
                 args[0] = base.PrimitiveToArgument(StatusMessage);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.DefaultOptions);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
 
@@ -633,7 +633,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 args[1] = base.PrimitiveToArgument(SourceProjectId);
                 args[2] = base.PrimitiveToArgument(DestinationProjectId);
                 args[3] = base.PrimitiveToArgument(BudgetId);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.DefaultOptions);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored field is bound to live storage and already holds the script's
                 // result; only an unanchored local needs the value copied back from args[0].
                 if ((ProcessSuccess.IsAnchored != true)) {
@@ -758,7 +758,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // ProcessSuccess is passed in as well as read back, so the caller's initial value
                 // reaches the script.
                 args[3] = base.PrimitiveToArgument(ProcessSuccess);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.DefaultOptions);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copy back the script's value for ProcessSuccess only when the caller's field is
                 // unanchored; an anchored field already holds it.
                 if ((ProcessSuccess.IsAnchored != true)) {

@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // The form and function are looked up by name on every access, and nothing is
                     // cached. The names must match the dictionary exactly, or the collection
                     // indexer will not find the script.
-                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zProjectCostExplorer"].Functions["EnableCopyButton"];
+                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zProjectCostExplorer"].Functions["EnableCopyButton"];
                 }
             }
             
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zProjectCostExplorer"].Functions["EnableDeleteButton"];
+                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zProjectCostExplorer"].Functions["EnableDeleteButton"];
                 }
             }
             
@@ -295,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zProjectCostExplorer"].Functions["EnablePasteButton"];
+                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zProjectCostExplorer"].Functions["EnablePasteButton"];
                 }
             }
             
@@ -419,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zProjectCostExplorer"].Functions["EnableRenameButton"];
+                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zProjectCostExplorer"].Functions["EnableRenameButton"];
                 }
             }
             
@@ -535,7 +535,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zProjectCostExplorer"].Functions["GetChildCount"];
+                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zProjectCostExplorer"].Functions["GetChildCount"];
                 }
             }
             
@@ -679,7 +679,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zProjectCostExplorer"].Functions["GetDisplayOptions"];
+                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zProjectCostExplorer"].Functions["GetDisplayOptions"];
                 }
             }
             
@@ -827,7 +827,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 get {
                     // The name must match the dictionary function exactly, or the lookup will not
                     // find the script.
-                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["zProjectCostExplorer"].Functions["GetExplorerNodeRecord"];
+                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["zProjectCostExplorer"].Functions["GetExplorerNodeRecord"];
                 }
             }
             

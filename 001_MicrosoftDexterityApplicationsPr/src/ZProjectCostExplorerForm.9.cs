@@ -7,13 +7,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 	{
 		public partial class GetExplorerNodeRecordFunction : Microsoft.Dexterity.Bridge.FunctionBase
 		{
-			protected override Microsoft.Dexterity.Bridge.Script WrappedScript
-			{
-				get
-				{
-					return this.root.Dictionary.Forms["zProjectCostExplorer"].Functions["GetExplorerNodeRecord"];
-				}
-			}
 		
 			public bool Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<global::System.Int32> NodeId, ref Microsoft.Dexterity.Bridge.Field<global::System.String> ProjectId, ref Microsoft.Dexterity.Bridge.Field<global::System.String> TaskId, [System.Runtime.InteropServices.Optional] 			ref Microsoft.Dexterity.Bridge.Field<global::System.Int16> NodeType, [System.Runtime.InteropServices.Optional] 			ref global::Microsoft.Dexterity.Applications.ProjectCostDictionary.ZHcComposite Hc, [System.Runtime.InteropServices.Optional] 			ref Microsoft.Dexterity.Bridge.Field<global::System.Int16> TaskLevel)
 			{
@@ -33,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				args[6] = this.PrimitiveToArgument<global::System.Int16>(TaskLevel);
 				// By-reference parameters are read back only after this call, from the same slots
 				// they were written to.
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokePublic);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// Only unanchored fields take the value the script left in their slot. An anchored
 				// field keeps its own binding and is not overwritten here.
 				if (!TaskLevel.IsAnchored)
@@ -294,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["zProjectCostExplorer"].Functions["GetIncludeOptions"];
+					return root.Dictionary.Forms["zProjectCostExplorer"].Functions["GetIncludeOptions"];
 				}
 			}
 			
@@ -369,7 +362,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				args[5] = this.PrimitiveToArgument<global::System.Boolean>(TaskIncludeOpen);
 				args[6] = this.PrimitiveToArgument<global::System.Boolean>(TaskIncludeClosed);
 				args[7] = this.PrimitiveToArgument<global::System.Boolean>(TaskIncludeQuote);
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokePublic);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// Write-back walks the slots from last to first. Each field reads only its own
 				// slot, so the order does not change the values.
 				if (!TaskIncludeQuote.IsAnchored)
@@ -653,7 +646,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["zProjectCostExplorer"].Functions["HandleZoom"];
+					return root.Dictionary.Forms["zProjectCostExplorer"].Functions["HandleZoom"];
 				}
 			}
 			
@@ -720,7 +713,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
 				args[0] = this.PrimitiveToArgument<global::System.Boolean>(false);
 				args[1] = this.PrimitiveToArgument<global::System.Int16>(ZoomButton);
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokePublic);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				Microsoft.Dexterity.Bridge.Field<global::System.Boolean> Invoke0 = false;
 				if (!Invoke0.IsAnchored)
 				{
@@ -826,7 +819,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["zProjectCostExplorer"].Functions["OpenWindow"];
+					return root.Dictionary.Forms["zProjectCostExplorer"].Functions["OpenWindow"];
 				}
 			}
 			
@@ -892,7 +885,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				args[2] = this.PrimitiveToArgument<global::System.String>(TaskId);
 				args[3] = this.PrimitiveToArgument<global::System.Int16>(NodeType);
 				// None of the inputs are read back. The caller sees only the result from slot 0.
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokePublic);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				Microsoft.Dexterity.Bridge.Field<global::System.Boolean> Invoke0 = false;
 				if (!Invoke0.IsAnchored)
 				{
@@ -1032,7 +1025,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return this.root.Dictionary.Forms["zProjectCostExplorer"].Functions["SaveDisplayOptions"];
+					return root.Dictionary.Forms["zProjectCostExplorer"].Functions["SaveDisplayOptions"];
 				}
 			}
 			

@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			[OriginalName("(L) ProjectID")]
 			public FieldWithEvents<string> LocalProjectId
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) ProjectID"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) ProjectID"]; }
 			}
 
 			/// <summary>
@@ -232,73 +232,73 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			[OriginalName("(L) DisplayOptionRG")]
 			public FieldWithEvents<Int16> LocalDisplayOptionRg
 			{
-				get { return (FieldWithEvents<Int16>) Fields["(L) DisplayOptionRG"]; }
+				get { return (FieldWithEvents<Int16>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) DisplayOptionRG"]; }
 			}
 
 			[OriginalName("(L) LabelString[1]")]
 			public FieldWithEvents<string> LocalLabelString1
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) LabelString[1]"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) LabelString[1]"]; }
 			}
 
 			[OriginalName("(L) OpenButton")]
 			public PushButton LocalOpenButton
 			{
-				get { return (PushButton) Fields["(L) OpenButton"]; }
+				get { return (PushButton) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) OpenButton"]; }
 			}
 
 			[OriginalName("(L) TaskDisplayOptionRG")]
 			public FieldWithEvents<Int16> LocalTaskDisplayOptionRg
 			{
-				get { return (FieldWithEvents<Int16>) Fields["(L) TaskDisplayOptionRG"]; }
+				get { return (FieldWithEvents<Int16>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) TaskDisplayOptionRG"]; }
 			}
 
 			[OriginalName("(L) CloseButton")]
 			public PushButton LocalCloseButton
 			{
-				get { return (PushButton) Fields["(L) CloseButton"]; }
+				get { return (PushButton) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) CloseButton"]; }
 			}
 
 			[OriginalName("(L) RefreshButton")]
 			public PushButton LocalRefreshButton
 			{
-				get { return (PushButton) Fields["(L) RefreshButton"]; }
+				get { return (PushButton) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) RefreshButton"]; }
 			}
 
 			[OriginalName("(L) RenameButton")]
 			public PushButton LocalRenameButton
 			{
-				get { return (PushButton) Fields["(L) RenameButton"]; }
+				get { return (PushButton) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) RenameButton"]; }
 			}
 
 			[OriginalName("zAutoCreatePB")]
 			public PushButton ZAutoCreatePb
 			{
-				get { return (PushButton) Fields["zAutoCreatePB"]; }
+				get { return (PushButton) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["zAutoCreatePB"]; }
 			}
 
 			[OriginalName("(L) CopyButton")]
 			public PushButton LocalCopyButton
 			{
-				get { return (PushButton) Fields["(L) CopyButton"]; }
+				get { return (PushButton) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) CopyButton"]; }
 			}
 
 			[OriginalName("(L) PasteButton")]
 			public PushButton LocalPasteButton
 			{
-				get { return (PushButton) Fields["(L) PasteButton"]; }
+				get { return (PushButton) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) PasteButton"]; }
 			}
 
 			[OriginalName("(L) CancelCopyButton")]
 			public PushButton LocalCancelCopyButton
 			{
-				get { return (PushButton) Fields["(L) CancelCopyButton"]; }
+				get { return (PushButton) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) CancelCopyButton"]; }
 			}
 
 			[OriginalName("(L) ProjectOrTaskLabel")]
 			public FieldWithEvents<string> LocalProjectOrTaskLabel
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) ProjectOrTaskLabel"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) ProjectOrTaskLabel"]; }
 			}
 
 			/// <summary>
@@ -308,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			[OriginalName("zTaskStatusDDL")]
 			public SingleSelectList<Int16> ZTaskStatusDdl
 			{
-				get { return (SingleSelectList<Int16>) Fields["zTaskStatusDDL"]; }
+				get { return (SingleSelectList<Int16>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["zTaskStatusDDL"]; }
 			}
 
 			/// <summary>
@@ -318,109 +318,109 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			[OriginalName("(L) DataString[1]")]
 			public FieldWithEvents<string> LocalDataString1
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) DataString[1]"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) DataString[1]"]; }
 			}
 
 			[OriginalName("(L) DataString[2]")]
 			public FieldWithEvents<string> LocalDataString2
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) DataString[2]"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) DataString[2]"]; }
 			}
 
 			[OriginalName("(L) DataString[3]")]
 			public FieldWithEvents<string> LocalDataString3
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) DataString[3]"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) DataString[3]"]; }
 			}
 
 			[OriginalName("(L) DataString[4]")]
 			public FieldWithEvents<string> LocalDataString4
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) DataString[4]"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) DataString[4]"]; }
 			}
 
 			[OriginalName("(L) DataString[5]")]
 			public FieldWithEvents<string> LocalDataString5
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) DataString[5]"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) DataString[5]"]; }
 			}
 
 			[OriginalName("(L) DataString[6]")]
 			public FieldWithEvents<string> LocalDataString6
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) DataString[6]"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) DataString[6]"]; }
 			}
 
 			[OriginalName("(L) DataString[7]")]
 			public FieldWithEvents<string> LocalDataString7
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) DataString[7]"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) DataString[7]"]; }
 			}
 
 			[OriginalName("(L) DataString[8]")]
 			public FieldWithEvents<string> LocalDataString8
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) DataString[8]"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) DataString[8]"]; }
 			}
 
 			[OriginalName("(L) DataString[9]")]
 			public FieldWithEvents<string> LocalDataString9
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) DataString[9]"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) DataString[9]"]; }
 			}
 
 			[OriginalName("(L) DataString[10]")]
 			public FieldWithEvents<string> LocalDataString10
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) DataString[10]"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) DataString[10]"]; }
 			}
 
 			[OriginalName("(L) DataString[11]")]
 			public FieldWithEvents<string> LocalDataString11
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) DataString[11]"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) DataString[11]"]; }
 			}
 
 			[OriginalName("(L) DataString[12]")]
 			public FieldWithEvents<string> LocalDataString12
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) DataString[12]"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) DataString[12]"]; }
 			}
 
 			[OriginalName("(L) DataString[13]")]
 			public FieldWithEvents<string> LocalDataString13
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) DataString[13]"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) DataString[13]"]; }
 			}
 
 			[OriginalName("(L) DataString[14]")]
 			public FieldWithEvents<string> LocalDataString14
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) DataString[14]"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) DataString[14]"]; }
 			}
 
 			[OriginalName("(L) DataString[15]")]
 			public FieldWithEvents<string> LocalDataString15
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) DataString[15]"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) DataString[15]"]; }
 			}
 
 			[OriginalName("(L) DataString[16]")]
 			public FieldWithEvents<string> LocalDataString16
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) DataString[16]"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) DataString[16]"]; }
 			}
 
 			[OriginalName("(L) LabelString[2]")]
 			public FieldWithEvents<string> LocalLabelString2
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) LabelString[2]"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) LabelString[2]"]; }
 			}
 
 			[OriginalName("(L) LabelString[3]")]
 			public FieldWithEvents<string> LocalLabelString3
 			{
-				get { return (FieldWithEvents<string>) Fields["(L) LabelString[3]"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["zProjectCostExplorer"].Windows["ProjectCostExplorer"].Fields["(L) LabelString[3]"]; }
 			}
 		}
 

@@ -260,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				Microsoft.Dexterity.Bridge.Argument[] _arguments = new Argument[3];
 				Field<bool> functionResult = ((Field<bool>)(false));
 				_arguments[0] = PrimitiveToArgument<bool>(functionResult);
-				_arguments[1] = ((Dexterity.Bridge.TableProxy)(BatchHeaders)).ToArgument();
+				_arguments[1] = Table.ToArgument(((Dexterity.Bridge.TableProxy)(BatchHeaders)));
 				_arguments[2] = PrimitiveToArgument<bool>(ProcessSuccess);
 				this.WrappedScript.Invoke(_arguments);
 				// An anchored field is bound to a live Dexterity field and already shows what the

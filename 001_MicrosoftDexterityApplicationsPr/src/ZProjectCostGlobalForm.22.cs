@@ -7,20 +7,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         /// Typed wrapper over the dictionary function that adds a report operation to a security
         /// task. It returns the script's integer status.
         /// </summary>
-        public class AddReportSecurityTaskOperationFunction : Microsoft.Dexterity.Bridge.FunctionBase {
-            
-            private static ZProjectCostGlobalForm.AddReportSecurityTaskOperationFunction instance;
-            
-            private System.Collections.Generic.Dictionary<string, string> userProperties;
-            
-            private string documentation;
+        public partial class AddReportSecurityTaskOperationFunction : Microsoft.Dexterity.Bridge.FunctionBase {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     // The function is looked up by its dictionary names on every access rather
                     // than cached. A renamed form or function in the dictionary surfaces only
                     // here, at call time.
-                    return this.root.Dictionary.Forms["zProjectCostGlobal"].Functions["AddReportSecurityTaskOperation"];
+                    return root.Dictionary.Forms["zProjectCostGlobal"].Functions["AddReportSecurityTaskOperation"];
                 }
             }
             
@@ -421,75 +415,75 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         /// </summary>
         public class FormTables {
             
-            private ZProjectCostGlobalForm.BatchHeadersTable _BatchHeaders;
+            private BatchHeadersTable _BatchHeaders;
             
-            private ZProjectCostGlobalForm.GlAccountTrxHistTable _GlAccountTrxHist;
+            private GlAccountTrxHistTable _GlAccountTrxHist;
             
-            private ZProjectCostGlobalForm.GlTrxHdrWorkTable _GlTrxHdrWork;
+            private GlTrxHdrWorkTable _GlTrxHdrWork;
             
-            private ZProjectCostGlobalForm.GlTrxLineWorkTable _GlTrxLineWork;
+            private GlTrxLineWorkTable _GlTrxLineWork;
             
-            private ZProjectCostGlobalForm.GlYtdTrxOpenTable _GlYtdTrxOpen;
+            private GlYtdTrxOpenTable _GlYtdTrxOpen;
             
-            private ZProjectCostGlobalForm.IvItemMstrTable _IvItemMstr;
+            private IvItemMstrTable _IvItemMstr;
             
-            private ZProjectCostGlobalForm.PmTaxWorkTable _PmTaxWork;
+            private PmTaxWorkTable _PmTaxWork;
             
-            private ZProjectCostGlobalForm.PopDistributionTable _PopDistribution;
+            private PopDistributionTable _PopDistribution;
             
-            private ZProjectCostGlobalForm.PopPoTable _PopPo;
+            private PopPoTable _PopPo;
             
-            private ZProjectCostGlobalForm.PopPoLineTable _PopPoLine;
+            private PopPoLineTable _PopPoLine;
             
-            private ZProjectCostGlobalForm.PopPoRcptApplyTable _PopPoRcptApply;
+            private PopPoRcptApplyTable _PopPoRcptApply;
             
-            private ZProjectCostGlobalForm.PopReceiptTable _PopReceipt;
+            private PopReceiptTable _PopReceipt;
             
-            private ZProjectCostGlobalForm.PopReceiptLineTable _PopReceiptLine;
+            private PopReceiptLineTable _PopReceiptLine;
             
-            private ZProjectCostGlobalForm.PopShipIvcApplyTable _PopShipIvcApply;
+            private PopShipIvcApplyTable _PopShipIvcApply;
             
-            private ZProjectCostGlobalForm.RmOpenTable _RmOpen;
+            private RmOpenTable _RmOpen;
             
-            private ZProjectCostGlobalForm.SopHdrHistTable _SopHdrHist;
+            private SopHdrHistTable _SopHdrHist;
             
-            private ZProjectCostGlobalForm.SopLineWorkTable _SopLineWork;
+            private SopLineWorkTable _SopLineWork;
             
-            private ZProjectCostGlobalForm.SyBatchActivityMstrTable _SyBatchActivityMstr;
+            private SyBatchActivityMstrTable _SyBatchActivityMstr;
             
-            private ZProjectCostGlobalForm.PcBudgetTransactionTable _PcBudgetTransaction;
+            private PcBudgetTransactionTable _PcBudgetTransaction;
             
-            private ZProjectCostGlobalForm.PcBurdenPoolHistTable _PcBurdenPoolHist;
+            private PcBurdenPoolHistTable _PcBurdenPoolHist;
             
-            private ZProjectCostGlobalForm.PcBurdenDetailHistTable _PcBurdenDetailHist;
+            private PcBurdenDetailHistTable _PcBurdenDetailHist;
             
-            private ZProjectCostGlobalForm.PcBurdenGlHistTable _PcBurdenGlHist;
+            private PcBurdenGlHistTable _PcBurdenGlHist;
             
-            private ZProjectCostGlobalForm.PcBurdenTransactionHistTable _PcBurdenTransactionHist;
+            private PcBurdenTransactionHistTable _PcBurdenTransactionHist;
             
-            private ZProjectCostGlobalForm.PcEmployeeMasterTable _PcEmployeeMaster;
+            private PcEmployeeMasterTable _PcEmployeeMaster;
             
-            private ZProjectCostGlobalForm.PcPoReceiptTransactionTable _PcPoReceiptTransaction;
+            private PcPoReceiptTransactionTable _PcPoReceiptTransaction;
             
-            private ZProjectCostGlobalForm.PcPoReceiptTransactionTempTable _PcPoReceiptTransactionTemp;
+            private PcPoReceiptTransactionTempTable _PcPoReceiptTransactionTemp;
             
-            private ZProjectCostGlobalForm.PcPoTransactionTable _PcPoTransaction;
+            private PcPoTransactionTable _PcPoTransaction;
             
-            private ZProjectCostGlobalForm.PcPoTransactionTempTable _PcPoTransactionTemp;
+            private PcPoTransactionTempTable _PcPoTransactionTemp;
             
-            private ZProjectCostGlobalForm.PcSopTransactionTable _PcSopTransaction;
+            private PcSopTransactionTable _PcSopTransaction;
             
-            private ZProjectCostGlobalForm.PcSystemMasterTable _PcSystemMaster;
+            private PcSystemMasterTable _PcSystemMaster;
             
-            private ZProjectCostGlobalForm.PcTransactionTable _PcTransaction;
+            private PcTransactionTable _PcTransaction;
             
-            private ZProjectCostGlobalForm.SySecurityAssignTaskOperationsTable _SySecurityAssignTaskOperations;
+            private SySecurityAssignTaskOperationsTable _SySecurityAssignTaskOperations;
             
-            private ZProjectCostGlobalForm.ZAsiExpObjsTable _ZAsiExpObjs;
+            private ZAsiExpObjsTable _ZAsiExpObjs;
             
-            private ZProjectCostGlobalForm.ZAsiExpObjsDupTable _ZAsiExpObjsDup;
+            private ZAsiExpObjsDupTable _ZAsiExpObjsDup;
             
-            private ZProjectCostGlobalForm.ZAsiSqlOrderByTableTable _ZAsiSqlOrderByTable;
+            private ZAsiSqlOrderByTableTable _ZAsiSqlOrderByTable;
             
             /// <summary>
             /// Only the form creates this; all fields start null until their getter is first read.
@@ -503,314 +497,314 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             /// table.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Batch_Headers")]
-            public ZProjectCostGlobalForm.BatchHeadersTable BatchHeaders {
+            public BatchHeadersTable BatchHeaders {
                 get {
                     // Lazy creation is not synchronised. Concurrent first reads can create two
                     // wrappers, and only the last one assigned is kept.
                     if ((this._BatchHeaders == null)) {
                         // The form name string is repeated in every getter and must match the name
                         // used in the WrappedScript lookup.
-                        this._BatchHeaders = new ZProjectCostGlobalForm.BatchHeadersTable("zProjectCostGlobal");
+                        this._BatchHeaders = new BatchHeadersTable("zProjectCostGlobal");
                     }
                     return this._BatchHeaders;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("GL_Account_TRX_HIST")]
-            public ZProjectCostGlobalForm.GlAccountTrxHistTable GlAccountTrxHist {
+            public GlAccountTrxHistTable GlAccountTrxHist {
                 get {
                     if ((this._GlAccountTrxHist == null)) {
-                        this._GlAccountTrxHist = new ZProjectCostGlobalForm.GlAccountTrxHistTable("zProjectCostGlobal");
+                        this._GlAccountTrxHist = new GlAccountTrxHistTable("zProjectCostGlobal");
                     }
                     return this._GlAccountTrxHist;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("GL_TRX_HDR_WORK")]
-            public ZProjectCostGlobalForm.GlTrxHdrWorkTable GlTrxHdrWork {
+            public GlTrxHdrWorkTable GlTrxHdrWork {
                 get {
                     if ((this._GlTrxHdrWork == null)) {
-                        this._GlTrxHdrWork = new ZProjectCostGlobalForm.GlTrxHdrWorkTable("zProjectCostGlobal");
+                        this._GlTrxHdrWork = new GlTrxHdrWorkTable("zProjectCostGlobal");
                     }
                     return this._GlTrxHdrWork;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("GL_TRX_LINE_WORK")]
-            public ZProjectCostGlobalForm.GlTrxLineWorkTable GlTrxLineWork {
+            public GlTrxLineWorkTable GlTrxLineWork {
                 get {
                     if ((this._GlTrxLineWork == null)) {
-                        this._GlTrxLineWork = new ZProjectCostGlobalForm.GlTrxLineWorkTable("zProjectCostGlobal");
+                        this._GlTrxLineWork = new GlTrxLineWorkTable("zProjectCostGlobal");
                     }
                     return this._GlTrxLineWork;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("GL_YTD_TRX_OPEN")]
-            public ZProjectCostGlobalForm.GlYtdTrxOpenTable GlYtdTrxOpen {
+            public GlYtdTrxOpenTable GlYtdTrxOpen {
                 get {
                     if ((this._GlYtdTrxOpen == null)) {
-                        this._GlYtdTrxOpen = new ZProjectCostGlobalForm.GlYtdTrxOpenTable("zProjectCostGlobal");
+                        this._GlYtdTrxOpen = new GlYtdTrxOpenTable("zProjectCostGlobal");
                     }
                     return this._GlYtdTrxOpen;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_Item_MSTR")]
-            public ZProjectCostGlobalForm.IvItemMstrTable IvItemMstr {
+            public IvItemMstrTable IvItemMstr {
                 get {
                     if ((this._IvItemMstr == null)) {
-                        this._IvItemMstr = new ZProjectCostGlobalForm.IvItemMstrTable("zProjectCostGlobal");
+                        this._IvItemMstr = new IvItemMstrTable("zProjectCostGlobal");
                     }
                     return this._IvItemMstr;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("PM_Tax_WORK")]
-            public ZProjectCostGlobalForm.PmTaxWorkTable PmTaxWork {
+            public PmTaxWorkTable PmTaxWork {
                 get {
                     if ((this._PmTaxWork == null)) {
-                        this._PmTaxWork = new ZProjectCostGlobalForm.PmTaxWorkTable("zProjectCostGlobal");
+                        this._PmTaxWork = new PmTaxWorkTable("zProjectCostGlobal");
                     }
                     return this._PmTaxWork;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("POP_Distribution")]
-            public ZProjectCostGlobalForm.PopDistributionTable PopDistribution {
+            public PopDistributionTable PopDistribution {
                 get {
                     if ((this._PopDistribution == null)) {
-                        this._PopDistribution = new ZProjectCostGlobalForm.PopDistributionTable("zProjectCostGlobal");
+                        this._PopDistribution = new PopDistributionTable("zProjectCostGlobal");
                     }
                     return this._PopDistribution;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("POP_PO")]
-            public ZProjectCostGlobalForm.PopPoTable PopPo {
+            public PopPoTable PopPo {
                 get {
                     if ((this._PopPo == null)) {
-                        this._PopPo = new ZProjectCostGlobalForm.PopPoTable("zProjectCostGlobal");
+                        this._PopPo = new PopPoTable("zProjectCostGlobal");
                     }
                     return this._PopPo;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("POP_POLine")]
-            public ZProjectCostGlobalForm.PopPoLineTable PopPoLine {
+            public PopPoLineTable PopPoLine {
                 get {
                     if ((this._PopPoLine == null)) {
-                        this._PopPoLine = new ZProjectCostGlobalForm.PopPoLineTable("zProjectCostGlobal");
+                        this._PopPoLine = new PopPoLineTable("zProjectCostGlobal");
                     }
                     return this._PopPoLine;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("POP_PORcptApply")]
-            public ZProjectCostGlobalForm.PopPoRcptApplyTable PopPoRcptApply {
+            public PopPoRcptApplyTable PopPoRcptApply {
                 get {
                     if ((this._PopPoRcptApply == null)) {
-                        this._PopPoRcptApply = new ZProjectCostGlobalForm.PopPoRcptApplyTable("zProjectCostGlobal");
+                        this._PopPoRcptApply = new PopPoRcptApplyTable("zProjectCostGlobal");
                     }
                     return this._PopPoRcptApply;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("POP_Receipt")]
-            public ZProjectCostGlobalForm.PopReceiptTable PopReceipt {
+            public PopReceiptTable PopReceipt {
                 get {
                     if ((this._PopReceipt == null)) {
-                        this._PopReceipt = new ZProjectCostGlobalForm.PopReceiptTable("zProjectCostGlobal");
+                        this._PopReceipt = new PopReceiptTable("zProjectCostGlobal");
                     }
                     return this._PopReceipt;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("POP_ReceiptLine")]
-            public ZProjectCostGlobalForm.PopReceiptLineTable PopReceiptLine {
+            public PopReceiptLineTable PopReceiptLine {
                 get {
                     if ((this._PopReceiptLine == null)) {
-                        this._PopReceiptLine = new ZProjectCostGlobalForm.PopReceiptLineTable("zProjectCostGlobal");
+                        this._PopReceiptLine = new PopReceiptLineTable("zProjectCostGlobal");
                     }
                     return this._PopReceiptLine;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("POP_ShipIvcApply")]
-            public ZProjectCostGlobalForm.PopShipIvcApplyTable PopShipIvcApply {
+            public PopShipIvcApplyTable PopShipIvcApply {
                 get {
                     if ((this._PopShipIvcApply == null)) {
-                        this._PopShipIvcApply = new ZProjectCostGlobalForm.PopShipIvcApplyTable("zProjectCostGlobal");
+                        this._PopShipIvcApply = new PopShipIvcApplyTable("zProjectCostGlobal");
                     }
                     return this._PopShipIvcApply;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("RM_OPEN")]
-            public ZProjectCostGlobalForm.RmOpenTable RmOpen {
+            public RmOpenTable RmOpen {
                 get {
                     if ((this._RmOpen == null)) {
-                        this._RmOpen = new ZProjectCostGlobalForm.RmOpenTable("zProjectCostGlobal");
+                        this._RmOpen = new RmOpenTable("zProjectCostGlobal");
                     }
                     return this._RmOpen;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SOP_HDR_HIST")]
-            public ZProjectCostGlobalForm.SopHdrHistTable SopHdrHist {
+            public SopHdrHistTable SopHdrHist {
                 get {
                     if ((this._SopHdrHist == null)) {
-                        this._SopHdrHist = new ZProjectCostGlobalForm.SopHdrHistTable("zProjectCostGlobal");
+                        this._SopHdrHist = new SopHdrHistTable("zProjectCostGlobal");
                     }
                     return this._SopHdrHist;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SOP_LINE_WORK")]
-            public ZProjectCostGlobalForm.SopLineWorkTable SopLineWork {
+            public SopLineWorkTable SopLineWork {
                 get {
                     if ((this._SopLineWork == null)) {
-                        this._SopLineWork = new ZProjectCostGlobalForm.SopLineWorkTable("zProjectCostGlobal");
+                        this._SopLineWork = new SopLineWorkTable("zProjectCostGlobal");
                     }
                     return this._SopLineWork;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Batch_Activity_MSTR")]
-            public ZProjectCostGlobalForm.SyBatchActivityMstrTable SyBatchActivityMstr {
+            public SyBatchActivityMstrTable SyBatchActivityMstr {
                 get {
                     if ((this._SyBatchActivityMstr == null)) {
-                        this._SyBatchActivityMstr = new ZProjectCostGlobalForm.SyBatchActivityMstrTable("zProjectCostGlobal");
+                        this._SyBatchActivityMstr = new SyBatchActivityMstrTable("zProjectCostGlobal");
                     }
                     return this._SyBatchActivityMstr;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("pcBudgetTransaction")]
-            public ZProjectCostGlobalForm.PcBudgetTransactionTable PcBudgetTransaction {
+            public PcBudgetTransactionTable PcBudgetTransaction {
                 get {
                     if ((this._PcBudgetTransaction == null)) {
-                        this._PcBudgetTransaction = new ZProjectCostGlobalForm.PcBudgetTransactionTable("zProjectCostGlobal");
+                        this._PcBudgetTransaction = new PcBudgetTransactionTable("zProjectCostGlobal");
                     }
                     return this._PcBudgetTransaction;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("pcBurdenPoolHist")]
-            public ZProjectCostGlobalForm.PcBurdenPoolHistTable PcBurdenPoolHist {
+            public PcBurdenPoolHistTable PcBurdenPoolHist {
                 get {
                     if ((this._PcBurdenPoolHist == null)) {
-                        this._PcBurdenPoolHist = new ZProjectCostGlobalForm.PcBurdenPoolHistTable("zProjectCostGlobal");
+                        this._PcBurdenPoolHist = new PcBurdenPoolHistTable("zProjectCostGlobal");
                     }
                     return this._PcBurdenPoolHist;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("pcBurdenDetailHist")]
-            public ZProjectCostGlobalForm.PcBurdenDetailHistTable PcBurdenDetailHist {
+            public PcBurdenDetailHistTable PcBurdenDetailHist {
                 get {
                     if ((this._PcBurdenDetailHist == null)) {
-                        this._PcBurdenDetailHist = new ZProjectCostGlobalForm.PcBurdenDetailHistTable("zProjectCostGlobal");
+                        this._PcBurdenDetailHist = new PcBurdenDetailHistTable("zProjectCostGlobal");
                     }
                     return this._PcBurdenDetailHist;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("pcBurdenGLHist")]
-            public ZProjectCostGlobalForm.PcBurdenGlHistTable PcBurdenGlHist {
+            public PcBurdenGlHistTable PcBurdenGlHist {
                 get {
                     if ((this._PcBurdenGlHist == null)) {
-                        this._PcBurdenGlHist = new ZProjectCostGlobalForm.PcBurdenGlHistTable("zProjectCostGlobal");
+                        this._PcBurdenGlHist = new PcBurdenGlHistTable("zProjectCostGlobal");
                     }
                     return this._PcBurdenGlHist;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("pcBurdenTransactionHist")]
-            public ZProjectCostGlobalForm.PcBurdenTransactionHistTable PcBurdenTransactionHist {
+            public PcBurdenTransactionHistTable PcBurdenTransactionHist {
                 get {
                     if ((this._PcBurdenTransactionHist == null)) {
-                        this._PcBurdenTransactionHist = new ZProjectCostGlobalForm.PcBurdenTransactionHistTable("zProjectCostGlobal");
+                        this._PcBurdenTransactionHist = new PcBurdenTransactionHistTable("zProjectCostGlobal");
                     }
                     return this._PcBurdenTransactionHist;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("pcEmployeeMaster")]
-            public ZProjectCostGlobalForm.PcEmployeeMasterTable PcEmployeeMaster {
+            public PcEmployeeMasterTable PcEmployeeMaster {
                 get {
                     if ((this._PcEmployeeMaster == null)) {
-                        this._PcEmployeeMaster = new ZProjectCostGlobalForm.PcEmployeeMasterTable("zProjectCostGlobal");
+                        this._PcEmployeeMaster = new PcEmployeeMasterTable("zProjectCostGlobal");
                     }
                     return this._PcEmployeeMaster;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("pcPOReceiptTransaction")]
-            public ZProjectCostGlobalForm.PcPoReceiptTransactionTable PcPoReceiptTransaction {
+            public PcPoReceiptTransactionTable PcPoReceiptTransaction {
                 get {
                     if ((this._PcPoReceiptTransaction == null)) {
-                        this._PcPoReceiptTransaction = new ZProjectCostGlobalForm.PcPoReceiptTransactionTable("zProjectCostGlobal");
+                        this._PcPoReceiptTransaction = new PcPoReceiptTransactionTable("zProjectCostGlobal");
                     }
                     return this._PcPoReceiptTransaction;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("pcPOReceiptTransactionTemp")]
-            public ZProjectCostGlobalForm.PcPoReceiptTransactionTempTable PcPoReceiptTransactionTemp {
+            public PcPoReceiptTransactionTempTable PcPoReceiptTransactionTemp {
                 get {
                     if ((this._PcPoReceiptTransactionTemp == null)) {
-                        this._PcPoReceiptTransactionTemp = new ZProjectCostGlobalForm.PcPoReceiptTransactionTempTable("zProjectCostGlobal");
+                        this._PcPoReceiptTransactionTemp = new PcPoReceiptTransactionTempTable("zProjectCostGlobal");
                     }
                     return this._PcPoReceiptTransactionTemp;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("pcPOTransaction")]
-            public ZProjectCostGlobalForm.PcPoTransactionTable PcPoTransaction {
+            public PcPoTransactionTable PcPoTransaction {
                 get {
                     if ((this._PcPoTransaction == null)) {
-                        this._PcPoTransaction = new ZProjectCostGlobalForm.PcPoTransactionTable("zProjectCostGlobal");
+                        this._PcPoTransaction = new PcPoTransactionTable("zProjectCostGlobal");
                     }
                     return this._PcPoTransaction;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("pcPOTransactionTemp")]
-            public ZProjectCostGlobalForm.PcPoTransactionTempTable PcPoTransactionTemp {
+            public PcPoTransactionTempTable PcPoTransactionTemp {
                 get {
                     if ((this._PcPoTransactionTemp == null)) {
-                        this._PcPoTransactionTemp = new ZProjectCostGlobalForm.PcPoTransactionTempTable("zProjectCostGlobal");
+                        this._PcPoTransactionTemp = new PcPoTransactionTempTable("zProjectCostGlobal");
                     }
                     return this._PcPoTransactionTemp;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("pcSOPTransaction")]
-            public ZProjectCostGlobalForm.PcSopTransactionTable PcSopTransaction {
+            public PcSopTransactionTable PcSopTransaction {
                 get {
                     if ((this._PcSopTransaction == null)) {
-                        this._PcSopTransaction = new ZProjectCostGlobalForm.PcSopTransactionTable("zProjectCostGlobal");
+                        this._PcSopTransaction = new PcSopTransactionTable("zProjectCostGlobal");
                     }
                     return this._PcSopTransaction;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("pcSystemMaster")]
-            public ZProjectCostGlobalForm.PcSystemMasterTable PcSystemMaster {
+            public PcSystemMasterTable PcSystemMaster {
                 get {
                     if ((this._PcSystemMaster == null)) {
-                        this._PcSystemMaster = new ZProjectCostGlobalForm.PcSystemMasterTable("zProjectCostGlobal");
+                        this._PcSystemMaster = new PcSystemMasterTable("zProjectCostGlobal");
                     }
                     return this._PcSystemMaster;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("pcTransaction")]
-            public ZProjectCostGlobalForm.PcTransactionTable PcTransaction {
+            public PcTransactionTable PcTransaction {
                 get {
                     if ((this._PcTransaction == null)) {
-                        this._PcTransaction = new ZProjectCostGlobalForm.PcTransactionTable("zProjectCostGlobal");
+                        this._PcTransaction = new PcTransactionTable("zProjectCostGlobal");
                     }
                     return this._PcTransaction;
                 }
@@ -821,10 +815,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             /// from the add-operation functions above.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("sySecurityAssignTaskOperations")]
-            public ZProjectCostGlobalForm.SySecurityAssignTaskOperationsTable SySecurityAssignTaskOperations {
+            public SySecurityAssignTaskOperationsTable SySecurityAssignTaskOperations {
                 get {
                     if ((this._SySecurityAssignTaskOperations == null)) {
-                        this._SySecurityAssignTaskOperations = new ZProjectCostGlobalForm.SySecurityAssignTaskOperationsTable("zProjectCostGlobal");
+                        this._SySecurityAssignTaskOperations = new SySecurityAssignTaskOperationsTable("zProjectCostGlobal");
                     }
                     return this._SySecurityAssignTaskOperations;
                 }
@@ -835,10 +829,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             /// underscores; the attribute keeps that exact spelling for lookup.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zASI_ExpObjs")]
-            public ZProjectCostGlobalForm.ZAsiExpObjsTable ZAsiExpObjs {
+            public ZAsiExpObjsTable ZAsiExpObjs {
                 get {
                     if ((this._ZAsiExpObjs == null)) {
-                        this._ZAsiExpObjs = new ZProjectCostGlobalForm.ZAsiExpObjsTable("zProjectCostGlobal");
+                        this._ZAsiExpObjs = new ZAsiExpObjsTable("zProjectCostGlobal");
                     }
                     return this._ZAsiExpObjs;
                 }
@@ -849,10 +843,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             /// so records read through one are not visible in the other's buffer.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zASI_ExpObjs_DUP")]
-            public ZProjectCostGlobalForm.ZAsiExpObjsDupTable ZAsiExpObjsDup {
+            public ZAsiExpObjsDupTable ZAsiExpObjsDup {
                 get {
                     if ((this._ZAsiExpObjsDup == null)) {
-                        this._ZAsiExpObjsDup = new ZProjectCostGlobalForm.ZAsiExpObjsDupTable("zProjectCostGlobal");
+                        this._ZAsiExpObjsDup = new ZAsiExpObjsDupTable("zProjectCostGlobal");
                     }
                     return this._ZAsiExpObjsDup;
                 }
@@ -863,10 +857,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             /// ending in Table.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zASI_SQL_Order_By_Table")]
-            public ZProjectCostGlobalForm.ZAsiSqlOrderByTableTable ZAsiSqlOrderByTable {
+            public ZAsiSqlOrderByTableTable ZAsiSqlOrderByTable {
                 get {
                     if ((this._ZAsiSqlOrderByTable == null)) {
-                        this._ZAsiSqlOrderByTable = new ZProjectCostGlobalForm.ZAsiSqlOrderByTableTable("zProjectCostGlobal");
+                        this._ZAsiSqlOrderByTable = new ZAsiSqlOrderByTableTable("zProjectCostGlobal");
                     }
                     return this._ZAsiSqlOrderByTable;
                 }

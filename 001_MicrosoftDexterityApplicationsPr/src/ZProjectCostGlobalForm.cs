@@ -33,17 +33,17 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             if (managedResources)
             {
                 // The flag makes a repeat Dispose a no-op, so the form is removed from
-                // Dictionary.Forms at most once per instance.
+                // root.Dictionary.Forms at most once per instance.
                 if (!this.Disposed_)
                 {
                     // The form is looked up by name and removed from the dictionary's form
                     // collection; the name must match the one passed to the base constructor.
-                    Dictionary.Forms.Remove(Dictionary.Forms["zProjectCostGlobal"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["zProjectCostGlobal"]);
                     // Set only after the removal call returns, so if Remove throws, the instance
                     // stays marked live and a later Dispose tries the removal again.
                     this.Disposed_ = true;
                     // Clearing the cached singleton means the next Instance call builds a new
-                    // proxy, which again calls Dictionary.Forms["zProjectCostGlobal"] after this
+                    // proxy, which again calls root.Dictionary.Forms["zProjectCostGlobal"] after this
                     // entry was removed.
                     instance = null;
                 }
@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         /// dictionary's "zProjectCostGlobal" entry when the object is built.
         /// </summary>
         protected ZProjectCostGlobalForm() : 
-                base(Dictionary.Forms["zProjectCostGlobal"])
+                base(root.Dictionary.Forms["zProjectCostGlobal"])
         {
         }
         #endregion
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 // a proxy and the later assignment wins; access is expected from a single thread.
                 if ((instance == null))
                 {
-                    // Building the proxy runs the base constructor, which indexes Dictionary.Forms
+                    // Building the proxy runs the base constructor, which indexes root.Dictionary.Forms
                     // by name at this point rather than when the class is loaded.
                     instance = new ZProjectCostGlobalForm();
                 }
@@ -489,7 +489,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// name must match the OriginalNameAttribute above.
             /// </summary>
             protected internal GeneralWindow() : 
-                    base(((DictionaryForm)(Dictionary.Forms["zProjectCostGlobal"])).Windows["General"])
+                    base(((DictionaryForm)(root.Dictionary.Forms["zProjectCostGlobal"])).Windows["General"])
             {
             }
             #endregion
@@ -506,7 +506,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // Each read repeats the form, window and field lookups by name instead of
                     // caching the field, so it always reflects what the dictionary holds at that
                     // moment.
-                    return ((FieldWithEvents<bool>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) CloseTables"]));
+                    return ((FieldWithEvents<bool>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) CloseTables"]));
                 }
             }
             
@@ -520,7 +520,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The state is exposed as a short; the meanings of its values are set by the
                     // dictionary, not by this class.
-                    return ((FieldWithEvents<short>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) ProjectCostState"]));
+                    return ((FieldWithEvents<short>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) ProjectCostState"]));
                 }
             }
             
@@ -534,7 +534,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Version and release fields are all typed as string, so release dates come
                     // back as text and are not parsed into DateTime here.
-                    return ((FieldWithEvents<string>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) AddInVersion"]));
+                    return ((FieldWithEvents<string>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) AddInVersion"]));
                 }
             }
             
@@ -548,7 +548,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The field names include the "(L) " prefix and spaces exactly as written;
                     // they are matched by string, and a typo fails only at run time.
-                    return ((FieldWithEvents<bool>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) IsRemoteSession"]));
+                    return ((FieldWithEvents<bool>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) IsRemoteSession"]));
                 }
             }
             
@@ -560,7 +560,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) DexAssemblyFileVersion"]));
+                    return ((FieldWithEvents<string>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) DexAssemblyFileVersion"]));
                 }
             }
             
@@ -572,7 +572,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) DexAssemblyProductVersion"]));
+                    return ((FieldWithEvents<string>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) DexAssemblyProductVersion"]));
                 }
             }
             
@@ -584,7 +584,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) DexAssemblyServicePack"]));
+                    return ((FieldWithEvents<string>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) DexAssemblyServicePack"]));
                 }
             }
             
@@ -596,7 +596,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) DexAssemblyReleaseDate"]));
+                    return ((FieldWithEvents<string>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) DexAssemblyReleaseDate"]));
                 }
             }
             
@@ -608,7 +608,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) AddInReleaseDate"]));
+                    return ((FieldWithEvents<string>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) AddInReleaseDate"]));
                 }
             }
             
@@ -620,7 +620,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) DxReportingFileVersion"]));
+                    return ((FieldWithEvents<string>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) DxReportingFileVersion"]));
                 }
             }
             
@@ -632,7 +632,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) DxReportingProductVersion"]));
+                    return ((FieldWithEvents<string>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) DxReportingProductVersion"]));
                 }
             }
             
@@ -644,7 +644,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) DxReportingServicePack"]));
+                    return ((FieldWithEvents<string>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) DxReportingServicePack"]));
                 }
             }
             
@@ -656,7 +656,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) DxReportingReleaseDate"]));
+                    return ((FieldWithEvents<string>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["General"])).Fields["(L) DxReportingReleaseDate"]));
                 }
             }
             #endregion
@@ -675,7 +675,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// on another form.
             /// </summary>
             protected internal GlTransactionEntryWindow() : 
-                    base(((DictionaryForm)(Dictionary.Forms["zProjectCostGlobal"])).Windows["GL_Transaction_Entry"])
+                    base(((DictionaryForm)(root.Dictionary.Forms["zProjectCostGlobal"])).Windows["GL_Transaction_Entry"])
             {
             }
             #endregion
@@ -691,7 +691,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Like the other fields, this is looked up again on every read; keep the
                     // returned object if many operations are needed in a row.
-                    return ((FieldWithEvents<bool>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["(L) RejectScript"]));
+                    return ((FieldWithEvents<bool>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["(L) RejectScript"]));
                 }
             }
             
@@ -703,7 +703,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["(L) RegisterTriggers"]));
+                    return ((FieldWithEvents<bool>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["(L) RegisterTriggers"]));
                 }
             }
             
@@ -717,7 +717,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The original name holds a space and an underscore, while the C# property
                     // name drops both; renaming the property does not change the lookup key.
-                    return ((FieldWithEvents<bool>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["(L) Browse focus_change_before"]));
+                    return ((FieldWithEvents<bool>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["(L) Browse focus_change_before"]));
                 }
             }
             
@@ -729,7 +729,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["(L) Window focus_post_before"]));
+                    return ((FieldWithEvents<bool>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["(L) Window focus_post_before"]));
                 }
             }
             
@@ -743,7 +743,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // This is the only field here typed as System.DateTime; the cast needs the
                     // dictionary field to be a date type.
-                    return ((FieldWithEvents<System.DateTime>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["zTransactionDate"]));
+                    return ((FieldWithEvents<System.DateTime>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["zTransactionDate"]));
                 }
             }
             
@@ -755,7 +755,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["zTransactionDescription"]));
+                    return ((FieldWithEvents<string>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["zTransactionDescription"]));
                 }
             }
             
@@ -767,7 +767,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["zCurrencyID"]));
+                    return ((FieldWithEvents<string>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["zCurrencyID"]));
                 }
             }
             
@@ -781,7 +781,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The transaction type is a short whose codes are defined by the dictionary;
                     // this layer does no range checking.
-                    return ((FieldWithEvents<short>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["zTransactionType"]));
+                    return ((FieldWithEvents<short>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["zTransactionType"]));
                 }
             }
             
@@ -795,7 +795,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // A boolean read on each access; writes go straight to the dictionary field
                     // through the returned object.
-                    return ((FieldWithEvents<bool>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["zAutoOpen"]));
+                    return ((FieldWithEvents<bool>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["zAutoOpen"]));
                 }
             }
             
@@ -809,7 +809,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The name contains a period and a hyphen, so it has to be passed through
                     // exactly as written; it does not refer to a separate window.
-                    return ((FieldWithEvents<bool>)(((Window)(Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["(L) GL_Transaction_Entry.Ctrl-Z"]));
+                    return ((FieldWithEvents<bool>)(((Window)(root.Dictionary.Forms["zProjectCostGlobal"].Windows["GL_Transaction_Entry"])).Fields["(L) GL_Transaction_Entry.Ctrl-Z"]));
                 }
             }
             #endregion

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 using Dex = Microsoft.Dexterity.Applications;
-using DexUtility = Microsoft.Dexterity.Applications.DexterityUtility;
-using DictionaryIds = Microsoft.Dexterity.Applications.ProjectCostDictionary.DictionaryIds;
-using DexSql = Microsoft.Dexterity.Applications.DexterityUtility.DexterityUtilitySql;
 
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 {
@@ -17,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// This window holds a single tag, so only the PO line number change on the returns
             /// line scroll is tracked here.
             /// </summary>
-            protected internal PorReturnsEntryWindow() : base(((BaseNamedCollection<Window>)((root).Dictionary.Forms["zProjectCostTriggers"].Windows))["POR_Returns_Entry"])
+            protected internal PorReturnsEntryWindow() : base(((BaseNamedCollection<Window>)(root.Dictionary.Forms["zProjectCostTriggers"].Windows))["POR_Returns_Entry"])
             {
             }
             /// <summary>
@@ -25,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// same scroll would need a new tag field in the dictionary.
             /// </summary>
             [OriginalName("(L) tag LineScroll.POLineNumber focus_change_before")]
-            public FieldWithEvents<Int16> LocalTagLineScrollPoLineNumberFocusChangeBefore { get { return ((FieldWithEvents<Int16>)((root).Dictionary.Forms["zProjectCostTriggers"].Windows["POR_Returns_Entry"].Fields["(L) tag LineScroll.POLineNumber focus_change_before"])); } }
+            public FieldWithEvents<Int16> LocalTagLineScrollPoLineNumberFocusChangeBefore { get { return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["zProjectCostTriggers"].Windows["POR_Returns_Entry"].Fields["(L) tag LineScroll.POLineNumber focus_change_before"])); } }
         }
     }
 }

@@ -35,13 +35,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			}
 		}
 		
-		/// <summary>
-		/// These empty nested classes are present so the Procedures, Functions, Tables and Commands
-		/// accessors exist; the form exposes no members through them.
-		/// </summary>
-		public class FormProcedures
-		{
-		}
 		public FormProcedures Procedures
 		{
 			get
@@ -50,9 +43,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			}
 		}
 		
-		public class FormFunctions
-		{
-		}
 		public FormFunctions Functions
 		{
 			get
@@ -61,9 +51,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			}
 		}
 		
-		public class FormTables
-		{
-		}
 		public FormTables Tables
 		{
 			get
@@ -72,9 +59,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			}
 		}
 		
-		public class FormCommands
-		{
-		}
 		public FormCommands Commands
 		{
 			get

@@ -1058,7 +1058,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Preceding);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1067,7 +1067,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Succeeding);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1170,7 +1170,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Preceding);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1179,7 +1179,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Succeeding);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1404,7 +1404,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Preceding);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1413,7 +1413,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Succeeding);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);

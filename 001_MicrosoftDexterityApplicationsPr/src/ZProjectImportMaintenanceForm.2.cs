@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
     using System;
     using System.Collections.Generic;
-    using Dialogs = Microsoft.Dexterity.Applications.DynamicsDictionary.Dialogs;
     using Microsoft.Dexterity.Bridge;
     
     
@@ -25,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // read and casts the result, so nothing is cached in this class. A name that
                     // no longer matches the dictionary, or a field whose type differs from the
                     // cast, surfaces only when the property is read, not when the proxy is built.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zSOPReturnTypeID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zSOPReturnTypeID"]));
                 }
             }
 
@@ -37,14 +36,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) UserDefined")]
             public Microsoft.Dexterity.Bridge.PushButton LocalUserDefined {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) UserDefined"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) UserDefined"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) AccountsButton")]
             public Microsoft.Dexterity.Bridge.PushButton LocalAccountsButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) AccountsButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) AccountsButton"]));
                 }
             }
 
@@ -56,28 +55,28 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSaveButton")]
             public Microsoft.Dexterity.Bridge.PushButton ZSaveButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zSaveButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zSaveButton"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zCancelButton")]
             public Microsoft.Dexterity.Bridge.PushButton ZCancelButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zCancelButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zCancelButton"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zClearButton")]
             public Microsoft.Dexterity.Bridge.PushButton ZClearButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zClearButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zClearButton"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zDeleteButton")]
             public Microsoft.Dexterity.Bridge.PushButton ZDeleteButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zDeleteButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zDeleteButton"]));
                 }
             }
 
@@ -88,28 +87,28 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zFirstOfFileButton")]
             public Microsoft.Dexterity.Bridge.PushButton ZFirstOfFileButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zFirstOfFileButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zFirstOfFileButton"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zPreviousButton")]
             public Microsoft.Dexterity.Bridge.PushButton ZPreviousButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zPreviousButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zPreviousButton"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zNextButton")]
             public Microsoft.Dexterity.Bridge.PushButton ZNextButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zNextButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zNextButton"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zLastOfFileButton")]
             public Microsoft.Dexterity.Bridge.PushButton ZLastOfFileButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zLastOfFileButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zLastOfFileButton"]));
                 }
             }
 
@@ -120,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSortBy")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> ZSortBy {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zSortBy"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zSortBy"]));
                 }
             }
 
@@ -131,14 +130,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zNoteAbsentButton")]
             public Microsoft.Dexterity.Bridge.PushButton ZNoteAbsentButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zNoteAbsentButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zNoteAbsentButton"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zNotePresentButton")]
             public Microsoft.Dexterity.Bridge.PushButton ZNotePresentButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zNotePresentButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zNotePresentButton"]));
                 }
             }
 
@@ -148,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) ScreenPrompt")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalScreenPrompt {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) ScreenPrompt"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) ScreenPrompt"]));
                 }
             }
 
@@ -159,7 +158,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSelectNoteIcon")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> ZSelectNoteIcon {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zSelectNoteIcon"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zSelectNoteIcon"]));
                 }
             }
 
@@ -170,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zFocusOnEmptyKey")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> ZFocusOnEmptyKey {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zFocusOnEmptyKey"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zFocusOnEmptyKey"]));
                 }
             }
 
@@ -181,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zDisplayExistingRecord")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> ZDisplayExistingRecord {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zDisplayExistingRecord"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zDisplayExistingRecord"]));
                 }
             }
 
@@ -192,14 +191,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSaveRecord")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> ZSaveRecord {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zSaveRecord"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zSaveRecord"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zHandleChanges")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> ZHandleChanges {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zHandleChanges"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zHandleChanges"]));
                 }
             }
 
@@ -210,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zWindowState")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> ZWindowState {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zWindowState"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zWindowState"]));
                 }
             }
 
@@ -221,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zRestartForm")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> ZRestartForm {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zRestartForm"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zRestartForm"]));
                 }
             }
 
@@ -232,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zErrorDescription")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZErrorDescription {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zErrorDescription"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zErrorDescription"]));
                 }
             }
 
@@ -243,7 +242,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) OpenErrorDetail")]
             public Microsoft.Dexterity.Bridge.PushButton LocalOpenErrorDetail {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) OpenErrorDetail"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) OpenErrorDetail"]));
                 }
             }
 
@@ -254,14 +253,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) ErrorsOnly")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalErrorsOnly {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) ErrorsOnly"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) ErrorsOnly"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) TranImportLookup")]
             public Microsoft.Dexterity.Bridge.PushButton LocalTranImportLookup {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) TranImportLookup"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) TranImportLookup"]));
                 }
             }
             
@@ -275,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zImportLookupReturn")]
             public ZImportLookupReturnCompositeWithEvents ZImportLookupReturn {
                 get {
-                    return new ZImportLookupReturnCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zImportLookupReturn"])));
+                    return new ZImportLookupReturnCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zImportLookupReturn"])));
                 }
             }
             
@@ -286,7 +285,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zImportID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZImportId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zImportID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["zImportID"]));
                 }
             }
 
@@ -297,63 +296,63 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) MasterProjectLookup")]
             public Microsoft.Dexterity.Bridge.PushButton LocalMasterProjectLookup {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) MasterProjectLookup"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) MasterProjectLookup"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) CustomerLookup")]
             public Microsoft.Dexterity.Bridge.PushButton LocalCustomerLookup {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) CustomerLookup"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) CustomerLookup"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) SalesPersonLookup")]
             public Microsoft.Dexterity.Bridge.PushButton LocalSalesPersonLookup {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) SalesPersonLookup"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) SalesPersonLookup"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) TerritoryLookup")]
             public Microsoft.Dexterity.Bridge.PushButton LocalTerritoryLookup {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) TerritoryLookup"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) TerritoryLookup"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) BillingMethodLookup")]
             public Microsoft.Dexterity.Bridge.PushButton LocalBillingMethodLookup {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) BillingMethodLookup"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) BillingMethodLookup"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) PriceLevelLookup")]
             public Microsoft.Dexterity.Bridge.PushButton LocalPriceLevelLookup {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) PriceLevelLookup"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) PriceLevelLookup"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) BillToAddressLookup")]
             public Microsoft.Dexterity.Bridge.PushButton LocalBillToAddressLookup {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) BillToAddressLookup"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) BillToAddressLookup"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) ProjectTypeLookup")]
             public Microsoft.Dexterity.Bridge.PushButton LocalProjectTypeLookup {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) ProjectTypeLookup"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) ProjectTypeLookup"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) ProjectSubTypeLookup")]
             public Microsoft.Dexterity.Bridge.PushButton LocalProjectSubTypeLookup {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) ProjectSubTypeLookup"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) ProjectSubTypeLookup"]));
                 }
             }
 
@@ -364,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) ProjectSort1Lookup")]
             public Microsoft.Dexterity.Bridge.PushButton LocalProjectSort1Lookup {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) ProjectSort1Lookup"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ProjectImportMaintenance"].Fields["(L) ProjectSort1Lookup"]));
                 }
             }
             #endregion

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// No instance is cached: two reads of this property each repeat the full name
 					// lookup.
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) MaterialAccountLookup"];
+					return (PushButton)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) MaterialAccountLookup"];
 				}
 			}
 			
@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) PurchaseAccountLookup"];
+					return (PushButton)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) PurchaseAccountLookup"];
 				}
 			}
 			
@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) SalesAccountLookup"];
+					return (PushButton)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) SalesAccountLookup"];
 				}
 			}
 			
@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 					// A new composite wrapper is created on every read, so an event handler
 					// attached through one read is attached to that wrapper object, not to a
 					// shared instance held by the window.
-					return new AccountNumberCompositeWithEvents(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) SalesAccountNumber_old"]);
+					return new AccountNumberCompositeWithEvents((CompositeField)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) SalesAccountNumber_old"]);
 				}
 			}
 			
@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) SubcontractAccountLookup"];
+					return (PushButton)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) SubcontractAccountLookup"];
 				}
 			}
 			
@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zBurdenStringEquipment"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zBurdenStringEquipment"];
 				}
 			}
 			
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zBurdenStringLabor"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zBurdenStringLabor"];
 				}
 			}
 			
@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zBurdenStringMaterial"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zBurdenStringMaterial"];
 				}
 			}
 			
@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zBurdenStringPurchase"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zBurdenStringPurchase"];
 				}
 			}
 			
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zBurdenStringSubcontract"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zBurdenStringSubcontract"];
 				}
 			}
 			
@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zEquipmentAccountString"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zEquipmentAccountString"];
 				}
 			}
 			
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zEquipmentOffsetAccountString"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zEquipmentOffsetAccountString"];
 				}
 			}
 			
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zLaborAccountString"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zLaborAccountString"];
 				}
 			}
 			
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zMaterialAccountString"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zMaterialAccountString"];
 				}
 			}
 			
@@ -163,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zPurchaseAccountString"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zPurchaseAccountString"];
 				}
 			}
 			
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zSalesAccountString"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zSalesAccountString"];
 				}
 			}
 			
@@ -181,7 +181,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zSubContractAccountString"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["zSubContractAccountString"];
 				}
 			}
 			
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return new AccountNumberCompositeWithEvents(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) LaborAccountNumber_old"]);
+					return new AccountNumberCompositeWithEvents((CompositeField)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) LaborAccountNumber_old"]);
 				}
 			}
 			
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return new AccountNumberCompositeWithEvents(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) SubcontractAccountNumber_old"]);
+					return new AccountNumberCompositeWithEvents((CompositeField)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) SubcontractAccountNumber_old"]);
 				}
 			}
 			
@@ -213,7 +213,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return new AccountNumberCompositeWithEvents(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) PurchaseAccountNumber_old"]);
+					return new AccountNumberCompositeWithEvents((CompositeField)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) PurchaseAccountNumber_old"]);
 				}
 			}
 			
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return new AccountNumberCompositeWithEvents(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) MaterialAccountNumber_old"]);
+					return new AccountNumberCompositeWithEvents((CompositeField)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) MaterialAccountNumber_old"]);
 				}
 			}
 			
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return new AccountNumberCompositeWithEvents(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) EquipmentAccountNumber_old"]);
+					return new AccountNumberCompositeWithEvents((CompositeField)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) EquipmentAccountNumber_old"]);
 				}
 			}
 			
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return new AccountNumberCompositeWithEvents(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) EquipmentOffsetAccountNumber_old"]);
+					return new AccountNumberCompositeWithEvents((CompositeField)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) EquipmentOffsetAccountNumber_old"]);
 				}
 			}
 			
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return new AccountNumberCompositeWithEvents(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) BurdenLaborAccountNumber_old"]);
+					return new AccountNumberCompositeWithEvents((CompositeField)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) BurdenLaborAccountNumber_old"]);
 				}
 			}
 			
@@ -258,7 +258,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return new AccountNumberCompositeWithEvents(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) BurdenSubcontractAccountNumber_old"]);
+					return new AccountNumberCompositeWithEvents((CompositeField)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) BurdenSubcontractAccountNumber_old"]);
 				}
 			}
 			
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return new AccountNumberCompositeWithEvents(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) BurdenPurchaseAccountNumber_old"]);
+					return new AccountNumberCompositeWithEvents((CompositeField)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) BurdenPurchaseAccountNumber_old"]);
 				}
 			}
 			
@@ -276,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return new AccountNumberCompositeWithEvents(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) BurdenMaterialAccountNumber_old"]);
+					return new AccountNumberCompositeWithEvents((CompositeField)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) BurdenMaterialAccountNumber_old"]);
 				}
 			}
 			
@@ -285,7 +285,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return new AccountNumberCompositeWithEvents(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) BurdenEquipmentAccountNumber_old"]);
+					return new AccountNumberCompositeWithEvents((CompositeField)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) BurdenEquipmentAccountNumber_old"]);
 				}
 			}
 			
@@ -298,7 +298,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) OKButton"];
+					return (PushButton)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["Accounts"].Fields["(L) OKButton"];
 				}
 			}
 		}
@@ -329,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ErrorDetail"].Fields["(L) ErrorDetail"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ErrorDetail"].Fields["(L) ErrorDetail"];
 				}
 			}
 			
@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					// As with the account composites, each read returns a new
 					// ZWinPreCompositeWithEvents wrapper around the same dictionary field.
-					return new ZWinPreCompositeWithEvents(root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ErrorDetail"].Fields["zWinPre"]);
+					return new ZWinPreCompositeWithEvents((CompositeField)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ErrorDetail"].Fields["zWinPre"]);
 				}
 			}
 			
@@ -349,7 +349,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ErrorDetail"].Fields["zOKButton"];
+					return (PushButton)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["ErrorDetail"].Fields["zOKButton"];
 				}
 			}
 		}
@@ -375,7 +375,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["UserDefined"].Fields["zUDCheckBox[1]"];
+					return (FieldWithEvents<bool>)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["UserDefined"].Fields["zUDCheckBox[1]"];
 				}
 			}
 			
@@ -388,7 +388,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return root.Dictionary.Forms["zProjectImportMaintenance"].Windows["UserDefined"].Fields["zUDCheckBox[2]"];
+					return (FieldWithEvents<bool>)root.Dictionary.Forms["zProjectImportMaintenance"].Windows["UserDefined"].Fields["zUDCheckBox[2]"];
 				}
 			}
 		}

@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
 				args[0] = PrimitiveToArgument(BatchNumber);
 				// IgnoreReturn is used because a procedure yields nothing.
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreReturn);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// This is a starting value of 0 that the script is expected to overwrite.
 				Field<short> _WindowState = 0;
 				args[0] = PrimitiveToArgument(_WindowState);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreReturn);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// The value is copied back from the argument array only when the field is not
 				// anchored. If it is anchored, its value is kept as it is.
 				if (!_WindowState.IsAnchored) {
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				args[3] = PrimitiveToArgument(ErrorsOnly);
 				args[4] = PrimitiveToArgument(ImportNumber);
 				args[5] = PrimitiveToArgument(ImportRow);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreReturn);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!_FunctionReturn.IsAnchored) {
 					_FunctionReturn.Value = ((bool)(args[0].Value));
 				}
@@ -452,7 +452,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
 				Field<bool> _FunctionReturn = false;
 				args[0] = PrimitiveToArgument(_FunctionReturn);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreReturn);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!_FunctionReturn.IsAnchored) {
 					_FunctionReturn.Value = ((bool)(args[0].Value));
 				}
@@ -543,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				Field<bool> _FunctionReturn = false;
 				args[0] = PrimitiveToArgument(_FunctionReturn);
 				args[1] = PrimitiveToArgument(WindowState);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreReturn);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!_FunctionReturn.IsAnchored) {
 					_FunctionReturn.Value = ((bool)(args[0].Value));
 				}
@@ -646,7 +646,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				args[0] = PrimitiveToArgument(_FunctionReturn);
 				args[1] = PrimitiveToArgument(BatchId);
 				args[2] = PrimitiveToArgument(ImportNumber);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreReturn);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!_FunctionReturn.IsAnchored) {
 					_FunctionReturn.Value = ((bool)(args[0].Value));
 				}

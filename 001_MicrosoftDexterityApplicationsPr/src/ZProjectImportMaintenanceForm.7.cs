@@ -6,13 +6,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 	public partial class ZProjectImportMaintenanceForm : FormProxy, IDisposable {
 		
 		
-		public class ValidateImportRowFunction: FunctionBase {
-			
-			private static ValidateImportRowFunction instance;
-			
-			private System.Collections.Generic.Dictionary<string,string> userProperties;
-			
-			private string documentation;
+		public partial class ValidateImportRowFunction: FunctionBase {
 			
 			private ValidateImportRowFunction() {
 			}

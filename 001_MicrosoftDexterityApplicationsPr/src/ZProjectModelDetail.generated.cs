@@ -978,7 +978,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 // Starts as false, so the method returns false unless the script sets a result.
                 Microsoft.Dexterity.Bridge.Field<System.Boolean> functionReturn = false;
                 args[0] = PrimitiveToArgument<System.Boolean>(functionReturn);
-                args[1] = PcProjectModelDetail.ToArgument();
+                args[1] = Table.ToArgument(PcProjectModelDetail);
                 args[2] = PrimitiveToArgument<System.Boolean>(Update);
                 WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
                 // The script may write its result back into argument slot 0. When the return field

@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // Every field getter looks the field up by its name in the dictionary on each
                     // call and casts it to the expected type. A field that has been renamed or
                     // retyped fails at that point, not when the window is created.
-                    return ((PushButton)(this.BaseWindow.Fields["zZoomPB[10]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zZoomPB[10]"]));
                 }
             }
 
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zZoomPB[9]")]
             public PushButton ZZoomPb9 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zZoomPB[9]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zZoomPB[9]"]));
                 }
             }
 
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zZoomPB[8]")]
             public PushButton ZZoomPb8 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zZoomPB[8]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zZoomPB[8]"]));
                 }
             }
 
@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zZoomPB[7]")]
             public PushButton ZZoomPb7 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zZoomPB[7]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zZoomPB[7]"]));
                 }
             }
 
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zZoomPB[6]")]
             public PushButton ZZoomPb6 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zZoomPB[6]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zZoomPB[6]"]));
                 }
             }
 
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zZoomPB[5]")]
             public PushButton ZZoomPb5 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zZoomPB[5]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zZoomPB[5]"]));
                 }
             }
 
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zZoomPB[4]")]
             public PushButton ZZoomPb4 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zZoomPB[4]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zZoomPB[4]"]));
                 }
             }
 
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zZoomPB[3]")]
             public PushButton ZZoomPb3 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zZoomPB[3]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zZoomPB[3]"]));
                 }
             }
 
@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zZoomPB[2]")]
             public PushButton ZZoomPb2 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zZoomPB[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zZoomPB[2]"]));
                 }
             }
 
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zZoomPB[1]")]
             public PushButton ZZoomPb1 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zZoomPB[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zZoomPB[1]"]));
                 }
             }
 
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zNotePresentButtonDoc[3]")]
             public PushButton ZNotePresentButtonDoc3 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zNotePresentButtonDoc[3]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zNotePresentButtonDoc[3]"]));
                 }
             }
 
@@ -269,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zNotePresentButtonDoc[2]")]
             public PushButton ZNotePresentButtonDoc2 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zNotePresentButtonDoc[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zNotePresentButtonDoc[2]"]));
                 }
             }
 
@@ -279,7 +279,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zNotePresentButtonDoc[1]")]
             public PushButton ZNotePresentButtonDoc1 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zNotePresentButtonDoc[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zNotePresentButtonDoc[1]"]));
                 }
             }
 
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 get {
                     // The string fields are exposed as FieldWithEvents, so add-in code can hook
                     // their change events as well as read and write their values.
-                    return ((FieldWithEvents<string>)(this.BaseWindow.Fields["zProjectID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zProjectID"]));
                 }
             }
 
@@ -301,7 +301,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetID")]
             public FieldWithEvents<string> ZBudgetId {
                 get {
-                    return ((FieldWithEvents<string>)(this.BaseWindow.Fields["zBudgetID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetID"]));
                 }
             }
 
@@ -311,7 +311,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zRateID")]
             public FieldWithEvents<string> ZRateId {
                 get {
-                    return ((FieldWithEvents<string>)(this.BaseWindow.Fields["zRateID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zRateID"]));
                 }
             }
 
@@ -321,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zDateBegin")]
             public FieldWithEvents<DateTime> ZDateBegin {
                 get {
-                    return ((FieldWithEvents<DateTime>)(this.BaseWindow.Fields["zDateBegin"]));
+                    return ((FieldWithEvents<DateTime>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zDateBegin"]));
                 }
             }
 
@@ -331,7 +331,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zDateEnd")]
             public FieldWithEvents<DateTime> ZDateEnd {
                 get {
-                    return ((FieldWithEvents<DateTime>)(this.BaseWindow.Fields["zDateEnd"]));
+                    return ((FieldWithEvents<DateTime>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zDateEnd"]));
                 }
             }
 
@@ -341,7 +341,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zCloseButton")]
             public PushButton ZCloseButton {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zCloseButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zCloseButton"]));
                 }
             }
 
@@ -351,7 +351,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zClearButton")]
             public PushButton ZClearButton {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zClearButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zClearButton"]));
                 }
             }
 
@@ -361,7 +361,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zNoteAbsentButton")]
             public PushButton ZNoteAbsentButton {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zNoteAbsentButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zNoteAbsentButton"]));
                 }
             }
 
@@ -371,7 +371,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zNotePresentButton")]
             public PushButton ZNotePresentButton {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zNotePresentButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zNotePresentButton"]));
                 }
             }
 
@@ -381,7 +381,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) ScreenPrompt")]
             public FieldWithEvents<string> LocalScreenPrompt {
                 get {
-                    return ((FieldWithEvents<string>)(this.BaseWindow.Fields["(L) ScreenPrompt"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["(L) ScreenPrompt"]));
                 }
             }
 
@@ -391,7 +391,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zSelectNoteIcon")]
             public FieldWithEvents<short> ZSelectNoteIcon {
                 get {
-                    return ((FieldWithEvents<short>)(this.BaseWindow.Fields["zSelectNoteIcon"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zSelectNoteIcon"]));
                 }
             }
 
@@ -401,7 +401,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zFocusOnEmptyKey")]
             public FieldWithEvents<bool> ZFocusOnEmptyKey {
                 get {
-                    return ((FieldWithEvents<bool>)(this.BaseWindow.Fields["zFocusOnEmptyKey"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zFocusOnEmptyKey"]));
                 }
             }
 
@@ -411,7 +411,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zDisplayExistingRecord")]
             public FieldWithEvents<short> ZDisplayExistingRecord {
                 get {
-                    return ((FieldWithEvents<short>)(this.BaseWindow.Fields["zDisplayExistingRecord"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zDisplayExistingRecord"]));
                 }
             }
 
@@ -421,7 +421,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zWindowState")]
             public FieldWithEvents<short> ZWindowState {
                 get {
-                    return ((FieldWithEvents<short>)(this.BaseWindow.Fields["zWindowState"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zWindowState"]));
                 }
             }
 
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zProjectDescription")]
             public FieldWithEvents<string> ZProjectDescription {
                 get {
-                    return ((FieldWithEvents<string>)(this.BaseWindow.Fields["zProjectDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zProjectDescription"]));
                 }
             }
 
@@ -441,7 +441,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetDescription")]
             public FieldWithEvents<string> ZBudgetDescription {
                 get {
-                    return ((FieldWithEvents<string>)(this.BaseWindow.Fields["zBudgetDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetDescription"]));
                 }
             }
 
@@ -451,7 +451,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zLookupButton[1]")]
             public PushButton ZLookupButton1 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zLookupButton[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zLookupButton[1]"]));
                 }
             }
 
@@ -461,7 +461,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zLookupButton[2]")]
             public PushButton ZLookupButton2 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zLookupButton[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zLookupButton[2]"]));
                 }
             }
 
@@ -471,7 +471,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zLookupButton[3]")]
             public PushButton ZLookupButton3 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zLookupButton[3]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zLookupButton[3]"]));
                 }
             }
 
@@ -481,7 +481,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zNoteAbsentButtonDoc[1]")]
             public PushButton ZNoteAbsentButtonDoc1 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zNoteAbsentButtonDoc[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zNoteAbsentButtonDoc[1]"]));
                 }
             }
 
@@ -491,7 +491,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zNoteAbsentButtonDoc[2]")]
             public PushButton ZNoteAbsentButtonDoc2 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zNoteAbsentButtonDoc[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zNoteAbsentButtonDoc[2]"]));
                 }
             }
 
@@ -501,7 +501,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zNoteAbsentButtonDoc[3]")]
             public PushButton ZNoteAbsentButtonDoc3 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zNoteAbsentButtonDoc[3]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zNoteAbsentButtonDoc[3]"]));
                 }
             }
 
@@ -511,7 +511,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zRestartForm")]
             public FieldWithEvents<int> ZRestartForm {
                 get {
-                    return ((FieldWithEvents<int>)(this.BaseWindow.Fields["zRestartForm"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zRestartForm"]));
                 }
             }
 
@@ -524,7 +524,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // Unlike the other fields, the composite wrapper is newly allocated on every
                     // access. Event handlers should be attached through a single stored reference
                     // rather than through repeated reads of this property.
-                    return new ZBudgetLookupReturnCompositeWithEvents(((CompositeField)(this.BaseWindow.Fields["zBudgetLookupReturn"])));
+                    return new ZBudgetLookupReturnCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetLookupReturn"])));
                 }
             }
 
@@ -534,7 +534,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) SelectNoteIcons[1]")]
             public FieldWithEvents<short> LocalSelectNoteIcons1 {
                 get {
-                    return ((FieldWithEvents<short>)(this.BaseWindow.Fields["(L) SelectNoteIcons[1]"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["(L) SelectNoteIcons[1]"]));
                 }
             }
 
@@ -544,7 +544,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) SelectNoteIcons[2]")]
             public FieldWithEvents<short> LocalSelectNoteIcons2 {
                 get {
-                    return ((FieldWithEvents<short>)(this.BaseWindow.Fields["(L) SelectNoteIcons[2]"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["(L) SelectNoteIcons[2]"]));
                 }
             }
 
@@ -554,7 +554,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) SelectNoteIcons[3]")]
             public FieldWithEvents<short> LocalSelectNoteIcons3 {
                 get {
-                    return ((FieldWithEvents<short>)(this.BaseWindow.Fields["(L) SelectNoteIcons[3]"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["(L) SelectNoteIcons[3]"]));
                 }
             }
 
@@ -564,7 +564,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualSaleAmt")]
             public FieldWithEvents<decimal> ZActualSaleAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualSaleAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualSaleAmt"]));
                 }
             }
 
@@ -574,7 +574,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualLaborAmt")]
             public FieldWithEvents<decimal> ZActualLaborAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualLaborAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualLaborAmt"]));
                 }
             }
 
@@ -584,7 +584,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualSubcontractAmt")]
             public FieldWithEvents<decimal> ZActualSubcontractAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualSubcontractAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualSubcontractAmt"]));
                 }
             }
 
@@ -594,7 +594,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualPurchaseAmt")]
             public FieldWithEvents<decimal> ZActualPurchaseAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualPurchaseAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualPurchaseAmt"]));
                 }
             }
 
@@ -604,7 +604,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualMaterialAmt")]
             public FieldWithEvents<decimal> ZActualMaterialAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualMaterialAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualMaterialAmt"]));
                 }
             }
 
@@ -614,7 +614,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualEquipmentAmt")]
             public FieldWithEvents<decimal> ZActualEquipmentAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualEquipmentAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualEquipmentAmt"]));
                 }
             }
 
@@ -624,7 +624,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualAdjustmentAmt")]
             public FieldWithEvents<decimal> ZActualAdjustmentAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualAdjustmentAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualAdjustmentAmt"]));
                 }
             }
 
@@ -634,7 +634,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualTotalAmt")]
             public FieldWithEvents<decimal> ZActualTotalAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualTotalAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualTotalAmt"]));
                 }
             }
 
@@ -644,7 +644,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zCommitmentLaborAmt")]
             public FieldWithEvents<decimal> ZCommitmentLaborAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zCommitmentLaborAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zCommitmentLaborAmt"]));
                 }
             }
 
@@ -654,7 +654,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zCommitmentSCAmt")]
             public FieldWithEvents<decimal> ZCommitmentScAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zCommitmentSCAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zCommitmentSCAmt"]));
                 }
             }
 
@@ -664,7 +664,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zCommitmentPurchaseAmt")]
             public FieldWithEvents<decimal> ZCommitmentPurchaseAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zCommitmentPurchaseAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zCommitmentPurchaseAmt"]));
                 }
             }
 
@@ -674,7 +674,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zCommitmentMaterialAmt")]
             public FieldWithEvents<decimal> ZCommitmentMaterialAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zCommitmentMaterialAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zCommitmentMaterialAmt"]));
                 }
             }
 
@@ -684,7 +684,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zCommitmentEquipmentAmt")]
             public FieldWithEvents<decimal> ZCommitmentEquipmentAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zCommitmentEquipmentAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zCommitmentEquipmentAmt"]));
                 }
             }
 
@@ -694,7 +694,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zCommitmentTotalAmt")]
             public FieldWithEvents<decimal> ZCommitmentTotalAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zCommitmentTotalAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zCommitmentTotalAmt"]));
                 }
             }
 
@@ -704,7 +704,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualLaborTotalAmt")]
             public FieldWithEvents<decimal> ZActualLaborTotalAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualLaborTotalAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualLaborTotalAmt"]));
                 }
             }
 
@@ -714,7 +714,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualSubcontractTotalAmt")]
             public FieldWithEvents<decimal> ZActualSubcontractTotalAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualSubcontractTotalAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualSubcontractTotalAmt"]));
                 }
             }
 
@@ -724,7 +724,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualLaborBurdenAmt")]
             public FieldWithEvents<decimal> ZActualLaborBurdenAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualLaborBurdenAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualLaborBurdenAmt"]));
                 }
             }
 
@@ -734,7 +734,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualSubcontractBurdenAmt")]
             public FieldWithEvents<decimal> ZActualSubcontractBurdenAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualSubcontractBurdenAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualSubcontractBurdenAmt"]));
                 }
             }
 
@@ -744,7 +744,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualPurchaseTotalAmt")]
             public FieldWithEvents<decimal> ZActualPurchaseTotalAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualPurchaseTotalAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualPurchaseTotalAmt"]));
                 }
             }
 
@@ -754,7 +754,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualMaterialTotalAmt")]
             public FieldWithEvents<decimal> ZActualMaterialTotalAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualMaterialTotalAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualMaterialTotalAmt"]));
                 }
             }
 
@@ -764,7 +764,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualMaterialBurdenAmt")]
             public FieldWithEvents<decimal> ZActualMaterialBurdenAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualMaterialBurdenAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualMaterialBurdenAmt"]));
                 }
             }
 
@@ -774,7 +774,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualEquipmentTotalAmt")]
             public FieldWithEvents<decimal> ZActualEquipmentTotalAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualEquipmentTotalAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualEquipmentTotalAmt"]));
                 }
             }
 
@@ -784,7 +784,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualEquipmentBurdenAmt")]
             public FieldWithEvents<decimal> ZActualEquipmentBurdenAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualEquipmentBurdenAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualEquipmentBurdenAmt"]));
                 }
             }
 
@@ -794,7 +794,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualAdjustmentTotalAmt")]
             public FieldWithEvents<decimal> ZActualAdjustmentTotalAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualAdjustmentTotalAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualAdjustmentTotalAmt"]));
                 }
             }
 
@@ -804,7 +804,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualGrandTotal")]
             public FieldWithEvents<decimal> ZActualGrandTotal {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualGrandTotal"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualGrandTotal"]));
                 }
             }
 
@@ -814,7 +814,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualGrossMarginAmt")]
             public FieldWithEvents<decimal> ZActualGrossMarginAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualGrossMarginAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualGrossMarginAmt"]));
                 }
             }
 
@@ -824,7 +824,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualGenAdminAmt")]
             public FieldWithEvents<decimal> ZActualGenAdminAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualGenAdminAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualGenAdminAmt"]));
                 }
             }
 
@@ -834,7 +834,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualNetProfitAmt")]
             public FieldWithEvents<decimal> ZActualNetProfitAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualNetProfitAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualNetProfitAmt"]));
                 }
             }
 
@@ -844,7 +844,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetSaleAmt")]
             public FieldWithEvents<decimal> ZBudgetSaleAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetSaleAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetSaleAmt"]));
                 }
             }
 
@@ -854,7 +854,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetLaborAmt")]
             public FieldWithEvents<decimal> ZBudgetLaborAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetLaborAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetLaborAmt"]));
                 }
             }
 
@@ -864,7 +864,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetSubcontractAmt")]
             public FieldWithEvents<decimal> ZBudgetSubcontractAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetSubcontractAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetSubcontractAmt"]));
                 }
             }
 
@@ -874,7 +874,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetSubcontractBurdenAmt")]
             public FieldWithEvents<decimal> ZBudgetSubcontractBurdenAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetSubcontractBurdenAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetSubcontractBurdenAmt"]));
                 }
             }
 
@@ -884,7 +884,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetPurchaseAmt")]
             public FieldWithEvents<decimal> ZBudgetPurchaseAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetPurchaseAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetPurchaseAmt"]));
                 }
             }
 
@@ -894,7 +894,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetMaterialAmt")]
             public FieldWithEvents<decimal> ZBudgetMaterialAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetMaterialAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetMaterialAmt"]));
                 }
             }
 
@@ -904,7 +904,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetMaterialBurdenAmt")]
             public FieldWithEvents<decimal> ZBudgetMaterialBurdenAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetMaterialBurdenAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetMaterialBurdenAmt"]));
                 }
             }
 
@@ -914,7 +914,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetEquipmentAmt")]
             public FieldWithEvents<decimal> ZBudgetEquipmentAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetEquipmentAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetEquipmentAmt"]));
                 }
             }
 
@@ -924,7 +924,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetEquipBurdenAmt")]
             public FieldWithEvents<decimal> ZBudgetEquipBurdenAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetEquipBurdenAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetEquipBurdenAmt"]));
                 }
             }
 
@@ -934,7 +934,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetTotalAmt")]
             public FieldWithEvents<decimal> ZBudgetTotalAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetTotalAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetTotalAmt"]));
                 }
             }
 
@@ -944,7 +944,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetGenAdminAmt")]
             public FieldWithEvents<decimal> ZBudgetGenAdminAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetGenAdminAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetGenAdminAmt"]));
                 }
             }
 
@@ -954,7 +954,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetGrossMarginAmt")]
             public FieldWithEvents<decimal> ZBudgetGrossMarginAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetGrossMarginAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetGrossMarginAmt"]));
                 }
             }
 
@@ -964,7 +964,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetNetProfitAmt")]
             public FieldWithEvents<decimal> ZBudgetNetProfitAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetNetProfitAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetNetProfitAmt"]));
                 }
             }
 
@@ -974,7 +974,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zVarianceSaleAmt")]
             public FieldWithEvents<decimal> ZVarianceSaleAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zVarianceSaleAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zVarianceSaleAmt"]));
                 }
             }
 
@@ -984,7 +984,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zVarianceLaborAmt")]
             public FieldWithEvents<decimal> ZVarianceLaborAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zVarianceLaborAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zVarianceLaborAmt"]));
                 }
             }
 
@@ -994,7 +994,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zVarianceLaborBurdenAmt")]
             public FieldWithEvents<decimal> ZVarianceLaborBurdenAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zVarianceLaborBurdenAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zVarianceLaborBurdenAmt"]));
                 }
             }
 
@@ -1004,7 +1004,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zVarianceSubcontractAmt")]
             public FieldWithEvents<decimal> ZVarianceSubcontractAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zVarianceSubcontractAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zVarianceSubcontractAmt"]));
                 }
             }
 
@@ -1014,7 +1014,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zVarianceSubcontractBurdenAmt")]
             public FieldWithEvents<decimal> ZVarianceSubcontractBurdenAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zVarianceSubcontractBurdenAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zVarianceSubcontractBurdenAmt"]));
                 }
             }
 
@@ -1024,7 +1024,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zVariancePurchaseAmt")]
             public FieldWithEvents<decimal> ZVariancePurchaseAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zVariancePurchaseAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zVariancePurchaseAmt"]));
                 }
             }
 
@@ -1034,7 +1034,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zVarianceMaterialAmt")]
             public FieldWithEvents<decimal> ZVarianceMaterialAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zVarianceMaterialAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zVarianceMaterialAmt"]));
                 }
             }
 
@@ -1044,7 +1044,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zVarianceMaterialBurdenAmt")]
             public FieldWithEvents<decimal> ZVarianceMaterialBurdenAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zVarianceMaterialBurdenAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zVarianceMaterialBurdenAmt"]));
                 }
             }
 
@@ -1054,7 +1054,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zVarianceEquipmentAmt")]
             public FieldWithEvents<decimal> ZVarianceEquipmentAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zVarianceEquipmentAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zVarianceEquipmentAmt"]));
                 }
             }
 
@@ -1064,7 +1064,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zVarianceEquipmentBurdenAmt")]
             public FieldWithEvents<decimal> ZVarianceEquipmentBurdenAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zVarianceEquipmentBurdenAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zVarianceEquipmentBurdenAmt"]));
                 }
             }
 
@@ -1074,7 +1074,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zVarianceAdjustmentAmt")]
             public FieldWithEvents<decimal> ZVarianceAdjustmentAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zVarianceAdjustmentAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zVarianceAdjustmentAmt"]));
                 }
             }
 
@@ -1084,7 +1084,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zVarianceTotalAmt")]
             public FieldWithEvents<decimal> ZVarianceTotalAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zVarianceTotalAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zVarianceTotalAmt"]));
                 }
             }
 
@@ -1094,7 +1094,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zVarianceGrossMarginAmt")]
             public FieldWithEvents<decimal> ZVarianceGrossMarginAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zVarianceGrossMarginAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zVarianceGrossMarginAmt"]));
                 }
             }
 
@@ -1104,7 +1104,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zVarianceGenAdminAmt")]
             public FieldWithEvents<decimal> ZVarianceGenAdminAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zVarianceGenAdminAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zVarianceGenAdminAmt"]));
                 }
             }
 
@@ -1114,7 +1114,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zVarianceNetProfitAmt")]
             public FieldWithEvents<decimal> ZVarianceNetProfitAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zVarianceNetProfitAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zVarianceNetProfitAmt"]));
                 }
             }
 
@@ -1124,7 +1124,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) ExpansionButton[1]")]
             public PushButton LocalExpansionButton1 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["(L) ExpansionButton[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["(L) ExpansionButton[1]"]));
                 }
             }
 
@@ -1134,7 +1134,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) ExpansionButton[2]")]
             public PushButton LocalExpansionButton2 {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["(L) ExpansionButton[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["(L) ExpansionButton[2]"]));
                 }
             }
 
@@ -1144,7 +1144,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetLaborBurdenAmt")]
             public FieldWithEvents<decimal> ZBudgetLaborBurdenAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetLaborBurdenAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetLaborBurdenAmt"]));
                 }
             }
 
@@ -1154,7 +1154,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) RefreshButton")]
             public PushButton LocalRefreshButton {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["(L) RefreshButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["(L) RefreshButton"]));
                 }
             }
 
@@ -1164,7 +1164,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) FormatPercent")]
             public FieldWithEvents<short> LocalFormatPercent {
                 get {
-                    return ((FieldWithEvents<short>)(this.BaseWindow.Fields["(L) FormatPercent"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["(L) FormatPercent"]));
                 }
             }
 
@@ -1174,7 +1174,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualPurchaseBurdenAmt")]
             public FieldWithEvents<decimal> ZActualPurchaseBurdenAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualPurchaseBurdenAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zActualPurchaseBurdenAmt"]));
                 }
             }
 
@@ -1184,7 +1184,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetPurchaseBurdenAmt")]
             public FieldWithEvents<decimal> ZBudgetPurchaseBurdenAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetPurchaseBurdenAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetPurchaseBurdenAmt"]));
                 }
             }
 
@@ -1194,7 +1194,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zVariancePurchaseBurdenAmt")]
             public FieldWithEvents<decimal> ZVariancePurchaseBurdenAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zVariancePurchaseBurdenAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zVariancePurchaseBurdenAmt"]));
                 }
             }
 
@@ -1204,7 +1204,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zPrintButtonToolBar")]
             public PushButton ZPrintButtonToolBar {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zPrintButtonToolBar"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zPrintButtonToolBar"]));
                 }
             }
 
@@ -1214,7 +1214,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("Expansion Button")]
             public PushButton ExpansionButton {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["Expansion Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["Expansion Button"]));
                 }
             }
 
@@ -1224,7 +1224,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zRateDescription")]
             public FieldWithEvents<string> ZRateDescription {
                 get {
-                    return ((FieldWithEvents<string>)(this.BaseWindow.Fields["zRateDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zRateDescription"]));
                 }
             }
 
@@ -1234,7 +1234,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBurdenRateEquipmentPct")]
             public FieldWithEvents<decimal> ZBurdenRateEquipmentPct {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBurdenRateEquipmentPct"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBurdenRateEquipmentPct"]));
                 }
             }
 
@@ -1244,7 +1244,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBurdenRateGenAdminPct")]
             public FieldWithEvents<decimal> ZBurdenRateGenAdminPct {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBurdenRateGenAdminPct"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBurdenRateGenAdminPct"]));
                 }
             }
 
@@ -1254,7 +1254,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBurdenRateLaborPct")]
             public FieldWithEvents<decimal> ZBurdenRateLaborPct {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBurdenRateLaborPct"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBurdenRateLaborPct"]));
                 }
             }
 
@@ -1264,7 +1264,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBurdenRateMaterialPct")]
             public FieldWithEvents<decimal> ZBurdenRateMaterialPct {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBurdenRateMaterialPct"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBurdenRateMaterialPct"]));
                 }
             }
 
@@ -1274,7 +1274,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBurdenRateNetProfitPct")]
             public FieldWithEvents<decimal> ZBurdenRateNetProfitPct {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBurdenRateNetProfitPct"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBurdenRateNetProfitPct"]));
                 }
             }
 
@@ -1284,7 +1284,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBurdenRatePurchasePct")]
             public FieldWithEvents<decimal> ZBurdenRatePurchasePct {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBurdenRatePurchasePct"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBurdenRatePurchasePct"]));
                 }
             }
 
@@ -1294,7 +1294,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBurdenRateSubcontractPct")]
             public FieldWithEvents<decimal> ZBurdenRateSubcontractPct {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBurdenRateSubcontractPct"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBurdenRateSubcontractPct"]));
                 }
             }
 
@@ -1304,7 +1304,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetBurdenLaborPct")]
             public FieldWithEvents<decimal> ZBudgetBurdenLaborPct {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetBurdenLaborPct"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetBurdenLaborPct"]));
                 }
             }
 
@@ -1314,7 +1314,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetBurdenNetProfitPct")]
             public FieldWithEvents<decimal> ZBudgetBurdenNetProfitPct {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetBurdenNetProfitPct"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetBurdenNetProfitPct"]));
                 }
             }
 
@@ -1324,7 +1324,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetBurdenSubcontractPct")]
             public FieldWithEvents<decimal> ZBudgetBurdenSubcontractPct {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetBurdenSubcontractPct"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetBurdenSubcontractPct"]));
                 }
             }
 
@@ -1334,7 +1334,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetBurdenPurchasePct")]
             public FieldWithEvents<decimal> ZBudgetBurdenPurchasePct {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetBurdenPurchasePct"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetBurdenPurchasePct"]));
                 }
             }
 
@@ -1344,7 +1344,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetBurdenMaterialPct")]
             public FieldWithEvents<decimal> ZBudgetBurdenMaterialPct {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetBurdenMaterialPct"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetBurdenMaterialPct"]));
                 }
             }
 
@@ -1354,7 +1354,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetBurdenEquipmentPct")]
             public FieldWithEvents<decimal> ZBudgetBurdenEquipmentPct {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetBurdenEquipmentPct"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetBurdenEquipmentPct"]));
                 }
             }
 
@@ -1364,7 +1364,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetBurdenGenAdminPct")]
             public FieldWithEvents<decimal> ZBudgetBurdenGenAdminPct {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetBurdenGenAdminPct"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zBudgetBurdenGenAdminPct"]));
                 }
             }
 
@@ -1374,7 +1374,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zDevExpPrintToolBar")]
             public PushButton ZDevExpPrintToolBar {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zDevExpPrintToolBar"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["ProjectModel"].Fields["zDevExpPrintToolBar"]));
                 }
             }
             
@@ -1398,7 +1398,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zProjectID")]
             public FieldWithEvents<string> ZProjectId {
                 get {
-                    return ((FieldWithEvents<string>)(this.BaseWindow.Fields["zProjectID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["zProjectID"]));
                 }
             }
 
@@ -1408,7 +1408,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zProjectDescription")]
             public FieldWithEvents<string> ZProjectDescription {
                 get {
-                    return ((FieldWithEvents<string>)(this.BaseWindow.Fields["zProjectDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["zProjectDescription"]));
                 }
             }
 
@@ -1418,7 +1418,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetID")]
             public FieldWithEvents<string> ZBudgetId {
                 get {
-                    return ((FieldWithEvents<string>)(this.BaseWindow.Fields["zBudgetID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["zBudgetID"]));
                 }
             }
 
@@ -1428,7 +1428,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zContractAmount")]
             public FieldWithEvents<decimal> ZContractAmount {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zContractAmount"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["zContractAmount"]));
                 }
             }
 
@@ -1438,7 +1438,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetDescription")]
             public FieldWithEvents<string> ZBudgetDescription {
                 get {
-                    return ((FieldWithEvents<string>)(this.BaseWindow.Fields["zBudgetDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["zBudgetDescription"]));
                 }
             }
 
@@ -1448,7 +1448,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualTotalAmt")]
             public FieldWithEvents<decimal> ZActualTotalAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualTotalAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["zActualTotalAmt"]));
                 }
             }
 
@@ -1458,7 +1458,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetTotalAmt")]
             public FieldWithEvents<decimal> ZBudgetTotalAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetTotalAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["zBudgetTotalAmt"]));
                 }
             }
 
@@ -1468,7 +1468,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) CostsToGo")]
             public FieldWithEvents<decimal> LocalCostsToGo {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["(L) CostsToGo"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["(L) CostsToGo"]));
                 }
             }
 
@@ -1478,7 +1478,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) PercentageComplete")]
             public FieldWithEvents<int> LocalPercentageComplete {
                 get {
-                    return ((FieldWithEvents<int>)(this.BaseWindow.Fields["(L) PercentageComplete"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["(L) PercentageComplete"]));
                 }
             }
 
@@ -1488,7 +1488,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zActualSaleAmt")]
             public FieldWithEvents<decimal> ZActualSaleAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zActualSaleAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["zActualSaleAmt"]));
                 }
             }
 
@@ -1498,7 +1498,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBudgetSaleAmt")]
             public FieldWithEvents<decimal> ZBudgetSaleAmt {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBudgetSaleAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["zBudgetSaleAmt"]));
                 }
             }
 
@@ -1508,7 +1508,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) RevenueToGo")]
             public FieldWithEvents<decimal> LocalRevenueToGo {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["(L) RevenueToGo"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["(L) RevenueToGo"]));
                 }
             }
 
@@ -1518,7 +1518,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) EstEarnedRev")]
             public FieldWithEvents<decimal> LocalEstEarnedRev {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["(L) EstEarnedRev"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["(L) EstEarnedRev"]));
                 }
             }
 
@@ -1528,7 +1528,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zOKButton")]
             public PushButton ZOkButton {
                 get {
-                    return ((PushButton)(this.BaseWindow.Fields["zOKButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["zOKButton"]));
                 }
             }
 
@@ -1538,7 +1538,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zProvisionLossContract")]
             public FieldWithEvents<decimal> ZProvisionLossContract {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zProvisionLossContract"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["zProvisionLossContract"]));
                 }
             }
 
@@ -1548,7 +1548,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBillingsInExcessOfCosts")]
             public FieldWithEvents<decimal> ZBillingsInExcessOfCosts {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zBillingsInExcessOfCosts"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["zBillingsInExcessOfCosts"]));
                 }
             }
 
@@ -1558,7 +1558,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zCostsInExcessOfBillings")]
             public FieldWithEvents<decimal> ZCostsInExcessOfBillings {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["zCostsInExcessOfBillings"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["zCostsInExcessOfBillings"]));
                 }
             }
 
@@ -1568,7 +1568,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) EstCostToDate")]
             public FieldWithEvents<decimal> LocalEstCostToDate {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.BaseWindow.Fields["(L) EstCostToDate"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["(L) EstCostToDate"]));
                 }
             }
 
@@ -1578,7 +1578,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zRateID")]
             public FieldWithEvents<string> ZRateId {
                 get {
-                    return ((FieldWithEvents<string>)(this.BaseWindow.Fields["zRateID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["zRateID"]));
                 }
             }
 
@@ -1588,7 +1588,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zRateDescription")]
             public FieldWithEvents<string> ZRateDescription {
                 get {
-                    return ((FieldWithEvents<string>)(this.BaseWindow.Fields["zRateDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectModel"].Windows["PercentageCompletion"].Fields["zRateDescription"]));
                 }
             }
             

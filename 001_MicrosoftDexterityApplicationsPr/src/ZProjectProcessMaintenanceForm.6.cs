@@ -15,7 +15,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectString50[3]")]
 			public FieldWithEvents<string> ZUdLabelProjectString503 {
 				get {
-					return ((FieldWithEvents<string>)(this.Form.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString50[3]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString50[3]"]));
 				}
 			}
 			
@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectString50[4]")]
 			public FieldWithEvents<string> ZUdLabelProjectString504 {
 				get {
-					return ((FieldWithEvents<string>)(this.Form.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString50[4]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString50[4]"]));
 				}
 			}
 			
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectString50[5]")]
 			public FieldWithEvents<string> ZUdLabelProjectString505 {
 				get {
-					return ((FieldWithEvents<string>)(this.Form.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString50[5]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString50[5]"]));
 				}
 			}
 		}
@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			/// </summary>
 			protected override Script WrappedScript {
 				get {
-					return this.Dictionary.Forms["zProjectProcessMaintenance"].Procedures["Open"];
+					return root.Dictionary.Forms["zProjectProcessMaintenance"].Procedures["Open"];
 				}
 			}
 			
@@ -223,7 +223,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			
 			protected override Script WrappedScript {
 				get {
-					return this.Dictionary.Forms["zProjectProcessMaintenance"].Functions["GetWindowState"];
+					return root.Dictionary.Forms["zProjectProcessMaintenance"].Functions["GetWindowState"];
 				}
 			}
 			
@@ -343,7 +343,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			
 			protected override Script WrappedScript {
 				get {
-					return this.Dictionary.Forms["zProjectProcessMaintenance"].Functions["SetTableRange"];
+					return root.Dictionary.Forms["zProjectProcessMaintenance"].Functions["SetTableRange"];
 				}
 			}
 			
@@ -514,7 +514,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			
 			protected override Script WrappedScript {
 				get {
-					return this.Dictionary.Forms["zProjectProcessMaintenance"].Functions["SetUserDefinedFields"];
+					return root.Dictionary.Forms["zProjectProcessMaintenance"].Functions["SetUserDefinedFields"];
 				}
 			}
 			
@@ -626,7 +626,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			
 			protected override Script WrappedScript {
 				get {
-					return this.Dictionary.Forms["zProjectProcessMaintenance"].Functions["SetWindowState"];
+					return root.Dictionary.Forms["zProjectProcessMaintenance"].Functions["SetWindowState"];
 				}
 			}
 			
@@ -748,7 +748,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			
 			protected override Script WrappedScript {
 				get {
-					return this.Dictionary.Forms["zProjectProcessMaintenance"].Functions["ValidateImportNumber"];
+					return root.Dictionary.Forms["zProjectProcessMaintenance"].Functions["ValidateImportNumber"];
 				}
 			}
 			

@@ -9,7 +9,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDCheckBox[2]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDCheckBox[2]"];
                 }
             }
             
@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDCheckBox[3]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDCheckBox[3]"];
                 }
             }
             
@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDCheckBox[4]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDCheckBox[4]"];
                 }
             }
             
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDCheckBox[5]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDCheckBox[5]"];
                 }
             }
             
@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDCurrency2[1]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDCurrency2[1]"];
                 }
             }
             
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDCurrency2[2]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDCurrency2[2]"];
                 }
             }
             
@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDCurrency2[3]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDCurrency2[3]"];
                 }
             }
             
@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDCurrency5[1]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDCurrency5[1]"];
                 }
             }
             
@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDCurrency5[2]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDCurrency5[2]"];
                 }
             }
             
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString20[1]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString20[1]"];
                 }
             }
             
@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString20[2]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString20[2]"];
                 }
             }
             
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString20[3]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString20[3]"];
                 }
             }
             
@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString20[4]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString20[4]"];
                 }
             }
             
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString20[5]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString20[5]"];
                 }
             }
             
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString20[6]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString20[6]"];
                 }
             }
             
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString20[7]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString20[7]"];
                 }
             }
             
@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString20[8]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString20[8]"];
                 }
             }
             
@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString20[9]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString20[9]"];
                 }
             }
             
@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDDate[1]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDDate[1]"];
                 }
             }
             
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDDate[2]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDDate[2]"];
                 }
             }
             
@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDDate[3]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDDate[3]"];
                 }
             }
             
@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDDate[4]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDDate[4]"];
                 }
             }
             
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDDate[5]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDDate[5]"];
                 }
             }
             
@@ -216,7 +216,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString30[1]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString30[1]"];
                 }
             }
             
@@ -225,7 +225,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString30[2]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString30[2]"];
                 }
             }
             
@@ -234,7 +234,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString30[3]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString30[3]"];
                 }
             }
             
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString30[4]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString30[4]"];
                 }
             }
             
@@ -252,7 +252,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString30[5]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString30[5]"];
                 }
             }
             
@@ -261,7 +261,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString50[1]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString50[1]"];
                 }
             }
             
@@ -270,7 +270,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString50[2]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString50[2]"];
                 }
             }
             
@@ -279,7 +279,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString50[3]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString50[3]"];
                 }
             }
             
@@ -288,7 +288,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString50[4]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString50[4]"];
                 }
             }
             
@@ -297,7 +297,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString50[5]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDString50[5]"];
                 }
             }
             
@@ -306,7 +306,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLong[1]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLong[1]"];
                 }
             }
             
@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLong[2]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLong[2]"];
                 }
             }
             
@@ -324,7 +324,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLong[3]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLong[3]"];
                 }
             }
             
@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLong[4]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLong[4]"];
                 }
             }
             
@@ -342,7 +342,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLong[5]"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLong[5]"];
                 }
             }
         }

@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Window.Fields["(L) BlankHeader"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectRates"].Windows["ProjectRates"].Fields["(L) BlankHeader"]));
                 }
             }
             
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.Window.Fields["(L) Class_User"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zProjectRates"].Windows["ProjectRates"].Fields["(L) Class_User"]));
                 }
             }
             
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<System.Int16>)(this.Window.Fields["zPayCodeTypeDDL"]));
+                    return ((SingleSelectList<System.Int16>)(root.Dictionary.Forms["zProjectRates"].Windows["ProjectRates"].Fields["zPayCodeTypeDDL"]));
                 }
             }
             
@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.Window.Fields["(L) PayCodeTypeRG"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zProjectRates"].Windows["ProjectRates"].Fields["(L) PayCodeTypeRG"]));
                 }
             }
             
@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Window.Fields["zProjectID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectRates"].Windows["ProjectRates"].Fields["zProjectID"]));
                 }
             }
             
@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Window.Fields["zOKButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectRates"].Windows["ProjectRates"].Fields["zOKButton"]));
                 }
             }
             
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Window.Fields["zDeleteButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectRates"].Windows["ProjectRates"].Fields["zDeleteButton"]));
                 }
             }
             
@@ -238,7 +238,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Window.Fields["zTaskID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectRates"].Windows["ProjectRates"].Fields["zTaskID"]));
                 }
             }
             
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Window.Fields["zProjectDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectRates"].Windows["ProjectRates"].Fields["zProjectDescription"]));
                 }
             }
             
@@ -260,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return new ZWinPreCompositeWithEvents(((CompositeField)(this.Window.Fields["zWinPre"])));
+                    return new ZWinPreCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zProjectRates"].Windows["ProjectRates"].Fields["zWinPre"])));
                 }
             }
             
@@ -269,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Window.Fields["zDeleteRowButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectRates"].Windows["ProjectRates"].Fields["zDeleteRowButton"]));
                 }
             }
             
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Window.Fields["(L) LookupUser"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectRates"].Windows["ProjectRates"].Fields["(L) LookupUser"]));
                 }
             }
             
@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Window.Fields["(L) LookupPayCode"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectRates"].Windows["ProjectRates"].Fields["(L) LookupPayCode"]));
                 }
             }
             
@@ -296,7 +296,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Window.Fields["zTaskDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectRates"].Windows["ProjectRates"].Fields["zTaskDescription"]));
                 }
             }
             
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Window.Fields["(L) LookupEmployeeClass"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectRates"].Windows["ProjectRates"].Fields["(L) LookupEmployeeClass"]));
                 }
             }
             
@@ -314,7 +314,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Window.Fields["(L) ClassUserLabel"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectRates"].Windows["ProjectRates"].Fields["(L) ClassUserLabel"]));
                 }
             }
             
@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Window.Fields["(L) AllHeader"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectRates"].Windows["ProjectRates"].Fields["(L) AllHeader"]));
                 }
             }
         }

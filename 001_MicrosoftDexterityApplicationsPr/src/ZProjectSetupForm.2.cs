@@ -22,21 +22,21 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // The string key has to match the OriginalNameAttribute above it exactly.
                     // Renaming only one of them breaks the lookup while the C# property name still
                     // compiles.
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zDeleteButton"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zDeleteButton"];
                 }
             }
 
             [OriginalNameAttribute("zUpdateSecurity")]
             public PushButton ZUpdateSecurity {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zUpdateSecurity"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zUpdateSecurity"];
                 }
             }
 
             [OriginalNameAttribute("zExplorerButton")]
             public PushButton ZExplorerButton {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zExplorerButton"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zExplorerButton"];
                 }
             }
 
@@ -48,35 +48,35 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalNameAttribute("zNotePresentButtonDoc[1]")]
             public PushButton ZNotePresentButtonDoc1 {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zNotePresentButtonDoc[1]"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zNotePresentButtonDoc[1]"];
                 }
             }
 
             [OriginalNameAttribute("zFirstOfFileButton")]
             public PushButton ZFirstOfFileButton {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zFirstOfFileButton"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zFirstOfFileButton"];
                 }
             }
 
             [OriginalNameAttribute("zPreviousButton")]
             public PushButton ZPreviousButton {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zPreviousButton"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zPreviousButton"];
                 }
             }
 
             [OriginalNameAttribute("zNextButton")]
             public PushButton ZNextButton {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zNextButton"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zNextButton"];
                 }
             }
 
             [OriginalNameAttribute("zLastOfFileButton")]
             public PushButton ZLastOfFileButton {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLastOfFileButton"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLastOfFileButton"];
                 }
             }
 
@@ -88,21 +88,21 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalNameAttribute("zSortBy")]
             public SingleSelectList<short> ZSortBy {
                 get {
-                    return (SingleSelectList<short>)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zSortBy"];
+                    return (SingleSelectList<short>)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zSortBy"];
                 }
             }
 
             [OriginalNameAttribute("zNoteAbsentButton")]
             public PushButton ZNoteAbsentButton {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zNoteAbsentButton"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zNoteAbsentButton"];
                 }
             }
 
             [OriginalNameAttribute("zNotePresentButton")]
             public PushButton ZNotePresentButton {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zNotePresentButton"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zNotePresentButton"];
                 }
             }
 
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalNameAttribute("(L) ScreenPrompt")]
             public FieldWithEvents<String> LocalScreenPrompt {
                 get {
-                    return (FieldWithEvents<String>)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["(L) ScreenPrompt"];
+                    return (FieldWithEvents<String>)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["(L) ScreenPrompt"];
                 }
             }
 
@@ -127,42 +127,42 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalNameAttribute("zSelectNoteIcon")]
             public FieldWithEvents<short> ZSelectNoteIcon {
                 get {
-                    return (FieldWithEvents<short>)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zSelectNoteIcon"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zSelectNoteIcon"];
                 }
             }
 
             [OriginalNameAttribute("zFocusOnEmptyKey")]
             public FieldWithEvents<bool> ZFocusOnEmptyKey {
                 get {
-                    return (FieldWithEvents<bool>)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zFocusOnEmptyKey"];
+                    return (FieldWithEvents<bool>)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zFocusOnEmptyKey"];
                 }
             }
 
             [OriginalNameAttribute("zDisplayExistingRecord")]
             public FieldWithEvents<short> ZDisplayExistingRecord {
                 get {
-                    return (FieldWithEvents<short>)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zDisplayExistingRecord"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zDisplayExistingRecord"];
                 }
             }
 
             [OriginalNameAttribute("zSaveRecord")]
             public FieldWithEvents<short> ZSaveRecord {
                 get {
-                    return (FieldWithEvents<short>)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zSaveRecord"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zSaveRecord"];
                 }
             }
 
             [OriginalNameAttribute("zHandleChanges")]
             public FieldWithEvents<short> ZHandleChanges {
                 get {
-                    return (FieldWithEvents<short>)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zHandleChanges"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zHandleChanges"];
                 }
             }
 
             [OriginalNameAttribute("zWindowState")]
             public FieldWithEvents<short> ZWindowState {
                 get {
-                    return (FieldWithEvents<short>)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zWindowState"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zWindowState"];
                 }
             }
 
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalNameAttribute("zLookupButton1[1]")]
             public PushButton ZLookupButton11 {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLookupButton1[1]"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLookupButton1[1]"];
                 }
             }
 
@@ -187,42 +187,42 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalNameAttribute("zLookupButton[1]")]
             public PushButton ZLookupButton1 {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLookupButton[1]"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLookupButton[1]"];
                 }
             }
 
             [OriginalNameAttribute("zLookupButton[2]")]
             public PushButton ZLookupButton2 {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLookupButton[2]"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLookupButton[2]"];
                 }
             }
 
             [OriginalNameAttribute("zLookupButton[3]")]
             public PushButton ZLookupButton3 {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLookupButton[3]"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLookupButton[3]"];
                 }
             }
 
             [OriginalNameAttribute("zLookupButton[4]")]
             public PushButton ZLookupButton4 {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLookupButton[4]"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLookupButton[4]"];
                 }
             }
 
             [OriginalNameAttribute("zLookupButton[5]")]
             public PushButton ZLookupButton5 {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLookupButton[5]"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLookupButton[5]"];
                 }
             }
 
             [OriginalNameAttribute("zLookupButton[6]")]
             public PushButton ZLookupButton6 {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLookupButton[6]"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLookupButton[6]"];
                 }
             }
 
@@ -233,42 +233,42 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalNameAttribute("zZoomPB[1]")]
             public PushButton ZZoomPb1 {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zZoomPB[1]"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zZoomPB[1]"];
                 }
             }
 
             [OriginalNameAttribute("zZoomPB[2]")]
             public PushButton ZZoomPb2 {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zZoomPB[2]"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zZoomPB[2]"];
                 }
             }
 
             [OriginalNameAttribute("zZoomPB[3]")]
             public PushButton ZZoomPb3 {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zZoomPB[3]"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zZoomPB[3]"];
                 }
             }
 
             [OriginalNameAttribute("zZoomPB[4]")]
             public PushButton ZZoomPb4 {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zZoomPB[4]"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zZoomPB[4]"];
                 }
             }
 
             [OriginalNameAttribute("zZoomPB[5]")]
             public PushButton ZZoomPb5 {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zZoomPB[5]"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zZoomPB[5]"];
                 }
             }
 
             [OriginalNameAttribute("zZoomPB[6]")]
             public PushButton ZZoomPb6 {
                 get {
-                    return (PushButton)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zZoomPB[6]"];
+                    return (PushButton)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zZoomPB[6]"];
                 }
             }
 
@@ -279,7 +279,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalNameAttribute("zAdjustmentAccountIndex")]
             public FieldWithEvents<int> ZAdjustmentAccountIndex {
                 get {
-                    return (FieldWithEvents<int>)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zAdjustmentAccountIndex"];
+                    return (FieldWithEvents<int>)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zAdjustmentAccountIndex"];
                 }
             }
 
@@ -290,14 +290,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalNameAttribute("zDateClose")]
             public FieldWithEvents<DateTime> ZDateClose {
                 get {
-                    return (FieldWithEvents<DateTime>)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zDateClose"];
+                    return (FieldWithEvents<DateTime>)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zDateClose"];
                 }
             }
 
             [OriginalNameAttribute("zDateOpen")]
             public FieldWithEvents<DateTime> ZDateOpen {
                 get {
-                    return (FieldWithEvents<DateTime>)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zDateOpen"];
+                    return (FieldWithEvents<DateTime>)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zDateOpen"];
                 }
             }
 
@@ -308,28 +308,28 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalNameAttribute("zDefaultDistributionsFrom")]
             public SingleSelectList<short> ZDefaultDistributionsFrom {
                 get {
-                    return (SingleSelectList<short>)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zDefaultDistributionsFrom"];
+                    return (SingleSelectList<short>)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zDefaultDistributionsFrom"];
                 }
             }
 
             [OriginalNameAttribute("zAllowDistributionEdit")]
             public FieldWithEvents<bool> ZAllowDistributionEdit {
                 get {
-                    return (FieldWithEvents<bool>)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zAllowDistributionEdit"];
+                    return (FieldWithEvents<bool>)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zAllowDistributionEdit"];
                 }
             }
 
             [OriginalNameAttribute("zLaborAccountIndex")]
             public FieldWithEvents<int> ZLaborAccountIndex {
                 get {
-                    return (FieldWithEvents<int>)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLaborAccountIndex"];
+                    return (FieldWithEvents<int>)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLaborAccountIndex"];
                 }
             }
 
             [OriginalNameAttribute("zMaterialAccountIndex")]
             public FieldWithEvents<int> ZMaterialAccountIndex {
                 get {
-                    return (FieldWithEvents<int>)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zMaterialAccountIndex"];
+                    return (FieldWithEvents<int>)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zMaterialAccountIndex"];
                 }
             }
 
@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalNameAttribute("zProjectSort1")]
             public FieldWithEvents<string> ZProjectSort1 {
                 get {
-                    return (FieldWithEvents<string>)this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zProjectSort1"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zProjectSort1"];
                 }
             }
         }

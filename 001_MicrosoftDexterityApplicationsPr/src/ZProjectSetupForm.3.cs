@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // The cast is to the generic FieldWithEvents matching the field's storage
                     // type. It must agree with how the dictionary defines the field, because a
                     // mismatch throws InvalidCastException at runtime and not at compile time.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zProjectSort2"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zProjectSort2"]));
                 }
             }
             
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zProjectSort3"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zProjectSort3"]));
                 }
             }
             
@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zProjectStatusDDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zProjectStatusDDL"]));
                 }
             }
             
@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zProjectType"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zProjectType"]));
                 }
             }
             
@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zProjectSubType"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zProjectSubType"]));
                 }
             }
             
@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zPurchaseAccountIndex"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zPurchaseAccountIndex"]));
                 }
             }
             
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zSalesAccountIndex"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zSalesAccountIndex"]));
                 }
             }
             
@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zSubContractAccountIndex"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zSubContractAccountIndex"]));
                 }
             }
             
@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zUserDefinedCurrency"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zUserDefinedCurrency"]));
                 }
             }
             
@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zUserDefinedCurrency2"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zUserDefinedCurrency2"]));
                 }
             }
             
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zUserDefinedDate"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zUserDefinedDate"]));
                 }
             }
             
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zUserDefinedDate2"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zUserDefinedDate2"]));
                 }
             }
             
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zProjectNumber"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zProjectNumber"]));
                 }
             }
             
@@ -158,7 +158,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zZoomPB[7]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zZoomPB[7]"]));
                 }
             }
             
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLookupButton[7]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zLookupButton[7]"]));
                 }
             }
             
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zNoteAbsentButtonDoc[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zNoteAbsentButtonDoc[1]"]));
                 }
             }
             
@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zNoteIndex"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zNoteIndex"]));
                 }
             }
             
@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // This is array element 1 of a local Int16 field, so both the "(L) " prefix
                     // and the "[1]" suffix must appear verbatim in the key.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["(L) NoteShowHide[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["(L) NoteShowHide[1]"]));
                 }
             }
             
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zRestartForm"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zRestartForm"]));
                 }
             }
             
@@ -236,7 +236,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["(L) MasterProjectLabel"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["(L) MasterProjectLabel"]));
                 }
             }
             
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["(L) UpdateTasksStatus"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["(L) UpdateTasksStatus"]));
                 }
             }
             
@@ -258,7 +258,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zEquipmentAccountIndex"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zEquipmentAccountIndex"]));
                 }
             }
             
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zEquipmentOffsetAccountIndex"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zEquipmentOffsetAccountIndex"]));
                 }
             }
             
@@ -280,7 +280,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zBurdenIndexEquipment"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zBurdenIndexEquipment"]));
                 }
             }
             
@@ -289,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zBurdenIndexLabor"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zBurdenIndexLabor"]));
                 }
             }
             
@@ -298,7 +298,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zBurdenIndexMaterial"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zBurdenIndexMaterial"]));
                 }
             }
             
@@ -307,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zBurdenIndexPurchase"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zBurdenIndexPurchase"]));
                 }
             }
             
@@ -316,7 +316,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zBurdenIndexSubcontract"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zBurdenIndexSubcontract"]));
                 }
             }
             
@@ -325,7 +325,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zBudgetID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zBudgetID"]));
                 }
             }
             
@@ -334,7 +334,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zUserDefinedString"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zUserDefinedString"]));
                 }
             }
             
@@ -343,7 +343,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zUserDefinedString2"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zUserDefinedString2"]));
                 }
             }
             
@@ -352,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zValuationClassID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zValuationClassID"]));
                 }
             }
             
@@ -365,7 +365,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["(L) CopyLaborRates"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["(L) CopyLaborRates"]));
                 }
             }
             
@@ -378,7 +378,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zNoStdLaborPosting"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zNoStdLaborPosting"]));
                 }
             }
             
@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zRateID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zRateID"]));
                 }
             }
             
@@ -400,7 +400,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["(L) ShipToLookup"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["(L) ShipToLookup"]));
                 }
             }
             
@@ -409,7 +409,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["(L) ShipToZoom"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["(L) ShipToZoom"]));
                 }
             }
             
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zHelpButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectSetup"].Windows["zProjectSetup"].Fields["zHelpButton"]));
                 }
             }
         }

@@ -20,13 +20,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 // must match the dictionary names exactly, including brackets, spaces and case.
                 // The explicit cast throws InvalidCastException if the field found is of another
                 // type.
-                get { return (PushButton) Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["zLookupButton[4]"]; }
+                get { return (PushButton) root.Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["zLookupButton[4]"]; }
             }
 
             [OriginalName("zLookupButton[5]")]
             public PushButton ZLookupButton5
             {
-                get { return (PushButton) Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["zLookupButton[5]"]; }
+                get { return (PushButton) root.Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["zLookupButton[5]"]; }
             }
 
             /// <summary>
@@ -37,31 +37,31 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalName("zZoomPB[1]")]
             public PushButton ZZoomPb1
             {
-                get { return (PushButton) Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["zZoomPB[1]"]; }
+                get { return (PushButton) root.Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["zZoomPB[1]"]; }
             }
 
             [OriginalName("zZoomPB[2]")]
             public PushButton ZZoomPb2
             {
-                get { return (PushButton) Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["zZoomPB[2]"]; }
+                get { return (PushButton) root.Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["zZoomPB[2]"]; }
             }
 
             [OriginalName("zZoomPB[3]")]
             public PushButton ZZoomPb3
             {
-                get { return (PushButton) Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["zZoomPB[3]"]; }
+                get { return (PushButton) root.Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["zZoomPB[3]"]; }
             }
 
             [OriginalName("zZoomPB[4]")]
             public PushButton ZZoomPb4
             {
-                get { return (PushButton) Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["zZoomPB[4]"]; }
+                get { return (PushButton) root.Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["zZoomPB[4]"]; }
             }
 
             [OriginalName("zZoomPB[5]")]
             public PushButton ZZoomPb5
             {
-                get { return (PushButton) Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["zZoomPB[5]"]; }
+                get { return (PushButton) root.Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["zZoomPB[5]"]; }
             }
 
             /// <summary>
@@ -72,13 +72,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             public FieldWithEvents<Int16> LocalOldProjectStatus
             {
                 // Status values are 16-bit, so any value written here must fit in Int16.
-                get { return (FieldWithEvents<Int16>) Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["(L) Old_ProjectStatus"]; }
+                get { return (FieldWithEvents<Int16>) root.Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["(L) Old_ProjectStatus"]; }
             }
 
             [OriginalName("(L) OriginalProjectStatus")]
             public FieldWithEvents<Int16> LocalOriginalProjectStatus
             {
-                get { return (FieldWithEvents<Int16>) Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["(L) OriginalProjectStatus"]; }
+                get { return (FieldWithEvents<Int16>) root.Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["(L) OriginalProjectStatus"]; }
             }
 
             /// <summary>
@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Every read builds a new wrapper around the same composite field. Two reads
                     // give two objects, so reference comparison between them is false.
-                    return new ZProjectSubTypeLookupReturnCompositeWithEvents ((CompositeField) Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["zProjectSubTypeLookupReturn"]);
+                    return new ZProjectSubTypeLookupReturnCompositeWithEvents ((CompositeField) root.Dictionary.Forms["zProjectSetup"].Windows["zSetUserDefinedOptions"].Fields["zProjectSubTypeLookupReturn"]);
                 }
             }
 
@@ -103,13 +103,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// This binds the proxy to the zSetProjectAccounts window of zProjectSetup. Being
             /// protected internal, it can only be called from this assembly or from a derived type.
             /// </summary>
-            protected internal ZSetProjectAccountsWindow() : base(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"]) {
+            protected internal ZSetProjectAccountsWindow() : base(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"]) {
             }
 
             [OriginalName("zZoomPB[4]")]
             public PushButton ZZoomPb4
             {
-                get { return (PushButton) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[4]"]; }
+                get { return (PushButton) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[4]"]; }
             }
 
             /// <summary>
@@ -119,55 +119,55 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalName("Zoom Buttons[2]")]
             public PushButton ZoomButtons2
             {
-                get { return (PushButton) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["Zoom Buttons[2]"]; }
+                get { return (PushButton) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["Zoom Buttons[2]"]; }
             }
 
             [OriginalName("Zoom Buttons[1]")]
             public PushButton ZoomButtons1
             {
-                get { return (PushButton) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["Zoom Buttons[1]"]; }
+                get { return (PushButton) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["Zoom Buttons[1]"]; }
             }
 
             [OriginalName("zZoomPB[10]")]
             public PushButton ZZoomPb10
             {
-                get { return (PushButton) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[10]"]; }
+                get { return (PushButton) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[10]"]; }
             }
 
             [OriginalName("zZoomPB[9]")]
             public PushButton ZZoomPb9
             {
-                get { return (PushButton) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[9]"]; }
+                get { return (PushButton) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[9]"]; }
             }
 
             [OriginalName("zZoomPB[7]")]
             public PushButton ZZoomPb7
             {
-                get { return (PushButton) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[7]"]; }
+                get { return (PushButton) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[7]"]; }
             }
 
             [OriginalName("zZoomPB[8]")]
             public PushButton ZZoomPb8
             {
-                get { return (PushButton) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[8]"]; }
+                get { return (PushButton) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[8]"]; }
             }
 
             [OriginalName("zZoomPB[3]")]
             public PushButton ZZoomPb3
             {
-                get { return (PushButton) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[3]"]; }
+                get { return (PushButton) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[3]"]; }
             }
 
             [OriginalName("zZoomPB[2]")]
             public PushButton ZZoomPb2
             {
-                get { return (PushButton) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[2]"]; }
+                get { return (PushButton) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[2]"]; }
             }
 
             [OriginalName("zZoomPB[1]")]
             public PushButton ZZoomPb1
             {
-                get { return (PushButton) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[1]"]; }
+                get { return (PushButton) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[1]"]; }
             }
 
             /// <summary>
@@ -176,13 +176,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalName("zProjectID")]
             public FieldWithEvents<String> ZProjectId
             {
-                get { return (FieldWithEvents<String>) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zProjectID"]; }
+                get { return (FieldWithEvents<String>) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zProjectID"]; }
             }
 
             [OriginalName("zProjectDescription")]
             public FieldWithEvents<String> ZProjectDescription
             {
-                get { return (FieldWithEvents<String>) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zProjectDescription"]; }
+                get { return (FieldWithEvents<String>) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zProjectDescription"]; }
             }
 
             /// <summary>
@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalName("zDefaultDistributionsFrom")]
             public SingleSelectList<Int16> ZDefaultDistributionsFrom
             {
-                get { return (SingleSelectList<Int16>) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zDefaultDistributionsFrom"]; }
+                get { return (SingleSelectList<Int16>) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zDefaultDistributionsFrom"]; }
             }
 
             /// <summary>
@@ -200,13 +200,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalName("zAllowDistributionEdit")]
             public FieldWithEvents<Boolean> ZAllowDistributionEdit
             {
-                get { return (FieldWithEvents<Boolean>) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zAllowDistributionEdit"]; }
+                get { return (FieldWithEvents<Boolean>) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zAllowDistributionEdit"]; }
             }
 
             [OriginalName("zNoStdLaborPosting")]
             public FieldWithEvents<Boolean> ZNoStdLaborPosting
             {
-                get { return (FieldWithEvents<Boolean>) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zNoStdLaborPosting"]; }
+                get { return (FieldWithEvents<Boolean>) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zNoStdLaborPosting"]; }
             }
 
             /// <summary>
@@ -218,43 +218,43 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // As with the other composites, each read returns a fresh
                 // AccountNumberCompositeWithEvents over the same field.
-                get { return new dex::DynamicsDictionary.AccountNumberCompositeWithEvents ((CompositeField) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLaborAccountNumber"]); }
+                get { return new dex::DynamicsDictionary.AccountNumberCompositeWithEvents ((CompositeField) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLaborAccountNumber"]); }
             }
 
             [OriginalName("zSubContractAccountNumber")]
             public dex::DynamicsDictionary.AccountNumberCompositeWithEvents ZSubContractAccountNumber
             {
-                get { return new dex::DynamicsDictionary.AccountNumberCompositeWithEvents ((CompositeField) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zSubContractAccountNumber"]); }
+                get { return new dex::DynamicsDictionary.AccountNumberCompositeWithEvents ((CompositeField) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zSubContractAccountNumber"]); }
             }
 
             [OriginalName("zPurchaseAccountNumber")]
             public dex::DynamicsDictionary.AccountNumberCompositeWithEvents ZPurchaseAccountNumber
             {
-                get { return new dex::DynamicsDictionary.AccountNumberCompositeWithEvents ((CompositeField) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zPurchaseAccountNumber"]); }
+                get { return new dex::DynamicsDictionary.AccountNumberCompositeWithEvents ((CompositeField) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zPurchaseAccountNumber"]); }
             }
 
             [OriginalName("zMaterialAccountNumber")]
             public dex::DynamicsDictionary.AccountNumberCompositeWithEvents ZMaterialAccountNumber
             {
-                get { return new dex::DynamicsDictionary.AccountNumberCompositeWithEvents ((CompositeField) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zMaterialAccountNumber"]); }
+                get { return new dex::DynamicsDictionary.AccountNumberCompositeWithEvents ((CompositeField) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zMaterialAccountNumber"]); }
             }
 
             [OriginalName("zEquipmentAccountNumber")]
             public dex::DynamicsDictionary.AccountNumberCompositeWithEvents ZEquipmentAccountNumber
             {
-                get { return new dex::DynamicsDictionary.AccountNumberCompositeWithEvents ((CompositeField) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zEquipmentAccountNumber"]); }
+                get { return new dex::DynamicsDictionary.AccountNumberCompositeWithEvents ((CompositeField) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zEquipmentAccountNumber"]); }
             }
 
             [OriginalName("zEquipmentOffsetAccountNumber")]
             public dex::DynamicsDictionary.AccountNumberCompositeWithEvents ZEquipmentOffsetAccountNumber
             {
-                get { return new dex::DynamicsDictionary.AccountNumberCompositeWithEvents ((CompositeField) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zEquipmentOffsetAccountNumber"]); }
+                get { return new dex::DynamicsDictionary.AccountNumberCompositeWithEvents ((CompositeField) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zEquipmentOffsetAccountNumber"]); }
             }
 
             [OriginalName("zSalesAccountNumber")]
             public dex::DynamicsDictionary.AccountNumberCompositeWithEvents ZSalesAccountNumber
             {
-                get { return new dex::DynamicsDictionary.AccountNumberCompositeWithEvents ((CompositeField) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zSalesAccountNumber"]); }
+                get { return new dex::DynamicsDictionary.AccountNumberCompositeWithEvents ((CompositeField) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zSalesAccountNumber"]); }
             }
 
             /// <summary>
@@ -264,25 +264,25 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalName("zLaborAccountIndex")]
             public FieldWithEvents<Int32> ZLaborAccountIndex
             {
-                get { return (FieldWithEvents<Int32>) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLaborAccountIndex"]; }
+                get { return (FieldWithEvents<Int32>) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLaborAccountIndex"]; }
             }
 
             [OriginalName("zSubContractAccountIndex")]
             public FieldWithEvents<Int32> ZSubContractAccountIndex
             {
-                get { return (FieldWithEvents<Int32>) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zSubContractAccountIndex"]; }
+                get { return (FieldWithEvents<Int32>) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zSubContractAccountIndex"]; }
             }
 
             [OriginalName("zPurchaseAccountIndex")]
             public FieldWithEvents<Int32> ZPurchaseAccountIndex
             {
-                get { return (FieldWithEvents<Int32>) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zPurchaseAccountIndex"]; }
+                get { return (FieldWithEvents<Int32>) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zPurchaseAccountIndex"]; }
             }
 
             [OriginalName("zMaterialAccountIndex")]
             public FieldWithEvents<Int32> ZMaterialAccountIndex
             {
-                get { return (FieldWithEvents<Int32>) Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zMaterialAccountIndex"]; }
+                get { return (FieldWithEvents<Int32>) root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zMaterialAccountIndex"]; }
             }
 
         }

@@ -24,14 +24,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // The cast fixes the field's storage type; if the dictionary field is not a
                     // 32-bit integer the cast throws InvalidCastException when the property is
                     // read.
-                    return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zAdjustmentAccountIndex"]));
+                    return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zAdjustmentAccountIndex"]));
                 }
             }
             
             [OriginalNameAttribute("zSalesAccountIndex")]
             public FieldWithEvents<System.Int32> ZSalesAccountIndex {
                 get {
-                    return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zSalesAccountIndex"]));
+                    return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zSalesAccountIndex"]));
                 }
             }
             
@@ -42,14 +42,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zSelectNoteIcon")]
             public FieldWithEvents<System.Int16> ZSelectNoteIcon {
                 get {
-                    return ((FieldWithEvents<System.Int16>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zSelectNoteIcon"]));
+                    return ((FieldWithEvents<System.Int16>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zSelectNoteIcon"]));
                 }
             }
             
             [OriginalNameAttribute("zLocalWindowState")]
             public FieldWithEvents<System.Int16> ZLocalWindowState {
                 get {
-                    return ((FieldWithEvents<System.Int16>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLocalWindowState"]));
+                    return ((FieldWithEvents<System.Int16>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLocalWindowState"]));
                 }
             }
             
@@ -60,42 +60,42 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zRecordChanged")]
             public FieldWithEvents<System.Int16> ZRecordChanged {
                 get {
-                    return ((FieldWithEvents<System.Int16>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zRecordChanged"]));
+                    return ((FieldWithEvents<System.Int16>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zRecordChanged"]));
                 }
             }
             
             [OriginalNameAttribute("zLaborAccountDescription")]
             public FieldWithEvents<System.String> ZLaborAccountDescription {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLaborAccountDescription"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLaborAccountDescription"]));
                 }
             }
             
             [OriginalNameAttribute("zSubContractAccountDescription")]
             public FieldWithEvents<System.String> ZSubContractAccountDescription {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zSubContractAccountDescription"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zSubContractAccountDescription"]));
                 }
             }
             
             [OriginalNameAttribute("zPurchaseAccountDescription")]
             public FieldWithEvents<System.String> ZPurchaseAccountDescription {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zPurchaseAccountDescription"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zPurchaseAccountDescription"]));
                 }
             }
             
             [OriginalNameAttribute("zMaterialAccountDescription")]
             public FieldWithEvents<System.String> ZMaterialAccountDescription {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zMaterialAccountDescription"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zMaterialAccountDescription"]));
                 }
             }
             
             [OriginalNameAttribute("zSalesAccountDescription")]
             public FieldWithEvents<System.String> ZSalesAccountDescription {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zSalesAccountDescription"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zSalesAccountDescription"]));
                 }
             }
             
@@ -106,14 +106,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zLookupButton[1]")]
             public PushButton ZLookupButton1 {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLookupButton[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLookupButton[1]"]));
                 }
             }
             
             [OriginalNameAttribute("zLookupButton[2]")]
             public PushButton ZLookupButton2 {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLookupButton[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLookupButton[2]"]));
                 }
             }
             
@@ -124,28 +124,28 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zLookupButton[3]")]
             public PushButton ZLookupButton3 {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLookupButton[3]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLookupButton[3]"]));
                 }
             }
             
             [OriginalNameAttribute("zLookupButton[4]")]
             public PushButton ZLookupButton4 {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLookupButton[4]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLookupButton[4]"]));
                 }
             }
             
             [OriginalNameAttribute("zLookupButton[5]")]
             public PushButton ZLookupButton5 {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLookupButton[5]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLookupButton[5]"]));
                 }
             }
             
             [OriginalNameAttribute("zLookupButton[6]")]
             public PushButton ZLookupButton6 {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLookupButton[6]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLookupButton[6]"]));
                 }
             }
             
@@ -155,14 +155,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zZoomPB[5]")]
             public PushButton ZZoomPb5 {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[5]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[5]"]));
                 }
             }
             
             [OriginalNameAttribute("zZoomPB[6]")]
             public PushButton ZZoomPb6 {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[6]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zZoomPB[6]"]));
                 }
             }
             
@@ -176,35 +176,35 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 get {
                     // The cast to CompositeField throws InvalidCastException if the named field is
                     // not a composite in the dictionary.
-                    return new DynamicsDictionary.AccountNumberCompositeWithEvents((CompositeField)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenExpActLabor"]));
+                    return new DynamicsDictionary.AccountNumberCompositeWithEvents((CompositeField)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenExpActLabor"]));
                 }
             }
             
             [OriginalNameAttribute("zBurdenExpActSubcontract")]
             public DynamicsDictionary.AccountNumberCompositeWithEvents ZBurdenExpActSubcontract {
                 get {
-                    return new DynamicsDictionary.AccountNumberCompositeWithEvents((CompositeField)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenExpActSubcontract"]));
+                    return new DynamicsDictionary.AccountNumberCompositeWithEvents((CompositeField)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenExpActSubcontract"]));
                 }
             }
             
             [OriginalNameAttribute("zBurdenExpActPurchase")]
             public DynamicsDictionary.AccountNumberCompositeWithEvents ZBurdenExpActPurchase {
                 get {
-                    return new DynamicsDictionary.AccountNumberCompositeWithEvents((CompositeField)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenExpActPurchase"]));
+                    return new DynamicsDictionary.AccountNumberCompositeWithEvents((CompositeField)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenExpActPurchase"]));
                 }
             }
             
             [OriginalNameAttribute("zBurdenExpActMaterial")]
             public DynamicsDictionary.AccountNumberCompositeWithEvents ZBurdenExpActMaterial {
                 get {
-                    return new DynamicsDictionary.AccountNumberCompositeWithEvents((CompositeField)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenExpActMaterial"]));
+                    return new DynamicsDictionary.AccountNumberCompositeWithEvents((CompositeField)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenExpActMaterial"]));
                 }
             }
             
             [OriginalNameAttribute("zBurdenExpActEquipment")]
             public DynamicsDictionary.AccountNumberCompositeWithEvents ZBurdenExpActEquipment {
                 get {
-                    return new DynamicsDictionary.AccountNumberCompositeWithEvents((CompositeField)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenExpActEquipment"]));
+                    return new DynamicsDictionary.AccountNumberCompositeWithEvents((CompositeField)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenExpActEquipment"]));
                 }
             }
             
@@ -214,21 +214,21 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zOKButton")]
             public PushButton ZOkButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zOKButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zOKButton"]));
                 }
             }
             
             [OriginalNameAttribute("zNoteAbsentButton")]
             public PushButton ZNoteAbsentButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zNoteAbsentButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zNoteAbsentButton"]));
                 }
             }
             
             [OriginalNameAttribute("zNotePresentButton")]
             public PushButton ZNotePresentButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zNotePresentButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zNotePresentButton"]));
                 }
             }
             
@@ -239,28 +239,28 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zEquipmentOffsetAccountIndex")]
             public FieldWithEvents<System.Int32> ZEquipmentOffsetAccountIndex {
                 get {
-                    return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zEquipmentOffsetAccountIndex"]));
+                    return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zEquipmentOffsetAccountIndex"]));
                 }
             }
             
             [OriginalNameAttribute("zEquipmentAccountIndex")]
             public FieldWithEvents<System.Int32> ZEquipmentAccountIndex {
                 get {
-                    return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zEquipmentAccountIndex"]));
+                    return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zEquipmentAccountIndex"]));
                 }
             }
             
             [OriginalNameAttribute("zEquipmentAccountDescription")]
             public FieldWithEvents<System.String> ZEquipmentAccountDescription {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zEquipmentAccountDescription"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zEquipmentAccountDescription"]));
                 }
             }
             
             [OriginalNameAttribute("zEquipmentOffsetAccountDesc")]
             public FieldWithEvents<System.String> ZEquipmentOffsetAccountDesc {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zEquipmentOffsetAccountDesc"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zEquipmentOffsetAccountDesc"]));
                 }
             }
             
@@ -270,7 +270,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zLookupButton[8]")]
             public PushButton ZLookupButton8 {
                 get {
-                    return ((PushButton)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLookupButton[8]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLookupButton[8]"]));
                 }
             }
             
@@ -282,35 +282,35 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zBurdenIndexEquipment")]
             public FieldWithEvents<System.Int32> ZBurdenIndexEquipment {
                 get {
-                    return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenIndexEquipment"]));
+                    return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenIndexEquipment"]));
                 }
             }
             
             [OriginalNameAttribute("zBurdenIndexLabor")]
             public FieldWithEvents<System.Int32> ZBurdenIndexLabor {
                 get {
-                    return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenIndexLabor"]));
+                    return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenIndexLabor"]));
                 }
             }
             
             [OriginalNameAttribute("zBurdenIndexMaterial")]
             public FieldWithEvents<System.Int32> ZBurdenIndexMaterial {
                 get {
-                    return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenIndexMaterial"]));
+                    return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenIndexMaterial"]));
                 }
             }
             
             [OriginalNameAttribute("zBurdenIndexPurchase")]
             public FieldWithEvents<System.Int32> ZBurdenIndexPurchase {
                 get {
-                    return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenIndexPurchase"]));
+                    return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenIndexPurchase"]));
                 }
             }
             
             [OriginalNameAttribute("zBurdenIndexSubcontract")]
             public FieldWithEvents<System.Int32> ZBurdenIndexSubcontract {
                 get {
-                    return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenIndexSubcontract"]));
+                    return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zBurdenIndexSubcontract"]));
                 }
             }
             
@@ -321,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zLaborBurExpDesc")]
             public FieldWithEvents<System.String> ZLaborBurExpDesc {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLaborBurExpDesc"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zProjectSetup"].Windows["zSetProjectAccounts"].Fields["zLaborBurExpDesc"]));
                 }
             }
         }

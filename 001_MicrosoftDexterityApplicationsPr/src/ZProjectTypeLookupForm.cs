@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             if ((this.Disposed_ == false)) {
                 // Removing the form drops it from the dictionary's Forms collection, so later
                 // lookups by this name depend on what the collection does with a missing entry.
-                global::Dictionary.Forms.Remove(global::Dictionary.Forms["zProjectTypeLookup"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["zProjectTypeLookup"]);
                 this.Disposed_ = true;
                 // Clearing the singleton makes the next call to Instance build a new wrapper
                 // rather than hand out a disposed one.
@@ -79,7 +79,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         /// Create an instance of the ZProjectTypeLookupForm class.
         /// </summary>
         protected ZProjectTypeLookupForm() : 
-                base(global::Dictionary.Forms["zProjectTypeLookup"]) {
+                base(root.Dictionary.Forms["zProjectTypeLookup"]) {
         }
 
         /// <summary>
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             /// </summary>
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="Dexterity generated code.")]
             protected internal ZProjectTypeLookupWindow() : 
-                    base(global::Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"]) {
+                    base(root.Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"]) {
             }
 
             /// <summary>
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // Each access looks the field up by name again and casts it. If the field's
                     // type in the dictionary differs from the cast, this throws
                     // InvalidCastException.
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zSortBy"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zSortBy"]));
                 }
             }
 
@@ -215,7 +215,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSelectButton")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZSelectButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zSelectButton"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zSelectButton"]));
                 }
             }
 
@@ -225,7 +225,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zCancelButton")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZCancelButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zCancelButton"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zCancelButton"]));
                 }
             }
 
@@ -238,7 +238,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // The name includes the "(L)" prefix exactly as shown. The property name drops
                     // it, so searching the dictionary by the property name will not find the
                     // field.
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["(L) zFieldForSortBy1"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["(L) zFieldForSortBy1"]));
                 }
             }
 
@@ -248,7 +248,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) zFieldForSortBy2")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalZFieldForSortBy2 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["(L) zFieldForSortBy2"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["(L) zFieldForSortBy2"]));
                 }
             }
 
@@ -258,7 +258,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) zFieldForSortBy3")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalZFieldForSortBy3 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["(L) zFieldForSortBy3"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["(L) zFieldForSortBy3"]));
                 }
             }
 
@@ -268,7 +268,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) zFieldForSortBy4")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalZFieldForSortBy4 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["(L) zFieldForSortBy4"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["(L) zFieldForSortBy4"]));
                 }
             }
 
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSortByField1")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZSortByField1 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zSortByField1"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zSortByField1"]));
                 }
             }
 
@@ -288,7 +288,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSortByField2")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZSortByField2 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zSortByField2"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zSortByField2"]));
                 }
             }
 
@@ -298,7 +298,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSortByField3")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZSortByField3 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zSortByField3"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zSortByField3"]));
                 }
             }
 
@@ -308,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSortByField4")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZSortByField4 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zSortByField4"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zSortByField4"]));
                 }
             }
 
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zScrollingWindowButton")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZScrollingWindowButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zScrollingWindowButton"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zScrollingWindowButton"]));
                 }
             }
 
@@ -328,7 +328,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zRefreshButton")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZRefreshButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zRefreshButton"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zRefreshButton"]));
                 }
             }
 
@@ -338,7 +338,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zFindBySortLabel")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZFindBySortLabel {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zFindBySortLabel"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zFindBySortLabel"]));
                 }
             }
 
@@ -348,7 +348,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSearchField")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZSearchField {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zSearchField"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].Fields["zSearchField"]));
                 }
             }
         }
@@ -374,7 +374,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // The scrolling window is fetched on every use rather than stored, so each
                     // event add and remove goes to whatever object the dictionary returns at that
                     // moment.
-                    return global::Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].ScrollingWindows["zProjectTypeLookupScroll"];
+                    return root.Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].ScrollingWindows["zProjectTypeLookupScroll"];
                 }
             }
 
@@ -565,7 +565,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 get {
                     // This is the column that holds the project type in each line of the scrolling
                     // window. Its value at any moment reflects the current line.
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].ScrollingWindows["zProjectTypeLookupScroll"].Fields["zProjectType"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].ScrollingWindows["zProjectTypeLookupScroll"].Fields["zProjectType"]));
                 }
             }
 
@@ -575,7 +575,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("zProjectTypeDescription")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZProjectTypeDescription {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].ScrollingWindows["zProjectTypeLookupScroll"].Fields["zProjectTypeDescription"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zProjectTypeLookup"].Windows["zProjectTypeLookup"].ScrollingWindows["zProjectTypeLookupScroll"].Fields["zProjectTypeDescription"]));
                 }
             }
         }
@@ -613,7 +613,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 get {
                     // The script is looked up by form and procedure name on each use. A renamed
                     // procedure in the dictionary breaks this only when it is called.
-                    return global::Dictionary.Forms["zProjectTypeLookup"].Procedures["Open"];
+                    return root.Dictionary.Forms["zProjectTypeLookup"].Procedures["Open"];
                 }
             }
 

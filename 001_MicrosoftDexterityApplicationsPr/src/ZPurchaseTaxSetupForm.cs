@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using DictionaryCommon;
 using IxsaRen.ProjectCost.DexAssembly;
 
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary

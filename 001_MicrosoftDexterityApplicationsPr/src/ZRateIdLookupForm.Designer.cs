@@ -673,7 +673,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.Prefix);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -685,7 +685,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.Postfix);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // Unregisters the form proxy from the dictionary's form collection before the
                 // singleton is dropped.
-                Dictionary.Forms.Remove(Dictionary.Forms["zReasonCodeSetup"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["zReasonCodeSetup"]);
                 Disposed_ = true;
                 // Clearing the singleton lets the next Instance access build a fresh proxy instead
                 // of returning a disposed one.
@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         /// <summary>
         /// Protected so callers go through Instance and share one proxy per form.
         /// </summary>
-        protected ZReasonCodeSetupForm() : base(Dictionary.Forms["zReasonCodeSetup"])
+        protected ZReasonCodeSetupForm() : base(root.Dictionary.Forms["zReasonCodeSetup"])
         {
         }
         
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// Binds to the dictionary window by its resource name; the name must match the
             /// dictionary exactly or the lookup fails.
             /// </summary>
-            protected internal ReasonCodeSetupWindow() : base(Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"])
+            protected internal ReasonCodeSetupWindow() : base(root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"])
             {
             }
             
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Each field property looks up the field by name on every access rather than
                     // caching it, so it always reflects the dictionary's current field object.
-                    return (FieldWithEvents<string>)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zBrowseBox"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zBrowseBox"];
                 }
             }
             
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zReasonCodeID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zReasonCodeID"];
                 }
             }
             
@@ -163,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zReasonCodeDescription"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zReasonCodeDescription"];
                 }
             }
             
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zReasonNote"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zReasonNote"];
                 }
             }
             
@@ -181,7 +181,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zSaveButton"];
+                    return (PushButton)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zSaveButton"];
                 }
             }
             
@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zNewButton"];
+                    return (PushButton)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zNewButton"];
                 }
             }
             
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zCancelButton"];
+                    return (PushButton)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zCancelButton"];
                 }
             }
             
@@ -208,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zClearButton"];
+                    return (PushButton)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zClearButton"];
                 }
             }
             
@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zDeleteButton"];
+                    return (PushButton)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zDeleteButton"];
                 }
             }
             
@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zFirstOfFileButton"];
+                    return (PushButton)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zFirstOfFileButton"];
                 }
             }
             
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zPreviousButton"];
+                    return (PushButton)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zPreviousButton"];
                 }
             }
             
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zNextButton"];
+                    return (PushButton)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zNextButton"];
                 }
             }
             
@@ -253,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zLastOfFileButton"];
+                    return (PushButton)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zLastOfFileButton"];
                 }
             }
             
@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (SingleSelectList<short>)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zSortBy"];
+                    return (SingleSelectList<short>)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zSortBy"];
                 }
             }
             
@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zNoteAbsentButton"];
+                    return (PushButton)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zNoteAbsentButton"];
                 }
             }
             
@@ -283,7 +283,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zNotePresentButton"];
+                    return (PushButton)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zNotePresentButton"];
                 }
             }
             
@@ -296,7 +296,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["(L) ScreenPrompt"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["(L) ScreenPrompt"];
                 }
             }
             
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zSelectNoteIcon"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zSelectNoteIcon"];
                 }
             }
             
@@ -314,7 +314,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zFocusOnEmptyKey"];
+                    return (FieldWithEvents<bool>)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zFocusOnEmptyKey"];
                 }
             }
             
@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zDisplayExistingRecord"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zDisplayExistingRecord"];
                 }
             }
             
@@ -332,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zSaveRecord"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zSaveRecord"];
                 }
             }
             
@@ -341,7 +341,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zHandleChanges"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zHandleChanges"];
                 }
             }
             
@@ -350,7 +350,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zWindowState"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zWindowState"];
                 }
             }
             
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zLookupButton1[1]"];
+                    return (PushButton)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zLookupButton1[1]"];
                 }
             }
             
@@ -376,7 +376,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<int>)Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zRestartForm"];
+                    return (FieldWithEvents<int>)root.Dictionary.Forms["zReasonCodeSetup"].Windows["ReasonCodeSetup"].Fields["zRestartForm"];
                 }
             }
         }
@@ -513,7 +513,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Resolved on each access from the dictionary by form and function name rather
                     // than stored.
-                    return Dictionary.Forms["zReasonCodeSetup"].Functions["GetWindowState"];
+                    return root.Dictionary.Forms["zReasonCodeSetup"].Functions["GetWindowState"];
                 }
             }
             
@@ -674,7 +674,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return Dictionary.Forms["zReasonCodeSetup"].Functions["SetWindowState"];
+                    return root.Dictionary.Forms["zReasonCodeSetup"].Functions["SetWindowState"];
                 }
             }
             

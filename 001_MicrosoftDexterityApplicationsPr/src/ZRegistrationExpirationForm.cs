@@ -238,7 +238,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // CheckExpiration takes no parameters, so an empty argument array is passed.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeDefault);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -349,7 +349,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The _UnlockOkButton procedure takes no parameters.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeDefault);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -492,7 +492,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 Microsoft.Dexterity.Bridge.Field<bool> result = false;
                 args[0] = base.PrimitiveToArgument(result);
                 args[1] = base.PrimitiveToArgument(Text);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeDefault);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The function writes its result into args[0]; when result is anchored to a live
                 // field the value already lives there, so it is only copied back from the argument
                 // when unanchored.
@@ -647,7 +647,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 Microsoft.Dexterity.Bridge.Field<bool> result = false;
                 args[0] = base.PrimitiveToArgument(result);
                 args[1] = base.PrimitiveToArgument(Wait);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeDefault);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copy the returned flag back only when result is not bound to a live field; an
                 // anchored field is already updated in place.
                 if ((result.IsAnchored == false))

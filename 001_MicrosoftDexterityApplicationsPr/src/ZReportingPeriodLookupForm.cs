@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using dd = Microsoft.Dexterity.Bridge.DexterityDictionary;
 
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 {

@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		public void Invoke()
 		{
 			Argument[] _args = new Argument[0];
-			WrappedScript.Invoke(_args, InvokeOptions.SelectAnchoredCopy);
+			WrappedScript.Invoke(_args, InvokeOptions.None);
 		}
 
 	}

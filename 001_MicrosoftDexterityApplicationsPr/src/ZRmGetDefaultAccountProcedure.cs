@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			_args[1] = PrimitiveToArgument(CustomerId);
 			_args[2] = PrimitiveToArgument(SalesAccountIndex);
 			_args[3] = PrimitiveToArgument(CostAccountIndex);
-			WrappedScript.Invoke(_args, InvokeOptions.SelectAnchoredCopy);
+			WrappedScript.Invoke(_args, InvokeOptions.None);
 			if (!CostAccountIndex.IsAnchored) { CostAccountIndex.Value = (int)_args[3].Value; }
 			if (!SalesAccountIndex.IsAnchored) { SalesAccountIndex.Value = (int)_args[2].Value; }
 		}

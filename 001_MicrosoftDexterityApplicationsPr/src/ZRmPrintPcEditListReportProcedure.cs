@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
     using System;
     using Microsoft.Dexterity.Bridge;
-    using DynamicsDictionary = Microsoft.Dexterity.Applications.Dynamics.Dictionary;
     
     
 	/// <summary>
@@ -92,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         /// </summary>
         public void Invoke() {
             Argument[] _arguments_ = new Argument[0];
-            WrappedScript.Invoke(_arguments_, InvokeOptions.InvokeWithoutEvents);
+            WrappedScript.Invoke(_arguments_, InvokeOptions.None);
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		{
 		    get
 		    {
-		        return this.root.Dictionary.Procedures["zRMRemovePCTransactions"];
+		        return root.Dictionary.Procedures["zRMRemovePCTransactions"];
 		    }
 		}
 
@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		{
 		    Argument[] args = new Argument[1];
 		    // inoutParameter1
-		    args[0] = RmSalesWork.ToArgument();
+		    args[0] = Table.ToArgument(RmSalesWork);
 		    
 		    WrappedScript.Invoke(args, InvokeOptions.Default);
 		}

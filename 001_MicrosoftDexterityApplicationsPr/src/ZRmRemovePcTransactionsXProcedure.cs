@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		{
 		    get
 		    {
-		        return this.root.Dictionary.Procedures["zRMRemovePCTransactionsX"];
+		        return root.Dictionary.Procedures["zRMRemovePCTransactionsX"];
 		    }
 		}
 
@@ -145,17 +145,17 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		    // outParameter8
 		    args[7] = base.PrimitiveToArgument<bool>(OBAbortScript);
 		    // inoutParameter9
-		    args[8] = RmSalesWork.ToArgument();
+		    args[8] = Table.ToArgument(RmSalesWork);
 		    // inoutParameter10
-		    args[9] = SyBatchActivityMstr.ToArgument();
+		    args[9] = Table.ToArgument(SyBatchActivityMstr);
 		    // inoutParameter11
-		    args[10] = BatchHeaders.ToArgument();
+		    args[10] = Table.ToArgument(BatchHeaders);
 		    // inoutParameter12
-		    args[11] = RmDocumentSetp.ToArgument();
+		    args[11] = Table.ToArgument(RmDocumentSetp);
 		    // inoutParameter13
-		    args[12] = McRmTransactions.ToArgument();
+		    args[12] = Table.ToArgument(McRmTransactions);
 		    // inoutParameter14
-		    args[13] = RmModuleSetp.ToArgument();
+		    args[13] = Table.ToArgument(RmModuleSetp);
 		    
 		    // The procedure reads args and writes its results back into args[7] and the referenced
 		    // table buffers.

@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		{
 		    get
 		    {
-		        return this.root.Dictionary.Procedures["zRMSetAutoOpen"];
+		        return root.Dictionary.Procedures["zRMSetAutoOpen"];
 		    }
 		}
 

@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		{
 		    get
 		    {
-		        return this.root.Dictionary.Procedures["zRMValidateRequiredFields"];
+		        return root.Dictionary.Procedures["zRMValidateRequiredFields"];
 		    }
 		}
 

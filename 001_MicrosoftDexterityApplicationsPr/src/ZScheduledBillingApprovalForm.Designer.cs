@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             }
             if ((this.Disposed_ == false))
             {
-                Dictionary.Forms.Remove(Dictionary.Forms["zScheduledBillingApproval"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["zScheduledBillingApproval"]);
                 this.Disposed_ = true;
                 instance = null;
             }
@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         private FormCommands commands = new FormCommands();
         
         protected ZScheduledBillingApprovalForm() : 
-                base(Dictionary.Forms["zScheduledBillingApproval"])
+                base(root.Dictionary.Forms["zScheduledBillingApproval"])
         {
         }
         
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         public class ScheduledBillingApprovalWindow : WindowProxy
         {
             protected internal ScheduledBillingApprovalWindow() : 
-                    base(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"])
+                    base(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"])
             {
             }
             
@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) ViewBy"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) ViewBy"]));
                 }
             }
             
@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) ProjectIDSelect"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) ProjectIDSelect"]));
                 }
             }
             
@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) ProjectID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) ProjectID"]));
                 }
             }
             
@@ -158,7 +158,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) DateRange"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) DateRange"]));
                 }
             }
             
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.DateTime>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zDateBegin"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zDateBegin"]));
                 }
             }
             
@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.DateTime>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zDateEnd"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zDateEnd"]));
                 }
             }
             
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) RestrictionTypeDDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) RestrictionTypeDDL"]));
                 }
             }
             
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) Restriction"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) Restriction"]));
                 }
             }
             
@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zSubscriptionCB"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zSubscriptionCB"]));
                 }
             }
             
@@ -212,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zBillingCycleDDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zBillingCycleDDL"]));
                 }
             }
             
@@ -221,7 +221,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.DateTime>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zTransactionDate"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zTransactionDate"]));
                 }
             }
             
@@ -230,7 +230,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.DateTime>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zExpirationDate"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zExpirationDate"]));
                 }
             }
             
@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zBillingWorkQty"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zBillingWorkQty"]));
                 }
             }
             
@@ -248,7 +248,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zUofM"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zUofM"]));
                 }
             }
             
@@ -257,7 +257,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zUnitPrice"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zUnitPrice"]));
                 }
             }
             
@@ -266,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zBillingWorkAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zBillingWorkAmt"]));
                 }
             }
             
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zRenewalQty"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zRenewalQty"]));
                 }
             }
             
@@ -284,7 +284,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) RenewalUofM"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) RenewalUofM"]));
                 }
             }
             
@@ -293,7 +293,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zRenewalUnitPrice"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zRenewalUnitPrice"]));
                 }
             }
             
@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zRenewalRevenueAmt"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zRenewalRevenueAmt"]));
                 }
             }
             
@@ -311,7 +311,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zBillingDescriptionText"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zBillingDescriptionText"]));
                 }
             }
             
@@ -320,7 +320,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zTransactionDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zTransactionDescription"]));
                 }
             }
             
@@ -329,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zZoomPB[3]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zZoomPB[3]"]));
                 }
             }
             
@@ -338,7 +338,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zZoomPB[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zZoomPB[2]"]));
                 }
             }
             
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zZoomPB[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zZoomPB[1]"]));
                 }
             }
             
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zTaskDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zTaskDescription"]));
                 }
             }
             
@@ -365,7 +365,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) StatusInfo"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) StatusInfo"]));
                 }
             }
             
@@ -374,7 +374,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zProjectID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zProjectID"]));
                 }
             }
             
@@ -383,7 +383,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zTaskID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zTaskID"]));
                 }
             }
             
@@ -392,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zSaveButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zSaveButton"]));
                 }
             }
             
@@ -401,7 +401,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) Update"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) Update"]));
                 }
             }
             
@@ -410,7 +410,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zLookupButton[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zLookupButton[2]"]));
                 }
             }
             
@@ -419,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) ExpandAll"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) ExpandAll"]));
                 }
             }
             
@@ -428,7 +428,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) CollapseAll"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) CollapseAll"]));
                 }
             }
             
@@ -437,7 +437,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) UnselectAll"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) UnselectAll"]));
                 }
             }
             
@@ -446,7 +446,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) SelectAll"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) SelectAll"]));
                 }
             }
             
@@ -455,7 +455,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.DateTime>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) DateBegin"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) DateBegin"]));
                 }
             }
             
@@ -464,7 +464,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.DateTime>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) DateEnd"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) DateEnd"]));
                 }
             }
             
@@ -473,7 +473,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zRefreshButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zRefreshButton"]));
                 }
             }
             
@@ -482,7 +482,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zProcessButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zProcessButton"]));
                 }
             }
             
@@ -491,7 +491,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) TransactionSaved"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) TransactionSaved"]));
                 }
             }
             
@@ -500,7 +500,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zTransactionNumber"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zTransactionNumber"]));
                 }
             }
             
@@ -509,7 +509,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) ProcessUserID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) ProcessUserID"]));
                 }
             }
             
@@ -518,7 +518,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) UndoChanges"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) UndoChanges"]));
                 }
             }
             
@@ -527,7 +527,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) TransactionEdited"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) TransactionEdited"]));
                 }
             }
             
@@ -536,7 +536,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zBudgetExplorer"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zBudgetExplorer"]));
                 }
             }
             
@@ -545,7 +545,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return new ZWinPreCompositeWithEvents(((CompositeField)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zWinPre"])));
+                    return new ZWinPreCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zWinPre"])));
                 }
             }
             
@@ -554,7 +554,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zRestartForm"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zRestartForm"]));
                 }
             }
             
@@ -563,7 +563,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) StatusError"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) StatusError"]));
                 }
             }
             
@@ -572,7 +572,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) SelectedNodeId"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) SelectedNodeId"]));
                 }
             }
             
@@ -581,7 +581,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) SelectedNodeData"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) SelectedNodeData"]));
                 }
             }
             
@@ -590,7 +590,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zNoteIndex"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zNoteIndex"]));
                 }
             }
             
@@ -599,7 +599,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zNoteAbsentButtonDoc[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zNoteAbsentButtonDoc[1]"]));
                 }
             }
             
@@ -608,7 +608,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zNotePresentButtonDoc[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zNotePresentButtonDoc[1]"]));
                 }
             }
             
@@ -617,7 +617,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zBudgetID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zBudgetID"]));
                 }
             }
             
@@ -626,7 +626,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zBudgetDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zBudgetDescription"]));
                 }
             }
             
@@ -635,7 +635,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zProjectDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zProjectDescription"]));
                 }
             }
             
@@ -644,7 +644,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zLookupButton[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zLookupButton[1]"]));
                 }
             }
             
@@ -653,7 +653,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zPrintButtonToolBar"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zPrintButtonToolBar"]));
                 }
             }
             
@@ -662,7 +662,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zNoteAbsentButtonDoc[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zNoteAbsentButtonDoc[2]"]));
                 }
             }
             
@@ -671,7 +671,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zNotePresentButtonDoc[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zNotePresentButtonDoc[2]"]));
                 }
             }
             
@@ -680,7 +680,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zNotePresentButtonDoc[3]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zNotePresentButtonDoc[3]"]));
                 }
             }
             
@@ -689,7 +689,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zNotePresentButtonDoc[4]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zNotePresentButtonDoc[4]"]));
                 }
             }
             
@@ -698,7 +698,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zNoteAbsentButtonDoc[3]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zNoteAbsentButtonDoc[3]"]));
                 }
             }
             
@@ -707,7 +707,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zNoteAbsentButtonDoc[4]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zNoteAbsentButtonDoc[4]"]));
                 }
             }
             
@@ -716,7 +716,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) TaskNoteIndex"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) TaskNoteIndex"]));
                 }
             }
             
@@ -725,7 +725,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) BudgetNoteIndex"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) BudgetNoteIndex"]));
                 }
             }
             
@@ -734,7 +734,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) ProjectNoteIndex"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) ProjectNoteIndex"]));
                 }
             }
             
@@ -743,7 +743,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) TransactionNumberDisp"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) TransactionNumberDisp"]));
                 }
             }
             
@@ -752,7 +752,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) SelectRecordNoteIcon[1]"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) SelectRecordNoteIcon[1]"]));
                 }
             }
             
@@ -761,7 +761,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) SelectRecordNoteIcon[2]"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) SelectRecordNoteIcon[2]"]));
                 }
             }
             
@@ -770,7 +770,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) SelectRecordNoteIcon[3]"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) SelectRecordNoteIcon[3]"]));
                 }
             }
             
@@ -779,7 +779,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) SelectRecordNoteIcon[4]"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) SelectRecordNoteIcon[4]"]));
                 }
             }
             
@@ -788,7 +788,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) RestrictionLookup"]));
+                    return ((PushButton)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) RestrictionLookup"]));
                 }
             }
             
@@ -797,7 +797,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) BillingCycleDDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) BillingCycleDDL"]));
                 }
             }
             
@@ -806,7 +806,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zBillingFormatDDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["zBillingFormatDDL"]));
                 }
             }
             
@@ -815,7 +815,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) SqlConnection"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zScheduledBillingApproval"].Windows["ScheduledBillingApproval"].Fields["(L) SqlConnection"]));
                 }
             }
         }
@@ -864,7 +864,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Script)(Dictionary.Forms["zScheduledBillingApproval"].Procedures["GetDescriptionsAndNoteIndexes"]));
+                    return ((Script)(root.Dictionary.Forms["zScheduledBillingApproval"].Procedures["GetDescriptionsAndNoteIndexes"]));
                 }
             }
             
@@ -1182,7 +1182,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Script)(Dictionary.Forms["zScheduledBillingApproval"].Functions["CreateRenewalBudgetTransactions"]));
+                    return ((Script)(root.Dictionary.Forms["zScheduledBillingApproval"].Functions["CreateRenewalBudgetTransactions"]));
                 }
             }
             
@@ -1323,7 +1323,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Script)(Dictionary.Forms["zScheduledBillingApproval"].Functions["CreateSubscriptionRenewalBudgetTransaction"]));
+                    return ((Script)(root.Dictionary.Forms["zScheduledBillingApproval"].Functions["CreateSubscriptionRenewalBudgetTransaction"]));
                 }
             }
             
@@ -1464,7 +1464,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Script)(Dictionary.Forms["zScheduledBillingApproval"].Functions["DisplayStatus"]));
+                    return ((Script)(root.Dictionary.Forms["zScheduledBillingApproval"].Functions["DisplayStatus"]));
                 }
             }
             
@@ -1617,7 +1617,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Script)(Dictionary.Forms["zScheduledBillingApproval"].Functions["InitializeLockableFields"]));
+                    return ((Script)(root.Dictionary.Forms["zScheduledBillingApproval"].Functions["InitializeLockableFields"]));
                 }
             }
             
@@ -1746,7 +1746,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Script)(Dictionary.Forms["zScheduledBillingApproval"].Functions["SaveEditedRecords"]));
+                    return ((Script)(root.Dictionary.Forms["zScheduledBillingApproval"].Functions["SaveEditedRecords"]));
                 }
             }
             
@@ -1887,7 +1887,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Script)(Dictionary.Forms["zScheduledBillingApproval"].Functions["TV_SetTransactionEditedState"]));
+                    return ((Script)(root.Dictionary.Forms["zScheduledBillingApproval"].Functions["TV_SetTransactionEditedState"]));
                 }
             }
             
@@ -2084,7 +2084,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Script)(Dictionary.Forms["zScheduledBillingApproval"].Functions["TV_TransactionReload"]));
+                    return ((Script)(root.Dictionary.Forms["zScheduledBillingApproval"].Functions["TV_TransactionReload"]));
                 }
             }
             
@@ -2281,7 +2281,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Script)(Dictionary.Forms["zScheduledBillingApproval"].Functions["UpdateBudgetNoteIndex"]));
+                    return ((Script)(root.Dictionary.Forms["zScheduledBillingApproval"].Functions["UpdateBudgetNoteIndex"]));
                 }
             }
             
@@ -2446,7 +2446,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Script)(Dictionary.Forms["zScheduledBillingApproval"].Functions["UpdateNoteIndex"]));
+                    return ((Script)(root.Dictionary.Forms["zScheduledBillingApproval"].Functions["UpdateNoteIndex"]));
                 }
             }
             
@@ -2611,7 +2611,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Script)(Dictionary.Forms["zScheduledBillingApproval"].Functions["UpdateProjectNoteIndex"]));
+                    return ((Script)(root.Dictionary.Forms["zScheduledBillingApproval"].Functions["UpdateProjectNoteIndex"]));
                 }
             }
             
@@ -2764,7 +2764,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Script)(Dictionary.Forms["zScheduledBillingApproval"].Functions["UpdateTaskNoteIndex"]));
+                    return ((Script)(root.Dictionary.Forms["zScheduledBillingApproval"].Functions["UpdateTaskNoteIndex"]));
                 }
             }
             
@@ -2929,7 +2929,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Script)(Dictionary.Forms["zScheduledBillingApproval"].Functions["UpdateTransactionStatusDDLs"]));
+                    return ((Script)(root.Dictionary.Forms["zScheduledBillingApproval"].Functions["UpdateTransactionStatusDDLs"]));
                 }
             }
             
@@ -3094,7 +3094,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Script)(Dictionary.Forms["zScheduledBillingApproval"].Functions["VerifyReportingPeriodSetup"]));
+                    return ((Script)(root.Dictionary.Forms["zScheduledBillingApproval"].Functions["VerifyReportingPeriodSetup"]));
                 }
             }
             
@@ -3235,7 +3235,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Script)(Dictionary.Forms["zScheduledBillingApproval"].Functions["IsTransactionAvailable"]));
+                    return ((Script)(root.Dictionary.Forms["zScheduledBillingApproval"].Functions["IsTransactionAvailable"]));
                 }
             }
             

@@ -38,10 +38,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = base.root.Dictionary.Tables["zSOP_Header"];
+                        this.wrappedTable = root.Dictionary.Tables["zSOP_Header"];
                     }
                     else {
-                        this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["zSOP_Header"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["zSOP_Header"];
                     }
                 }
                 return this.wrappedTable;

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Resolved by name on each access.
-                return this.root.Dictionary.Procedures["zSOPSetFilterProjects"];
+                return root.Dictionary.Procedures["zSOPSetFilterProjects"];
             }
         }
         

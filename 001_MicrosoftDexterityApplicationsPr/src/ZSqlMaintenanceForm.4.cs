@@ -471,7 +471,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				args[0] = PrimitiveToArgument( ObjectExtendedInfo );
 				// The table goes through Table.ToArgument rather than PrimitiveToArgument, so the
 				// script works on the caller's table buffer instead of a copied value.
-				args[1] = Table.ToArgument( ZSqlMaintenanceObjects );
+				args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument( ZSqlMaintenanceObjects );
 				args[2] = PrimitiveToArgument( ObjectInfo );
 				
 				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
@@ -606,7 +606,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				// Null until the script assigns it.
 				Microsoft.Dexterity.Bridge.Field<string> TableExtendedInfo = (string)null;
 				args[0] = PrimitiveToArgument( TableExtendedInfo );
-				args[1] = Table.ToArgument( ZSqlMaintenanceTables );
+				args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument( ZSqlMaintenanceTables );
 				
 				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ( !TableExtendedInfo.IsAnchored ) { TableExtendedInfo.Value = (string)args[0].Value; }

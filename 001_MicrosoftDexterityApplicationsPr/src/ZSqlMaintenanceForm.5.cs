@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 // the call the script's output is in args[0], and this copy carries it into the
                 // field that is returned.
                 if (!__DataAccess.IsAnchored)
-                    __DataAccess.Value = args[0].Value;
+                    __DataAccess.Value = (IxsaRen.ProjectCost.DexAssembly.DataAccess)args[0].Value;
 
                 // The Field is converted implicitly to its value type on return.
                 return __DataAccess;
@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // The script is found by form and function name on every access. These strings
                     // must match the names in the dictionary exactly, or the lookup fails when the
                     // function is called.
-                    return this.root.Dictionary.Forms["zSQL_Maintenance"].Functions["GetDatabaseCollection"];
+                    return root.Dictionary.Forms["zSQL_Maintenance"].Functions["GetDatabaseCollection"];
                 }
             }
 
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 // the call the script's output is in args[0], and this copy carries it into the
                 // field that is returned.
                 if (!__Databases.IsAnchored)
-                    __Databases.Value = args[0].Value;
+                    __Databases.Value = (IxsaRen.ProjectCost.DexAssembly.SqlMaintenance.DatabaseCollection)args[0].Value;
 
                 return __Databases;
             }
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The form and function names must match the dictionary exactly, or the lookup
                     // fails at call time.
-                    return this.root.Dictionary.Forms["zSQL_Maintenance"].Functions["GetProcessSqlObjectResponseDetail"];
+                    return root.Dictionary.Forms["zSQL_Maintenance"].Functions["GetProcessSqlObjectResponseDetail"];
                 }
             }
 
@@ -351,7 +351,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 // the call the script's output is in args[0], and this copy carries it into the
                 // field that is returned.
                 if (!__Message.IsAnchored)
-                    __Message.Value = args[0].Value;
+                    __Message.Value = (string)args[0].Value;
 
                 return __Message;
             }
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The form and function names must match the dictionary exactly, or the lookup
                     // fails at call time.
-                    return this.root.Dictionary.Forms["zSQL_Maintenance"].Functions["GetProcessSqlTableResponseDetail"];
+                    return root.Dictionary.Forms["zSQL_Maintenance"].Functions["GetProcessSqlTableResponseDetail"];
                 }
             }
 
@@ -493,7 +493,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 WrappedScript.Invoke(args);
 
                 if (!__Message.IsAnchored)
-                    __Message.Value = args[0].Value;
+                    __Message.Value = (string)args[0].Value;
 
                 return __Message;
             }
@@ -564,7 +564,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The form and function names must match the dictionary exactly, or the lookup
                     // fails at call time.
-                    return this.root.Dictionary.Forms["zSQL_Maintenance"].Functions["GetResponseMessage"];
+                    return root.Dictionary.Forms["zSQL_Maintenance"].Functions["GetResponseMessage"];
                 }
             }
 
@@ -635,7 +635,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 WrappedScript.Invoke(args);
 
                 if (!__Message.IsAnchored)
-                    __Message.Value = args[0].Value;
+                    __Message.Value = (string)args[0].Value;
 
                 return __Message;
             }
@@ -697,7 +697,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The form and function names must match the dictionary exactly, or the lookup
                     // fails at call time.
-                    return this.root.Dictionary.Forms["zSQL_Maintenance"].Functions["GetSqlObjects"];
+                    return root.Dictionary.Forms["zSQL_Maintenance"].Functions["GetSqlObjects"];
                 }
             }
 
@@ -766,7 +766,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 WrappedScript.Invoke(args);
 
                 if (!__SqlObjects.IsAnchored)
-                    __SqlObjects.Value = args[0].Value;
+                    __SqlObjects.Value = (IxsaRen.ProjectCost.DexAssembly.SqlMaintenance.SqlObjects.SqlObjects)args[0].Value;
 
                 return __SqlObjects;
             }
@@ -807,7 +807,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The form and function names must match the dictionary exactly, or the lookup
                     // fails at call time.
-                    return this.root.Dictionary.Forms["zSQL_Maintenance"].Functions["GetSqlTables"];
+                    return root.Dictionary.Forms["zSQL_Maintenance"].Functions["GetSqlTables"];
                 }
             }
 

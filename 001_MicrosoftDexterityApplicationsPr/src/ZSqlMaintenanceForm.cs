@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         protected virtual void Dispose(bool managedResources)
         {
             // Only the managed path does any work; a call with false returns at once and leaves
-            // the form registered in Dictionary.Forms and the singleton still cached.
+            // the form registered in root.Dictionary.Forms and the singleton still cached.
             if (!managedResources)
             {
                 return;
@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             // Form has not been disposed already
             if ((this.Disposed_ == false))
             {
-                // Remove this form from the Dictionary.Forms Collection
+                // Remove this form from the root.Dictionary.Forms Collection
                 root.Dictionary.Forms.Remove(root.Dictionary.Forms["zSQL_Maintenance"]);
                 // Set Disposed flag to indicate that this form has had Dispose() called on it
                 // This is so that we don't repeatedly call Dispose() on this form via its children
@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         
         /// <summary>
         /// Private wrapper over the disposed field, used by Dispose so the guard stops repeated
-        /// removal from Dictionary.Forms when children call Dispose again.
+        /// removal from root.Dictionary.Forms when children call Dispose again.
         /// </summary>
         private bool Disposed_
         {

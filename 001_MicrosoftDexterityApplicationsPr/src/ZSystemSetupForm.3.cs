@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 					// No field object is cached; every read walks Forms, Windows and Fields again,
 					// so callers that touch a field often may hold the returned reference
 					// themselves.
-					return ((FieldWithEvents<System.String>)(root).Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zProjectLabelSort3"]);
+					return ((FieldWithEvents<System.String>)root.Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zProjectLabelSort3"]);
 				}
 			}
 			[OriginalNameAttribute("zTaskLabelSort1")]
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<System.String>)(root).Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zTaskLabelSort1"]);
+					return ((FieldWithEvents<System.String>)root.Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zTaskLabelSort1"]);
 				}
 			}
 			[OriginalNameAttribute("zTaskLabelSort2")]
@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 				get
 				{
-					return ((FieldWithEvents<System.String>)(root).Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zTaskLabelSort2"]);
+					return ((FieldWithEvents<System.String>)root.Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zTaskLabelSort2"]);
 				}
 			}
 			[OriginalNameAttribute("zTaskLabelSort3")]
@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<System.String>)(root).Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zTaskLabelSort3"]);
+					return ((FieldWithEvents<System.String>)root.Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zTaskLabelSort3"]);
 				}
 			}
 			[OriginalNameAttribute("zUDTransactionLabelCurrency")]
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<System.String>)(root).Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zUDTransactionLabelCurrency"]);
+					return ((FieldWithEvents<System.String>)root.Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zUDTransactionLabelCurrency"]);
 				}
 			}
 			[OriginalNameAttribute("zUDTransactionLabelCurrency2")]
@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<System.String>)(root).Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zUDTransactionLabelCurrency2"]);
+					return ((FieldWithEvents<System.String>)root.Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zUDTransactionLabelCurrency2"]);
 				}
 			}
 			[OriginalNameAttribute("zUDTransactionLabelDate")]
@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<System.String>)(root).Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zUDTransactionLabelDate"]);
+					return ((FieldWithEvents<System.String>)root.Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zUDTransactionLabelDate"]);
 				}
 			}
 			[OriginalNameAttribute("zUDTransactionLabelDate2")]
@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<System.String>)(root).Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zUDTransactionLabelDate2"]);
+					return ((FieldWithEvents<System.String>)root.Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zUDTransactionLabelDate2"]);
 				}
 			}
 			[OriginalNameAttribute("zUDTransactionLabelString")]
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<System.String>)(root).Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zUDTransactionLabelString"]);
+					return ((FieldWithEvents<System.String>)root.Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zUDTransactionLabelString"]);
 				}
 			}
 			[OriginalNameAttribute("zUDTransactionLabelString2")]
@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<System.String>)(root).Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zUDTransactionLabelString2"]);
+					return ((FieldWithEvents<System.String>)root.Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zUDTransactionLabelString2"]);
 				}
 			}
 			/// <summary>
@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((PushButton)(root).Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zOKButton"]);
+					return ((PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zOKButton"]);
 				}
 			}
 			/// <summary>
@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((PushButton)(root).Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zNoteAbsentButton"]);
+					return ((PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zNoteAbsentButton"]);
 				}
 			}
 			[OriginalNameAttribute("zNotePresentButton")]
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((PushButton)(root).Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zNotePresentButton"]);
+					return ((PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zNotePresentButton"]);
 				}
 			}
 			/// <summary>
@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<System.Int16>)(root).Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zSelectNoteIcon"]);
+					return ((FieldWithEvents<System.Int16>)root.Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["zSelectNoteIcon"]);
 				}
 			}
 			/// <summary>
@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((PushButton)(root).Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["(L) ProjectUserDefinedButton"]);
+					return ((PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["(L) ProjectUserDefinedButton"]);
 				}
 			}
 			[OriginalNameAttribute("(L) TaskUserDefinedButton")]
@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((PushButton)(root).Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["(L) TaskUserDefinedButton"]);
+					return ((PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["(L) TaskUserDefinedButton"]);
 				}
 			}
 			[OriginalNameAttribute("(L) EmployeeUserDefinedButton")]
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((PushButton)(root).Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["(L) EmployeeUserDefinedButton"]);
+					return ((PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["UserDefinedLabels"].Fields["(L) EmployeeUserDefinedButton"]);
 				}
 			}
 		}
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			/// internal, it is created by the owning form rather than by outside callers.
 			/// </summary>
 			protected internal DefaultAccountsWindow() : 
-					base((root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"])
+					base(root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"])
 			{
 				
 			}
@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((PushButton)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["Zoom Button"]);
+					return ((PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["Zoom Button"]);
 				}
 			}
 			[OriginalNameAttribute("Zoom Buttons[1]")]
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((PushButton)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["Zoom Buttons[1]"]);
+					return ((PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["Zoom Buttons[1]"]);
 				}
 			}
 			/// <summary>
@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 				get
 				{
-					return ((PushButton)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[10]"]);
+					return ((PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[10]"]);
 				}
 			}
 			[OriginalNameAttribute("zZoomPB[9]")]
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((PushButton)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[9]"]);
+					return ((PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[9]"]);
 				}
 			}
 			[OriginalNameAttribute("zZoomPB[7]")]
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((PushButton)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[7]"]);
+					return ((PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[7]"]);
 				}
 			}
 			[OriginalNameAttribute("zZoomPB[8]")]
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((PushButton)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[8]"]);
+					return ((PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[8]"]);
 				}
 			}
 			[OriginalNameAttribute("zZoomPB[6]")]
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((PushButton)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[6]"]);
+					return ((PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[6]"]);
 				}
 			}
 			[OriginalNameAttribute("zZoomPB[5]")]
@@ -251,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((PushButton)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[5]"]);
+					return ((PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[5]"]);
 				}
 			}
 			[OriginalNameAttribute("zZoomPB[4]")]
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((PushButton)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[4]"]);
+					return ((PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[4]"]);
 				}
 			}
 			[OriginalNameAttribute("zZoomPB[3]")]
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((PushButton)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[3]"]);
+					return ((PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[3]"]);
 				}
 			}
 			[OriginalNameAttribute("zZoomPB[2]")]
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((PushButton)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[2]"]);
+					return ((PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[2]"]);
 				}
 			}
 			[OriginalNameAttribute("zZoomPB[1]")]
@@ -283,7 +283,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((PushButton)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[1]"]);
+					return ((PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zZoomPB[1]"]);
 				}
 			}
 			/// <summary>
@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 					// takes the raw composite; a field that is not a composite throws
 					// InvalidCastException here.
 					return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(
-						((CompositeField)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zLaborAccountNumber"]));
+						((CompositeField)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zLaborAccountNumber"]));
 				}
 			}
 			/// <summary>
@@ -311,7 +311,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<System.String>)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zLaborAccountDescription"]);
+					return ((FieldWithEvents<System.String>)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zLaborAccountDescription"]);
 				}
 			}
 			[OriginalNameAttribute("zSubContractAccountNumber")]
@@ -320,7 +320,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				get
 				{
 					return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(
-						((CompositeField)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zSubContractAccountNumber"]));
+						((CompositeField)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zSubContractAccountNumber"]));
 				}
 			}
 			[OriginalNameAttribute("zPurchaseAccountNumber")]
@@ -329,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				get
 				{
 					return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(
-						((CompositeField)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zPurchaseAccountNumber"]));
+						((CompositeField)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zPurchaseAccountNumber"]));
 				}
 			}
 			[OriginalNameAttribute("zMaterialAccountNumber")]
@@ -338,7 +338,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				get
 				{
 					return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(
-						((CompositeField)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zMaterialAccountNumber"]));
+						((CompositeField)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zMaterialAccountNumber"]));
 				}
 			}
 			[OriginalNameAttribute("zEquipmentAccountNumber")]
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				get
 				{
 					return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(
-						((CompositeField)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zEquipmentAccountNumber"]));
+						((CompositeField)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zEquipmentAccountNumber"]));
 				}
 			}
 			/// <summary>
@@ -360,7 +360,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				get
 				{
 					return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(
-						((CompositeField)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zEquipmentOffsetAccountNumber"]));
+						((CompositeField)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zEquipmentOffsetAccountNumber"]));
 				}
 			}
 			[OriginalNameAttribute("zSalesAccountNumber")]
@@ -369,7 +369,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				get
 				{
 					return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(
-						((CompositeField)(root).Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zSalesAccountNumber"]));
+						((CompositeField)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zSalesAccountNumber"]));
 				}
 			}
 		}

@@ -19,19 +19,19 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The cast fixes the C# type of the field; if the dictionary field's type differs
                 // from string, the cast throws at run time rather than at compile time.
-                get { return (Dex::FieldWithEvents<string>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zSubContractBurExpDesc"]; }
+                get { return (Dex::FieldWithEvents<string>)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zSubContractBurExpDesc"]; }
             }
             
             [OriginalName("zMaterialBurExpDesc")]
             public Dex::FieldWithEvents<string> ZMaterialBurExpDesc
             {
-                get { return (Dex::FieldWithEvents<string>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zMaterialBurExpDesc"]; }
+                get { return (Dex::FieldWithEvents<string>)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zMaterialBurExpDesc"]; }
             }
             
             [OriginalName("zPurchaseBurExpDesc")]
             public Dex::FieldWithEvents<string> ZPurchaseBurExpDesc
             {
-                get { return (Dex::FieldWithEvents<string>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zPurchaseBurExpDesc"]; }
+                get { return (Dex::FieldWithEvents<string>)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zPurchaseBurExpDesc"]; }
             }
             
             /// <summary>
@@ -42,19 +42,19 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalName("zLookupButton[6]")]
             public Dex::PushButton ZLookupButton6
             {
-                get { return (Dex::PushButton)this.root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zLookupButton[6]"]; }
+                get { return (Dex::PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zLookupButton[6]"]; }
             }
             
             [OriginalName("zLookupButton[9]")]
             public Dex::PushButton ZLookupButton9
             {
-                get { return (Dex::PushButton)this.root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zLookupButton[9]"]; }
+                get { return (Dex::PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zLookupButton[9]"]; }
             }
             
             [OriginalName("zLookupButton[10]")]
             public Dex::PushButton ZLookupButton10
             {
-                get { return (Dex::PushButton)this.root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zLookupButton[10]"]; }
+                get { return (Dex::PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["zLookupButton[10]"]; }
             }
             
             /// <summary>
@@ -64,13 +64,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalName("Lookup Buttons[1]")]
             public Dex::PushButton LookupButtons1
             {
-                get { return (Dex::PushButton)this.root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["Lookup Buttons[1]"]; }
+                get { return (Dex::PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["Lookup Buttons[1]"]; }
             }
             
             [OriginalName("Lookup Buttons[2]")]
             public Dex::PushButton LookupButtons2
             {
-                get { return (Dex::PushButton)this.root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["Lookup Buttons[2]"]; }
+                get { return (Dex::PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["DefaultAccounts"].Fields["Lookup Buttons[2]"]; }
             }
         }
         
@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalName("zOKButton")]
             public Dex::PushButton ZOkButton
             {
-                get { return (Dex::PushButton)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zOKButton"]; }
+                get { return (Dex::PushButton)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zOKButton"]; }
             }
             
             /// <summary>
@@ -106,25 +106,25 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalName("(L) NextPMNumber")]
             public Dex::FieldWithEvents<string> LocalNextPmNumber
             {
-                get { return (Dex::FieldWithEvents<string>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["(L) NextPMNumber"]; }
+                get { return (Dex::FieldWithEvents<string>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["(L) NextPMNumber"]; }
             }
             
             [OriginalName("(L) NextPONumber")]
             public Dex::FieldWithEvents<string> LocalNextPoNumber
             {
-                get { return (Dex::FieldWithEvents<string>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["(L) NextPONumber"]; }
+                get { return (Dex::FieldWithEvents<string>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["(L) NextPONumber"]; }
             }
             
             [OriginalName("(L) NextSOPNumber")]
             public Dex::FieldWithEvents<string> LocalNextSopNumber
             {
-                get { return (Dex::FieldWithEvents<string>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["(L) NextSOPNumber"]; }
+                get { return (Dex::FieldWithEvents<string>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["(L) NextSOPNumber"]; }
             }
             
             [OriginalName("(L) NextRTNNumber")]
             public Dex::FieldWithEvents<string> LocalNextRtnNumber
             {
-                get { return (Dex::FieldWithEvents<string>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["(L) NextRTNNumber"]; }
+                get { return (Dex::FieldWithEvents<string>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["(L) NextRTNNumber"]; }
             }
             
             /// <summary>
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalName("zNextPMNumber")]
             public Dex::FieldWithEvents<int> ZNextPmNumber
             {
-                get { return (Dex::FieldWithEvents<int>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextPMNumber"]; }
+                get { return (Dex::FieldWithEvents<int>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextPMNumber"]; }
             }
             
             /// <summary>
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalName("zNextPMNumberSize")]
             public Dex::SingleSelectList<short> ZNextPmNumberSize
             {
-                get { return (Dex::SingleSelectList<short>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextPMNumberSize"]; }
+                get { return (Dex::SingleSelectList<short>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextPMNumberSize"]; }
             }
             
             /// <summary>
@@ -155,91 +155,91 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalName("zNextPMNumberUseGP")]
             public Dex::FieldWithEvents<bool> ZNextPmNumberUseGp
             {
-                get { return (Dex::FieldWithEvents<bool>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextPMNumberUseGP"]; }
+                get { return (Dex::FieldWithEvents<bool>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextPMNumberUseGP"]; }
             }
             
             [OriginalName("zNextCMNumber")]
             public Dex::FieldWithEvents<int> ZNextCmNumber
             {
-                get { return (Dex::FieldWithEvents<int>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextCMNumber"]; }
+                get { return (Dex::FieldWithEvents<int>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextCMNumber"]; }
             }
             
             [OriginalName("zNextCMNumberSize")]
             public Dex::SingleSelectList<short> ZNextCmNumberSize
             {
-                get { return (Dex::SingleSelectList<short>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextCMNumberSize"]; }
+                get { return (Dex::SingleSelectList<short>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextCMNumberSize"]; }
             }
             
             [OriginalName("zNextCMNumberUseGP")]
             public Dex::FieldWithEvents<bool> ZNextCmNumberUseGp
             {
-                get { return (Dex::FieldWithEvents<bool>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextCMNumberUseGP"]; }
+                get { return (Dex::FieldWithEvents<bool>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextCMNumberUseGP"]; }
             }
             
             [OriginalName("zNextRETNumber")]
             public Dex::FieldWithEvents<int> ZNextRetNumber
             {
-                get { return (Dex::FieldWithEvents<int>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextRETNumber"]; }
+                get { return (Dex::FieldWithEvents<int>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextRETNumber"]; }
             }
             
             [OriginalName("zNextRETNumberSize")]
             public Dex::SingleSelectList<short> ZNextRetNumberSize
             {
-                get { return (Dex::SingleSelectList<short>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextRETNumberSize"]; }
+                get { return (Dex::SingleSelectList<short>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextRETNumberSize"]; }
             }
             
             [OriginalName("zNextRETNumberUseGP")]
             public Dex::FieldWithEvents<bool> ZNextRetNumberUseGp
             {
-                get { return (Dex::FieldWithEvents<bool>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextRETNumberUseGP"]; }
+                get { return (Dex::FieldWithEvents<bool>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextRETNumberUseGP"]; }
             }
             
             [OriginalName("zNextPONumber")]
             public Dex::FieldWithEvents<int> ZNextPoNumber
             {
-                get { return (Dex::FieldWithEvents<int>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextPONumber"]; }
+                get { return (Dex::FieldWithEvents<int>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextPONumber"]; }
             }
             
             [OriginalName("zNextPONumberSize")]
             public Dex::SingleSelectList<short> ZNextPoNumberSize
             {
-                get { return (Dex::SingleSelectList<short>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextPONumberSize"]; }
+                get { return (Dex::SingleSelectList<short>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextPONumberSize"]; }
             }
             
             [OriginalName("zNextPONumberUseGP")]
             public Dex::FieldWithEvents<bool> ZNextPoNumberUseGp
             {
-                get { return (Dex::FieldWithEvents<bool>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextPONumberUseGP"]; }
+                get { return (Dex::FieldWithEvents<bool>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextPONumberUseGP"]; }
             }
             
             [OriginalName("zNextSOPNumber")]
             public Dex::FieldWithEvents<int> ZNextSopNumber
             {
-                get { return (Dex::FieldWithEvents<int>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextSOPNumber"]; }
+                get { return (Dex::FieldWithEvents<int>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextSOPNumber"]; }
             }
             
             [OriginalName("zNextSOPNumberSize")]
             public Dex::SingleSelectList<short> ZNextSopNumberSize
             {
-                get { return (Dex::SingleSelectList<short>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextSOPNumberSize"]; }
+                get { return (Dex::SingleSelectList<short>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextSOPNumberSize"]; }
             }
             
             [OriginalName("zNextSOPNumberUseGP")]
             public Dex::FieldWithEvents<bool> ZNextSopNumberUseGp
             {
-                get { return (Dex::FieldWithEvents<bool>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextSOPNumberUseGP"]; }
+                get { return (Dex::FieldWithEvents<bool>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextSOPNumberUseGP"]; }
             }
             
             [OriginalName("zNextRTNNumber")]
             public Dex::FieldWithEvents<int> ZNextRtnNumber
             {
-                get { return (Dex::FieldWithEvents<int>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextRTNNumber"]; }
+                get { return (Dex::FieldWithEvents<int>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextRTNNumber"]; }
             }
             
             [OriginalName("zNextRTNNumberSize")]
             public Dex::SingleSelectList<short> ZNextRtnNumberSize
             {
-                get { return (Dex::SingleSelectList<short>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextRTNNumberSize"]; }
+                get { return (Dex::SingleSelectList<short>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextRTNNumberSize"]; }
             }
             
             /// <summary>
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalName("(L) NextCMNumber")]
             public Dex::FieldWithEvents<string> LocalNextCmNumber
             {
-                get { return (Dex::FieldWithEvents<string>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["(L) NextCMNumber"]; }
+                get { return (Dex::FieldWithEvents<string>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["(L) NextCMNumber"]; }
             }
             
             /// <summary>
@@ -259,13 +259,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalName("zNextRTNNumberUseGP")]
             public Dex::FieldWithEvents<bool> ZNextRtnNumberUseGp
             {
-                get { return (Dex::FieldWithEvents<bool>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextRTNNumberUseGP"]; }
+                get { return (Dex::FieldWithEvents<bool>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["zNextRTNNumberUseGP"]; }
             }
             
             [OriginalName("(L) NextRETNumber")]
             public Dex::FieldWithEvents<string> LocalNextRetNumber
             {
-                get { return (Dex::FieldWithEvents<string>)this.root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["(L) NextRETNumber"]; }
+                get { return (Dex::FieldWithEvents<string>)root.Dictionary.Forms["zSystemSetup"].Windows["DocumentNumbers"].Fields["(L) NextRETNumber"]; }
             }
         }
         
@@ -290,19 +290,19 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             [OriginalName("zUDLabelProjectCheckBox[1]")]
             public Dex::FieldWithEvents<string> ZUdLabelProjectCheckBox1
             {
-                get { return (Dex::FieldWithEvents<string>)this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[1]"]; }
+                get { return (Dex::FieldWithEvents<string>)root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[1]"]; }
             }
             
             [OriginalName("zUDLabelProjectCheckBox[2]")]
             public Dex::FieldWithEvents<string> ZUdLabelProjectCheckBox2
             {
-                get { return (Dex::FieldWithEvents<string>)this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[2]"]; }
+                get { return (Dex::FieldWithEvents<string>)root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[2]"]; }
             }
             
             [OriginalName("zUDLabelProjectCheckBox[3]")]
             public Dex::FieldWithEvents<string> ZUdLabelProjectCheckBox3
             {
-                get { return (Dex::FieldWithEvents<string>)this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[3]"]; }
+                get { return (Dex::FieldWithEvents<string>)root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[3]"]; }
             }
         }
     }

@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // when the property is read. The cast is checked at run time: a non-null field
                     // object that is not a FieldWithEvents<string> throws InvalidCastException
                     // here.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[4]"]));
                 }
             }
             
@@ -36,35 +36,35 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectCheckBox[5]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectCheckBox5 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[5]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[5]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectCheckBox[6]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectCheckBox6 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[6]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[6]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectCheckBox[7]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectCheckBox7 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[7]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[7]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectCheckBox[8]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectCheckBox8 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[8]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[8]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectCheckBox[9]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectCheckBox9 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[9]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[9]"]));
                 }
             }
             
@@ -76,42 +76,42 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectCheckBox[10]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectCheckBox10 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[10]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[10]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectCheckBox[11]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectCheckBox11 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[11]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[11]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectCheckBox[12]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectCheckBox12 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[12]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[12]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectCheckBox[13]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectCheckBox13 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[13]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[13]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectCheckBox[14]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectCheckBox14 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[14]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[14]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectCheckBox[15]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectCheckBox15 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[15]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCheckBox[15]"]));
                 }
             }
             
@@ -130,21 +130,21 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // The form and window names in this path must match those of the enclosing
                     // classes. A getter that names another window returns that window's field
                     // under this window's property.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCurrency2[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCurrency2[1]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectCurrency2[2]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectCurrency22 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCurrency2[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCurrency2[2]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectCurrency2[3]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectCurrency23 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCurrency2[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCurrency2[3]"]));
                 }
             }
             
@@ -155,14 +155,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectCurrency5[1]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectCurrency51 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCurrency5[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCurrency5[1]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectCurrency5[2]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectCurrency52 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCurrency5[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectCurrency5[2]"]));
                 }
             }
             
@@ -173,35 +173,35 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectPercent[1]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectPercent1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectPercent[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectPercent[1]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectPercent[2]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectPercent2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectPercent[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectPercent[2]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectPercent[3]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectPercent3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectPercent[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectPercent[3]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectPercent[4]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectPercent4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectPercent[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectPercent[4]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectPercent[5]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectPercent5 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectPercent[5]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectPercent[5]"]));
                 }
             }
             
@@ -213,63 +213,63 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectDate[1]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectDate1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[1]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectDate[2]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectDate2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[2]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectDate[3]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectDate3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[3]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectDate[4]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectDate4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[4]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectDate[5]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectDate5 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[5]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[5]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectDate[6]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectDate6 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[6]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[6]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectDate[7]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectDate7 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[7]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[7]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectDate[8]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectDate8 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[8]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[8]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectDate[9]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectDate9 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[9]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[9]"]));
                 }
             }
             
@@ -280,7 +280,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectDate[10]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectDate10 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[10]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectDate[10]"]));
                 }
             }
             
@@ -291,28 +291,28 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectLong[1]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectLong1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectLong[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectLong[1]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectLong[2]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectLong2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectLong[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectLong[2]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectLong[3]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectLong3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectLong[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectLong[3]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zUDLabelProjectLong[4]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZUdLabelProjectLong4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectLong[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["ProjectUserDefinedLabels"].Fields["zUDLabelProjectLong[4]"]));
                 }
             }
         }

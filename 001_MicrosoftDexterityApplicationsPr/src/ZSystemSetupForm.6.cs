@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             /// creates the instance.
             /// </summary>
             protected internal TaskUserDefinedLabelsWindow() : 
-                    base(((WindowProxy)(root.Dictionary.Forms["zSystemSetup"].Windows["TaskUserDefinedLabels"]))) {
+                    base(root.Dictionary.Forms["zSystemSetup"].Windows["TaskUserDefinedLabels"]) {
             }
 
             /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Microsoft.Dexterity.Applications.DexterityDictionary;
 using System.Runtime.InteropServices;
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
   public partial class ZSystemSetupForm : FormProxy, IDisposable {

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using Dict=Microsoft.Dexterity.Applications.Dynamics.Dictionary;
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
     #region ZSystemSetup
 

@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			if (!this.Disposed_) {
 				// The form is looked up by its dictionary name at the moment of removal. The name
 				// must match the one the constructor used.
-				Microsoft.Dexterity.Bridge.Source.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["zTaskInquiry"]);
 				this.Disposed_ = true;
 				// Clearing the static reference forces Instance to create a new proxy. Otherwise
 				// later callers would receive the disposed one.
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		/// the dictionary form named "zTaskInquiry".
 		/// </summary>
 		protected ZTaskInquiryForm() : 
-				base(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"]) {
+				base(root.Dictionary.Forms["zTaskInquiry"]) {
 		}
 		
 		/// <summary>
@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			private ZTaskInquiryDetailScrollScrollingWindow _ZTaskInquiryDetailScroll;
 			
 			protected internal ZTaskInquiryWindow() : 
-					base(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"]) {
+					base(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"]) {
 			}
 			
 			/// <summary>
@@ -168,70 +168,70 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zScrollDoubleHeader[9]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader9 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[9]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[9]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[2]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader2 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[2]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[2]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[11]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader11 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[11]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[11]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollSingleHeader[2]")]
 			public FieldWithEvents<string> ZScrollSingleHeader2 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[2]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[2]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zZoomPB[1]")]
 			public PushButton ZZoomPb1 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zZoomPB[1]"]));
+					return ((PushButton)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zZoomPB[1]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zZoomPB[2]")]
 			public PushButton ZZoomPb2 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zZoomPB[2]"]));
+					return ((PushButton)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zZoomPB[2]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBudgetID")]
 			public FieldWithEvents<string> ZBudgetId {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zBudgetID"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zBudgetID"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zMasterProjectID")]
 			public FieldWithEvents<string> ZMasterProjectId {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zMasterProjectID"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zMasterProjectID"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zProjectID")]
 			public FieldWithEvents<string> ZProjectId {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zProjectID"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zProjectID"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zTaskID")]
 			public FieldWithEvents<string> ZTaskId {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zTaskID"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zTaskID"]));
 				}
 			}
 			
@@ -242,28 +242,28 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zDateBegin")]
 			public FieldWithEvents<System.DateTime> ZDateBegin {
 				get {
-					return ((FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zDateBegin"]));
+					return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zDateBegin"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zDateEnd")]
 			public FieldWithEvents<System.DateTime> ZDateEnd {
 				get {
-					return ((FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zDateEnd"]));
+					return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zDateEnd"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zProjectType")]
 			public FieldWithEvents<string> ZProjectType {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zProjectType"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zProjectType"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zProjectSubType")]
 			public FieldWithEvents<string> ZProjectSubType {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zProjectSubType"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zProjectSubType"]));
 				}
 			}
 			
@@ -274,42 +274,42 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zTaskStatusDDL")]
 			public SingleSelectList<short> ZTaskStatusDdl {
 				get {
-					return ((SingleSelectList<short>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zTaskStatusDDL"]));
+					return ((SingleSelectList<short>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zTaskStatusDDL"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zTaskType")]
 			public FieldWithEvents<string> ZTaskType {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zTaskType"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zTaskType"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zTaskSubType")]
 			public FieldWithEvents<string> ZTaskSubType {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zTaskSubType"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zTaskSubType"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zClearButton")]
 			public PushButton ZClearButton {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zClearButton"]));
+					return ((PushButton)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zClearButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zRefreshButton")]
 			public PushButton ZRefreshButton {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zRefreshButton"]));
+					return ((PushButton)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zRefreshButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zCloseButton")]
 			public PushButton ZCloseButton {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zCloseButton"]));
+					return ((PushButton)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zCloseButton"]));
 				}
 			}
 			
@@ -320,21 +320,21 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zSortBy")]
 			public SingleSelectList<short> ZSortBy {
 				get {
-					return ((SingleSelectList<short>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zSortBy"]));
+					return ((SingleSelectList<short>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zSortBy"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zNoteAbsentButton")]
 			public PushButton ZNoteAbsentButton {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zNoteAbsentButton"]));
+					return ((PushButton)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zNoteAbsentButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zNotePresentButton")]
 			public PushButton ZNotePresentButton {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zNotePresentButton"]));
+					return ((PushButton)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zNotePresentButton"]));
 				}
 			}
 			
@@ -344,21 +344,21 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zSelectNoteIcon")]
 			public FieldWithEvents<short> ZSelectNoteIcon {
 				get {
-					return ((FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zSelectNoteIcon"]));
+					return ((FieldWithEvents<short>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zSelectNoteIcon"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zLookupButton[1]")]
 			public PushButton ZLookupButton1 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zLookupButton[1]"]));
+					return ((PushButton)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zLookupButton[1]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zLookupButton[2]")]
 			public PushButton ZLookupButton2 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zLookupButton[2]"]));
+					return ((PushButton)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zLookupButton[2]"]));
 				}
 			}
 			
@@ -369,238 +369,238 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("(L) FieldForSortBy1")]
 			public FieldWithEvents<string> LocalFieldForSortBy1 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["(L) FieldForSortBy1"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["(L) FieldForSortBy1"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) FieldForSortBy2")]
 			public FieldWithEvents<string> LocalFieldForSortBy2 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["(L) FieldForSortBy2"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["(L) FieldForSortBy2"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) FieldForSortBy3")]
 			public FieldWithEvents<string> LocalFieldForSortBy3 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["(L) FieldForSortBy3"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["(L) FieldForSortBy3"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) FieldForSortBy4")]
 			public FieldWithEvents<string> LocalFieldForSortBy4 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["(L) FieldForSortBy4"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["(L) FieldForSortBy4"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollingWindowButton")]
 			public PushButton ZScrollingWindowButton {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollingWindowButton"]));
+					return ((PushButton)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollingWindowButton"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zPrintButtonToolBar")]
 			public PushButton ZPrintButtonToolBar {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zPrintButtonToolBar"]));
+					return ((PushButton)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zPrintButtonToolBar"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zLookupButton[3]")]
 			public PushButton ZLookupButton3 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zLookupButton[3]"]));
+					return ((PushButton)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zLookupButton[3]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zLookupButton[4]")]
 			public PushButton ZLookupButton4 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zLookupButton[4]"]));
+					return ((PushButton)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zLookupButton[4]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[1]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader1 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[1]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[1]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[3]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader3 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[3]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[3]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[4]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader4 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[4]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[4]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[5]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader5 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[5]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[5]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[6]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader6 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[6]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[6]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[7]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader7 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[7]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[7]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[8]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader8 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[8]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[8]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[10]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader10 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[10]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[10]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[12]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader12 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[12]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[12]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[13]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader13 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[13]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[13]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[14]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader14 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[14]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[14]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[15]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader15 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[15]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[15]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[16]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader16 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[16]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[16]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[17]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader17 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[17]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[17]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[18]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader18 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[18]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[18]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollSingleHeader[1]")]
 			public FieldWithEvents<string> ZScrollSingleHeader1 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[1]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[1]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollSingleHeader[3]")]
 			public FieldWithEvents<string> ZScrollSingleHeader3 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[3]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[3]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollSingleHeader[4]")]
 			public FieldWithEvents<string> ZScrollSingleHeader4 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[4]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[4]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollSingleHeader[5]")]
 			public FieldWithEvents<string> ZScrollSingleHeader5 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[5]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[5]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollSingleHeader[6]")]
 			public FieldWithEvents<string> ZScrollSingleHeader6 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[6]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[6]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollSingleHeader[7]")]
 			public FieldWithEvents<string> ZScrollSingleHeader7 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[7]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[7]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollSingleHeader[8]")]
 			public FieldWithEvents<string> ZScrollSingleHeader8 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[8]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[8]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zLookupButton[5]")]
 			public PushButton ZLookupButton5 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zLookupButton[5]"]));
+					return ((PushButton)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zLookupButton[5]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zLookupButton[6]")]
 			public PushButton ZLookupButton6 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zLookupButton[6]"]));
+					return ((PushButton)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zLookupButton[6]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zLookupButton[7]")]
 			public PushButton ZLookupButton7 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zLookupButton[7]"]));
+					return ((PushButton)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zLookupButton[7]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zLookupButton[8]")]
 			public PushButton ZLookupButton8 {
 				get {
-					return ((PushButton)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zLookupButton[8]"]));
+					return ((PushButton)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zLookupButton[8]"]));
 				}
 			}
 			
@@ -611,49 +611,49 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zBudgetLookupReturn")]
 			public ZBudgetLookupReturnCompositeWithEvents ZBudgetLookupReturn {
 				get {
-					return new ZBudgetLookupReturnCompositeWithEvents(((CompositeField)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zBudgetLookupReturn"])));
+					return new ZBudgetLookupReturnCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zBudgetLookupReturn"])));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollSingleHeader[9]")]
 			public FieldWithEvents<string> ZScrollSingleHeader9 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[9]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[9]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollSingleHeader[10]")]
 			public FieldWithEvents<string> ZScrollSingleHeader10 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[10]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollSingleHeader[10]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[19]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader19 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[19]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[19]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[20]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader20 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[20]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[20]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[21]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader21 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[21]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[21]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[22]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader22 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[22]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[22]"]));
 				}
 			}
 			
@@ -664,7 +664,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zTaskSubTypeLookupReturn")]
 			public ZTaskSubTypeLookupReturnCompositeWithEvents ZTaskSubTypeLookupReturn {
 				get {
-					return new ZTaskSubTypeLookupReturnCompositeWithEvents(((CompositeField)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zTaskSubTypeLookupReturn"])));
+					return new ZTaskSubTypeLookupReturnCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zTaskSubTypeLookupReturn"])));
 				}
 			}
 			
@@ -675,35 +675,35 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zProjectSubTypeLookupReturn")]
 			public ZProjectSubTypeLookupReturnCompositeWithEvents ZProjectSubTypeLookupReturn {
 				get {
-					return new ZProjectSubTypeLookupReturnCompositeWithEvents(((CompositeField)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zProjectSubTypeLookupReturn"])));
+					return new ZProjectSubTypeLookupReturnCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zProjectSubTypeLookupReturn"])));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[23]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader23 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[23]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[23]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[24]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader24 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[24]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[24]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[25]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader25 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[25]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[25]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zScrollDoubleHeader[26]")]
 			public FieldWithEvents<string> ZScrollDoubleHeader26 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[26]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zScrollDoubleHeader[26]"]));
 				}
 			}
 			
@@ -713,7 +713,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zIncludeSubContractCB")]
 			public FieldWithEvents<bool> ZIncludeSubContractCb {
 				get {
-					return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zIncludeSubContractCB"]));
+					return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].Fields["zIncludeSubContractCB"]));
 				}
 			}
 		}
@@ -734,7 +734,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			/// </summary>
 			private ScrollingWindow scroll {
 				get {
-					return Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"];
+					return root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"];
 				}
 			}
 			
@@ -870,70 +870,70 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zBudgetCostHours")]
 			public FieldWithEvents<decimal> ZBudgetCostHours {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zBudgetCostHours"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zBudgetCostHours"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zActualLaborHours")]
 			public FieldWithEvents<decimal> ZActualLaborHours {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zActualLaborHours"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zActualLaborHours"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zActualCostAmt")]
 			public FieldWithEvents<decimal> ZActualCostAmt {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zActualCostAmt"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zActualCostAmt"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBudgetID")]
 			public FieldWithEvents<string> ZBudgetId {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zBudgetID"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zBudgetID"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zProjectID")]
 			public FieldWithEvents<string> ZProjectId {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zProjectID"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zProjectID"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zTaskID")]
 			public FieldWithEvents<string> ZTaskId {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zTaskID"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zTaskID"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zCommitmentAmt")]
 			public FieldWithEvents<decimal> ZCommitmentAmt {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zCommitmentAmt"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zCommitmentAmt"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zTotalCostAmt")]
 			public FieldWithEvents<decimal> ZTotalCostAmt {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zTotalCostAmt"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zTotalCostAmt"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBudgetCostAmt")]
 			public FieldWithEvents<decimal> ZBudgetCostAmt {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zBudgetCostAmt"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zBudgetCostAmt"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zVarianceCost")]
 			public FieldWithEvents<decimal> ZVarianceCost {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zVarianceCost"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zVarianceCost"]));
 				}
 			}
 			
@@ -944,7 +944,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zVarianceCostPercent")]
 			public FieldWithEvents<short> ZVarianceCostPercent {
 				get {
-					return ((FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zVarianceCostPercent"]));
+					return ((FieldWithEvents<short>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryScroll"].Fields["zVarianceCostPercent"]));
 				}
 			}
 		}
@@ -964,7 +964,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			/// </summary>
 			private ScrollingWindow scroll {
 				get {
-					return Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"];
+					return root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"];
 				}
 			}
 			
@@ -1088,14 +1088,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zTaskDescription")]
 			public FieldWithEvents<string> ZTaskDescription {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zTaskDescription"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zTaskDescription"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBudgetDescription")]
 			public FieldWithEvents<string> ZBudgetDescription {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zBudgetDescription"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zBudgetDescription"]));
 				}
 			}
 			
@@ -1105,56 +1105,56 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zActualGMPercent")]
 			public FieldWithEvents<short> ZActualGmPercent {
 				get {
-					return ((FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zActualGMPercent"]));
+					return ((FieldWithEvents<short>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zActualGMPercent"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBudgetGMPercent")]
 			public FieldWithEvents<short> ZBudgetGmPercent {
 				get {
-					return ((FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zBudgetGMPercent"]));
+					return ((FieldWithEvents<short>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zBudgetGMPercent"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBudgetGM")]
 			public FieldWithEvents<decimal> ZBudgetGm {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zBudgetGM"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zBudgetGM"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBudgetCostAmt")]
 			public FieldWithEvents<decimal> ZBudgetCostAmt {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zBudgetCostAmt"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zBudgetCostAmt"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBudgetSaleAmt")]
 			public FieldWithEvents<decimal> ZBudgetSaleAmt {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zBudgetSaleAmt"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zBudgetSaleAmt"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zActualGM")]
 			public FieldWithEvents<decimal> ZActualGm {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zActualGM"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zActualGM"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zTotalCostAmt")]
 			public FieldWithEvents<decimal> ZTotalCostAmt {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zTotalCostAmt"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zTotalCostAmt"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zActualSaleAmt")]
 			public FieldWithEvents<decimal> ZActualSaleAmt {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zActualSaleAmt"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zActualSaleAmt"]));
 				}
 			}
 			
@@ -1165,119 +1165,119 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zEmpty[2]")]
 			public FieldWithEvents<string> ZEmpty2 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zEmpty[2]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zEmpty[2]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zEmpty[1]")]
 			public FieldWithEvents<string> ZEmpty1 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zEmpty[1]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zEmpty[1]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBudgetID")]
 			public FieldWithEvents<string> ZBudgetId {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zBudgetID"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zBudgetID"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zTaskID")]
 			public FieldWithEvents<string> ZTaskId {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zTaskID"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zTaskID"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zProjectID")]
 			public FieldWithEvents<string> ZProjectId {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zProjectID"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zProjectID"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zProjectDescription")]
 			public FieldWithEvents<string> ZProjectDescription {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zProjectDescription"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zProjectDescription"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zEmpty[3]")]
 			public FieldWithEvents<string> ZEmpty3 {
 				get {
-					return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zEmpty[3]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zEmpty[3]"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zActualCostAmt")]
 			public FieldWithEvents<decimal> ZActualCostAmt {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zActualCostAmt"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zActualCostAmt"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBudgetCostHours")]
 			public FieldWithEvents<decimal> ZBudgetCostHours {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zBudgetCostHours"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zBudgetCostHours"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zBudgetBillingHours")]
 			public FieldWithEvents<decimal> ZBudgetBillingHours {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zBudgetBillingHours"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zBudgetBillingHours"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zActualLaborHours")]
 			public FieldWithEvents<decimal> ZActualLaborHours {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zActualLaborHours"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zActualLaborHours"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zActualBillingHours")]
 			public FieldWithEvents<decimal> ZActualBillingHours {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zActualBillingHours"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zActualBillingHours"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zVarianceCostPercent")]
 			public FieldWithEvents<short> ZVarianceCostPercent {
 				get {
-					return ((FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zVarianceCostPercent"]));
+					return ((FieldWithEvents<short>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zVarianceCostPercent"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zVarianceSalesPercent")]
 			public FieldWithEvents<short> ZVarianceSalesPercent {
 				get {
-					return ((FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zVarianceSalesPercent"]));
+					return ((FieldWithEvents<short>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zVarianceSalesPercent"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zVarianceCost")]
 			public FieldWithEvents<decimal> ZVarianceCost {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zVarianceCost"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zVarianceCost"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zVarianceSales")]
 			public FieldWithEvents<decimal> ZVarianceSales {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zVarianceSales"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zVarianceSales"]));
 				}
 			}
 			
 			[OriginalNameAttribute("zCommitmentAmt")]
 			public FieldWithEvents<decimal> ZCommitmentAmt {
 				get {
-					return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zCommitmentAmt"]));
+					return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskInquiry"].Windows["zTaskInquiry"].ScrollingWindows["zTaskInquiryDetailScroll"].Fields["zCommitmentAmt"]));
 				}
 			}
 		}
@@ -1321,7 +1321,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Bridge.Source.Dictionary.Forms["zTaskInquiry"].Procedures["Open"];
+					return root.Dictionary.Forms["zTaskInquiry"].Procedures["Open"];
 				}
 			}
 			

@@ -8,7 +8,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		public partial class ZSetTaskAccountsWindow : WindowProxy {
 
 			/// <summary>
-			/// Every getter re-resolves its field by name through Dictionary.Forms on each call, so
+			/// Every getter re-resolves its field by name through root.Dictionary.Forms on each call, so
 			/// the string keys must match the dictionary names exactly; a misspelt key fails only
 			/// when the property is first read, not at compile time.
 			/// </summary>
@@ -17,14 +17,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				get {
 					// The cast must match the field's storage type in the dictionary; reading an
 					// integer field as Int32 instead of Int16 fails at run time.
-					return ((FieldWithEvents<System.Int16>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zLocalWindowState"]));
+					return ((FieldWithEvents<System.Int16>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zLocalWindowState"]));
 				}
 			}
 
 			[OriginalNameAttribute("zRecordChanged")]
 			public FieldWithEvents<System.Int16> ZRecordChanged {
 				get {
-					return ((FieldWithEvents<System.Int16>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zRecordChanged"]));
+					return ((FieldWithEvents<System.Int16>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zRecordChanged"]));
 				}
 			}
 
@@ -36,35 +36,35 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zSelectNoteIcon")]
 			public FieldWithEvents<System.Int16> ZSelectNoteIcon {
 				get {
-					return ((FieldWithEvents<System.Int16>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zSelectNoteIcon"]));
+					return ((FieldWithEvents<System.Int16>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zSelectNoteIcon"]));
 				}
 			}
 
 			[OriginalNameAttribute("zNoteAbsentButton")]
 			public PushButton ZNoteAbsentButton {
 				get {
-					return ((PushButton)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zNoteAbsentButton"]));
+					return ((PushButton)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zNoteAbsentButton"]));
 				}
 			}
 
 			[OriginalNameAttribute("zNotePresentButton")]
 			public PushButton ZNotePresentButton {
 				get {
-					return ((PushButton)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zNotePresentButton"]));
+					return ((PushButton)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zNotePresentButton"]));
 				}
 			}
 
 			[OriginalNameAttribute("zEquipmentAccountDescription")]
 			public FieldWithEvents<System.String> ZEquipmentAccountDescription {
 				get {
-					return ((FieldWithEvents<System.String>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zEquipmentAccountDescription"]));
+					return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zEquipmentAccountDescription"]));
 				}
 			}
 
 			[OriginalNameAttribute("zEquipmentOffsetAccountDesc")]
 			public FieldWithEvents<System.String> ZEquipmentOffsetAccountDesc {
 				get {
-					return ((FieldWithEvents<System.String>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zEquipmentOffsetAccountDesc"]));
+					return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zEquipmentOffsetAccountDesc"]));
 				}
 			}
 
@@ -76,14 +76,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zEquipmentOffsetAccountIndex")]
 			public FieldWithEvents<System.Int32> ZEquipmentOffsetAccountIndex {
 				get {
-					return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zEquipmentOffsetAccountIndex"]));
+					return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zEquipmentOffsetAccountIndex"]));
 				}
 			}
 
 			[OriginalNameAttribute("zEquipmentAccountIndex")]
 			public FieldWithEvents<System.Int32> ZEquipmentAccountIndex {
 				get {
-					return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zEquipmentAccountIndex"]));
+					return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zEquipmentAccountIndex"]));
 				}
 			}
 
@@ -95,56 +95,56 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zBurdenIndexEquipment")]
 			public FieldWithEvents<System.Int32> ZBurdenIndexEquipment {
 				get {
-					return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zBurdenIndexEquipment"]));
+					return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zBurdenIndexEquipment"]));
 				}
 			}
 
 			[OriginalNameAttribute("zBurdenIndexLabor")]
 			public FieldWithEvents<System.Int32> ZBurdenIndexLabor {
 				get {
-					return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zBurdenIndexLabor"]));
+					return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zBurdenIndexLabor"]));
 				}
 			}
 
 			[OriginalNameAttribute("zBurdenIndexMaterial")]
 			public FieldWithEvents<System.Int32> ZBurdenIndexMaterial {
 				get {
-					return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zBurdenIndexMaterial"]));
+					return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zBurdenIndexMaterial"]));
 				}
 			}
 
 			[OriginalNameAttribute("zBurdenIndexPurchase")]
 			public FieldWithEvents<System.Int32> ZBurdenIndexPurchase {
 				get {
-					return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zBurdenIndexPurchase"]));
+					return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zBurdenIndexPurchase"]));
 				}
 			}
 
 			[OriginalNameAttribute("zBurdenIndexSubcontract")]
 			public FieldWithEvents<System.Int32> ZBurdenIndexSubcontract {
 				get {
-					return ((FieldWithEvents<System.Int32>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zBurdenIndexSubcontract"]));
+					return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zBurdenIndexSubcontract"]));
 				}
 			}
 
 			[OriginalNameAttribute("zLaborBurExpDesc")]
 			public FieldWithEvents<System.String> ZLaborBurExpDesc {
 				get {
-					return ((FieldWithEvents<System.String>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zLaborBurExpDesc"]));
+					return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zLaborBurExpDesc"]));
 				}
 			}
 
 			[OriginalNameAttribute("zMaterialBurExpDesc")]
 			public FieldWithEvents<System.String> ZMaterialBurExpDesc {
 				get {
-					return ((FieldWithEvents<System.String>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zMaterialBurExpDesc"]));
+					return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zMaterialBurExpDesc"]));
 				}
 			}
 
 			[OriginalNameAttribute("zPurchaseBurExpDesc")]
 			public FieldWithEvents<System.String> ZPurchaseBurExpDesc {
 				get {
-					return ((FieldWithEvents<System.String>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zPurchaseBurExpDesc"]));
+					return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zPurchaseBurExpDesc"]));
 				}
 			}
 
@@ -155,14 +155,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zSubContractBurExpDesc")]
 			public FieldWithEvents<System.String> ZSubContractBurExpDesc {
 				get {
-					return ((FieldWithEvents<System.String>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zSubContractBurExpDesc"]));
+					return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zSubContractBurExpDesc"]));
 				}
 			}
 
 			[OriginalNameAttribute("zEquipmentBurExpDesc")]
 			public FieldWithEvents<System.String> ZEquipmentBurExpDesc {
 				get {
-					return ((FieldWithEvents<System.String>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zEquipmentBurExpDesc"]));
+					return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zEquipmentBurExpDesc"]));
 				}
 			}
 
@@ -171,28 +171,28 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				get {
 					// The account number is a composite field, so it is cast to CompositeField
 					// before wrapping; a cast to FieldWithEvents here would not match its storage.
-					return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((CompositeField)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zBurdenExpActSubcontract"]));
+					return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((CompositeField)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zBurdenExpActSubcontract"]));
 				}
 			}
 
 			[OriginalNameAttribute("zBurdenExpActPurchase")]
 			public Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents ZBurdenExpActPurchase {
 				get {
-					return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((CompositeField)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zBurdenExpActPurchase"]));
+					return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((CompositeField)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zBurdenExpActPurchase"]));
 				}
 			}
 
 			[OriginalNameAttribute("zBurdenExpActMaterial")]
 			public Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents ZBurdenExpActMaterial {
 				get {
-					return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((CompositeField)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zBurdenExpActMaterial"]));
+					return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((CompositeField)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zBurdenExpActMaterial"]));
 				}
 			}
 
 			[OriginalNameAttribute("zBurdenExpActEquipment")]
 			public Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents ZBurdenExpActEquipment {
 				get {
-					return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((CompositeField)(Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zBurdenExpActEquipment"]));
+					return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((CompositeField)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["zSetTaskAccounts"].Fields["zBurdenExpActEquipment"]));
 				}
 			}
 		}
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			/// through the form rather than by constructing it.
 			/// </summary>
 			protected internal UserDefinedWindow() : 
-					base(Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"]) {
+					base(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"]) {
 			}
 
 			/// <summary>
@@ -217,35 +217,35 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDCheckBoxA5[1]")]
 			public FieldWithEvents<System.Boolean> ZUdCheckBoxA51 {
 				get {
-					return ((FieldWithEvents<System.Boolean>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCheckBoxA5[1]"]));
+					return ((FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCheckBoxA5[1]"]));
 				}
 			}
 
 			[OriginalNameAttribute("zUDCheckBoxA5[2]")]
 			public FieldWithEvents<System.Boolean> ZUdCheckBoxA52 {
 				get {
-					return ((FieldWithEvents<System.Boolean>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCheckBoxA5[2]"]));
+					return ((FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCheckBoxA5[2]"]));
 				}
 			}
 
 			[OriginalNameAttribute("zUDCheckBoxA5[3]")]
 			public FieldWithEvents<System.Boolean> ZUdCheckBoxA53 {
 				get {
-					return ((FieldWithEvents<System.Boolean>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCheckBoxA5[3]"]));
+					return ((FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCheckBoxA5[3]"]));
 				}
 			}
 
 			[OriginalNameAttribute("zUDCheckBoxA5[4]")]
 			public FieldWithEvents<System.Boolean> ZUdCheckBoxA54 {
 				get {
-					return ((FieldWithEvents<System.Boolean>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCheckBoxA5[4]"]));
+					return ((FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCheckBoxA5[4]"]));
 				}
 			}
 
 			[OriginalNameAttribute("zUDCheckBoxA5[5]")]
 			public FieldWithEvents<System.Boolean> ZUdCheckBoxA55 {
 				get {
-					return ((FieldWithEvents<System.Boolean>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCheckBoxA5[5]"]));
+					return ((FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCheckBoxA5[5]"]));
 				}
 			}
 
@@ -256,21 +256,21 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDCurrency2[1]")]
 			public FieldWithEvents<System.Decimal> ZUdCurrency21 {
 				get {
-					return ((FieldWithEvents<System.Decimal>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCurrency2[1]"]));
+					return ((FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCurrency2[1]"]));
 				}
 			}
 
 			[OriginalNameAttribute("zUDCurrency2[2]")]
 			public FieldWithEvents<System.Decimal> ZUdCurrency22 {
 				get {
-					return ((FieldWithEvents<System.Decimal>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCurrency2[2]"]));
+					return ((FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCurrency2[2]"]));
 				}
 			}
 
 			[OriginalNameAttribute("zUDCurrency2[3]")]
 			public FieldWithEvents<System.Decimal> ZUdCurrency23 {
 				get {
-					return ((FieldWithEvents<System.Decimal>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCurrency2[3]"]));
+					return ((FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCurrency2[3]"]));
 				}
 			}
 
@@ -281,14 +281,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDCurrency5[1]")]
 			public FieldWithEvents<System.Decimal> ZUdCurrency51 {
 				get {
-					return ((FieldWithEvents<System.Decimal>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCurrency5[1]"]));
+					return ((FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCurrency5[1]"]));
 				}
 			}
 
 			[OriginalNameAttribute("zUDCurrency5[2]")]
 			public FieldWithEvents<System.Decimal> ZUdCurrency52 {
 				get {
-					return ((FieldWithEvents<System.Decimal>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCurrency5[2]"]));
+					return ((FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDCurrency5[2]"]));
 				}
 			}
 
@@ -299,21 +299,21 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDString20[1]")]
 			public FieldWithEvents<System.String> ZUdString201 {
 				get {
-					return ((FieldWithEvents<System.String>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDString20[1]"]));
+					return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDString20[1]"]));
 				}
 			}
 
 			[OriginalNameAttribute("zUDString20[2]")]
 			public FieldWithEvents<System.String> ZUdString202 {
 				get {
-					return ((FieldWithEvents<System.String>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDString20[2]"]));
+					return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDString20[2]"]));
 				}
 			}
 
 			[OriginalNameAttribute("zUDString20[3]")]
 			public FieldWithEvents<System.String> ZUdString203 {
 				get {
-					return ((FieldWithEvents<System.String>)(Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDString20[3]"]));
+					return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["zTaskMasterInquiry"].Windows["UserDefined"].Fields["zUDString20[3]"]));
 				}
 			}
 		}

@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // The cast goes through Bridge.FieldBase because the Fields indexer returns a
                     // general field type. A field of another kind would throw InvalidCastException
                     // here.
-                    return (FieldWithEvents<string>)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString20[1]"]));
+                    return (FieldWithEvents<string>)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString20[1]"]));
                 }
             }
 
@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString20[2]"]));
+                    return (FieldWithEvents<string>)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString20[2]"]));
                 }
             }
 
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString20[3]"]));
+                    return (FieldWithEvents<string>)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString20[3]"]));
                 }
             }
 
@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString20[4]"]));
+                    return (FieldWithEvents<string>)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString20[4]"]));
                 }
             }
 
@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString20[5]"]));
+                    return (FieldWithEvents<string>)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString20[5]"]));
                 }
             }
 
@@ -79,7 +79,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString20[6]"]));
+                    return (FieldWithEvents<string>)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString20[6]"]));
                 }
             }
 
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString20[7]"]));
+                    return (FieldWithEvents<string>)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString20[7]"]));
                 }
             }
 
@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString20[8]"]));
+                    return (FieldWithEvents<string>)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString20[8]"]));
                 }
             }
 
@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString20[9]"]));
+                    return (FieldWithEvents<string>)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString20[9]"]));
                 }
             }
 
@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString30[1]"]));
+                    return (FieldWithEvents<string>)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString30[1]"]));
                 }
             }
 
@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString30[2]"]));
+                    return (FieldWithEvents<string>)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString30[2]"]));
                 }
             }
 
@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString30[3]"]));
+                    return (FieldWithEvents<string>)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString30[3]"]));
                 }
             }
 
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString30[4]"]));
+                    return (FieldWithEvents<string>)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString30[4]"]));
                 }
             }
 
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString30[5]"]));
+                    return (FieldWithEvents<string>)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString30[5]"]));
                 }
             }
 
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString50[1]"]));
+                    return (FieldWithEvents<string>)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString50[1]"]));
                 }
             }
 
@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString50[2]"]));
+                    return (FieldWithEvents<string>)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString50[2]"]));
                 }
             }
 
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString50[3]"]));
+                    return (FieldWithEvents<string>)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString50[3]"]));
                 }
             }
 
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString50[4]"]));
+                    return (FieldWithEvents<string>)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString50[4]"]));
                 }
             }
 
@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString50[5]"]));
+                    return (FieldWithEvents<string>)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["zUDLabelTaskString50[5]"]));
                 }
             }
 
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The button is cast to PushButton rather than FieldWithEvents, so its events
                     // follow the push-button type.
-                    return (PushButton)((Bridge.FieldBase)((this.root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["(L) OKButton"]));
+                    return (PushButton)((Bridge.FieldBase)((root.Dictionary.Forms[FormName].Windows[WindowName].Fields)["(L) OKButton"]));
                 }
             }
         }

@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The function is resolved by form and function name on each access, and any
                 // mismatch with the dictionary fails at call time.
-                get { return this.root.Dictionary.Forms["zTaskProcessMaintenance"].Functions["GetWindowState"]; }
+                get { return root.Dictionary.Forms["zTaskProcessMaintenance"].Functions["GetWindowState"]; }
             }
 
             #region Methods

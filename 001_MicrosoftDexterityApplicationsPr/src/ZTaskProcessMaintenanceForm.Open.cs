@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The procedure is looked up by name on every access, so the form and procedure
                 // names must match the dictionary exactly.
-                get { return this.root.Dictionary.Forms["zTaskProcessMaintenance"].Procedures["Open"]; }
+                get { return root.Dictionary.Forms["zTaskProcessMaintenance"].Procedures["Open"]; }
             }
 
             #region Methods

@@ -13,12 +13,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             #region Delegates
 
-            /// <summary>
-            /// Delegate for the <see cref="InvokeBeforeOriginal" /> and <see cref="InvokeAfterOriginal" />.
-            /// </summary>
-            /// <param name="sender">The object that fired the event.</param>
-            /// <param name="e">Event arguments that hold the arguments passed to Invoke.</param>
-            public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             #endregion // Delegates
 
             #region Events
@@ -57,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The function is resolved by name on each access, so the names must match the
                 // dictionary.
-                get { return this.root.Dictionary.Forms["zTaskProcessMaintenance"].Functions["SetTableRange"]; }
+                get { return root.Dictionary.Forms["zTaskProcessMaintenance"].Functions["SetTableRange"]; }
             }
 
             #region Methods

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The cast assumes the dictionary field is a push button; if the field type
                     // differs, the cast throws InvalidCastException on access.
-                    return ((PushButton)(this.Fields["zZoomPB[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zZoomPB[2]"]));
                 }
             }
             
@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zZoomPB[3]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zZoomPB[3]"]));
                 }
             }
             
@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Cast to an int field; the generic type must match the dictionary field's
                     // storage type, or the cast fails when the property is read.
-                    return ((FieldWithEvents<int>)(this.Fields["zTaskNumber"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zTaskNumber"]));
                 }
             }
             
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Every read wraps the composite field in a new wrapper object, so two reads
                     // never return the same instance; compare values, not wrapper references.
-                    return new ZHcCompositeWithEvents(((CompositeField)(this.Fields["zHC"])));
+                    return new ZHcCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zHC"])));
                 }
             }
             
@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Note index is exposed as decimal, so it must be read and written as decimal,
                     // not int.
-                    return ((FieldWithEvents<decimal>)(this.Fields["zNoteIndex"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zNoteIndex"]));
                 }
             }
             
@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zNoteAbsentButtonDoc[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zNoteAbsentButtonDoc[1]"]));
                 }
             }
             
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zNoteAbsentButtonDoc[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zNoteAbsentButtonDoc[2]"]));
                 }
             }
             
@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 get
                 {
                     // Exposed as short; values set here must fit in the 16-bit range.
-                    return ((FieldWithEvents<short>)(this.Fields["(L) NoteShowHide[1]"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["(L) NoteShowHide[1]"]));
                 }
             }
             
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.Fields["(L) NoteShowHide[2]"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["(L) NoteShowHide[2]"]));
                 }
             }
             
@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zRestartForm"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zRestartForm"]));
                 }
             }
             
@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // String field read by name; the dictionary key keeps its original casing
                     // "zCustomerID" even though the property is named ZCustomerId.
-                    return ((FieldWithEvents<string>)(this.Fields["zCustomerID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zCustomerID"]));
                 }
             }
             
@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Account index stored as int; it holds an index rather than an account number
                     // string.
-                    return ((FieldWithEvents<int>)(this.Fields["zEquipmentAccountIndex"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zEquipmentAccountIndex"]));
                 }
             }
             
@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zEquipmentOffsetAccountIndex"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zEquipmentOffsetAccountIndex"]));
                 }
             }
             
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // One of five burden index fields, one per cost category; each maps to its own
                     // dictionary field, and none is derived from another.
-                    return ((FieldWithEvents<int>)(this.Fields["zBurdenIndexEquipment"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zBurdenIndexEquipment"]));
                 }
             }
             
@@ -168,7 +168,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zBurdenIndexLabor"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zBurdenIndexLabor"]));
                 }
             }
             
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zBurdenIndexMaterial"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zBurdenIndexMaterial"]));
                 }
             }
             
@@ -186,7 +186,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zBurdenIndexPurchase"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zBurdenIndexPurchase"]));
                 }
             }
             
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zBurdenIndexSubcontract"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zBurdenIndexSubcontract"]));
                 }
             }
             
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // A new wrapper is built on each access, the same as for zHC; hold the
                     // returned object if several of its parts are read together.
-                    return new ZTaskLookupReturnCompositeWithEvents(((CompositeField)(this.Fields["zTaskLookupReturn"])));
+                    return new ZTaskLookupReturnCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zTaskLookupReturn"])));
                 }
             }
             
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.Fields["(L) UpdateProjectStatus"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["(L) UpdateProjectStatus"]));
                 }
             }
             
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // A new wrapper is built on each access; registering events on one returned
                     // instance says nothing about instances from later reads.
-                    return new ZTaskSubTypeLookupReturnCompositeWithEvents(((CompositeField)(this.Fields["zTaskSubTypeLookupReturn"])));
+                    return new ZTaskSubTypeLookupReturnCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zTaskSubTypeLookupReturn"])));
                 }
             }
             
@@ -241,7 +241,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // Same dictionary field name as the one in ZSetUserDefinedOptionsWindow, but
                     // it resolves within this window's fields, so the two properties are separate
                     // window fields.
-                    return ((FieldWithEvents<string>)(this.Fields["zBillingDescriptionText"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zBillingDescriptionText"]));
                 }
             }
             
@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zTransactionDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zTransactionDescription"]));
                 }
             }
             
@@ -262,7 +262,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) UpdatingSecurityStatus"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["(L) UpdatingSecurityStatus"]));
                 }
             }
             
@@ -271,7 +271,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zParentNumber"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zTaskSetup"].Windows["zTaskSetup"].Fields["zParentNumber"]));
                 }
             }
         }
@@ -294,7 +294,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zProjectID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskSetup"].Windows["zSetUserDefinedOptions"].Fields["zProjectID"]));
                 }
             }
             
@@ -303,7 +303,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zTaskID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskSetup"].Windows["zSetUserDefinedOptions"].Fields["zTaskID"]));
                 }
             }
             
@@ -312,7 +312,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zTaskDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskSetup"].Windows["zSetUserDefinedOptions"].Fields["zTaskDescription"]));
                 }
             }
             
@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Resolves within the user-defined options window; it is not the field of the
                     // same name on the task setup window.
-                    return ((FieldWithEvents<string>)(this.Fields["zBillingDescriptionText"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskSetup"].Windows["zSetUserDefinedOptions"].Fields["zBillingDescriptionText"]));
                 }
             }
             
@@ -332,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zTransactionDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskSetup"].Windows["zSetUserDefinedOptions"].Fields["zTransactionDescription"]));
                 }
             }
             
@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zTaskSort1"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskSetup"].Windows["zSetUserDefinedOptions"].Fields["zTaskSort1"]));
                 }
             }
             
@@ -354,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zTaskSort2"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskSetup"].Windows["zSetUserDefinedOptions"].Fields["zTaskSort2"]));
                 }
             }
             
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zTaskSort3"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskSetup"].Windows["zSetUserDefinedOptions"].Fields["zTaskSort3"]));
                 }
             }
             
@@ -376,7 +376,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zTaskLabelSort1"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskSetup"].Windows["zSetUserDefinedOptions"].Fields["zTaskLabelSort1"]));
                 }
             }
             
@@ -385,7 +385,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zTaskLabelSort2"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskSetup"].Windows["zSetUserDefinedOptions"].Fields["zTaskLabelSort2"]));
                 }
             }
             
@@ -394,7 +394,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zTaskLabelSort3"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskSetup"].Windows["zSetUserDefinedOptions"].Fields["zTaskLabelSort3"]));
                 }
             }
             
@@ -405,7 +405,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Push button lookup; the property returns the field itself, so code can react
                     // to its events.
-                    return ((PushButton)(this.Fields["zOKButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTaskSetup"].Windows["zSetUserDefinedOptions"].Fields["zOKButton"]));
                 }
             }
         }

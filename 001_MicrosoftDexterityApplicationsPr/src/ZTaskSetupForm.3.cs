@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Dex = Microsoft.Dexterity.Applications;
 using DynamicsDictionary = Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Integration = Microsoft.Dexterity.Applications.Integration;
 using PrivateDictionary = Microsoft.Dexterity.Applications.ProjectCostDictionary;
 
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {

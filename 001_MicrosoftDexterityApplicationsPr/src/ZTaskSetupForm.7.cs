@@ -525,7 +525,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				remove { RemoveEventHandler(value); }
 			}
 			private SetWindowStateFunction() {}
-			protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get {return root.Dictionary.Forms["zTaskSetup"].Functions["SetWindowState"];} }
 			[System.CLSCompliant(false)]
 			public static SetWindowStateFunction _Instance {
 				get {

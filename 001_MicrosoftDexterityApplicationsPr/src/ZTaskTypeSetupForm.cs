@@ -149,98 +149,98 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // Field proxies are fetched from the window's collection on every read rather
                     // than cached, and the cast assumes the dictionary field has this data type; a
                     // type mismatch surfaces as an InvalidCastException here.
-                    return ((FieldWithEvents<string>)(this.Fields["zTaskType"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zTaskType"]));
                 }
             }
             
             [OriginalNameAttribute("zTaskTypeDescription")]
             public FieldWithEvents<string> ZTaskTypeDescription {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["zTaskTypeDescription"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zTaskTypeDescription"]));
                 }
             }
             
             [OriginalNameAttribute("zSaveButton")]
             public PushButton ZSaveButton {
                 get {
-                    return ((PushButton)(this.Fields["zSaveButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zSaveButton"]));
                 }
             }
             
             [OriginalNameAttribute("zNewButton")]
             public PushButton ZNewButton {
                 get {
-                    return ((PushButton)(this.Fields["zNewButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zNewButton"]));
                 }
             }
             
             [OriginalNameAttribute("zCancelButton")]
             public PushButton ZCancelButton {
                 get {
-                    return ((PushButton)(this.Fields["zCancelButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zCancelButton"]));
                 }
             }
             
             [OriginalNameAttribute("zClearButton")]
             public PushButton ZClearButton {
                 get {
-                    return ((PushButton)(this.Fields["zClearButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zClearButton"]));
                 }
             }
             
             [OriginalNameAttribute("zDeleteButton")]
             public PushButton ZDeleteButton {
                 get {
-                    return ((PushButton)(this.Fields["zDeleteButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zDeleteButton"]));
                 }
             }
             
             [OriginalNameAttribute("zFirstOfFileButton")]
             public PushButton ZFirstOfFileButton {
                 get {
-                    return ((PushButton)(this.Fields["zFirstOfFileButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zFirstOfFileButton"]));
                 }
             }
             
             [OriginalNameAttribute("zPreviousButton")]
             public PushButton ZPreviousButton {
                 get {
-                    return ((PushButton)(this.Fields["zPreviousButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zPreviousButton"]));
                 }
             }
             
             [OriginalNameAttribute("zNextButton")]
             public PushButton ZNextButton {
                 get {
-                    return ((PushButton)(this.Fields["zNextButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zNextButton"]));
                 }
             }
             
             [OriginalNameAttribute("zLastOfFileButton")]
             public PushButton ZLastOfFileButton {
                 get {
-                    return ((PushButton)(this.Fields["zLastOfFileButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zLastOfFileButton"]));
                 }
             }
             
             [OriginalNameAttribute("zSortBy")]
             public SingleSelectList<short> ZSortBy {
                 get {
-                    return ((SingleSelectList<short>)(this.Fields["zSortBy"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zSortBy"]));
                 }
             }
             
             [OriginalNameAttribute("zNoteAbsentButton")]
             public PushButton ZNoteAbsentButton {
                 get {
-                    return ((PushButton)(this.Fields["zNoteAbsentButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zNoteAbsentButton"]));
                 }
             }
             
             [OriginalNameAttribute("zNotePresentButton")]
             public PushButton ZNotePresentButton {
                 get {
-                    return ((PushButton)(this.Fields["zNotePresentButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zNotePresentButton"]));
                 }
             }
             
@@ -251,49 +251,49 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("(L) zScreenPrompt")]
             public FieldWithEvents<string> LocalZScreenPrompt {
                 get {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) zScreenPrompt"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["(L) zScreenPrompt"]));
                 }
             }
             
             [OriginalNameAttribute("zSelectNoteIcon")]
             public FieldWithEvents<short> ZSelectNoteIcon {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["zSelectNoteIcon"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zSelectNoteIcon"]));
                 }
             }
             
             [OriginalNameAttribute("zFocusOnEmptyKey")]
             public FieldWithEvents<bool> ZFocusOnEmptyKey {
                 get {
-                    return ((FieldWithEvents<bool>)(this.Fields["zFocusOnEmptyKey"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zFocusOnEmptyKey"]));
                 }
             }
             
             [OriginalNameAttribute("zDisplayExistingRecord")]
             public FieldWithEvents<short> ZDisplayExistingRecord {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["zDisplayExistingRecord"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zDisplayExistingRecord"]));
                 }
             }
             
             [OriginalNameAttribute("zSaveRecord")]
             public FieldWithEvents<short> ZSaveRecord {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["zSaveRecord"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zSaveRecord"]));
                 }
             }
             
             [OriginalNameAttribute("zHandleChanges")]
             public FieldWithEvents<short> ZHandleChanges {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["zHandleChanges"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zHandleChanges"]));
                 }
             }
             
             [OriginalNameAttribute("zWindowState")]
             public FieldWithEvents<short> ZWindowState {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["zWindowState"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zWindowState"]));
                 }
             }
             
@@ -304,28 +304,28 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [OriginalNameAttribute("zLookupButton1[1]")]
             public PushButton ZLookupButton11 {
                 get {
-                    return ((PushButton)(this.Fields["zLookupButton1[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zLookupButton1[1]"]));
                 }
             }
             
             [OriginalNameAttribute("zFillScrollingWindow")]
             public FieldWithEvents<short> ZFillScrollingWindow {
                 get {
-                    return ((FieldWithEvents<short>)(this.Fields["zFillScrollingWindow"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zFillScrollingWindow"]));
                 }
             }
             
             [OriginalNameAttribute("zRestartForm")]
             public FieldWithEvents<int> ZRestartForm {
                 get {
-                    return ((FieldWithEvents<int>)(this.Fields["zRestartForm"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zRestartForm"]));
                 }
             }
             
             [OriginalNameAttribute("zDeleteRowButton")]
             public PushButton ZDeleteRowButton {
                 get {
-                    return ((PushButton)(this.Fields["zDeleteRowButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTaskTypeSetup"].Windows["zTaskTypeSetup"].Fields["zDeleteRowButton"]));
                 }
             }
         }

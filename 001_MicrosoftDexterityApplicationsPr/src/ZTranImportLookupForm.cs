@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(this.Fields["zSortBy"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["zSortBy"]));
                 }
             }
             
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zSelectButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["zSelectButton"]));
                 }
             }
             
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zCancelButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["zCancelButton"]));
                 }
             }
             
@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) FieldForSortBy1"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["(L) FieldForSortBy1"]));
                 }
             }
             
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) FieldForSortBy2"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["(L) FieldForSortBy2"]));
                 }
             }
             
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["(L) FieldForSortBy3"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["(L) FieldForSortBy3"]));
                 }
             }
             
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.Fields["(L) FieldForSortBy4"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["(L) FieldForSortBy4"]));
                 }
             }
             
@@ -236,7 +236,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zRefreshButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["zRefreshButton"]));
                 }
             }
             
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zFindBySortLabel"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["zFindBySortLabel"]));
                 }
             }
             
@@ -254,7 +254,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zSearchField"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["zSearchField"]));
                 }
             }
             
@@ -263,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zBatchID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["zBatchID"]));
                 }
             }
             
@@ -272,7 +272,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.Fields["(L) LastSortBy"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["(L) LastSortBy"]));
                 }
             }
             
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.Fields["(L) Sort_Ascending"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["(L) Sort_Ascending"]));
                 }
             }
             
@@ -290,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.Fields["(L) ErrorsOnly"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["(L) ErrorsOnly"]));
                 }
             }
             
@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.Fields["(L) ProcessTransactions"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["(L) ProcessTransactions"]));
                 }
             }
             
@@ -308,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(this.Fields["zImportTypeDDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["zImportTypeDDL"]));
                 }
             }
             
@@ -317,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["(L) SortByHeader1"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["(L) SortByHeader1"]));
                 }
             }
             
@@ -326,7 +326,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["(L) SortByHeader2"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["(L) SortByHeader2"]));
                 }
             }
             
@@ -335,7 +335,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["(L) SortByHeader3"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["(L) SortByHeader3"]));
                 }
             }
             
@@ -344,7 +344,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["(L) SortByHeader4"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["(L) SortByHeader4"]));
                 }
             }
             
@@ -353,7 +353,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["(L) SortByHeader5"]));
+                    return ((PushButton)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["(L) SortByHeader5"]));
                 }
             }
             
@@ -362,7 +362,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) FieldForSortBy5"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zTranImportLookup"].Windows["TranImportLookup"].Fields["(L) FieldForSortBy5"]));
                 }
             }
         }

@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 args[0] = PrimitiveToArgument(_DecimalPlaces);
                 // The script's own return slot is not used here; the result comes from args[0],
                 // not returnValue.
-                var returnValue = WrappedScript.Invoke(args); // invoke the script
+                WrappedScript.Invoke(args); // invoke the script
                 // handle anchored arguments
                 if (!_DecimalPlaces.IsAnchored) 
                     _DecimalPlaces.Value = (short) args[0].Value; // retrieve value of 'out' argument
@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 args[0] = PrimitiveToArgument(_DecimalPlaces);
                 // Event handlers attached through InvokeBeforeOriginal and InvokeAfterOriginal run
                 // as part of this call.
-                var returnValue = WrappedScript.Invoke(args); // invoke the script
+                WrappedScript.Invoke(args); // invoke the script
                 // handle anchored arguments
                 if (!_DecimalPlaces.IsAnchored) 
                     _DecimalPlaces.Value = (short) args[0].Value; // retrieve value of 'out' argument
@@ -270,7 +270,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 // Zero is the value passed in; the script overwrites it.
                 Field<short> /*out*/_WindowState = default(short);
                 args[0] = PrimitiveToArgument(_WindowState);
-                var returnValue = WrappedScript.Invoke(args); // invoke the script
+                WrappedScript.Invoke(args); // invoke the script
                 // handle anchored arguments
                 if (!_WindowState.IsAnchored) 
                     _WindowState.Value = (short) args[0].Value; // retrieve value of 'out' argument
@@ -411,7 +411,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 args[3] = PrimitiveToArgument(Status);
                 // The ref fields are passed in with their current values, so the script sees
                 // whatever the caller set.
-                var returnValue = WrappedScript.Invoke(args); // invoke the script
+                WrappedScript.Invoke(args); // invoke the script
                 // handle anchored arguments
                 if (!Status.IsAnchored) 
                     Status.Value = (string) args[3].Value; // retrieve value of 'out' argument
@@ -629,7 +629,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 // The order must match the script's parameter list exactly; swapping the two ids
                 // would go unnoticed, since both are strings.
                 args[6] = PrimitiveToArgument(Status);
-                var returnValue = WrappedScript.Invoke(args); // invoke the script
+                WrappedScript.Invoke(args); // invoke the script
                 // handle anchored arguments
                 if (!Status.IsAnchored) 
                     Status.Value = (string) args[6].Value; // retrieve value of 'out' argument
@@ -874,7 +874,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 args[3] = PrimitiveToArgument(AbsoluteValueOfTransactions);
                 // ProcessSuccess is passed in with its current value and is read back afterwards.
                 args[4] = PrimitiveToArgument(ProcessSuccess);
-                var returnValue = WrappedScript.Invoke(args); // invoke the script
+                WrappedScript.Invoke(args); // invoke the script
                 // handle anchored arguments
                 if (!ProcessSuccess.IsAnchored) 
                     ProcessSuccess.Value = (bool) args[4].Value; // retrieve value of 'out' argument

@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				args[0] = PrimitiveToArgument(_ProcessSuccess);
 				// Tables are passed with ZImportFieldListTable.ToArgument rather than
 				// PrimitiveToArgument.
-				args[1] = ZImportFieldListTable.ToArgument(ZImportFieldList);
+				args[1] = Table.ToArgument(ZImportFieldList);
 				args[2] = PrimitiveToArgument(ImportType);
 				
 				WrappedScript.Invoke(args, InvokeOptions.Default);

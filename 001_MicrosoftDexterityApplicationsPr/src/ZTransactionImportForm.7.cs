@@ -106,11 +106,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 }
             }
 
-            /// <summary>
-            /// The method that handles the GetCostCategoryDdlFromStringFunction.InvokeEvent
-            /// </summary>
-            public delegate void InvokeEventHandler(object sender, GetCostCategoryDdlFromStringFunction.InvokeEventArgs e);
-
         }
 
         /// <summary>
@@ -178,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // A handler attached here runs before the Dexterity script, so any change it makes
                 // to the arguments is seen by the script.
-                add    { AddEventHandler(value, AttachType.InvokeBefore); }
+                add    { AddEventHandler(value, AttachType.Before); }
                 // Removal does not take the attach type, so the same delegate instance is detached
                 // whichever event it was added through.
                 remove { RemoveEventHandler(value); }
@@ -191,7 +186,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // A handler attached here runs after the script, so it sees and may overwrite the
                 // final result.
-                add    { AddEventHandler(value, AttachType.InvokeAfter); }
+                add    { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -390,7 +385,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add    { AddEventHandler(value, AttachType.InvokeBefore); }
+                add    { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -399,7 +394,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add    { AddEventHandler(value, AttachType.InvokeAfter); }
+                add    { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -615,7 +610,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add    { AddEventHandler(value, AttachType.InvokeBefore); }
+                add    { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -624,7 +619,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add    { AddEventHandler(value, AttachType.InvokeAfter); }
+                add    { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -822,7 +817,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add    { AddEventHandler(value, AttachType.InvokeBefore); }
+                add    { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -831,7 +826,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add    { AddEventHandler(value, AttachType.InvokeAfter); }
+                add    { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -1013,7 +1008,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add    { AddEventHandler(value, AttachType.InvokeBefore); }
+                add    { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -1022,7 +1017,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add    { AddEventHandler(value, AttachType.InvokeAfter); }
+                add    { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 

@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			/// shared instance. A name that no longer matches the dictionary only shows up when the
 			/// proxy is used.
 			/// </summary>
-			protected override Script WrappedScript { get { return instance.root.Dictionary.Forms["zTransactionImport"].Functions["Validate_ScheduledBilling"]; } }
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["zTransactionImport"].Functions["Validate_ScheduledBilling"]; } }
 
 			[CLSCompliant(false)]
 			public static ValidateScheduledBillingFunction _Instance
@@ -188,7 +188,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 
 			#region [Properties]
 
-			protected override Script WrappedScript { get { return instance.root.Dictionary.Forms["zTransactionImport"].Functions["Process_CreditCard"]; } }
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["zTransactionImport"].Functions["Process_CreditCard"]; } }
 
 			[CLSCompliant(false)]
 			public static ProcessCreditCardFunction _Instance
@@ -379,7 +379,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 
 			#region [Properties]
 
-			protected override Script WrappedScript { get { return instance.root.Dictionary.Forms["zTransactionImport"].Functions["Validate_CreditCard"]; } }
+			protected override Script WrappedScript { get { return root.Dictionary.Forms["zTransactionImport"].Functions["Validate_CreditCard"]; } }
 
 			[CLSCompliant(false)]
 			public static ValidateCreditCardFunction _Instance
@@ -618,9 +618,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			private PcImportFieldMappingTable _PcImportFieldMapping;
 			private PcImportFieldTranslationTable _PcImportFieldTranslation;
 			private SyAccountFormatSetupTable _SyAccountFormatSetup;
-			private SyBatchActivityMstrTable _SyBatchActivityMstr;
-			private SyPostingJournalSettingsTable _SyPostingJournalSettings;
-			private UprSetpInfoTable _UprSetpInfo;
 
 			protected internal FormTables() { }
 

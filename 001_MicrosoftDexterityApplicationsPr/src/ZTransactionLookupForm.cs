@@ -572,7 +572,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				args[0] = PrimitiveToArgument<int>(TransactionNumber);
 				args[1] = PrimitiveToArgument<string>(ProjectId);
 				
-				WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// An anchored field is bound to the live form value, which the procedure has
 				// already updated in place; only a detached field needs the returned value copied
 				// back from the argument array.

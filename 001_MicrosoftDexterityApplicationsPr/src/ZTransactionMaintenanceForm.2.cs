@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // field name. The three strings must match the dictionary exactly, including
                     // the "(L) " prefix, spaces and case, or the lookup fails when the property is
                     // read rather than when the class is built.
-                    return (FieldWithEvents<System.Int32>)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) TransactionNumber"];
+                    return (FieldWithEvents<System.Int32>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) TransactionNumber"];
                 }
             }
             [OriginalNameAttribute("zLookupButton[5]")]
@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // The array element index is part of the field name string ("[5]"), not a C#
                     // index. Each element needs its own property, and the number must match the
                     // dictionary element.
-                    return (PushButton)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zLookupButton[5]"];
+                    return (PushButton)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zLookupButton[5]"];
                 }
             }
             [OriginalNameAttribute("zLookupButton[6]")]
@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zLookupButton[6]"];
+                    return (PushButton)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zLookupButton[6]"];
                 }
             }
             [OriginalNameAttribute("zElipseButton")]
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zElipseButton"];
+                    return (PushButton)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zElipseButton"];
                 }
             }
             [OriginalNameAttribute("(L) NewTransaction")]
@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // The cast fixes the field's value type as Boolean. If the dictionary field's
                     // type is changed, this generic argument must change with it or the cast fails
                     // on read.
-                    return (FieldWithEvents<System.Boolean>)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) NewTransaction"];
+                    return (FieldWithEvents<System.Boolean>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) NewTransaction"];
                 }
             }
             [OriginalNameAttribute("(L) AccountNumber_OLD")]
@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // Each read builds a new wrapper around the composite field, so two reads
                     // never return the same object. Hold one instance if identity matters, such as
                     // when attaching and later detaching handlers.
-                    return new DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) AccountNumber_OLD"]);
+                    return new DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) AccountNumber_OLD"]);
                 }
             }
             [OriginalNameAttribute("(L) SalesAccountNumber_OLD")]
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // As with the account above, each read wraps the composite field in a new
                     // object. Don't compare two reads by reference.
-                    return new DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) SalesAccountNumber_OLD"]);
+                    return new DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) SalesAccountNumber_OLD"]);
                 }
             }
             [OriginalNameAttribute("zRestartForm")]
@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // This is a 32-bit integer field and not a button, so callers change it by
                     // setting a value and not by a click.
-                    return (FieldWithEvents<System.Int32>)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zRestartForm"];
+                    return (FieldWithEvents<System.Int32>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zRestartForm"];
                 }
             }
             [OriginalNameAttribute("zLookupButton[7]")]
@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zLookupButton[7]"];
+                    return (PushButton)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zLookupButton[7]"];
                 }
             }
             [OriginalNameAttribute("zZoomPB[2]")]
@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zZoomPB[2]"];
+                    return (PushButton)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zZoomPB[2]"];
                 }
             }
             [OriginalNameAttribute("zSubCostCategory")]
@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // This field is typed as a 16-bit integer, so values written through it must
                     // fit in Int16.
-                    return (FieldWithEvents<System.Int16>)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zSubCostCategory"];
+                    return (FieldWithEvents<System.Int16>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zSubCostCategory"];
                 }
             }
             [OriginalNameAttribute("zNoteAbsentButtonDoc[1]")]
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // This and the next button share the "Doc[1]" element index. They are two
                     // separate fields and not one toggled control, so handlers must be attached to
                     // each.
-                    return (PushButton)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zNoteAbsentButtonDoc[1]"];
+                    return (PushButton)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zNoteAbsentButtonDoc[1]"];
                 }
             }
             [OriginalNameAttribute("zNotePresentButtonDoc[1]")]
@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zNotePresentButtonDoc[1]"];
+                    return (PushButton)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zNotePresentButtonDoc[1]"];
                 }
             }
             [OriginalNameAttribute("zNoteIndex")]
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // This is read as Decimal, not as an integer type, so code that uses the value
                     // as a key must convert it explicitly.
-                    return (FieldWithEvents<System.Decimal>)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zNoteIndex"];
+                    return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zNoteIndex"];
                 }
             }
             [OriginalNameAttribute("(L) SelectRecordNoteIcon")]
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // This is a 16-bit integer rather than a Boolean, so callers set it to a
                     // numeric value and not true or false.
-                    return (FieldWithEvents<System.Int16>)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) SelectRecordNoteIcon"];
+                    return (FieldWithEvents<System.Int16>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) SelectRecordNoteIcon"];
                 }
             }
             [OriginalNameAttribute("(L) UnitDecimalPlaces")]
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // This is stored as a 16-bit integer. Code that rounds unit quantities to this
                     // many places must convert it first.
-                    return (FieldWithEvents<System.Int16>)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) UnitDecimalPlaces"];
+                    return (FieldWithEvents<System.Int16>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) UnitDecimalPlaces"];
                 }
             }
             [OriginalNameAttribute("zProjectDescription")]
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.String>)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zProjectDescription"];
+                    return (FieldWithEvents<System.String>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zProjectDescription"];
                 }
             }
             [OriginalNameAttribute("zTaskDescription")]
@@ -186,7 +186,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.String>)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zTaskDescription"];
+                    return (FieldWithEvents<System.String>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zTaskDescription"];
                 }
             }
             [OriginalNameAttribute("zAccountDescription")]
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.String>)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zAccountDescription"];
+                    return (FieldWithEvents<System.String>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zAccountDescription"];
                 }
             }
             [OriginalNameAttribute("zSalesAccountDescription")]
@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.String>)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zSalesAccountDescription"];
+                    return (FieldWithEvents<System.String>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zSalesAccountDescription"];
                 }
             }
             [OriginalNameAttribute("(L) TransactionAuditZoom")]
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) TransactionAuditZoom"];
+                    return (PushButton)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) TransactionAuditZoom"];
                 }
             }
             [OriginalNameAttribute("(L) ModuleRegistered_EnterpriseSuite")]
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.Boolean>)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) ModuleRegistered_EnterpriseSuite"];
+                    return (FieldWithEvents<System.Boolean>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) ModuleRegistered_EnterpriseSuite"];
                 }
             }
             [OriginalNameAttribute("zJournalEntry")]
@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.Int32>)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zJournalEntry"];
+                    return (FieldWithEvents<System.Int32>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zJournalEntry"];
                 }
             }
             [OriginalNameAttribute("zSalesPostingDate")]
@@ -236,7 +236,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // This is typed as DateTime. The dictionary's date field holds no time part,
                     // so any time set here is not something callers should depend on.
-                    return (FieldWithEvents<System.DateTime>)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zSalesPostingDate"];
+                    return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zSalesPostingDate"];
                 }
             }
             [OriginalNameAttribute("zSalesJournalEntry")]
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.Int32>)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zSalesJournalEntry"];
+                    return (FieldWithEvents<System.Int32>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zSalesJournalEntry"];
                 }
             }
             [OriginalNameAttribute("zLinkedTransactionNumber")]
@@ -254,7 +254,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Holds another transaction's number as Int32, the same type as the local
                     // transaction number, so the two can be compared directly.
-                    return (FieldWithEvents<System.Int32>)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zLinkedTransactionNumber"];
+                    return (FieldWithEvents<System.Int32>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["zLinkedTransactionNumber"];
                 }
             }
             [OriginalNameAttribute("(L) GotoLinkedTransactionButton")]
@@ -262,7 +262,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) GotoLinkedTransactionButton"];
+                    return (PushButton)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) GotoLinkedTransactionButton"];
                 }
             }
             [OriginalNameAttribute("(L) OpenReasonMessages")]
@@ -270,7 +270,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) OpenReasonMessages"];
+                    return (PushButton)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) OpenReasonMessages"];
                 }
             }
             [OriginalNameAttribute("(L) AttachmentAbsentButton")]
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) AttachmentAbsentButton"];
+                    return (PushButton)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) AttachmentAbsentButton"];
                 }
             }
             [OriginalNameAttribute("(L) SelectAttachmentIcon")]
@@ -286,7 +286,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.Int16>)Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) SelectAttachmentIcon"];
+                    return (FieldWithEvents<System.Int16>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["TransactionMaintenance"].Fields["(L) SelectAttachmentIcon"];
                 }
             }
         }
@@ -298,7 +298,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// getters below repeat that path instead of using the base window, so the form and
             /// window names must be changed in both places together.
             /// </summary>
-            protected internal UserDefinedOptionsWindow() : base(Dictionary.Forms["zTransactionMaintenance"].Windows["UserDefinedOptions"])
+            protected internal UserDefinedOptionsWindow() : base(root.Dictionary.Forms["zTransactionMaintenance"].Windows["UserDefinedOptions"])
             {
             }
             [OriginalNameAttribute("zUserDefinedCurrency")]
@@ -308,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // Both currency amounts are Decimal, which avoids floating-point rounding on
                     // money values.
-                    return (FieldWithEvents<System.Decimal>)Dictionary.Forms["zTransactionMaintenance"].Windows["UserDefinedOptions"].Fields["zUserDefinedCurrency"];
+                    return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["UserDefinedOptions"].Fields["zUserDefinedCurrency"];
                 }
             }
             [OriginalNameAttribute("zUserDefinedCurrency2")]
@@ -316,7 +316,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.Decimal>)Dictionary.Forms["zTransactionMaintenance"].Windows["UserDefinedOptions"].Fields["zUserDefinedCurrency2"];
+                    return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["UserDefinedOptions"].Fields["zUserDefinedCurrency2"];
                 }
             }
             [OriginalNameAttribute("zUserDefinedDate")]
@@ -326,7 +326,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The two date fields and two string fields below follow the same pattern. A
                     // suffix of "2" marks the second slot, and the first slot has no suffix.
-                    return (FieldWithEvents<System.DateTime>)Dictionary.Forms["zTransactionMaintenance"].Windows["UserDefinedOptions"].Fields["zUserDefinedDate"];
+                    return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["UserDefinedOptions"].Fields["zUserDefinedDate"];
                 }
             }
             [OriginalNameAttribute("zUserDefinedDate2")]
@@ -334,7 +334,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.DateTime>)Dictionary.Forms["zTransactionMaintenance"].Windows["UserDefinedOptions"].Fields["zUserDefinedDate2"];
+                    return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["UserDefinedOptions"].Fields["zUserDefinedDate2"];
                 }
             }
             [OriginalNameAttribute("zUserDefinedString")]
@@ -342,7 +342,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.String>)Dictionary.Forms["zTransactionMaintenance"].Windows["UserDefinedOptions"].Fields["zUserDefinedString"];
+                    return (FieldWithEvents<System.String>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["UserDefinedOptions"].Fields["zUserDefinedString"];
                 }
             }
             [OriginalNameAttribute("zUserDefinedString2")]
@@ -350,7 +350,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.String>)Dictionary.Forms["zTransactionMaintenance"].Windows["UserDefinedOptions"].Fields["zUserDefinedString2"];
+                    return (FieldWithEvents<System.String>)root.Dictionary.Forms["zTransactionMaintenance"].Windows["UserDefinedOptions"].Fields["zUserDefinedString2"];
                 }
             }
         }

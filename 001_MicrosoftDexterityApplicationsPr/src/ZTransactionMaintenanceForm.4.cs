@@ -361,14 +361,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             }
 
             [OriginalName("zMCDefStructure")]
-            public Dynamics.McDefStructureCompositeWithEvents ZMcDefStructure
+            public DynamicsDictionary.McDefStructureCompositeWithEvents ZMcDefStructure
             {
                 get
                 {
                     // A new composite wrapper is built on every read, so two reads give two
                     // different wrapper objects. Hold on to one reference when attaching event
                     // handlers to it instead of reading the property twice.
-                    return new Dynamics.McDefStructureCompositeWithEvents((CompositeField)(root.Dictionary.Forms["zTransactionMaintenance"].Windows["Extended"].Fields["zMCDefStructure"]));
+                    return new DynamicsDictionary.McDefStructureCompositeWithEvents((CompositeField)(root.Dictionary.Forms["zTransactionMaintenance"].Windows["Extended"].Fields["zMCDefStructure"]));
                 }
             }
 

@@ -7,10 +7,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
     
     public partial class ZTransactionMaintenanceForm : FormProxy, IDisposable {
 
-        public class TransactionInUseFunction : FunctionBase {
+        public partial class TransactionInUseFunction : FunctionBase {
 
             // Singleton instance
-            private static TransactionInUseFunction instance = null;
 
             // Singleton constructor
             private TransactionInUseFunction() { }
@@ -32,8 +31,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 }
             }
 
-            private Dictionary<string,string> userProperties;
-            
             public Dictionary<string, string> UserProperties {get {
                     // The dictionary is created empty on first read and kept, so callers can add
                     // entries and see them on later reads.
@@ -45,8 +42,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 }
             }
 
-            private string documentation;
-            
             public string Documentation {get {
                     // The first read substitutes an empty string, so callers never receive null.
                     if (documentation == null) {

@@ -1,5 +1,4 @@
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
-    using Dynamics=Microsoft.Dexterity.Applications.DynamicsDictionary.Dynamics;
     using Microsoft.Dexterity.Bridge;
     
     

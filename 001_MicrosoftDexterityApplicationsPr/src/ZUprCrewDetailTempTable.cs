@@ -69,11 +69,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 						// than the global one.
 						if (this.formName == null)
 						{
-							this.wrappedTable = base.root.Dictionary.Tables["zUPR_CrewDetailTemp"];
+							this.wrappedTable = root.Dictionary.Tables["zUPR_CrewDetailTemp"];
 						}
 						else
 						{
-							this.wrappedTable = base.root.Dictionary.Forms[formName].Tables["zUPR_CrewDetailTemp"];
+							this.wrappedTable = root.Dictionary.Forms[formName].Tables["zUPR_CrewDetailTemp"];
 						}
 					}
 				return wrappedTable;

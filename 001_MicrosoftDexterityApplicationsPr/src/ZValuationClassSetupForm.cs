@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
                     // The cast assumes the dictionary field holds a string. A field of another
                     // type makes this throw InvalidCastException.
-                    return ((FieldWithEvents<string>)(this.Fields["zValuationClassID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zValuationClassID"]));
                 }
             }
             
@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zValuationClassDesc"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zValuationClassDesc"]));
                 }
             }
             
@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 get
                 {
                     // The list's value is a short index into the list items.
-                    return ((SingleSelectList<short>)(this.Fields["zValuationMethodDDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zValuationMethodDDL"]));
                 }
             }
             
@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(this.Fields["zPercentCompleteTypeDDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zPercentCompleteTypeDDL"]));
                 }
             }
             
@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.Fields["zValuationAtMaster"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zValuationAtMaster"]));
                 }
             }
             
@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.Fields["zIncludeSubContractCB"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zIncludeSubContractCB"]));
                 }
             }
             
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // Each read wraps the composite field in a new
                     // AccountNumberCompositeWithEvents object. Event handlers should be attached
                     // through one kept reference rather than through repeated property reads.
-                    return new AccountNumberCompositeWithEvents(((CompositeField)(this.Fields["zSalesOffSetAcct"])));
+                    return new AccountNumberCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zSalesOffSetAcct"])));
                 }
             }
             
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return new AccountNumberCompositeWithEvents(((CompositeField)(this.Fields["zDeferredRevenueAcct"])));
+                    return new AccountNumberCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zDeferredRevenueAcct"])));
                 }
             }
             
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return new AccountNumberCompositeWithEvents(((CompositeField)(this.Fields["zWipOffSetAcct"])));
+                    return new AccountNumberCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zWipOffSetAcct"])));
                 }
             }
             
@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return new AccountNumberCompositeWithEvents(((CompositeField)(this.Fields["zBalWipAcct"])));
+                    return new AccountNumberCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zBalWipAcct"])));
                 }
             }
             
@@ -168,7 +168,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return new AccountNumberCompositeWithEvents(((CompositeField)(this.Fields["zAdjBillingExCostsAcct"])));
+                    return new AccountNumberCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zAdjBillingExCostsAcct"])));
                 }
             }
             
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return new AccountNumberCompositeWithEvents(((CompositeField)(this.Fields["zBalBillingExCostsAcct"])));
+                    return new AccountNumberCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zBalBillingExCostsAcct"])));
                 }
             }
             
@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return new AccountNumberCompositeWithEvents(((CompositeField)(this.Fields["zAdjCostsExBillingAcct"])));
+                    return new AccountNumberCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zAdjCostsExBillingAcct"])));
                 }
             }
             
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return new AccountNumberCompositeWithEvents(((CompositeField)(this.Fields["zBalCostsExBillingAcct"])));
+                    return new AccountNumberCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zBalCostsExBillingAcct"])));
                 }
             }
             
@@ -216,7 +216,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return new AccountNumberCompositeWithEvents(((CompositeField)(this.Fields["zProvLossContractAcct"])));
+                    return new AccountNumberCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zProvLossContractAcct"])));
                 }
             }
             
@@ -228,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return new AccountNumberCompositeWithEvents(((CompositeField)(this.Fields["zBalLossContractAcct"])));
+                    return new AccountNumberCompositeWithEvents(((CompositeField)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zBalLossContractAcct"])));
                 }
             }
             
@@ -237,7 +237,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zSaveButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zSaveButton"]));
                 }
             }
             
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zNewButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zNewButton"]));
                 }
             }
             
@@ -255,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zCancelButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zCancelButton"]));
                 }
             }
             
@@ -264,7 +264,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zClearButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zClearButton"]));
                 }
             }
             
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zDeleteButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zDeleteButton"]));
                 }
             }
             
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zFirstOfFileButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zFirstOfFileButton"]));
                 }
             }
             
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zPreviousButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zPreviousButton"]));
                 }
             }
             
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zNextButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zNextButton"]));
                 }
             }
             
@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zLastOfFileButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zLastOfFileButton"]));
                 }
             }
             
@@ -321,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(this.Fields["zSortBy"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zSortBy"]));
                 }
             }
             
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zNoteAbsentButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zNoteAbsentButton"]));
                 }
             }
             
@@ -339,7 +339,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zNotePresentButton"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zNotePresentButton"]));
                 }
             }
             
@@ -348,7 +348,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) zScreenPrompt"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["(L) zScreenPrompt"]));
                 }
             }
             
@@ -357,7 +357,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.Fields["zSelectNoteIcon"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zSelectNoteIcon"]));
                 }
             }
             
@@ -366,7 +366,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.Fields["zFocusOnEmptyKey"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zFocusOnEmptyKey"]));
                 }
             }
             
@@ -375,7 +375,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.Fields["zDisplayExistingRecord"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zDisplayExistingRecord"]));
                 }
             }
             
@@ -384,7 +384,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.Fields["zSaveRecord"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zSaveRecord"]));
                 }
             }
             
@@ -393,7 +393,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.Fields["zHandleChanges"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zHandleChanges"]));
                 }
             }
             
@@ -402,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.Fields["zWindowState"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zWindowState"]));
                 }
             }
             
@@ -411,7 +411,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zLookupButton1[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zLookupButton1[1]"]));
                 }
             }
             
@@ -420,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zRestartForm"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zRestartForm"]));
                 }
             }
             
@@ -429,7 +429,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zAdjBillingExCostsIndex"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zAdjBillingExCostsIndex"]));
                 }
             }
             
@@ -438,7 +438,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zAdjCostsExBillingIndex"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zAdjCostsExBillingIndex"]));
                 }
             }
             
@@ -447,7 +447,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zBalBillingExCostsIndex"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zBalBillingExCostsIndex"]));
                 }
             }
             
@@ -456,7 +456,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zBalCostsExBillingIndex"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zBalCostsExBillingIndex"]));
                 }
             }
             
@@ -465,7 +465,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zBalLossContractIndex"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zBalLossContractIndex"]));
                 }
             }
             
@@ -474,7 +474,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zBalWipIndex"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zBalWipIndex"]));
                 }
             }
             
@@ -483,7 +483,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zProvLossContractIndex"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zProvLossContractIndex"]));
                 }
             }
             
@@ -492,7 +492,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zWipOffSetIndex"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zWipOffSetIndex"]));
                 }
             }
             
@@ -501,7 +501,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zProvLossContractDesc"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zProvLossContractDesc"]));
                 }
             }
             
@@ -510,7 +510,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zBalLossContractDesc"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zBalLossContractDesc"]));
                 }
             }
             
@@ -519,7 +519,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zLookupButton[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zLookupButton[1]"]));
                 }
             }
             
@@ -528,7 +528,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zLookupButton[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zLookupButton[2]"]));
                 }
             }
             
@@ -537,7 +537,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zWipOffSetDesc"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zWipOffSetDesc"]));
                 }
             }
             
@@ -546,7 +546,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zBalWipDesc"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zBalWipDesc"]));
                 }
             }
             
@@ -555,7 +555,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zLookupButton[3]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zLookupButton[3]"]));
                 }
             }
             
@@ -564,7 +564,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zLookupButton[4]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zLookupButton[4]"]));
                 }
             }
             
@@ -573,7 +573,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zAdjCostsExBillingDesc"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zAdjCostsExBillingDesc"]));
                 }
             }
             
@@ -582,7 +582,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zBalBillingExCostsDesc"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zBalBillingExCostsDesc"]));
                 }
             }
             
@@ -591,7 +591,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zLookupButton[5]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zLookupButton[5]"]));
                 }
             }
             
@@ -600,7 +600,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zLookupButton[6]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zLookupButton[6]"]));
                 }
             }
             
@@ -609,7 +609,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zAdjBillingExCostsDesc"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zAdjBillingExCostsDesc"]));
                 }
             }
             
@@ -618,7 +618,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zBalCostsExBillingDesc"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zBalCostsExBillingDesc"]));
                 }
             }
             
@@ -627,7 +627,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zLookupButton[7]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zLookupButton[7]"]));
                 }
             }
             
@@ -636,7 +636,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zLookupButton[8]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zLookupButton[8]"]));
                 }
             }
             
@@ -645,7 +645,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) CalculationTypePrompt"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["(L) CalculationTypePrompt"]));
                 }
             }
             
@@ -654,7 +654,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zLookupButton[9]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zLookupButton[9]"]));
                 }
             }
             
@@ -663,7 +663,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.Fields["zLookupButton[10]"]));
+                    return ((PushButton)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zLookupButton[10]"]));
                 }
             }
             
@@ -672,7 +672,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zDeferredRevenueIndex"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zDeferredRevenueIndex"]));
                 }
             }
             
@@ -681,7 +681,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<int>)(this.Fields["zSalesOffSetIndex"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zSalesOffSetIndex"]));
                 }
             }
             
@@ -690,7 +690,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zSalesOffSetDesc"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zSalesOffSetDesc"]));
                 }
             }
             
@@ -699,7 +699,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["zDeferredRevenueDesc"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["zDeferredRevenueDesc"]));
                 }
             }
             
@@ -708,7 +708,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.Fields["(L) IncludeSubContractPrompt"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["zValuationClassSetup"].Windows["zValuationClassSetup"].Fields["(L) IncludeSubContractPrompt"]));
                 }
             }
         }

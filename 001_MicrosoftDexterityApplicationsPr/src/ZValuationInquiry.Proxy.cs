@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 					// The double cast goes through the non-generic FieldWithEvents first. The
 					// generic type argument has to match the field's storage type here, Int16, or
 					// the cast throws at run time.
-					return (FieldWithEvents<System.Int16>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) zLaborBurdenPct"];
+					return (FieldWithEvents<System.Int16>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) zLaborBurdenPct"];
 				}
 			}
 			
@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.Int16>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) zMaterialBudgetBurdenPct"];
+					return (FieldWithEvents<System.Int16>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) zMaterialBudgetBurdenPct"];
 				}
 			}
 			
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.Int16>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) zMaterialBurdenPct"];
+					return (FieldWithEvents<System.Int16>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) zMaterialBurdenPct"];
 				}
 			}
 			
@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.Int16>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) zPurchaseBudgetBurdenPct"];
+					return (FieldWithEvents<System.Int16>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) zPurchaseBudgetBurdenPct"];
 				}
 			}
 			
@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.Int16>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) zPurchaseBurdenPct"];
+					return (FieldWithEvents<System.Int16>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) zPurchaseBurdenPct"];
 				}
 			}
 			
@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.Int16>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) zSubcontractBudgetBurdenPct"];
+					return (FieldWithEvents<System.Int16>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) zSubcontractBudgetBurdenPct"];
 				}
 			}
 			
@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.Int16>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) zSubcontractBurdenPct"];
+					return (FieldWithEvents<System.Int16>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) zSubcontractBurdenPct"];
 				}
 			}
 			
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.Int16>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) zPercentComplete"];
+					return (FieldWithEvents<System.Int16>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) zPercentComplete"];
 				}
 			}
 			
@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) ActualSalesPrompt"];
+					return (FieldWithEvents<System.String>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) ActualSalesPrompt"];
 				}
 			}
 			
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) BudgetSalesPrompt"];
+					return (FieldWithEvents<System.String>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) BudgetSalesPrompt"];
 				}
 			}
 			
@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) BFirstHeader"];
+					return (FieldWithEvents<System.String>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) BFirstHeader"];
 				}
 			}
 			
@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) BSecondHeader"];
+					return (FieldWithEvents<System.String>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) BSecondHeader"];
 				}
 			}
 			
@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (PushButton)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["Expansion Button 1"];
+					return (PushButton)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["Expansion Button 1"];
 				}
 			}
 			
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (PushButton)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["Expansion Button"];
+					return (PushButton)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["Expansion Button"];
 				}
 			}
 			
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (PushButton)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["Expansion Buttons[1]"];
+					return (PushButton)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["Expansion Buttons[1]"];
 				}
 			}
 			
@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (PushButton)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["Expansion Buttons[2]"];
+					return (PushButton)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["Expansion Buttons[2]"];
 				}
 			}
 			
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) UpdateWindowPrompts"];
+					return (FieldWithEvents<System.String>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["(L) UpdateWindowPrompts"];
 				}
 			}
 			
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.Boolean>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["zValuationAtMaster"];
+					return (FieldWithEvents<System.Boolean>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["zValuationAtMaster"];
 				}
 			}
 			
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (PushButton)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["Expansion Button 2"];
+					return (PushButton)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["Expansion Button 2"];
 				}
 			}
 			
@@ -215,7 +215,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (PushButton)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["Expansion Button 3"];
+					return (PushButton)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["Expansion Button 3"];
 				}
 			}
 			
@@ -228,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.Int32>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["zJournalEntry"];
+					return (FieldWithEvents<System.Int32>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["zJournalEntry"];
 				}
 			}
 			
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.DateTime>)(FieldWithEvents)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["zPostingDate"];
+					return (FieldWithEvents<System.DateTime>)(FieldBase)root.Dictionary.Forms["zValuationInquiry"].Windows["ValuationDetail"].Fields["zPostingDate"];
 				}
 			}
 		}

@@ -1,8 +1,6 @@
 using System;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.SalesDictionary;
-using Microsoft.Dexterity.Applications.FinancialDictionary;
 using Microsoft.Dexterity.Applications.ProjectCostDictionary;
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 	

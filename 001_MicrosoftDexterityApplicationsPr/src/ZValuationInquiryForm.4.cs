@@ -6,8 +6,6 @@ using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using System.Windows.Forms;
 using Microsoft.Dexterity.Shell;
 using SystemDotData = System.Data;
-using MicrosoftDynamicsGPCustomization = Microsoft.Dynamics.GP.Customization.Processes;
-using MicrosoftDotSqlTypes = Microsoft.SqlServer.Types;
 
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 {

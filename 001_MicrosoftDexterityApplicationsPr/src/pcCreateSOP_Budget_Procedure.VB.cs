@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The procedure is looked up by name on every access; the name must match the
                 // dictionary exactly.
-                return this.root.Dictionary.Procedures["pcCreateSOP_Budget"];
+                return root.Dictionary.Procedures["pcCreateSOP_Budget"];
             }
         }
         
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             arguments_sopcreatebudget[3] = this.PrimitiveToArgument<System.Decimal>(NoteIndex);
             arguments_sopcreatebudget[4] = this.PrimitiveToArgument<System.String>(BudgetId);
             arguments_sopcreatebudget[5] = this.PrimitiveToArgument<System.String>(ErrorString);
-            this.WrappedScript.Invoke(arguments_sopcreatebudget, InvokeOptions.NoResult);
+            this.WrappedScript.Invoke(arguments_sopcreatebudget, InvokeOptions.None);
             // Results are copied back only into unanchored fields; an anchored field is bound to a
             // window field and already holds the new value.
             if ((ErrorString.IsAnchored == false))

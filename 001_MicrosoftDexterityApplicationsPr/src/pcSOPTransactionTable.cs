@@ -88,13 +88,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                         // The string must match the table's name in the dictionary exactly. If the
                         // lookup fails, the failure happens here on first access, not at
                         // construction.
-                        wrappedTable = this.root.Dictionary.Tables[("pcSOPTransaction")];
+                        wrappedTable = root.Dictionary.Tables[("pcSOPTransaction")];
                     }
                     else {
                         // Goes through the named form, so the rows seen are the ones that form has
                         // open rather than a separate buffer. The form name must exist in the
                         // dictionary when the first field is read, not when the constructor runs.
-                        wrappedTable = this.root.Dictionary.Forms[(formName)].Tables[("pcSOPTransaction")];
+                        wrappedTable = root.Dictionary.Forms[(formName)].Tables[("pcSOPTransaction")];
                     }
                 }
                 // After the first successful read this is never null again for the life of the

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using Dex = Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.ProjectCostDictionary;
-using Microsoft.Dexterity.Applications.Dynamics.Messages;
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 {
     /// <summary>
@@ -35,13 +34,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             // Calling with false returns at once. Nothing is removed and the disposed flag is left
             // unchanged, so only the Dispose(true) path ever releases the form.
             if (managedResources == false) { return; }
-            // Removes this form from Dex.Dictionary.Forms before the flag is set and the singleton
+            // Removes this form from root.Dictionary.Forms before the flag is set and the singleton
             // is cleared. If Remove throws, Disposed_ stays false and instance stays set, so a
             // later Dispose call tries the removal again. After a successful run, the next
             // Instance access builds a fresh proxy with new caches. Any references still held to
             // the old proxy, or to its cached window and table objects, are not cleared.
             if (Disposed_ == false)
-            { Dex.Dictionary.Forms.Remove(Dex.Dictionary.Forms["zAlertLog"]);Disposed_ = true;instance = null; }
+            { root.Dictionary.Forms.Remove(root.Dictionary.Forms["zAlertLog"]);Disposed_ = true;instance = null; }
         }
         /// <summary>
         /// Created along with the form proxy and shared through Procedures. The class exposes no
@@ -73,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         public FormCommands Commands { get { return commands; } }
         /// <summary>Information about the zAlertLog form.</summary>
         protected ZAlertLogForm()
-            : base(Dex.Dictionary.Forms["zAlertLog"])
+            : base(root.Dictionary.Forms["zAlertLog"])
         { }
         /// <summary>Creates a proxy instance for the zAlertLog form.</summary>
         internal static ZAlertLogForm Instance
@@ -109,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// registered in the dictionary at that point.
             /// </summary>
             protected internal AlertLogWindow()
-                : base(Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"])
+                : base(root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"])
             { }
             /// <summary>
             /// Created on first read and reused while this window proxy lives. The wrapper holds no
@@ -121,76 +120,76 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             public AlertLogScrollScrollingWindow AlertLogScroll { get { if (_AlertLogScroll == null) _AlertLogScroll = new AlertLogScrollScrollingWindow(); return _AlertLogScroll; } }
             /// <summary>Returns the zSortBy field.</summary>
             [Dex.OriginalNameAttribute("zSortBy")]
-            public Dex.SingleSelectList<short> ZSortBy { get { return (Dex.SingleSelectList<short>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zSortBy"]; } }
+            public Dex.SingleSelectList<short> ZSortBy { get { return (Dex.SingleSelectList<short>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zSortBy"]; } }
             /// <summary>Returns the zNoteAbsentButton field.</summary>
             [Dex.OriginalNameAttribute("zNoteAbsentButton")]
-            public Dex.PushButton ZNoteAbsentButton { get { return (Dex.PushButton)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zNoteAbsentButton"]; } }
+            public Dex.PushButton ZNoteAbsentButton { get { return (Dex.PushButton)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zNoteAbsentButton"]; } }
             /// <summary>Returns the zNotePresentButton field.</summary>
             [Dex.OriginalNameAttribute("zNotePresentButton")]
-            public Dex.PushButton ZNotePresentButton { get { return (Dex.PushButton)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zNotePresentButton"]; } }
+            public Dex.PushButton ZNotePresentButton { get { return (Dex.PushButton)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zNotePresentButton"]; } }
             /// <summary>Returns the zSelectNoteIcon field.</summary>
             [Dex.OriginalNameAttribute("zSelectNoteIcon")]
-            public Dex.FieldWithEvents<short> ZSelectNoteIcon { get { return (Dex.FieldWithEvents<short>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zSelectNoteIcon"]; } }
+            public Dex.FieldWithEvents<short> ZSelectNoteIcon { get { return (Dex.FieldWithEvents<short>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zSelectNoteIcon"]; } }
             /// <summary>Returns the (L) CloseButton field.</summary>
             [Dex.OriginalNameAttribute("(L) CloseButton")]
-            public Dex.PushButton LocalCloseButton { get { return (Dex.PushButton)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) CloseButton"]; } }
+            public Dex.PushButton LocalCloseButton { get { return (Dex.PushButton)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) CloseButton"]; } }
             /// <summary>Returns the (L) RefreshButton field.</summary>
             [Dex.OriginalNameAttribute("(L) RefreshButton")]
-            public Dex.PushButton LocalRefreshButton { get { return (Dex.PushButton)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) RefreshButton"]; } }
+            public Dex.PushButton LocalRefreshButton { get { return (Dex.PushButton)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) RefreshButton"]; } }
             /// <summary>Returns the (L) DeleteAllButton field.</summary>
             [Dex.OriginalNameAttribute("(L) DeleteAllButton")]
-            public Dex.PushButton LocalDeleteAllButton { get { return (Dex.PushButton)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) DeleteAllButton"]; } }
+            public Dex.PushButton LocalDeleteAllButton { get { return (Dex.PushButton)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) DeleteAllButton"]; } }
             /// <summary>Returns the zPrintButtonToolBar field.</summary>
             [Dex.OriginalNameAttribute("zPrintButtonToolBar")]
-            public Dex.PushButton ZPrintButtonToolBar { get { return (Dex.PushButton)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zPrintButtonToolBar"]; } }
+            public Dex.PushButton ZPrintButtonToolBar { get { return (Dex.PushButton)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zPrintButtonToolBar"]; } }
             /// <summary>Returns the zWinPre composite field.</summary>
             [Dex.OriginalNameAttribute("zWinPre")]
-            public ZWinPreCompositeWithEvents ZWinPre { get { return new ZWinPreCompositeWithEvents((Dex.CompositeField)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zWinPre"]); } }
+            public ZWinPreCompositeWithEvents ZWinPre { get { return new ZWinPreCompositeWithEvents((Dex.CompositeField)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zWinPre"]); } }
             /// <summary>Returns the zRestartForm field.</summary>
             [Dex.OriginalNameAttribute("zRestartForm")]
-            public Dex.FieldWithEvents<int> ZRestartForm { get { return (Dex.FieldWithEvents<int>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zRestartForm"]; } }
+            public Dex.FieldWithEvents<int> ZRestartForm { get { return (Dex.FieldWithEvents<int>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zRestartForm"]; } }
             /// <summary>Returns the (L) FieldForSortBy1a field.</summary>
             [Dex.OriginalNameAttribute("(L) FieldForSortBy1a")]
-            public Dex.FieldWithEvents<DateTime> LocalFieldForSortBy1a { get { return (Dex.FieldWithEvents<DateTime>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) FieldForSortBy1a"]; } }
+            public Dex.FieldWithEvents<DateTime> LocalFieldForSortBy1a { get { return (Dex.FieldWithEvents<DateTime>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) FieldForSortBy1a"]; } }
             /// <summary>Returns the (L) FieldForSortBy2 field.</summary>
             [Dex.OriginalNameAttribute("(L) FieldForSortBy2")]
-            public Dex.FieldWithEvents<string> LocalFieldForSortBy2 { get { return (Dex.FieldWithEvents<string>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) FieldForSortBy2"]; } }
+            public Dex.FieldWithEvents<string> LocalFieldForSortBy2 { get { return (Dex.FieldWithEvents<string>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) FieldForSortBy2"]; } }
             /// <summary>Returns the (L) FieldForSortBy3 field.</summary>
             [Dex.OriginalNameAttribute("(L) FieldForSortBy3")]
-            public Dex.FieldWithEvents<string> LocalFieldForSortBy3 { get { return (Dex.FieldWithEvents<string>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) FieldForSortBy3"]; } }
+            public Dex.FieldWithEvents<string> LocalFieldForSortBy3 { get { return (Dex.FieldWithEvents<string>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) FieldForSortBy3"]; } }
             /// <summary>Returns the (L) FieldForSortBy4 field.</summary>
             [Dex.OriginalNameAttribute("(L) FieldForSortBy4")]
-            public Dex.FieldWithEvents<string> LocalFieldForSortBy4 { get { return (Dex.FieldWithEvents<string>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) FieldForSortBy4"]; } }
+            public Dex.FieldWithEvents<string> LocalFieldForSortBy4 { get { return (Dex.FieldWithEvents<string>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) FieldForSortBy4"]; } }
             /// <summary>Returns the (L) LastSortBy field.</summary>
             [Dex.OriginalNameAttribute("(L) LastSortBy")]
-            public Dex.FieldWithEvents<short> LocalLastSortBy { get { return (Dex.FieldWithEvents<short>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) LastSortBy"]; } }
+            public Dex.FieldWithEvents<short> LocalLastSortBy { get { return (Dex.FieldWithEvents<short>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) LastSortBy"]; } }
             /// <summary>Returns the (L) Sort_Ascending field.</summary>
             [Dex.OriginalNameAttribute("(L) Sort_Ascending")]
-            public Dex.FieldWithEvents<bool> LocalSortAscending { get { return (Dex.FieldWithEvents<bool>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) Sort_Ascending"]; } }
+            public Dex.FieldWithEvents<bool> LocalSortAscending { get { return (Dex.FieldWithEvents<bool>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) Sort_Ascending"]; } }
             /// <summary>Returns the zSortByField1 field.</summary>
             [Dex.OriginalNameAttribute("zSortByField1")]
-            public Dex.PushButton ZSortByField1 { get { return (Dex.PushButton)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zSortByField1"]; } }
+            public Dex.PushButton ZSortByField1 { get { return (Dex.PushButton)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zSortByField1"]; } }
             /// <summary>Returns the (L) FieldForSortBy1b field.</summary>
             [Dex.OriginalNameAttribute("(L) FieldForSortBy1b")]
-            public Dex.FieldWithEvents<DateTime> LocalFieldForSortBy1b { get { return (Dex.FieldWithEvents<DateTime>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) FieldForSortBy1b"]; } }
+            public Dex.FieldWithEvents<DateTime> LocalFieldForSortBy1b { get { return (Dex.FieldWithEvents<DateTime>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) FieldForSortBy1b"]; } }
             /// <summary>Returns the zSortByField2 field.</summary>
             [Dex.OriginalNameAttribute("zSortByField2")]
-            public Dex.PushButton ZSortByField2 { get { return (Dex.PushButton)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zSortByField2"]; } }
+            public Dex.PushButton ZSortByField2 { get { return (Dex.PushButton)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zSortByField2"]; } }
             /// <summary>Returns the zSortByField3 field.</summary>
             [Dex.OriginalNameAttribute("zSortByField3")]
-            public Dex.PushButton ZSortByField3 { get { return (Dex.PushButton)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zSortByField3"]; } }
+            public Dex.PushButton ZSortByField3 { get { return (Dex.PushButton)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zSortByField3"]; } }
             /// <summary>Returns the zSortByField4 field.</summary>
             [Dex.OriginalNameAttribute("zSortByField4")]
-            public Dex.PushButton ZSortByField4 { get { return (Dex.PushButton)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zSortByField4"]; } }
+            public Dex.PushButton ZSortByField4 { get { return (Dex.PushButton)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zSortByField4"]; } }
             /// <summary>Returns the zDeleteRowButton field.</summary>
             [Dex.OriginalNameAttribute("zDeleteRowButton")]
-            public Dex.PushButton ZDeleteRowButton { get { return (Dex.PushButton)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zDeleteRowButton"]; } }
+            public Dex.PushButton ZDeleteRowButton { get { return (Dex.PushButton)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["zDeleteRowButton"]; } }
             /// <summary>Returns the (L) InScrollWindow field.</summary>
             [Dex.OriginalNameAttribute("(L) InScrollWindow")]
-            public Dex.FieldWithEvents<bool> LocalInScrollWindow { get { return (Dex.FieldWithEvents<bool>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) InScrollWindow"]; } }
+            public Dex.FieldWithEvents<bool> LocalInScrollWindow { get { return (Dex.FieldWithEvents<bool>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) InScrollWindow"]; } }
             /// <summary>Returns the (L) FieldForSortBy1c field.</summary>
             [Dex.OriginalNameAttribute("(L) FieldForSortBy1c")]
-            public Dex.FieldWithEvents<int> LocalFieldForSortBy1c { get { return (Dex.FieldWithEvents<int>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) FieldForSortBy1c"]; } }
+            public Dex.FieldWithEvents<int> LocalFieldForSortBy1c { get { return (Dex.FieldWithEvents<int>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].Fields["(L) FieldForSortBy1c"]; } }
         }
         /// <summary>Information about the AlertLog_Scroll list.</summary>
         [Dex.OriginalNameAttribute("AlertLog_Scroll")]
@@ -208,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// dictionary object, not on this wrapper, so it stays attached even if the wrapper is
             /// discarded. To remove a handler, pass the same delegate instance to remove.
             /// </summary>
-            private Dex.ScrollingWindow scroll { get { return Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].ScrollingWindows["AlertLog_Scroll"]; } }
+            private Dex.ScrollingWindow scroll { get { return root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].ScrollingWindows["AlertLog_Scroll"]; } }
             /// <summary>   Fires before the original LineChange logic and can be used to validate the cursor's exit position.    By setting 'e.Cancel' to 'True', the cursor's exit movement can be cancelled. </summary>
             public event System.ComponentModel.CancelEventHandler LineChangeBeforeOriginal { add { scroll.LineChangeBeforeOriginal += value; } remove { scroll.LineChangeBeforeOriginal -= value; } }
             /// <summary>   Fires after the original LineChange logic and can be used to validate the cursor's exit position.    By setting 'e.Cancel' to 'True', the cursor's exit movement will return to its previous position. </summary>
@@ -237,28 +236,28 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             public bool IsChanged { get { return scroll.IsChanged; } set { scroll.IsChanged = value; } }
             /// <summary>Returns the zErrorDescription field.</summary>
             [Dex.OriginalNameAttribute("zErrorDescription")]
-            public Dex.FieldWithEvents<string> ZErrorDescription { get { return (Dex.FieldWithEvents<string>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].ScrollingWindows["AlertLog_Scroll"].Fields["zErrorDescription"]; } }
+            public Dex.FieldWithEvents<string> ZErrorDescription { get { return (Dex.FieldWithEvents<string>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].ScrollingWindows["AlertLog_Scroll"].Fields["zErrorDescription"]; } }
             /// <summary>Returns the zUserID field.</summary>
             [Dex.OriginalNameAttribute("zUserID")]
-            public Dex.FieldWithEvents<string> ZUserId { get { return (Dex.FieldWithEvents<string>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].ScrollingWindows["AlertLog_Scroll"].Fields["zUserID"]; } }
+            public Dex.FieldWithEvents<string> ZUserId { get { return (Dex.FieldWithEvents<string>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].ScrollingWindows["AlertLog_Scroll"].Fields["zUserID"]; } }
             /// <summary>Returns the zToEmailAddress field.</summary>
             [Dex.OriginalNameAttribute("zToEmailAddress")]
-            public Dex.FieldWithEvents<string> ZToEmailAddress { get { return (Dex.FieldWithEvents<string>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].ScrollingWindows["AlertLog_Scroll"].Fields["zToEmailAddress"]; } }
+            public Dex.FieldWithEvents<string> ZToEmailAddress { get { return (Dex.FieldWithEvents<string>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].ScrollingWindows["AlertLog_Scroll"].Fields["zToEmailAddress"]; } }
             /// <summary>Returns the zFromEmailAddress field.</summary>
             [Dex.OriginalNameAttribute("zFromEmailAddress")]
-            public Dex.FieldWithEvents<string> ZFromEmailAddress { get { return (Dex.FieldWithEvents<string>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].ScrollingWindows["AlertLog_Scroll"].Fields["zFromEmailAddress"]; } }
+            public Dex.FieldWithEvents<string> ZFromEmailAddress { get { return (Dex.FieldWithEvents<string>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].ScrollingWindows["AlertLog_Scroll"].Fields["zFromEmailAddress"]; } }
             /// <summary>Returns the zSUserID field.</summary>
             [Dex.OriginalNameAttribute("zSUserID")]
-            public Dex.FieldWithEvents<string> ZSUserId { get { return (Dex.FieldWithEvents<string>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].ScrollingWindows["AlertLog_Scroll"].Fields["zSUserID"]; } }
+            public Dex.FieldWithEvents<string> ZSUserId { get { return (Dex.FieldWithEvents<string>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].ScrollingWindows["AlertLog_Scroll"].Fields["zSUserID"]; } }
             /// <summary>Returns the zDate field.</summary>
             [Dex.OriginalNameAttribute("zDate")]
-            public Dex.FieldWithEvents<DateTime> ZDate { get { return (Dex.FieldWithEvents<DateTime>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].ScrollingWindows["AlertLog_Scroll"].Fields["zDate"]; } }
+            public Dex.FieldWithEvents<DateTime> ZDate { get { return (Dex.FieldWithEvents<DateTime>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].ScrollingWindows["AlertLog_Scroll"].Fields["zDate"]; } }
             /// <summary>Returns the zTime field.</summary>
             [Dex.OriginalNameAttribute("zTime")]
-            public Dex.FieldWithEvents<DateTime> ZTime { get { return (Dex.FieldWithEvents<DateTime>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].ScrollingWindows["AlertLog_Scroll"].Fields["zTime"]; } }
+            public Dex.FieldWithEvents<DateTime> ZTime { get { return (Dex.FieldWithEvents<DateTime>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].ScrollingWindows["AlertLog_Scroll"].Fields["zTime"]; } }
             /// <summary>Returns the zSequence field.</summary>
             [Dex.OriginalNameAttribute("zSequence")]
-            public Dex.FieldWithEvents<int> ZSequence { get { return (Dex.FieldWithEvents<int>)Dex.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].ScrollingWindows["AlertLog_Scroll"].Fields["zSequence"]; } }
+            public Dex.FieldWithEvents<int> ZSequence { get { return (Dex.FieldWithEvents<int>)root.Dictionary.Forms["zAlertLog"].Windows["AlertLog"].ScrollingWindows["AlertLog_Scroll"].Fields["zSequence"]; } }
         }
         /// <summary>
         /// This class has no members. Its constructor can only be called from this assembly or a

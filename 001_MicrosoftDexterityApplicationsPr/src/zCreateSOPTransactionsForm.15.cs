@@ -63,7 +63,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 					}
 				}
 			}
-			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 		}
 		/// <summary>
 		/// Wraps the form script that works out the next line number for a sales document, and lets

@@ -342,7 +342,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 args[0] = PrimitiveToArgument(callReturn);
                 // The table is passed as a table reference in slot 1. The event args rebuild it
                 // from the first handler argument.
-                args[1] = PcTransactionProcess.ToArgument();
+                args[1] = Table.ToArgument(PcTransactionProcess);
                 args[2] = PrimitiveToArgument(SalesDocumentNumber);
                 args[3] = PrimitiveToArgument(SalesDocumentType);
                 args[4] = PrimitiveToArgument(ErrorsExist);
@@ -549,7 +549,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 // the call.
                 Field<int> callReturn = 0;
                 args[0] = PrimitiveToArgument(callReturn);
-                args[1] = PcCreateSopTrx.ToArgument();
+                args[1] = Table.ToArgument(PcCreateSopTrx);
                 WrappedScript.Invoke(args);
                 if (!callReturn.IsAnchored)
                 {
@@ -664,7 +664,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 Argument[] args = new Argument[3];
                 Field<bool> callReturn = false;
                 args[0] = PrimitiveToArgument(callReturn);
-                args[1] = PcCreateSopTrx.ToArgument();
+                args[1] = Table.ToArgument(PcCreateSopTrx);
                 args[2] = PrimitiveToArgument(ParentNodeId);
                 WrappedScript.Invoke(args);
                 if (!callReturn.IsAnchored)
@@ -783,7 +783,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 Argument[] args = new Argument[2];
                 Field<string> callReturn = (string) null;
                 args[0] = PrimitiveToArgument(callReturn);
-                args[1] = PcCreateSopTrx.ToArgument();
+                args[1] = Table.ToArgument(PcCreateSopTrx);
                 WrappedScript.Invoke(args);
                 if (!callReturn.IsAnchored)
                 {

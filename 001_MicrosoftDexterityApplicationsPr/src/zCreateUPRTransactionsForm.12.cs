@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// The return value is seeded as false before the call. If the script never assigns
 				// it, the caller receives false rather than an unset value.
 				args[0] = PrimitiveToArgument(result);
-				args[1] = PcTransactionProcess.ToArgument();
+				args[1] = Table.ToArgument(PcTransactionProcess);
 				args[2] = PrimitiveToArgument(ProcessBatchId);
 				args[3] = PrimitiveToArgument(RecordsProcessed);
 				args[4] = PrimitiveToArgument(SubProcessSuccess);
@@ -496,7 +496,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				Argument[] args = new Argument[3];
 				Field<bool> result = false;
 				args[0] = PrimitiveToArgument(result);
-				args[1] = BatchHeaders.ToArgument();
+				args[1] = Table.ToArgument(BatchHeaders);
 				args[2] = PrimitiveToArgument(ProcessSuccess);
 
 				WrappedScript.Invoke(args);
@@ -722,7 +722,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				Argument[] args = new Argument[5];
 				Field<bool> result = false;
 				args[0] = PrimitiveToArgument(result);
-				args[1] = BatchHeaders.ToArgument();
+				args[1] = Table.ToArgument(BatchHeaders);
 				args[2] = PrimitiveToArgument(NumberOfTransactions);
 				args[3] = PrimitiveToArgument(AbsoluteValueOfTransactions);
 				args[4] = PrimitiveToArgument(ProcessSuccess);
@@ -891,8 +891,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				Field<bool> result = false;
 				args[0] = PrimitiveToArgument(result);
 				args[1] = PrimitiveToArgument(NextComputerTrxNumber);
-				args[2] = UprSetpInfo.ToArgument();
-				args[3] = UprKeysMstr.ToArgument();
+				args[2] = Table.ToArgument(UprSetpInfo);
+				args[3] = Table.ToArgument(UprKeysMstr);
 				args[4] = PrimitiveToArgument(ProcessSuccess);
 
 				WrappedScript.Invoke(args);

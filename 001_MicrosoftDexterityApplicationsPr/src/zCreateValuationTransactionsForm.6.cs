@@ -466,8 +466,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 callArguments[0] = PrimitiveToArgument(Function);
                 // Tables are passed as table references, not copied values, so changes the script
                 // makes to them are visible through the caller's table objects.
-                callArguments[1] = BatchHeadersTable.ToArgument(BatchHeaders);
-                callArguments[2] = SyBatchActivityMstrTable.ToArgument(SyBatchActivityMstr);
+                callArguments[1] = Table.ToArgument(BatchHeaders);
+                callArguments[2] = Table.ToArgument(SyBatchActivityMstr);
                 callArguments[3] = PrimitiveToArgument(ProcessSuccess);
                 WrappedScript.Invoke(callArguments);
                 if ((!ProcessSuccess.IsAnchored)) {
@@ -610,11 +610,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // slots. Parameter n, counted from 1, is stored at index n, so ProcessSuccess, the
                 // fifteenth, is at index 15.
                 callArguments[0] = PrimitiveToArgument(Function);
-                callArguments[1] = PcValuationTempTable.ToArgument(PcValuationTemp);
-                callArguments[2] = BatchHeadersTable.ToArgument(BatchHeaders);
+                callArguments[1] = Table.ToArgument(PcValuationTemp);
+                callArguments[2] = Table.ToArgument(BatchHeaders);
                 // GlTrxHdrWork is passed as a reference, so header records the script creates
                 // through it are visible to the caller afterwards.
-                callArguments[3] = GlTrxHdrWorkTable.ToArgument(GlTrxHdrWork);
+                callArguments[3] = Table.ToArgument(GlTrxHdrWork);
                 // Whatever journal entry number the caller passes in is given to the script, and
                 // the script's value is read back after the call.
                 callArguments[4] = PrimitiveToArgument(NextJournalEntryNumber);

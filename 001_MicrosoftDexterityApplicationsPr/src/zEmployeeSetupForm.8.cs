@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                     // access, with nothing cached. A renamed form or function therefore fails at
                     // run time rather than at compile time, and both strings must match the
                     // dictionary exactly.
-                    return this.root.Dictionary.Forms["zEmployeeSetup"].Functions["NameOnCardLast4IsDuplicate"];
+                    return root.Dictionary.Forms["zEmployeeSetup"].Functions["NameOnCardLast4IsDuplicate"];
                 }
             }
             

@@ -1,7 +1,6 @@
 using System;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Dic = Microsoft.Dexterity.Applications.ProjectCostDictionary;

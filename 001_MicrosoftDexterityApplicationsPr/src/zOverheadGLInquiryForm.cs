@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.Window.Fields["zBurdenOffsetAmt"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLInquiry"].Fields["zBurdenOffsetAmt"]));
                 }
             }
             
@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.Window.Fields["zBurdenAmt"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLInquiry"].Fields["zBurdenAmt"]));
                 }
             }
             
@@ -251,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.Window.Fields["zJournalEntry"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLInquiry"].Fields["zJournalEntry"]));
                 }
             }
             
@@ -263,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.Window.Fields["zDistHistoryYear"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLInquiry"].Fields["zDistHistoryYear"]));
                 }
             }
             
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["zCloseButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLInquiry"].Fields["zCloseButton"]));
                 }
             }
             
@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.Window.Fields["zSortBy"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLInquiry"].Fields["zSortBy"]));
                 }
             }
             
@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Window.Fields["zPoolID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLInquiry"].Fields["zPoolID"]));
                 }
             }
             
@@ -311,7 +311,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Window.Fields["zPoolDescription"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLInquiry"].Fields["zPoolDescription"]));
                 }
             }
             
@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(this.Window.Fields["zPostingDate"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLInquiry"].Fields["zPostingDate"]));
                 }
             }
             
@@ -335,7 +335,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["zLookupButton[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLInquiry"].Fields["zLookupButton[1]"]));
                 }
             }
             
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["zNextButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLInquiry"].Fields["zNextButton"]));
                 }
             }
             
@@ -359,7 +359,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["zPreviousButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLInquiry"].Fields["zPreviousButton"]));
                 }
             }
             
@@ -371,7 +371,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["zLastOfFileButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLInquiry"].Fields["zLastOfFileButton"]));
                 }
             }
             
@@ -383,7 +383,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["zFirstOfFileButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLInquiry"].Fields["zFirstOfFileButton"]));
                 }
             }
             
@@ -395,7 +395,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["zExpansionButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLInquiry"].Fields["zExpansionButton"]));
                 }
             }
             
@@ -407,7 +407,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Window.Fields["zRateDescription"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLInquiry"].Fields["zRateDescription"]));
                 }
             }
             
@@ -419,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Window.Fields["zRateID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLInquiry"].Fields["zRateID"]));
                 }
             }
         }
@@ -774,7 +774,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.Window.Fields["zBurdenAmt"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLDetail"].Fields["zBurdenAmt"]));
                 }
             }
             
@@ -786,7 +786,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.Window.Fields["zSortBy"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLDetail"].Fields["zSortBy"]));
                 }
             }
             
@@ -798,7 +798,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Window.Fields["zProjectID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLDetail"].Fields["zProjectID"]));
                 }
             }
             
@@ -810,7 +810,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Window.Fields["zProjectDescription"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLDetail"].Fields["zProjectDescription"]));
                 }
             }
             
@@ -822,7 +822,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.Window.Fields["zJournalEntry"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLDetail"].Fields["zJournalEntry"]));
                 }
             }
             
@@ -834,7 +834,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["zCloseButton"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLDetail"].Fields["zCloseButton"]));
                 }
             }
             
@@ -846,7 +846,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Window.Fields["zRateDescription"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLDetail"].Fields["zRateDescription"]));
                 }
             }
             
@@ -858,7 +858,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.Window.Fields["zRateID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zOverheadGLInquiry"].Windows["OverheadGLDetail"].Fields["zRateID"]));
                 }
             }
         }

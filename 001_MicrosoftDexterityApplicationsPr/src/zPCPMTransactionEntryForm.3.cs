@@ -18,28 +18,28 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     // The cast is to the field's declared type. If the dictionary field's type
                     // changes, this getter throws an InvalidCastException rather than failing to
                     // compile.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zOrigID"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zOrigID"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zOrigDocumentNumber")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZOrigDocumentNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zOrigDocumentNumber"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zOrigDocumentNumber"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zOrigDocumentDate")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> ZOrigDocumentDate {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zOrigDocumentDate"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zOrigDocumentDate"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zOrigName")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZOrigName {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zOrigName"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zOrigName"])));
                 }
             }
             
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 get {
                     // Push buttons are returned as PushButton rather than FieldWithEvents, so
                     // there is no typed value to read here, only the button's events.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zLookupButton[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zLookupButton[4]"]));
                 }
             }
             
@@ -64,28 +64,28 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) DocumentAmount")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalDocumentAmount {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["(L) DocumentAmount"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["(L) DocumentAmount"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Applied")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalApplied {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["(L) Applied"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["(L) Applied"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zOriginatingCostAmt")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> ZOriginatingCostAmt {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zOriginatingCostAmt"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zOriginatingCostAmt"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zOriginatingRevenueAmt")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> ZOriginatingRevenueAmt {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zOriginatingRevenueAmt"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zOriginatingRevenueAmt"])));
                 }
             }
             
@@ -96,42 +96,42 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSaveDistDefaultRecords")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> ZSaveDistDefaultRecords {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zSaveDistDefaultRecords"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zSaveDistDefaultRecords"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) CancelEscape")]
             public Microsoft.Dexterity.Bridge.PushButton LocalCancelEscape {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["(L) CancelEscape"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["(L) CancelEscape"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zAllowMtrlCostCat")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> ZAllowMtrlCostCat {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zAllowMtrlCostCat"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zAllowMtrlCostCat"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zAllowPurCostCat")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> ZAllowPurCostCat {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zAllowPurCostCat"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zAllowPurCostCat"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zAllowSCCostCat")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> ZAllowScCostCat {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zAllowSCCostCat"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zAllowSCCostCat"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zAllowSlsCostCat")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> ZAllowSlsCostCat {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zAllowSlsCostCat"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zAllowSlsCostCat"])));
                 }
             }
             
@@ -143,42 +143,42 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zBillingStatusDDL")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> ZBillingStatusDdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zBillingStatusDDL"])));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zBillingStatusDDL"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zExpenseStatusDDL")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> ZExpenseStatusDdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zExpenseStatusDDL"])));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zExpenseStatusDDL"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zPayrollStatusDDL")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> ZPayrollStatusDdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zPayrollStatusDDL"])));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zPayrollStatusDDL"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zCurrencyID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZCurrencyId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zCurrencyID"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zCurrencyID"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) OriginatingDocumentAmount")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalOriginatingDocumentAmount {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["(L) OriginatingDocumentAmount"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["(L) OriginatingDocumentAmount"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) FunDocumentAmount")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalFunDocumentAmount {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["(L) FunDocumentAmount"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["(L) FunDocumentAmount"])));
                 }
             }
             
@@ -189,21 +189,21 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) DefaultUnitPrice")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalDefaultUnitPrice {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["(L) DefaultUnitPrice"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["(L) DefaultUnitPrice"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) AppliedQty")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalAppliedQty {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["(L) AppliedQty"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["(L) AppliedQty"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zItemQty")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> ZItemQty {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zItemQty"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zItemQty"])));
                 }
             }
             
@@ -214,35 +214,35 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSalesAccountIndex")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> ZSalesAccountIndex {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zSalesAccountIndex"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zSalesAccountIndex"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSalesAccountString")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZSalesAccountString {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zSalesAccountString"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zSalesAccountString"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zPeriodNumber")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> ZPeriodNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zPeriodNumber"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zPeriodNumber"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zRestartForm")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> ZRestartForm {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zRestartForm"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zRestartForm"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zAllowEquipCostCat")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> ZAllowEquipCostCat {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zAllowEquipCostCat"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zAllowEquipCostCat"])));
                 }
             }
             
@@ -253,14 +253,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zNoteIndex")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> ZNoteIndex {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zNoteIndex"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zNoteIndex"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) SelectRecordNoteIcon")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalSelectRecordNoteIcon {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["(L) SelectRecordNoteIcon"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["(L) SelectRecordNoteIcon"])));
                 }
             }
             
@@ -271,14 +271,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zNoteAbsentButtonDoc[1]")]
             public Microsoft.Dexterity.Bridge.PushButton ZNoteAbsentButtonDoc1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zNoteAbsentButtonDoc[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zNoteAbsentButtonDoc[1]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zNotePresentButtonDoc[1]")]
             public Microsoft.Dexterity.Bridge.PushButton ZNotePresentButtonDoc1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zNotePresentButtonDoc[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zNotePresentButtonDoc[1]"]));
                 }
             }
             
@@ -289,21 +289,21 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zSortBy")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> ZSortBy {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zSortBy"])));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zSortBy"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) DistDocumentType")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalDistDocumentType {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["(L) DistDocumentType"])));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["(L) DistDocumentType"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zLookupButton[5]")]
             public Microsoft.Dexterity.Bridge.PushButton ZLookupButton5 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zLookupButton[5]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zLookupButton[5]"]));
                 }
             }
             
@@ -317,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 get {
                     // The cast to CompositeField throws if the dictionary field named here is not
                     // a composite.
-                    return new ZWinPreCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(this.root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zWinPre"]));
+                    return new ZWinPreCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["zPCPMTransactionEntry"].Windows["PMTransactionEntry"].Fields["zWinPre"]));
                 }
             }
         }

@@ -119,197 +119,197 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			/// follows the dictionary's element numbering, not the order of the properties here.
 			/// </summary>
 			[OriginalNameAttribute("zZoomPB[5]")]
-			public PushButton ZZoomPb5 { get { return (PushButton)((FieldBase)this.Fields["zZoomPB[5]"]); } }
+			public PushButton ZZoomPb5 { get { return (PushButton)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zZoomPB[5]"]); } }
 			
 			[OriginalNameAttribute("zProjectID")]
-			public FieldWithEvents<string> ZProjectId { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zProjectID"]); } }
+			public FieldWithEvents<string> ZProjectId { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zProjectID"]); } }
 			
 			[OriginalNameAttribute("zTaskID")]
-			public FieldWithEvents<string> ZTaskId { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zTaskID"]); } }
+			public FieldWithEvents<string> ZTaskId { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zTaskID"]); } }
 			
 			[OriginalNameAttribute("zDistDocumentNumber")]
-			public FieldWithEvents<string> ZDistDocumentNumber { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zDistDocumentNumber"]); } }
+			public FieldWithEvents<string> ZDistDocumentNumber { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zDistDocumentNumber"]); } }
 			
 			/// <summary>
 			/// A new composite wrapper is created on every read. Compare the values the wrapper
 			/// exposes rather than wrapper instances.
 			/// </summary>
 			[OriginalNameAttribute("zAccountNumber")]
-			public AccountNumberCompositeWithEvents ZAccountNumber { get { return new AccountNumberCompositeWithEvents((CompositeField)((FieldBase)this.Fields["zAccountNumber"])); } }
+			public AccountNumberCompositeWithEvents ZAccountNumber { get { return new AccountNumberCompositeWithEvents((CompositeField)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zAccountNumber"])); } }
 			
 			[OriginalNameAttribute("zItemID")]
-			public FieldWithEvents<string> ZItemId { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zItemID"]); } }
+			public FieldWithEvents<string> ZItemId { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zItemID"]); } }
 			
 			[OriginalNameAttribute("zQty")]
-			public FieldWithEvents<decimal> ZQty { get { return (FieldWithEvents<decimal>)((FieldBase)this.Fields["zQty"]); } }
+			public FieldWithEvents<decimal> ZQty { get { return (FieldWithEvents<decimal>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zQty"]); } }
 			
 			[OriginalNameAttribute("zUnitCost")]
-			public FieldWithEvents<decimal> ZUnitCost { get { return (FieldWithEvents<decimal>)((FieldBase)this.Fields["zUnitCost"]); } }
+			public FieldWithEvents<decimal> ZUnitCost { get { return (FieldWithEvents<decimal>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zUnitCost"]); } }
 			
 			[OriginalNameAttribute("zBillingWorkQty")]
-			public FieldWithEvents<decimal> ZBillingWorkQty { get { return (FieldWithEvents<decimal>)((FieldBase)this.Fields["zBillingWorkQty"]); } }
+			public FieldWithEvents<decimal> ZBillingWorkQty { get { return (FieldWithEvents<decimal>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zBillingWorkQty"]); } }
 			
 			[OriginalNameAttribute("zUnitPrice")]
-			public FieldWithEvents<decimal> ZUnitPrice { get { return (FieldWithEvents<decimal>)((FieldBase)this.Fields["zUnitPrice"]); } }
+			public FieldWithEvents<decimal> ZUnitPrice { get { return (FieldWithEvents<decimal>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zUnitPrice"]); } }
 			
 			[OriginalNameAttribute("zTransactionDescription")]
-			public FieldWithEvents<string> ZTransactionDescription { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zTransactionDescription"]); } }
+			public FieldWithEvents<string> ZTransactionDescription { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zTransactionDescription"]); } }
 			
 			[OriginalNameAttribute("zAccountDescription")]
-			public FieldWithEvents<string> ZAccountDescription { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zAccountDescription"]); } }
+			public FieldWithEvents<string> ZAccountDescription { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zAccountDescription"]); } }
 			
 			[OriginalNameAttribute("zItemDescription")]
-			public FieldWithEvents<string> ZItemDescription { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zItemDescription"]); } }
+			public FieldWithEvents<string> ZItemDescription { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zItemDescription"]); } }
 			
 			[OriginalNameAttribute("zOptionButton")]
-			public PushButton ZOptionButton { get { return (PushButton)((FieldBase)this.Fields["zOptionButton"]); } }
+			public PushButton ZOptionButton { get { return (PushButton)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zOptionButton"]); } }
 			
 			[OriginalNameAttribute("zCostCategoryString")]
-			public FieldWithEvents<string> ZCostCategoryString { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zCostCategoryString"]); } }
+			public FieldWithEvents<string> ZCostCategoryString { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zCostCategoryString"]); } }
 			
 			[OriginalNameAttribute("zSubCostCategoryString")]
-			public FieldWithEvents<string> ZSubCostCategoryString { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zSubCostCategoryString"]); } }
+			public FieldWithEvents<string> ZSubCostCategoryString { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zSubCostCategoryString"]); } }
 			
 			[OriginalNameAttribute("zAccountNumberString")]
-			public FieldWithEvents<string> ZAccountNumberString { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zAccountNumberString"]); } }
+			public FieldWithEvents<string> ZAccountNumberString { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zAccountNumberString"]); } }
 			
 			[OriginalNameAttribute("zAccountIndex")]
-			public FieldWithEvents<int> ZAccountIndex { get { return (FieldWithEvents<int>)((FieldBase)this.Fields["zAccountIndex"]); } }
+			public FieldWithEvents<int> ZAccountIndex { get { return (FieldWithEvents<int>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zAccountIndex"]); } }
 			
 			[OriginalNameAttribute("zCostAmt")]
-			public FieldWithEvents<decimal> ZCostAmt { get { return (FieldWithEvents<decimal>)((FieldBase)this.Fields["zCostAmt"]); } }
+			public FieldWithEvents<decimal> ZCostAmt { get { return (FieldWithEvents<decimal>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zCostAmt"]); } }
 			
 			[OriginalNameAttribute("zDistDocumentTypeDDL")]
-			public SingleSelectList<short> ZDistDocumentTypeDdl { get { return (SingleSelectList<short>)((FieldBase)this.Fields["zDistDocumentTypeDDL"]); } }
+			public SingleSelectList<short> ZDistDocumentTypeDdl { get { return (SingleSelectList<short>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zDistDocumentTypeDDL"]); } }
 			
 			[OriginalNameAttribute("zTransactionNumber")]
-			public FieldWithEvents<int> ZTransactionNumber { get { return (FieldWithEvents<int>)((FieldBase)this.Fields["zTransactionNumber"]); } }
+			public FieldWithEvents<int> ZTransactionNumber { get { return (FieldWithEvents<int>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zTransactionNumber"]); } }
 			
 			[OriginalNameAttribute("(L) Balance")]
-			public FieldWithEvents<decimal> LocalBalance { get { return (FieldWithEvents<decimal>)((FieldBase)this.Fields["(L) Balance"]); } }
+			public FieldWithEvents<decimal> LocalBalance { get { return (FieldWithEvents<decimal>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["(L) Balance"]); } }
 			
 			[OriginalNameAttribute("zZoomPB[1]")]
-			public PushButton ZZoomPb1 { get { return (PushButton)((FieldBase)this.Fields["zZoomPB[1]"]); } }
+			public PushButton ZZoomPb1 { get { return (PushButton)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zZoomPB[1]"]); } }
 			
 			[OriginalNameAttribute("zZoomPB[2]")]
-			public PushButton ZZoomPb2 { get { return (PushButton)((FieldBase)this.Fields["zZoomPB[2]"]); } }
+			public PushButton ZZoomPb2 { get { return (PushButton)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zZoomPB[2]"]); } }
 			
 			[OriginalNameAttribute("zZoomPB[4]")]
-			public PushButton ZZoomPb4 { get { return (PushButton)((FieldBase)this.Fields["zZoomPB[4]"]); } }
+			public PushButton ZZoomPb4 { get { return (PushButton)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zZoomPB[4]"]); } }
 			
 			[OriginalNameAttribute("(L) ScreenPrompt")]
-			public FieldWithEvents<string> LocalScreenPrompt { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["(L) ScreenPrompt"]); } }
+			public FieldWithEvents<string> LocalScreenPrompt { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["(L) ScreenPrompt"]); } }
 			
 			[OriginalNameAttribute("zWindowState")]
-			public FieldWithEvents<short> ZWindowState { get { return (FieldWithEvents<short>)((FieldBase)this.Fields["zWindowState"]); } }
+			public FieldWithEvents<short> ZWindowState { get { return (FieldWithEvents<short>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zWindowState"]); } }
 			
 			[OriginalNameAttribute("zCloseButton")]
-			public PushButton ZCloseButton { get { return (PushButton)((FieldBase)this.Fields["zCloseButton"]); } }
+			public PushButton ZCloseButton { get { return (PushButton)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zCloseButton"]); } }
 			
 			[OriginalNameAttribute("zLineState")]
-			public FieldWithEvents<short> ZLineState { get { return (FieldWithEvents<short>)((FieldBase)this.Fields["zLineState"]); } }
+			public FieldWithEvents<short> ZLineState { get { return (FieldWithEvents<short>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zLineState"]); } }
 			
 			[OriginalNameAttribute("(L) ScreenLinePrompt")]
-			public FieldWithEvents<string> LocalScreenLinePrompt { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["(L) ScreenLinePrompt"]); } }
+			public FieldWithEvents<string> LocalScreenLinePrompt { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["(L) ScreenLinePrompt"]); } }
 			
 			[OriginalNameAttribute("zCurrencyIndex")]
-			public FieldWithEvents<short> ZCurrencyIndex { get { return (FieldWithEvents<short>)((FieldBase)this.Fields["zCurrencyIndex"]); } }
+			public FieldWithEvents<short> ZCurrencyIndex { get { return (FieldWithEvents<short>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zCurrencyIndex"]); } }
 			
 			[OriginalNameAttribute("(L) PrevDebitAmount")]
-			public FieldWithEvents<decimal> LocalPrevDebitAmount { get { return (FieldWithEvents<decimal>)((FieldBase)this.Fields["(L) PrevDebitAmount"]); } }
+			public FieldWithEvents<decimal> LocalPrevDebitAmount { get { return (FieldWithEvents<decimal>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["(L) PrevDebitAmount"]); } }
 			
 			[OriginalNameAttribute("(L) DocumentAmount")]
-			public FieldWithEvents<decimal> LocalDocumentAmount { get { return (FieldWithEvents<decimal>)((FieldBase)this.Fields["(L) DocumentAmount"]); } }
+			public FieldWithEvents<decimal> LocalDocumentAmount { get { return (FieldWithEvents<decimal>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["(L) DocumentAmount"]); } }
 			
 			[OriginalNameAttribute("(L) Applied")]
-			public FieldWithEvents<decimal> LocalApplied { get { return (FieldWithEvents<decimal>)((FieldBase)this.Fields["(L) Applied"]); } }
+			public FieldWithEvents<decimal> LocalApplied { get { return (FieldWithEvents<decimal>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["(L) Applied"]); } }
 			
 			[OriginalNameAttribute("(L) ExtendedPurchaseAmt")]
-			public FieldWithEvents<decimal> LocalExtendedPurchaseAmt { get { return (FieldWithEvents<decimal>)((FieldBase)this.Fields["(L) ExtendedPurchaseAmt"]); } }
+			public FieldWithEvents<decimal> LocalExtendedPurchaseAmt { get { return (FieldWithEvents<decimal>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["(L) ExtendedPurchaseAmt"]); } }
 			
 			[OriginalNameAttribute("zOriginatingCostAmt")]
-			public FieldWithEvents<decimal> ZOriginatingCostAmt { get { return (FieldWithEvents<decimal>)((FieldBase)this.Fields["zOriginatingCostAmt"]); } }
+			public FieldWithEvents<decimal> ZOriginatingCostAmt { get { return (FieldWithEvents<decimal>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zOriginatingCostAmt"]); } }
 			
 			[OriginalNameAttribute("zOriginatingRevenueAmt")]
-			public FieldWithEvents<decimal> ZOriginatingRevenueAmt { get { return (FieldWithEvents<decimal>)((FieldBase)this.Fields["zOriginatingRevenueAmt"]); } }
+			public FieldWithEvents<decimal> ZOriginatingRevenueAmt { get { return (FieldWithEvents<decimal>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zOriginatingRevenueAmt"]); } }
 			
 			[OriginalNameAttribute("zBillingWorkAmt")]
-			public FieldWithEvents<decimal> ZBillingWorkAmt { get { return (FieldWithEvents<decimal>)((FieldBase)this.Fields["zBillingWorkAmt"]); } }
+			public FieldWithEvents<decimal> ZBillingWorkAmt { get { return (FieldWithEvents<decimal>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zBillingWorkAmt"]); } }
 			
 			[OriginalNameAttribute("(L) CancelEscape")]
-			public PushButton LocalCancelEscape { get { return (PushButton)((FieldBase)this.Fields["(L) CancelEscape"]); } }
+			public PushButton LocalCancelEscape { get { return (PushButton)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["(L) CancelEscape"]); } }
 			
 			[OriginalNameAttribute("(L) AppliedQty")]
-			public FieldWithEvents<decimal> LocalAppliedQty { get { return (FieldWithEvents<decimal>)((FieldBase)this.Fields["(L) AppliedQty"]); } }
+			public FieldWithEvents<decimal> LocalAppliedQty { get { return (FieldWithEvents<decimal>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["(L) AppliedQty"]); } }
 			
 			[OriginalNameAttribute("zCurrencyID")]
-			public FieldWithEvents<string> ZCurrencyId { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zCurrencyID"]); } }
+			public FieldWithEvents<string> ZCurrencyId { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zCurrencyID"]); } }
 			
 			[OriginalNameAttribute("zCurrencyState")]
-			public FieldWithEvents<short> ZCurrencyState { get { return (FieldWithEvents<short>)((FieldBase)this.Fields["zCurrencyState"]); } }
+			public FieldWithEvents<short> ZCurrencyState { get { return (FieldWithEvents<short>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zCurrencyState"]); } }
 			
 			[OriginalNameAttribute("zSortBy")]
-			public SingleSelectList<short> ZSortBy { get { return (SingleSelectList<short>)((FieldBase)this.Fields["zSortBy"]); } }
+			public SingleSelectList<short> ZSortBy { get { return (SingleSelectList<short>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zSortBy"]); } }
 			
 			[OriginalNameAttribute("zDecimalPlacesCurrency")]
-			public FieldWithEvents<short> ZDecimalPlacesCurrency { get { return (FieldWithEvents<short>)((FieldBase)this.Fields["zDecimalPlacesCurrency"]); } }
+			public FieldWithEvents<short> ZDecimalPlacesCurrency { get { return (FieldWithEvents<short>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zDecimalPlacesCurrency"]); } }
 			
 			[OriginalNameAttribute("(L) CreditTotal")]
-			public FieldWithEvents<decimal> LocalCreditTotal { get { return (FieldWithEvents<decimal>)((FieldBase)this.Fields["(L) CreditTotal"]); } }
+			public FieldWithEvents<decimal> LocalCreditTotal { get { return (FieldWithEvents<decimal>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["(L) CreditTotal"]); } }
 			
 			[OriginalNameAttribute("(L) DebitTotal")]
-			public FieldWithEvents<decimal> LocalDebitTotal { get { return (FieldWithEvents<decimal>)((FieldBase)this.Fields["(L) DebitTotal"]); } }
+			public FieldWithEvents<decimal> LocalDebitTotal { get { return (FieldWithEvents<decimal>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["(L) DebitTotal"]); } }
 			
 			[OriginalNameAttribute("zZoomPB[3]")]
-			public PushButton ZZoomPb3 { get { return (PushButton)((FieldBase)this.Fields["zZoomPB[3]"]); } }
+			public PushButton ZZoomPb3 { get { return (PushButton)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zZoomPB[3]"]); } }
 			
 			[OriginalNameAttribute("zRestartForm")]
-			public FieldWithEvents<int> ZRestartForm { get { return (FieldWithEvents<int>)((FieldBase)this.Fields["zRestartForm"]); } }
+			public FieldWithEvents<int> ZRestartForm { get { return (FieldWithEvents<int>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zRestartForm"]); } }
 			
 			/// <summary>
 			/// A new composite wrapper is built on each access, as with the account number above.
 			/// </summary>
 			[OriginalNameAttribute("zWinPre")]
-			public ZWinPreCompositeWithEvents ZWinPre { get { return new ZWinPreCompositeWithEvents((CompositeField)((FieldBase)this.Fields["zWinPre"])); } }
+			public ZWinPreCompositeWithEvents ZWinPre { get { return new ZWinPreCompositeWithEvents((CompositeField)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zWinPre"])); } }
 			
 			[OriginalNameAttribute("zDepartmentID")]
-			public FieldWithEvents<string> ZDepartmentId { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zDepartmentID"]); } }
+			public FieldWithEvents<string> ZDepartmentId { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zDepartmentID"]); } }
 			
 			[OriginalNameAttribute("zZoomPB[6]")]
-			public PushButton ZZoomPb6 { get { return (PushButton)((FieldBase)this.Fields["zZoomPB[6]"]); } }
+			public PushButton ZZoomPb6 { get { return (PushButton)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zZoomPB[6]"]); } }
 			
 			[OriginalNameAttribute("zDepartmentDescription")]
-			public FieldWithEvents<string> ZDepartmentDescription { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zDepartmentDescription"]); } }
+			public FieldWithEvents<string> ZDepartmentDescription { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zDepartmentDescription"]); } }
 			
 			[OriginalNameAttribute("(L) TransactionNumber")]
-			public FieldWithEvents<string> LocalTransactionNumber { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["(L) TransactionNumber"]); } }
+			public FieldWithEvents<string> LocalTransactionNumber { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["(L) TransactionNumber"]); } }
 			
 			[OriginalNameAttribute("(L) Message")]
-			public FieldWithEvents<string> LocalMessage { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["(L) Message"]); } }
+			public FieldWithEvents<string> LocalMessage { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["(L) Message"]); } }
 			
 			[OriginalNameAttribute("zBillingDescriptionText")]
-			public FieldWithEvents<string> ZBillingDescriptionText { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zBillingDescriptionText"]); } }
+			public FieldWithEvents<string> ZBillingDescriptionText { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zBillingDescriptionText"]); } }
 			
 			[OriginalNameAttribute("(L) AttachmentAbsentPB")]
-			public PushButton LocalAttachmentAbsentPb { get { return (PushButton)((FieldBase)this.Fields["(L) AttachmentAbsentPB"]); } }
+			public PushButton LocalAttachmentAbsentPb { get { return (PushButton)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["(L) AttachmentAbsentPB"]); } }
 			
 			[OriginalNameAttribute("(L) AttachmentPresentPB")]
-			public PushButton LocalAttachmentPresentPb { get { return (PushButton)((FieldBase)this.Fields["(L) AttachmentPresentPB"]); } }
+			public PushButton LocalAttachmentPresentPb { get { return (PushButton)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["(L) AttachmentPresentPB"]); } }
 			
 			[OriginalNameAttribute("(L) SelectRecordNoteIcon")]
-			public FieldWithEvents<short> LocalSelectRecordNoteIcon { get { return (FieldWithEvents<short>)((FieldBase)this.Fields["(L) SelectRecordNoteIcon"]); } }
+			public FieldWithEvents<short> LocalSelectRecordNoteIcon { get { return (FieldWithEvents<short>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["(L) SelectRecordNoteIcon"]); } }
 			
 			[OriginalNameAttribute("(L) SelectAttachmentIcon")]
-			public FieldWithEvents<short> LocalSelectAttachmentIcon { get { return (FieldWithEvents<short>)((FieldBase)this.Fields["(L) SelectAttachmentIcon"]); } }
+			public FieldWithEvents<short> LocalSelectAttachmentIcon { get { return (FieldWithEvents<short>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["(L) SelectAttachmentIcon"]); } }
 			
 			[OriginalNameAttribute("zNoteIndex")]
-			public FieldWithEvents<decimal> ZNoteIndex { get { return (FieldWithEvents<decimal>)((FieldBase)this.Fields["zNoteIndex"]); } }
+			public FieldWithEvents<decimal> ZNoteIndex { get { return (FieldWithEvents<decimal>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zNoteIndex"]); } }
 			
 			[OriginalNameAttribute("zNotePresentButtonDoc[1]")]
-			public PushButton ZNotePresentButtonDoc1 { get { return (PushButton)((FieldBase)this.Fields["zNotePresentButtonDoc[1]"]); } }
+			public PushButton ZNotePresentButtonDoc1 { get { return (PushButton)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zNotePresentButtonDoc[1]"]); } }
 			
 			[OriginalNameAttribute("zNoteAbsentButtonDoc[1]")]
-			public PushButton ZNoteAbsentButtonDoc1 { get { return (PushButton)((FieldBase)this.Fields["zNoteAbsentButtonDoc[1]"]); } }
+			public PushButton ZNoteAbsentButtonDoc1 { get { return (PushButton)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCPMTransactionInquiry"].Fields["zNoteAbsentButtonDoc[1]"]); } }
 		}
 		
 		/// <summary>
@@ -546,46 +546,46 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			protected internal ZPcOptionsWindow() : base(root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCOptions"]) { }
 				
 			[OriginalNameAttribute("zUserDefinedDate")]
-			public FieldWithEvents<DateTime> ZUserDefinedDate { get { return (FieldWithEvents<DateTime>)((FieldBase)this.Fields["zUserDefinedDate"]); } }
+			public FieldWithEvents<DateTime> ZUserDefinedDate { get { return (FieldWithEvents<DateTime>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCOptions"].Fields["zUserDefinedDate"]); } }
 			
 			[OriginalNameAttribute("zUserDefinedDate2")]
-			public FieldWithEvents<DateTime> ZUserDefinedDate2 { get { return (FieldWithEvents<DateTime>)((FieldBase)this.Fields["zUserDefinedDate2"]); } }
+			public FieldWithEvents<DateTime> ZUserDefinedDate2 { get { return (FieldWithEvents<DateTime>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCOptions"].Fields["zUserDefinedDate2"]); } }
 			
 			[OriginalNameAttribute("zUserDefinedCurrency")]
-			public FieldWithEvents<decimal> ZUserDefinedCurrency { get { return (FieldWithEvents<decimal>)((FieldBase)this.Fields["zUserDefinedCurrency"]); } }
+			public FieldWithEvents<decimal> ZUserDefinedCurrency { get { return (FieldWithEvents<decimal>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCOptions"].Fields["zUserDefinedCurrency"]); } }
 			
 			[OriginalNameAttribute("zUserDefinedCurrency2")]
-			public FieldWithEvents<decimal> ZUserDefinedCurrency2 { get { return (FieldWithEvents<decimal>)((FieldBase)this.Fields["zUserDefinedCurrency2"]); } }
+			public FieldWithEvents<decimal> ZUserDefinedCurrency2 { get { return (FieldWithEvents<decimal>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCOptions"].Fields["zUserDefinedCurrency2"]); } }
 			
 			[OriginalNameAttribute("zUserDefinedString")]
-			public FieldWithEvents<string> ZUserDefinedString { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zUserDefinedString"]); } }
+			public FieldWithEvents<string> ZUserDefinedString { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCOptions"].Fields["zUserDefinedString"]); } }
 			
 			[OriginalNameAttribute("zUserDefinedString2")]
-			public FieldWithEvents<string> ZUserDefinedString2 { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zUserDefinedString2"]); } }
+			public FieldWithEvents<string> ZUserDefinedString2 { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCOptions"].Fields["zUserDefinedString2"]); } }
 			
 			[OriginalNameAttribute("zOKButton")]
-			public PushButton ZOkButton { get { return (PushButton)((FieldBase)this.Fields["zOKButton"]); } }
+			public PushButton ZOkButton { get { return (PushButton)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCOptions"].Fields["zOKButton"]); } }
 			
 			[OriginalNameAttribute("zUDTransactionLabelCurrency")]
-			public FieldWithEvents<string> ZUdTransactionLabelCurrency { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zUDTransactionLabelCurrency"]); } }
+			public FieldWithEvents<string> ZUdTransactionLabelCurrency { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCOptions"].Fields["zUDTransactionLabelCurrency"]); } }
 			
 			[OriginalNameAttribute("zUDTransactionLabelCurrency2")]
-			public FieldWithEvents<string> ZUdTransactionLabelCurrency2 { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zUDTransactionLabelCurrency2"]); } }
+			public FieldWithEvents<string> ZUdTransactionLabelCurrency2 { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCOptions"].Fields["zUDTransactionLabelCurrency2"]); } }
 			
 			[OriginalNameAttribute("zUDTransactionLabelDate")]
-			public FieldWithEvents<string> ZUdTransactionLabelDate { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zUDTransactionLabelDate"]); } }
+			public FieldWithEvents<string> ZUdTransactionLabelDate { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCOptions"].Fields["zUDTransactionLabelDate"]); } }
 			
 			[OriginalNameAttribute("zUDTransactionLabelDate2")]
-			public FieldWithEvents<string> ZUdTransactionLabelDate2 { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zUDTransactionLabelDate2"]); } }
+			public FieldWithEvents<string> ZUdTransactionLabelDate2 { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCOptions"].Fields["zUDTransactionLabelDate2"]); } }
 			
 			[OriginalNameAttribute("zUDTransactionLabelString")]
-			public FieldWithEvents<string> ZUdTransactionLabelString { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zUDTransactionLabelString"]); } }
+			public FieldWithEvents<string> ZUdTransactionLabelString { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCOptions"].Fields["zUDTransactionLabelString"]); } }
 			
 			[OriginalNameAttribute("zUDTransactionLabelString2")]
-			public FieldWithEvents<string> ZUdTransactionLabelString2 { get { return (FieldWithEvents<string>)((FieldBase)this.Fields["zUDTransactionLabelString2"]); } }
+			public FieldWithEvents<string> ZUdTransactionLabelString2 { get { return (FieldWithEvents<string>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCOptions"].Fields["zUDTransactionLabelString2"]); } }
 			
 			[OriginalNameAttribute("(L) EnabledFieldAvailable")]
-			public FieldWithEvents<bool> LocalEnabledFieldAvailable { get { return (FieldWithEvents<bool>)((FieldBase)this.Fields["(L) EnabledFieldAvailable"]); } }
+			public FieldWithEvents<bool> LocalEnabledFieldAvailable { get { return (FieldWithEvents<bool>)((FieldBase)root.Dictionary.Forms["zPCPMTransactionInquiry"].Windows["zPCOptions"].Fields["(L) EnabledFieldAvailable"]); } }
 		}
 		#endregion Windows
 

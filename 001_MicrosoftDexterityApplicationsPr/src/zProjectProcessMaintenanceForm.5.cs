@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 					// The cast assumes the dictionary field holds a string label. If the field
 					// type changes in the dictionary, the cast fails here at run time, not when
 					// the assembly is built.
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCheckBox[1]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCheckBox[1]"]));
 				}
 			}
 			
@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// ZUdLabelProjectCheckBox2. The OriginalNameAttribute above keeps the bracketed
 				// dictionary name, which is the name the lookup actually uses.
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCheckBox[2]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCheckBox[2]"]));
 				}
 			}
 			
@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectCheckBox[3]")]
 			public FieldWithEvents<string> ZUdLabelProjectCheckBox3 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCheckBox[3]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCheckBox[3]"]));
 				}
 			}
 			
@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectCheckBox[4]")]
 			public FieldWithEvents<string> ZUdLabelProjectCheckBox4 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCheckBox[4]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCheckBox[4]"]));
 				}
 			}
 			
@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectCheckBox[5]")]
 			public FieldWithEvents<string> ZUdLabelProjectCheckBox5 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCheckBox[5]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCheckBox[5]"]));
 				}
 			}
 			
@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// ZUdLabelProjectCurrency21, meaning field Currency2 at index 1, not Currency at
 				// index 21.
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCurrency2[1]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCurrency2[1]"]));
 				}
 			}
 			
@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectCurrency2[2]")]
 			public FieldWithEvents<string> ZUdLabelProjectCurrency22 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCurrency2[2]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCurrency2[2]"]));
 				}
 			}
 			
@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectCurrency2[3]")]
 			public FieldWithEvents<string> ZUdLabelProjectCurrency23 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCurrency2[3]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCurrency2[3]"]));
 				}
 			}
 			
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// maps to ZUdLabelProjectCurrency51, so the last digit of the property name is the
 				// index.
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCurrency5[1]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCurrency5[1]"]));
 				}
 			}
 			
@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectCurrency5[2]")]
 			public FieldWithEvents<string> ZUdLabelProjectCurrency52 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCurrency5[2]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectCurrency5[2]"]));
 				}
 			}
 			
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// The date labels are indexed 1 through 5, matching the check box and long labels.
 				// Even so, these properties hold label text as strings, not date values.
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectDate[1]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectDate[1]"]));
 				}
 			}
 			
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectDate[2]")]
 			public FieldWithEvents<string> ZUdLabelProjectDate2 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectDate[2]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectDate[2]"]));
 				}
 			}
 			
@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectDate[3]")]
 			public FieldWithEvents<string> ZUdLabelProjectDate3 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectDate[3]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectDate[3]"]));
 				}
 			}
 			
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectDate[4]")]
 			public FieldWithEvents<string> ZUdLabelProjectDate4 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectDate[4]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectDate[4]"]));
 				}
 			}
 			
@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectDate[5]")]
 			public FieldWithEvents<string> ZUdLabelProjectDate5 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectDate[5]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectDate[5]"]));
 				}
 			}
 			
@@ -188,7 +188,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// The long labels are also indexed 1 through 5, and the property is typed as a
 				// string because it holds a label, not the number it describes.
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectLong[1]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectLong[1]"]));
 				}
 			}
 			
@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectLong[2]")]
 			public FieldWithEvents<string> ZUdLabelProjectLong2 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectLong[2]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectLong[2]"]));
 				}
 			}
 			
@@ -208,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectLong[3]")]
 			public FieldWithEvents<string> ZUdLabelProjectLong3 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectLong[3]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectLong[3]"]));
 				}
 			}
 			
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectLong[4]")]
 			public FieldWithEvents<string> ZUdLabelProjectLong4 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectLong[4]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectLong[4]"]));
 				}
 			}
 			
@@ -228,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectLong[5]")]
 			public FieldWithEvents<string> ZUdLabelProjectLong5 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectLong[5]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectLong[5]"]));
 				}
 			}
 			
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// String20 runs from index 1 to 9. ZUdLabelProjectString201 means String20 at
 				// index 1, not index 201, and the same pattern holds for 202 through 209.
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString20[1]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString20[1]"]));
 				}
 			}
 			
@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectString20[2]")]
 			public FieldWithEvents<string> ZUdLabelProjectString202 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString20[2]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString20[2]"]));
 				}
 			}
 			
@@ -260,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectString20[3]")]
 			public FieldWithEvents<string> ZUdLabelProjectString203 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString20[3]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString20[3]"]));
 				}
 			}
 			
@@ -270,7 +270,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectString20[4]")]
 			public FieldWithEvents<string> ZUdLabelProjectString204 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString20[4]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString20[4]"]));
 				}
 			}
 			
@@ -280,7 +280,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectString20[5]")]
 			public FieldWithEvents<string> ZUdLabelProjectString205 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString20[5]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString20[5]"]));
 				}
 			}
 			
@@ -290,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectString20[6]")]
 			public FieldWithEvents<string> ZUdLabelProjectString206 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString20[6]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString20[6]"]));
 				}
 			}
 			
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectString20[7]")]
 			public FieldWithEvents<string> ZUdLabelProjectString207 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString20[7]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString20[7]"]));
 				}
 			}
 			
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectString20[8]")]
 			public FieldWithEvents<string> ZUdLabelProjectString208 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString20[8]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString20[8]"]));
 				}
 			}
 			
@@ -320,7 +320,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectString20[9]")]
 			public FieldWithEvents<string> ZUdLabelProjectString209 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString20[9]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString20[9]"]));
 				}
 			}
 			
@@ -332,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// String30 runs from index 1 to 5. ZUdLabelProjectString301 means String30 at
 				// index 1.
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString30[1]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString30[1]"]));
 				}
 			}
 			
@@ -342,7 +342,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectString30[2]")]
 			public FieldWithEvents<string> ZUdLabelProjectString302 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString30[2]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString30[2]"]));
 				}
 			}
 			
@@ -352,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectString30[3]")]
 			public FieldWithEvents<string> ZUdLabelProjectString303 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString30[3]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString30[3]"]));
 				}
 			}
 			
@@ -362,7 +362,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectString30[4]")]
 			public FieldWithEvents<string> ZUdLabelProjectString304 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString30[4]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString30[4]"]));
 				}
 			}
 			
@@ -372,7 +372,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectString30[5]")]
 			public FieldWithEvents<string> ZUdLabelProjectString305 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString30[5]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString30[5]"]));
 				}
 			}
 			
@@ -384,7 +384,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				// String50 has only indexes 1 and 2 here. ZUdLabelProjectString502 means String50
 				// at index 2, not index 502.
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString50[1]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString50[1]"]));
 				}
 			}
 			
@@ -394,7 +394,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			[OriginalNameAttribute("zUDLabelProjectString50[2]")]
 			public FieldWithEvents<string> ZUdLabelProjectString502 {
 				get {
-					return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString50[2]"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["zProjectProcessMaintenance"].Windows["UserDefined"].Fields["zUDLabelProjectString50[2]"]));
 				}
 			}
 		}

@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			/// </summary>
 			protected override Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms["zSQL_Maintenance"].Functions["OpenAdvancedSecurityMaintenanceWindow"];
+					return root.Dictionary.Forms["zSQL_Maintenance"].Functions["OpenAdvancedSecurityMaintenanceWindow"];
 				}
 			}
 			
@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			protected override Script WrappedScript {
 				get {
 					// Looked up by exact form and function name each time the script is needed.
-					return this.root.Dictionary.Forms["zSQL_Maintenance"].Functions["OpenCreateUsersServiceSetupWindow"];
+					return root.Dictionary.Forms["zSQL_Maintenance"].Functions["OpenCreateUsersServiceSetupWindow"];
 				}
 			}
 			
@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			protected override Script WrappedScript {
 				get {
 					// Looked up by exact form and function name on each access.
-					return this.root.Dictionary.Forms["zSQL_Maintenance"].Functions["OpenMobileConnectorSetupWindow"];
+					return root.Dictionary.Forms["zSQL_Maintenance"].Functions["OpenMobileConnectorSetupWindow"];
 				}
 			}
 			
@@ -515,7 +515,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			protected override Script WrappedScript {
 				get {
 					// Looked up by exact form and function name on each access.
-					return this.root.Dictionary.Forms["zSQL_Maintenance"].Functions["OpenReportsSetupWindow"];
+					return root.Dictionary.Forms["zSQL_Maintenance"].Functions["OpenReportsSetupWindow"];
 				}
 			}
 			
@@ -616,7 +616,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			protected override Script WrappedScript {
 				get {
 					// Looked up by exact form and function name on each access.
-					return this.root.Dictionary.Forms["zSQL_Maintenance"].Functions["ProcessSqlObjects"];
+					return root.Dictionary.Forms["zSQL_Maintenance"].Functions["ProcessSqlObjects"];
 				}
 			}
 			
@@ -741,7 +741,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 				get {
 					// The name keeps the underscore used in the dictionary, while the class name
 					// drops it.
-					return this.root.Dictionary.Forms["zSQL_Maintenance"].Functions["ProcessSqlTables_CreateUpgradeTables"];
+					return root.Dictionary.Forms["zSQL_Maintenance"].Functions["ProcessSqlTables_CreateUpgradeTables"];
 				}
 			}
 			
@@ -874,7 +874,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			protected override Script WrappedScript {
 				get {
 					// Looked up by exact form and function name on each access.
-					return this.root.Dictionary.Forms["zSQL_Maintenance"].Functions["ProcessSqlTables_DropTables"];
+					return root.Dictionary.Forms["zSQL_Maintenance"].Functions["ProcessSqlTables_DropTables"];
 				}
 			}
 			

@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		    {
 		        // This removes the form's entry from the dictionary's Forms collection, so field
 		        // proxies taken before disposal should not be used afterwards.
-		        Microsoft.Dexterity.Bridge.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["zTranImportMaintenance"]);
+		        root.Dictionary.Forms.Remove(root.Dictionary.Forms["zTranImportMaintenance"]);
 		        Disposed_ = true;
 		        // Clearing the static instance lets the next access to Instance build a fresh
 		        // proxy instead of returning a disposed one.
@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		}
 
 		protected ZTranImportMaintenanceForm()
-			: base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"])
+			: base(root.Dictionary.Forms[@"zTranImportMaintenance"])
 		{		
 			
 		}
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		public class TranImportMaintenanceWindow: Microsoft.Dexterity.Bridge.WindowProxy
 		{
 			protected internal TranImportMaintenanceWindow()
-				: base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"])
+				: base(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"])
 			{
 			}
 			
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zBatchID"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zBatchID"]);
                 }
             }
 			[OriginalNameAttribute("zImportNumber")]
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zImportNumber"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zImportNumber"]);
                 }
             }
 			[OriginalNameAttribute("zImportRow")]
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zImportRow"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zImportRow"]);
                 }
             }
 			[OriginalNameAttribute("zProjectID")]
@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zProjectID"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zProjectID"]);
                 }
             }
 			[OriginalNameAttribute("zTaskID")]
@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zTaskID"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zTaskID"]);
                 }
             }
 			[OriginalNameAttribute("zCostCategoryString")]
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zCostCategoryString"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zCostCategoryString"]);
                 }
             }
 			[OriginalNameAttribute("zSubCostCategoryString")]
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zSubCostCategoryString"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zSubCostCategoryString"]);
                 }
             }
 			/// <summary>
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) CostCategory"]);
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) CostCategory"]);
                 }
             }
 			[OriginalNameAttribute("(L) SubCostCategory")]
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) SubCostCategory"]);
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) SubCostCategory"]);
                 }
             }
 			[OriginalNameAttribute("zTransactionDate")]
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zTransactionDate"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zTransactionDate"]);
                 }
             }
 			[OriginalNameAttribute("zQty")]
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zQty"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zQty"]);
                 }
             }
 			[OriginalNameAttribute("zBillingWorkQty")]
@@ -251,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zBillingWorkQty"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zBillingWorkQty"]);
                 }
             }
 			[OriginalNameAttribute("zHoursEntered")]
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zHoursEntered"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zHoursEntered"]);
                 }
             }
 			[OriginalNameAttribute("zUnitCost")]
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUnitCost"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUnitCost"]);
                 }
             }
 			[OriginalNameAttribute("zUnitPrice")]
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUnitPrice"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUnitPrice"]);
                 }
             }
 			[OriginalNameAttribute("zUnitCostOptionDDL")]
@@ -283,7 +283,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUnitCostOptionDDL"]);
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUnitCostOptionDDL"]);
                 }
             }
 			[OriginalNameAttribute("zUnitPriceOptionDDL")]
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUnitPriceOptionDDL"]);
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUnitPriceOptionDDL"]);
                 }
             }
 			[OriginalNameAttribute("zBillingStatusDDL")]
@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zBillingStatusDDL"]);
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zBillingStatusDDL"]);
                 }
             }
 			[OriginalNameAttribute("zExpenseStatusDDL")]
@@ -307,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zExpenseStatusDDL"]);
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zExpenseStatusDDL"]);
                 }
             }
 			[OriginalNameAttribute("zPayrollStatusDDL")]
@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zPayrollStatusDDL"]);
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zPayrollStatusDDL"]);
                 }
             }
 			[OriginalNameAttribute("zPayCodeID")]
@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zPayCodeID"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zPayCodeID"]);
                 }
             }
 			[OriginalNameAttribute("zUserID")]
@@ -331,7 +331,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUserID"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUserID"]);
                 }
             }
 			[OriginalNameAttribute("zVendorID")]
@@ -339,7 +339,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zVendorID"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zVendorID"]);
                 }
             }
 			[OriginalNameAttribute("zOrigDocumentNumber")]
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zOrigDocumentNumber"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zOrigDocumentNumber"]);
                 }
             }
 			[OriginalNameAttribute("zOrigDocumentDate")]
@@ -355,7 +355,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zOrigDocumentDate"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zOrigDocumentDate"]);
                 }
             }
 			[OriginalNameAttribute("zDepartmentID")]
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zDepartmentID"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zDepartmentID"]);
                 }
             }
 			[OriginalNameAttribute("zSubmittedDate")]
@@ -371,7 +371,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zSubmittedDate"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zSubmittedDate"]);
                 }
             }
 			[OriginalNameAttribute("zSubmittedTime")]
@@ -379,7 +379,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zSubmittedTime"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zSubmittedTime"]);
                 }
             }
 			[OriginalNameAttribute("zTransactionDescription")]
@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zTransactionDescription"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zTransactionDescription"]);
                 }
             }
 			[OriginalNameAttribute("zBillingDescriptionText")]
@@ -395,7 +395,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zBillingDescriptionText"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zBillingDescriptionText"]);
                 }
             }
 			[OriginalNameAttribute("zAccountNumberString")]
@@ -403,7 +403,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zAccountNumberString"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zAccountNumberString"]);
                 }
             }
 			[OriginalNameAttribute("zSalesAccountString")]
@@ -411,7 +411,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zSalesAccountString"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zSalesAccountString"]);
                 }
             }
 			[OriginalNameAttribute("zItemID")]
@@ -419,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zItemID"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zItemID"]);
                 }
             }
 			[OriginalNameAttribute("zItemDescription")]
@@ -427,7 +427,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zItemDescription"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zItemDescription"]);
                 }
             }
 			[OriginalNameAttribute("zUofM")]
@@ -435,7 +435,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUofM"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUofM"]);
                 }
             }
 			/// <summary>
@@ -448,7 +448,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{ 
 			    get 
 			    { 
-			        return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) CostAccountNumber"]));
+			        return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) CostAccountNumber"]));
 			    }
 			}
 			[OriginalNameAttribute("(L) SalesAccountNumber")]
@@ -456,7 +456,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{ 
 			    get 
 			    { 
-			        return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) SalesAccountNumber"]));
+			        return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) SalesAccountNumber"]));
 			    }
 			}
 			[OriginalNameAttribute("zUserDefinedCurrency")]
@@ -464,7 +464,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUserDefinedCurrency"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUserDefinedCurrency"]);
                 }
             }
 			[OriginalNameAttribute("zUserDefinedCurrency2")]
@@ -472,7 +472,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUserDefinedCurrency2"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUserDefinedCurrency2"]);
                 }
             }
 			[OriginalNameAttribute("zUserDefinedDate")]
@@ -480,7 +480,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUserDefinedDate"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUserDefinedDate"]);
                 }
             }
 			[OriginalNameAttribute("zUserDefinedDate2")]
@@ -488,7 +488,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUserDefinedDate2"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUserDefinedDate2"]);
                 }
             }
 			[OriginalNameAttribute("zUserDefinedString")]
@@ -496,7 +496,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUserDefinedString"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUserDefinedString"]);
                 }
             }
 			[OriginalNameAttribute("zUserDefinedString2")]
@@ -504,7 +504,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUserDefinedString2"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUserDefinedString2"]);
                 }
             }
 			[OriginalNameAttribute("zSaveButton")]
@@ -512,7 +512,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zSaveButton"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zSaveButton"]);
                 }
             }
 			[OriginalNameAttribute("zCancelButton")]
@@ -520,7 +520,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zCancelButton"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zCancelButton"]);
                 }
             }
 			[OriginalNameAttribute("zClearButton")]
@@ -528,7 +528,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zClearButton"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zClearButton"]);
                 }
             }
 			[OriginalNameAttribute("zDeleteButton")]
@@ -536,7 +536,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zDeleteButton"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zDeleteButton"]);
                 }
             }
 			[OriginalNameAttribute("zFirstOfFileButton")]
@@ -544,7 +544,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zFirstOfFileButton"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zFirstOfFileButton"]);
                 }
             }
 			[OriginalNameAttribute("zPreviousButton")]
@@ -552,7 +552,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zPreviousButton"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zPreviousButton"]);
                 }
             }
 			[OriginalNameAttribute("zNextButton")]
@@ -560,7 +560,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zNextButton"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zNextButton"]);
                 }
             }
 			[OriginalNameAttribute("zLastOfFileButton")]
@@ -568,7 +568,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zLastOfFileButton"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zLastOfFileButton"]);
                 }
             }
 			[OriginalNameAttribute("zSortBy")]
@@ -576,7 +576,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zSortBy"]);
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zSortBy"]);
                 }
             }
 			[OriginalNameAttribute("zNoteAbsentButton")]
@@ -584,7 +584,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zNoteAbsentButton"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zNoteAbsentButton"]);
                 }
             }
 			[OriginalNameAttribute("zNotePresentButton")]
@@ -592,7 +592,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zNotePresentButton"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zNotePresentButton"]);
                 }
             }
 			[OriginalNameAttribute("(L) ScreenPrompt")]
@@ -600,7 +600,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) ScreenPrompt"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) ScreenPrompt"]);
                 }
             }
 			[OriginalNameAttribute("zSelectNoteIcon")]
@@ -608,7 +608,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zSelectNoteIcon"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zSelectNoteIcon"]);
                 }
             }
 			[OriginalNameAttribute("zFocusOnEmptyKey")]
@@ -616,7 +616,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zFocusOnEmptyKey"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zFocusOnEmptyKey"]);
                 }
             }
 			[OriginalNameAttribute("zDisplayExistingRecord")]
@@ -624,7 +624,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zDisplayExistingRecord"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zDisplayExistingRecord"]);
                 }
             }
 			[OriginalNameAttribute("zSaveRecord")]
@@ -632,7 +632,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zSaveRecord"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zSaveRecord"]);
                 }
             }
 			[OriginalNameAttribute("zHandleChanges")]
@@ -640,7 +640,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zHandleChanges"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zHandleChanges"]);
                 }
             }
 			[OriginalNameAttribute("zWindowState")]
@@ -648,7 +648,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zWindowState"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zWindowState"]);
                 }
             }
 			[OriginalNameAttribute("zRestartForm")]
@@ -656,7 +656,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zRestartForm"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zRestartForm"]);
                 }
             }
 			[OriginalNameAttribute("zErrorDescription")]
@@ -664,7 +664,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zErrorDescription"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zErrorDescription"]);
                 }
             }
 			[OriginalNameAttribute("(L) OpenErrorDetail")]
@@ -672,7 +672,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) OpenErrorDetail"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) OpenErrorDetail"]);
                 }
             }
 			[OriginalNameAttribute("(L) UnitDecimalPlaces")]
@@ -680,7 +680,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) UnitDecimalPlaces"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) UnitDecimalPlaces"]);
                 }
             }
 			[OriginalNameAttribute("zUDTransactionLabelCurrency")]
@@ -688,7 +688,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUDTransactionLabelCurrency"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUDTransactionLabelCurrency"]);
                 }
             }
 			[OriginalNameAttribute("zUDTransactionLabelCurrency2")]
@@ -696,7 +696,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUDTransactionLabelCurrency2"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUDTransactionLabelCurrency2"]);
                 }
             }
 			[OriginalNameAttribute("zUDTransactionLabelDate")]
@@ -704,7 +704,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUDTransactionLabelDate"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUDTransactionLabelDate"]);
                 }
             }
 			[OriginalNameAttribute("zUDTransactionLabelDate2")]
@@ -712,7 +712,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUDTransactionLabelDate2"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUDTransactionLabelDate2"]);
                 }
             }
 			[OriginalNameAttribute("zUDTransactionLabelString")]
@@ -720,7 +720,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUDTransactionLabelString"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUDTransactionLabelString"]);
                 }
             }
 			[OriginalNameAttribute("zUDTransactionLabelString2")]
@@ -728,7 +728,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUDTransactionLabelString2"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zUDTransactionLabelString2"]);
                 }
             }
 			/// <summary>
@@ -740,7 +740,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{ 
 			    get 
 			    { 
-			        return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) CostAccountNumber_old"]));
+			        return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) CostAccountNumber_old"]));
 			    }
 			}
 			[OriginalNameAttribute("(L) SalesAccountNumber_old")]
@@ -748,7 +748,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{ 
 			    get 
 			    { 
-			        return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) SalesAccountNumber_old"]));
+			        return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) SalesAccountNumber_old"]));
 			    }
 			}
 			[OriginalNameAttribute("(L) ErrorsOnly")]
@@ -756,7 +756,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) ErrorsOnly"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) ErrorsOnly"]);
                 }
             }
 			[OriginalNameAttribute("(L) UserIDLookup")]
@@ -764,7 +764,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) UserIDLookup"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) UserIDLookup"]);
                 }
             }
 			[OriginalNameAttribute("(L) VendorIDLookup")]
@@ -772,7 +772,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) VendorIDLookup"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) VendorIDLookup"]);
                 }
             }
 			[OriginalNameAttribute("(L) ImportType")]
@@ -780,7 +780,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) ImportType"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) ImportType"]);
                 }
             }
 			[OriginalNameAttribute("(L) ProjectIDLookup")]
@@ -788,7 +788,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) ProjectIDLookup"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) ProjectIDLookup"]);
                 }
             }
 			[OriginalNameAttribute("(L) TaskIDLookup")]
@@ -796,7 +796,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) TaskIDLookup"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) TaskIDLookup"]);
                 }
             }
 			[OriginalNameAttribute("(L) CostAccountLookup")]
@@ -804,7 +804,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) CostAccountLookup"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) CostAccountLookup"]);
                 }
             }
 			[OriginalNameAttribute("(L) SalesAccountLookup")]
@@ -812,7 +812,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) SalesAccountLookup"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) SalesAccountLookup"]);
                 }
             }
 			[OriginalNameAttribute("(L) TranImportLookup")]
@@ -820,7 +820,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) TranImportLookup"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) TranImportLookup"]);
                 }
             }
 			[OriginalNameAttribute("zImportTypeDDL")]
@@ -828,7 +828,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zImportTypeDDL"]);
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zImportTypeDDL"]);
                 }
             }
 			[OriginalNameAttribute("(L) ItemLookup")]
@@ -836,7 +836,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) ItemLookup"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) ItemLookup"]);
                 }
             }
 			[OriginalNameAttribute("(L) DepartmentLookup")]
@@ -844,7 +844,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) DepartmentLookup"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) DepartmentLookup"]);
                 }
             }
 			/// <summary>
@@ -855,7 +855,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{ 
 			    get 
 			    { 
-			        return new Microsoft.Dexterity.Applications.ProjectCostDictionary.ZImportLookupReturnCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zImportLookupReturn"]));
+			        return new Microsoft.Dexterity.Applications.ProjectCostDictionary.ZImportLookupReturnCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zImportLookupReturn"]));
 			    }
 			}
 			[OriginalNameAttribute("zImportID")]
@@ -863,7 +863,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zImportID"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"zImportID"]);
                 }
             }
 			[OriginalNameAttribute("(L) ProjectZoom")]
@@ -871,7 +871,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) ProjectZoom"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) ProjectZoom"]);
                 }
             }
 			[OriginalNameAttribute("(L) TaskZoom")]
@@ -879,7 +879,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) TaskZoom"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"TranImportMaintenance"].Fields[@"(L) TaskZoom"]);
                 }
             }
 		} // TranImportMaintenanceWindow
@@ -888,7 +888,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		public class ErrorDetailWindow: Microsoft.Dexterity.Bridge.WindowProxy
 		{
 			protected internal ErrorDetailWindow()
-				: base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"ErrorDetail"])
+				: base(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"ErrorDetail"])
 			{
 			}
 			
@@ -897,7 +897,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"ErrorDetail"].Fields[@"(L) ErrorDetail"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"ErrorDetail"].Fields[@"(L) ErrorDetail"]);
                 }
             }
 			/// <summary>
@@ -908,7 +908,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{ 
 			    get 
 			    { 
-			        return new Microsoft.Dexterity.Applications.ProjectCostDictionary.ZWinPreCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"ErrorDetail"].Fields[@"zWinPre"]));
+			        return new Microsoft.Dexterity.Applications.ProjectCostDictionary.ZWinPreCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"ErrorDetail"].Fields[@"zWinPre"]));
 			    }
 			}
 			[OriginalNameAttribute("zOKButton")]
@@ -916,7 +916,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             { 
                 get 
                 { 
-                    return (Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"ErrorDetail"].Fields[@"zOKButton"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"zTranImportMaintenance"].Windows[@"ErrorDetail"].Fields[@"zOKButton"]);
                 }
             }
 		} // ErrorDetailWindow
@@ -938,7 +938,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Procedures[@"Open"];
+					return root.Dictionary.Forms[@"zTranImportMaintenance"].Procedures[@"Open"];
 				}
 			}
 			
@@ -1101,7 +1101,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Functions[@"GetWindowState"];
+					return root.Dictionary.Forms[@"zTranImportMaintenance"].Functions[@"GetWindowState"];
 				}
 			}
 			
@@ -1439,7 +1439,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Functions[@"SetEditableFields"];
+					return root.Dictionary.Forms[@"zTranImportMaintenance"].Functions[@"SetEditableFields"];
 				}
 			}
 			
@@ -1587,7 +1587,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Functions[@"SetUserDefinedFields"];
+					return root.Dictionary.Forms[@"zTranImportMaintenance"].Functions[@"SetUserDefinedFields"];
 				}
 			}
 			
@@ -1721,7 +1721,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Functions[@"SetWindowState"];
+					return root.Dictionary.Forms[@"zTranImportMaintenance"].Functions[@"SetWindowState"];
 				}
 			}
 			
@@ -1871,7 +1871,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Functions[@"SetTableRange"];
+					return root.Dictionary.Forms[@"zTranImportMaintenance"].Functions[@"SetTableRange"];
 				}
 			}
 			
@@ -2074,7 +2074,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Functions[@"ValidateImportNumber"];
+					return root.Dictionary.Forms[@"zTranImportMaintenance"].Functions[@"ValidateImportNumber"];
 				}
 			}
 			
@@ -2234,7 +2234,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			{
 				get
 				{
-					return Microsoft.Dexterity.Bridge.root.Dictionary.Forms[@"zTranImportMaintenance"].Functions[@"ValidateImportRow"];
+					return root.Dictionary.Forms[@"zTranImportMaintenance"].Functions[@"ValidateImportRow"];
 				}
 			}
 			

@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// The script is looked up by form and function name on every access. Both strings must
             /// match the names in the dictionary exactly, or the lookup finds no script.
             /// </summary>
-            protected override Script WrappedScript { get { return this.root.Dictionary.Forms["zTransactionImport"].Functions["BatchDelete"]; } }
+            protected override Script WrappedScript { get { return root.Dictionary.Forms["zTransactionImport"].Functions["BatchDelete"]; } }
             [CLSCompliant(false)]
             public static BatchDeleteFunction _Instance
             {
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// <summary>
             /// Both name strings must match the dictionary exactly.
             /// </summary>
-            protected override Script WrappedScript { get { return this.root.Dictionary.Forms["zTransactionImport"].Functions["GL_Add_BatchActivity"]; } }
+            protected override Script WrappedScript { get { return root.Dictionary.Forms["zTransactionImport"].Functions["GL_Add_BatchActivity"]; } }
             [CLSCompliant(false)]
             public static GlAddBatchActivityFunction _Instance
             {
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// <summary>
             /// Both name strings must match the dictionary exactly.
             /// </summary>
-            protected override Script WrappedScript { get { return this.root.Dictionary.Forms["zTransactionImport"].Functions["GL_Print_EditList"]; } }
+            protected override Script WrappedScript { get { return root.Dictionary.Forms["zTransactionImport"].Functions["GL_Print_EditList"]; } }
             [CLSCompliant(false)]
             public static GlPrintEditListFunction _Instance
             {
@@ -377,7 +377,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// <summary>
             /// Both name strings must match the dictionary exactly.
             /// </summary>
-            protected override Script WrappedScript { get { return this.root.Dictionary.Forms["zTransactionImport"].Functions["GL_Remove_BatchActivity"]; } }
+            protected override Script WrappedScript { get { return root.Dictionary.Forms["zTransactionImport"].Functions["GL_Remove_BatchActivity"]; } }
             [CLSCompliant(false)]
             public static GlRemoveBatchActivityFunction _Instance
             {
@@ -476,7 +476,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// <summary>
             /// Both name strings must match the dictionary exactly.
             /// </summary>
-            protected override Script WrappedScript { get { return this.root.Dictionary.Forms["zTransactionImport"].Functions["GL_Validate_BatchHeaders"]; } }
+            protected override Script WrappedScript { get { return root.Dictionary.Forms["zTransactionImport"].Functions["GL_Validate_BatchHeaders"]; } }
             [CLSCompliant(false)]
             public static GlValidateBatchHeadersFunction _Instance
             {
@@ -575,7 +575,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// <summary>
             /// Both name strings must match the dictionary exactly.
             /// </summary>
-            protected override Script WrappedScript { get { return this.root.Dictionary.Forms["zTransactionImport"].Functions["GetNonIVCurrDecimalPlaces"]; } }
+            protected override Script WrappedScript { get { return root.Dictionary.Forms["zTransactionImport"].Functions["GetNonIVCurrDecimalPlaces"]; } }
             [CLSCompliant(false)]
             public static GetNonIvCurrDecimalPlacesFunction _Instance
             {
@@ -670,7 +670,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             /// <summary>
             /// Both name strings must match the dictionary exactly.
             /// </summary>
-            protected override Script WrappedScript { get { return this.root.Dictionary.Forms["zTransactionImport"].Functions["GetNonIVQtyDecimalPlaces"]; } }
+            protected override Script WrappedScript { get { return root.Dictionary.Forms["zTransactionImport"].Functions["GetNonIVQtyDecimalPlaces"]; } }
             [CLSCompliant(false)]
             public static GetNonIvQtyDecimalPlacesFunction _Instance
             {

@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The procedure is looked up by name on every access, so the name must match the
                 // procedure in the dictionary exactly or the lookup fails at call time.
-                return this.root.Dictionary.Procedures["zUpdatePCwithUPR_DocumentNumber"];
+                return root.Dictionary.Procedures["zUpdatePCwithUPR_DocumentNumber"];
             }
         }
         
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             // nine slots, whether or not the caller supplied it.
             arguments_zupdatepcwithupr_documentnumber[8] = this.PrimitiveToArgument<System.Boolean>(InFIsAttUsingHr);
             // Every parameter here is input only, so nothing is copied back after the call.
-            this.WrappedScript.Invoke(arguments_zupdatepcwithupr_documentnumber, InvokeOptions.NoResult);
+            this.WrappedScript.Invoke(arguments_zupdatepcwithupr_documentnumber, InvokeOptions.None);
         }
         
         /// <summary>Declares the arguments passed to a callback method</summary>

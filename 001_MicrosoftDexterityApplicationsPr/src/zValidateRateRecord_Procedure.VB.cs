@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             {
                 // The procedure is looked up by name on every access; the name must match the
                 // dictionary exactly.
-                return this.root.Dictionary.Procedures["zValidateRateRecord"];
+                return root.Dictionary.Procedures["zValidateRateRecord"];
             }
         }
         
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             // The out flag is still sent in, so the procedure sees whatever value the field held
             // before the call.
             arguments_zvalidateraterecord[4] = this.PrimitiveToArgument<System.Boolean>(ValidRecord);
-            this.WrappedScript.Invoke(arguments_zvalidateraterecord, InvokeOptions.NoResult);
+            this.WrappedScript.Invoke(arguments_zvalidateraterecord, InvokeOptions.None);
             // An anchored field is bound to a live window field, which already receives the
             // result; only an unanchored field is given the value copied back here.
             if ((ValidRecord.IsAnchored == false))

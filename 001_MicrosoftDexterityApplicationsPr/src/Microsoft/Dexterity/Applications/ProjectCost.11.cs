@@ -422,23 +422,6 @@ namespace Microsoft.Dexterity.Applications
             }
             
             /// <summary>
-            /// Every property in this class returns the static Instance of its form type, so all
-            /// callers share one wrapper per form and reading the property never opens or creates a
-            /// screen by itself.
-            /// </summary>
-            [OriginalName("OlyLookupFormName")]
-            public ProjectCostDictionary.OlyLookupFormNameForm OlyLookupFormName
-            {
-                // The form getters use Instance while the function getters use _Instance; the two
-                // kinds of wrapper expose their shared object under different member names, so a
-                // getter must use the one its type defines.
-                get
-                {
-                    return Microsoft.Dexterity.Applications.ProjectCostDictionary.OlyLookupFormNameForm.Instance;
-                }
-            }
-            
-            /// <summary>
             /// Internal form names starting with a lower-case z are exposed with an upper-case Z,
             /// so zAssemblySetup becomes ZAssemblySetup; the attribute keeps the original casing.
             /// </summary>

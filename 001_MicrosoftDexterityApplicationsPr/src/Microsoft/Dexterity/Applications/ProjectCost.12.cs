@@ -10,7 +10,7 @@ namespace Microsoft.Dexterity.Applications
 		/// set on a form, such as field values or registered event handlers, is seen by every
 		/// caller that holds this accessor or another one.
 		/// </summary>
-		public class ProjectCostForms
+		public partial class ProjectCostForms
 		{
 			/// <summary>
 			/// OriginalName keeps the dictionary's own form name, which can differ in case and
@@ -81,9 +81,6 @@ namespace Microsoft.Dexterity.Applications
 
 			[Bridge.OriginalName("zPCSOPTransactionEntry")]
 			public ProjectCostDictionary.ZPcsopTransactionEntryForm ZPcsopTransactionEntry { get { return ProjectCostDictionary.ZPcsopTransactionEntryForm.Instance; } }
-
-			[Bridge.OriginalName("zPCIVTransactionInquiry")]
-			public ProjectCostDictionary.ZPcivTransactionInquiryForm ZPcivTransactionInquiry { get { return ProjectCostDictionary.ZPcivTransactionInquiryForm.Instance; } }
 
 			[Bridge.OriginalName("zPCPMTransactionEntry")]
 			public ProjectCostDictionary.ZPcpmTransactionEntryForm ZPcpmTransactionEntry { get { return ProjectCostDictionary.ZPcpmTransactionEntryForm.Instance; } }

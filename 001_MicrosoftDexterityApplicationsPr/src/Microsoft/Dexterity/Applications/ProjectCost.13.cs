@@ -1,7 +1,5 @@
 #pragma warning disable 108
-using Dialogs = Microsoft.Dexterity.Applications.Dialogs;
 using Dex = Microsoft.Dexterity.Bridge;
-using DexUtility = Microsoft.Dexterity.Applications.DexterityUtility;
 
 namespace Microsoft.Dexterity.Applications
 {
@@ -227,18 +225,6 @@ namespace Microsoft.Dexterity.Applications
                 get
                 {
                     return Microsoft.Dexterity.Applications.ProjectCostDictionary.ZExchangeTableIdLookupForm.Instance;
-                }
-            }
-            
-            /// <summary>
-            /// This name lacks the z prefix of most forms, and the attribute keeps it unchanged.
-            /// </summary>
-            [Dex.OriginalNameAttribute("OlyParentFormName")]
-            public Microsoft.Dexterity.Applications.ProjectCostDictionary.OlyParentFormNameForm OlyParentFormName
-            {
-                get
-                {
-                    return Microsoft.Dexterity.Applications.ProjectCostDictionary.OlyParentFormNameForm.Instance;
                 }
             }
             

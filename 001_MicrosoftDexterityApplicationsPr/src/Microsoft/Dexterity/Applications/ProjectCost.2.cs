@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications {
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
-    using Microsoft.Dexterity.Applications.Dynamics;
     using Microsoft.Dexterity.Applications.ProjectCostDictionary;
 
     public sealed partial class ProjectCost {

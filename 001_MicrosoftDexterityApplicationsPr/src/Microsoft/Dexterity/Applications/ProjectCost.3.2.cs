@@ -19,19 +19,6 @@ namespace Microsoft.Dexterity.Applications
 			}
 
 			/// <summary>
-			/// Call the procedure <c>BatchDelete_Financial_After</c>.
-			/// </summary>
-			[OriginalName(@"BatchDelete_Financial_After")]
-			public ProjectCostDictionary.BatchDeleteFinancialAfterProcedure BatchDeleteFinancialAfter
-			{
-				// Returns the shared procedure instance; nothing runs until the caller invokes the
-				// procedure on it.
-				get
-				{
-					return ProjectCostDictionary.BatchDeleteFinancialAfterProcedure._Instance;
-				}
-			}
-			/// <summary>
 			/// Call the procedure <c>BatchDelete_Financial_Before</c>.
 			/// </summary>
 			[OriginalName(@"BatchDelete_Financial_Before")]
@@ -141,89 +128,6 @@ namespace Microsoft.Dexterity.Applications
 					// The Explorer procedures from here down are exposed one instance per type,
 					// like the tables.
 					return ProjectCostDictionary.ExplorerAddDefaultColumnsProcedure._Instance;
-				}
-			}
-			/// <summary>
-			/// Call the procedure <c>Explorer_Get_DDL_Type</c>.
-			/// </summary>
-			[OriginalName(@"Explorer_Get_DDL_Type")]
-			public ProjectCostDictionary.ExplorerGetDdlTypeProcedure ExplorerGetDdlType
-			{
-				get
-				{
-					// The property uses DdlType where the dictionary name uses DDL; the attribute
-					// keeps the original spelling.
-					return ProjectCostDictionary.ExplorerGetDdlTypeProcedure._Instance;
-				}
-			}
-			/// <summary>
-			/// Call the procedure <c>Explorer_Get_Datatype</c>.
-			/// </summary>
-			[OriginalName(@"Explorer_Get_Datatype")]
-			public ProjectCostDictionary.ExplorerGetDatatypeProcedure ExplorerGetDatatype
-			{
-				get
-				{
-					return ProjectCostDictionary.ExplorerGetDatatypeProcedure._Instance;
-				}
-			}
-			/// <summary>
-			/// Call the procedure <c>Explorer_Get_Default_Display</c>.
-			/// </summary>
-			[OriginalName(@"Explorer_Get_Default_Display")]
-			public ProjectCostDictionary.ExplorerGetDefaultDisplayProcedure ExplorerGetDefaultDisplay
-			{
-				get
-				{
-					return ProjectCostDictionary.ExplorerGetDefaultDisplayProcedure._Instance;
-				}
-			}
-			/// <summary>
-			/// Call the procedure <c>Explorer_Get_Field_As_String_From_Table</c>.
-			/// </summary>
-			[OriginalName(@"Explorer_Get_Field_As_String_From_Table")]
-			public ProjectCostDictionary.ExplorerGetFieldAsStringFromTableProcedure ExplorerGetFieldAsStringFromTable
-			{
-				get
-				{
-					// Returns the shared instance of this field lookup procedure.
-					return ProjectCostDictionary.ExplorerGetFieldAsStringFromTableProcedure._Instance;
-				}
-			}
-			/// <summary>
-			/// Call the procedure <c>Explorer_Get_Module_Registered</c>.
-			/// </summary>
-			[OriginalName(@"Explorer_Get_Module_Registered")]
-			public ProjectCostDictionary.ExplorerGetModuleRegisteredProcedure ExplorerGetModuleRegistered
-			{
-				get
-				{
-					// Returns the shared instance of the module registration lookup procedure.
-					return ProjectCostDictionary.ExplorerGetModuleRegisteredProcedure._Instance;
-				}
-			}
-			/// <summary>
-			/// Call the procedure <c>Explorer_Get_Object_Name</c>.
-			/// </summary>
-			[OriginalName(@"Explorer_Get_Object_Name")]
-			public ProjectCostDictionary.ExplorerGetObjectNameProcedure ExplorerGetObjectName
-			{
-				get
-				{
-					return ProjectCostDictionary.ExplorerGetObjectNameProcedure._Instance;
-				}
-			}
-			/// <summary>
-			/// Call the procedure <c>Explorer_Get_Records_Background</c>.
-			/// </summary>
-			[OriginalName(@"Explorer_Get_Records_Background")]
-			public ProjectCostDictionary.ExplorerGetRecordsBackgroundProcedure ExplorerGetRecordsBackground
-			{
-				get
-				{
-					// The general background procedure and the pc-suffixed variants below are
-					// separate procedure types.
-					return ProjectCostDictionary.ExplorerGetRecordsBackgroundProcedure._Instance;
 				}
 			}
 			/// <summary>

@@ -112,41 +112,6 @@ namespace Microsoft.Dexterity.Applications {
                 }
             }
             
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Explorer_Get_SQL_Join_Info")]
-            public Microsoft.Dexterity.Applications.ProjectCostDictionary.ExplorerGetSqlJoinInfoProcedure ExplorerGetSqlJoinInfo {
-                get {
-                    return Microsoft.Dexterity.Applications.ProjectCostDictionary.ExplorerGetSqlJoinInfoProcedure._Instance;
-                }
-            }
-            
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Explorer_Get_SQL_Override_Field_Name")]
-            public Microsoft.Dexterity.Applications.ProjectCostDictionary.ExplorerGetSqlOverrideFieldNameProcedure ExplorerGetSqlOverrideFieldName {
-                get {
-                    return Microsoft.Dexterity.Applications.ProjectCostDictionary.ExplorerGetSqlOverrideFieldNameProcedure._Instance;
-                }
-            }
-            
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Explorer_Get_SQL_Query_Fields")]
-            public Microsoft.Dexterity.Applications.ProjectCostDictionary.ExplorerGetSqlQueryFieldsProcedure ExplorerGetSqlQueryFields {
-                get {
-                    return Microsoft.Dexterity.Applications.ProjectCostDictionary.ExplorerGetSqlQueryFieldsProcedure._Instance;
-                }
-            }
-            
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Explorer_Get_Table_Name")]
-            public Microsoft.Dexterity.Applications.ProjectCostDictionary.ExplorerGetTableNameProcedure ExplorerGetTableName {
-                get {
-                    return Microsoft.Dexterity.Applications.ProjectCostDictionary.ExplorerGetTableNameProcedure._Instance;
-                }
-            }
-            
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Explorer_Get_User_Defined_Prompt")]
-            public Microsoft.Dexterity.Applications.ProjectCostDictionary.ExplorerGetUserDefinedPromptProcedure ExplorerGetUserDefinedPrompt {
-                get {
-                    return Microsoft.Dexterity.Applications.ProjectCostDictionary.ExplorerGetUserDefinedPromptProcedure._Instance;
-                }
-            }
-            
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Explorer_Optimize_For_SQL")]
             public Microsoft.Dexterity.Applications.ProjectCostDictionary.ExplorerOptimizeForSqlProcedure ExplorerOptimizeForSql {
                 get {

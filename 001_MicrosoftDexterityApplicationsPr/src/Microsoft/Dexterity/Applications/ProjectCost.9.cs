@@ -395,26 +395,6 @@ namespace Microsoft.Dexterity.Applications
             
             public ProjectCostDictionary.MenuCreateToolsRoutinesProjectCostFunction MenuCreateToolsRoutinesProjectCost => ProjectCostDictionary.MenuCreateToolsRoutinesProjectCostFunction._Instance;
             
-            [OriginalName("MenuCreate_Tools_Setup_ProjectCost")]
-            
-            public ProjectCostDictionary.MenuCreateToolsSetupProjectCostFunction MenuCreateToolsSetupProjectCost => ProjectCostDictionary.MenuCreateToolsSetupProjectCostFunction._Instance;
-            
-            [OriginalName("MenuCreate_Tools_Utilities_ProjectCost")]
-            
-            public ProjectCostDictionary.MenuCreateToolsUtilitiesProjectCostFunction MenuCreateToolsUtilitiesProjectCost => ProjectCostDictionary.MenuCreateToolsUtilitiesProjectCostFunction._Instance;
-            
-            [OriginalName("MenuCreate_Transactions_ProjectCost")]
-            
-            public ProjectCostDictionary.MenuCreateTransactionsProjectCostFunction MenuCreateTransactionsProjectCost => ProjectCostDictionary.MenuCreateTransactionsProjectCostFunction._Instance;
-            
-            /// <summary>
-            /// This entry sits last in the class, and a blank line separates its attribute from the
-            /// property. The blank line has no effect, because an attribute applies to the next
-            /// declaration no matter how many blank lines lie between them.
-            /// </summary>
-            [OriginalName("OpenRecordNote")]
-
-            public ProjectCostDictionary.OpenRecordNoteFunction OpenRecordNote => ProjectCostDictionary.OpenRecordNoteFunction._Instance;
         }
     }
 }

@@ -1,5 +1,5 @@
 namespace Microsoft.Dexterity.Applications {
-    public partial class ProjectCostDictionary {
+    namespace ProjectCostDictionary {
         public partial class ZPcglTransactionEntryForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {
             public partial class CostsOnlyLineScrollScrollingWindow {
                 /// <summary>

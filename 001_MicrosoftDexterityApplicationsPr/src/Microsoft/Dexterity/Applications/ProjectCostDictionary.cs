@@ -3,7 +3,7 @@ using System;
 
 namespace Microsoft.Dexterity.Applications {
     
-    public partial class ProjectCostDictionary {
+    namespace ProjectCostDictionary {
         
         /// <summary>
         /// zBudgetDetailEntry Form.

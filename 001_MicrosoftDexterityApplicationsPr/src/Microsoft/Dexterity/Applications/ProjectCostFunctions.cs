@@ -5,27 +5,6 @@ namespace Microsoft.Dexterity.Applications {
     public sealed partial class ProjectCost {
         public partial class ProjectCostFunctions {
             /// <summary>
-            /// Reference to the ProjectCost POP_PO_Create_pcTransaction function
-            /// </summary>
-            [OriginalName("POP_PO_Create_pcTransaction")]
-            public PopPoCreatePcTransactionFunction PopPoCreatePcTransaction {
-                // The OriginalName attribute above carries the exact dictionary name, casing and
-                // underscores included, while the property uses the .NET-style spelling. Keep the
-                // two in step if either is ever edited. This getter creates nothing; it hands back
-                // the static _Instance held by the function type.
-                get { return PopPoCreatePcTransactionFunction._Instance; }
-            }
-            /// <summary>
-            /// Reference to the ProjectCost POP_PO_SetNonIVFlag function
-            /// </summary>
-            [OriginalName("POP_PO_SetNonIVFlag")]
-            public PopPoSetNonIvFlagFunction PopPoSetNonIvFlag {
-                // As with every property in this class, the getter only returns the static
-                // _Instance of its function type. Reading it repeatedly does not create new
-                // wrapper objects.
-                get { return PopPoSetNonIvFlagFunction._Instance; }
-            }
-            /// <summary>
             /// Reference to the ProjectCost StartUpdateSecurity function
             /// </summary>
             [OriginalName("StartUpdateSecurity")]

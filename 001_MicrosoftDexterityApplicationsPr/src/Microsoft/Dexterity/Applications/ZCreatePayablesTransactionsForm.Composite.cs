@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add
 					{
-						AddEventHandler(value, AttachType.PreEvent);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add
 					{
-						AddEventHandler(value, AttachType.PostEvent);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -382,7 +382,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add
 					{
-						AddEventHandler(value, AttachType.PreEvent);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -394,7 +394,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add
 					{
-						AddEventHandler(value, AttachType.PostEvent);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -649,7 +649,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add
 					{
-						AddEventHandler(value, AttachType.PreEvent);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -661,7 +661,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add
 					{
-						AddEventHandler(value, AttachType.PostEvent);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -832,7 +832,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add
 					{
-						AddEventHandler(value, AttachType.PreEvent);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -844,7 +844,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add
 					{
-						AddEventHandler(value, AttachType.PostEvent);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{

@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications
                 /// read. The names must match the dictionary exactly, or the lookup fails when the
                 /// script is invoked.
                 /// </summary>
-                protected override Script WrappedScript { get { return this.root.Dictionary.Forms["zCreateSOPTransactions"].Functions["Process_CreateSOP_Taxes"]; } }
+                protected override Script WrappedScript { get { return root.Dictionary.Forms["zCreateSOPTransactions"].Functions["Process_CreateSOP_Taxes"]; } }
 
                 [CLSCompliant(false)]
                 /// <summary>
@@ -548,7 +548,7 @@ namespace Microsoft.Dexterity.Applications
                 /// <summary>
                 /// The lookup is by name on every access, as in the taxes wrapper.
                 /// </summary>
-                protected override Script WrappedScript { get { return this.root.Dictionary.Forms["zCreateSOPTransactions"].Functions["Process_FillTemp_Fill_MulticurrencyDefinitionStructure"]; } }
+                protected override Script WrappedScript { get { return root.Dictionary.Forms["zCreateSOPTransactions"].Functions["Process_FillTemp_Fill_MulticurrencyDefinitionStructure"]; } }
 
                 [CLSCompliant(false)]
                 /// <summary>

@@ -261,10 +261,10 @@ namespace Microsoft.Dexterity.Applications {
                     // method returns.
                     Dex.Field<bool> result = ((Dex.Field<bool>)(false));
                     args[0] = this.PrimitiveToArgument(result);
-                    args[1] = PcValuationTemp.ToArgument();
-                    args[2] = BatchHeaders.ToArgument();
-                    args[3] = GlTrxHdrWork.ToArgument();
-                    args[4] = GlTrxLineWork.ToArgument();
+                    args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(PcValuationTemp);
+                    args[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(BatchHeaders);
+                    args[3] = Microsoft.Dexterity.Bridge.Table.ToArgument(GlTrxHdrWork);
+                    args[4] = Microsoft.Dexterity.Bridge.Table.ToArgument(GlTrxLineWork);
                     args[5] = this.PrimitiveToArgument(OpenYear);
                     args[6] = this.PrimitiveToArgument(PeriodId);
                     args[7] = this.PrimitiveToArgument(AbsoluteValueOfTransactions);

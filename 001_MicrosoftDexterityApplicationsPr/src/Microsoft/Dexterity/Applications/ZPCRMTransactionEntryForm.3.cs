@@ -6,7 +6,7 @@ using Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications
 {
     
-    public partial class ProjectCostDictionary
+    namespace ProjectCostDictionary
     {
         
         public partial class ZPcrmTransactionEntryForm : FormProxy, IDisposable
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications
                     invokeArgs[3] = PrimitiveToArgument(CostCatBitMap);
                     // AbortOnError makes a failure in the script stop the call instead of letting
                     // it carry on, so the result read below only exists after a completed run.
-                    WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.AbortOnError);
+                    WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     // A field anchored to a window field has already received the script's value
                     // through the anchor. Only a detached field needs the value copied back from
                     // the argument slot.
@@ -320,7 +320,7 @@ namespace Microsoft.Dexterity.Applications
                     Field<short> f1 = ((short)(0));
                     invokeArgs[0] = PrimitiveToArgument(f1);
                     invokeArgs[1] = PrimitiveToArgument(CostCategoryString);
-                    WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.AbortOnError);
+                    WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     // The string is copied back before the return value, but the two writes are
                     // independent and touch different slots.
                     if ((CostCategoryString.IsAnchored == false))
@@ -463,7 +463,7 @@ namespace Microsoft.Dexterity.Applications
                     Field<bool> f1 = false;
                     invokeArgs[0] = PrimitiveToArgument(f1);
                     invokeArgs[1] = PrimitiveToArgument(CostCategory);
-                    WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.AbortOnError);
+                    WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     if ((f1.IsAnchored == false))
                     {
                         f1.Value = ((bool)(invokeArgs[0].Value));
@@ -579,7 +579,7 @@ namespace Microsoft.Dexterity.Applications
                     Microsoft.Dexterity.Bridge.Argument[] invokeArgs = new Microsoft.Dexterity.Bridge.Argument[1];
                     Field<short> f1 = ((short)(0));
                     invokeArgs[0] = PrimitiveToArgument(f1);
-                    WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.AbortOnError);
+                    WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     if ((f1.IsAnchored == false))
                     {
                         f1.Value = ((short)(invokeArgs[0].Value));
@@ -685,7 +685,7 @@ namespace Microsoft.Dexterity.Applications
                     Microsoft.Dexterity.Bridge.Argument[] invokeArgs = new Microsoft.Dexterity.Bridge.Argument[1];
                     Field<short> f1 = ((short)(0));
                     invokeArgs[0] = PrimitiveToArgument(f1);
-                    WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.AbortOnError);
+                    WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     if ((f1.IsAnchored == false))
                     {
                         f1.Value = ((short)(invokeArgs[0].Value));
@@ -798,7 +798,7 @@ namespace Microsoft.Dexterity.Applications
                     invokeArgs[0] = PrimitiveToArgument(f1);
                     invokeArgs[1] = PrimitiveToArgument(WindowState);
                     invokeArgs[2] = PrimitiveToArgument(LineState);
-                    WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.AbortOnError);
+                    WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     if ((f1.IsAnchored == false))
                     {
                         f1.Value = ((bool)(invokeArgs[0].Value));

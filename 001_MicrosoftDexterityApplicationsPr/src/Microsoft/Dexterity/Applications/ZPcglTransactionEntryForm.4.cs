@@ -18,6 +18,10 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public partial class UpdateBalanceAmountsFunction : FunctionBase {
                 
+                private Dictionary<String, String> userProperties;
+                
+                private String documentation;
+                
                 /// <summary>
                 /// Returns the one shared instance, created on first access. FormFunctions hands
                 /// out this same object, so handlers attached through it are registered on this

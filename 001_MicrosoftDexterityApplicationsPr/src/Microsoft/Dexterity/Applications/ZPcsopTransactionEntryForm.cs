@@ -7,7 +7,6 @@ namespace ProjectCostDictionary {
         using Microsoft.Dexterity.Bridge;
         using Microsoft.Dexterity.Applications;
         using Microsoft.Dexterity.Applications.DynamicsDictionary;
-        using Microsoft.Dexterity.Applications.Dynamics.Reports;
         
         public partial class ZPcsopTransactionEntryForm : FormProxy, System.IDisposable {
             
@@ -23,7 +22,7 @@ namespace ProjectCostDictionary {
                     // Each getter looks the field up by name on every call and does not cache it.
                     // The cast must match the field's dictionary type; here MONY maps to decimal.
                     get {
-                        return ((FieldWithEvents<decimal>)(this.root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Extended Cost"]));
+                        return ((FieldWithEvents<decimal>)(root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Extended Cost"]));
                     }
                 }
                 
@@ -33,7 +32,7 @@ namespace ProjectCostDictionary {
                 [OriginalNameAttribute("Unit Price")]
                 public FieldWithEvents<decimal> UnitPrice {
                     get {
-                        return ((FieldWithEvents<decimal>)(this.root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Unit Price"]));
+                        return ((FieldWithEvents<decimal>)(root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Unit Price"]));
                     }
                 }
                 
@@ -43,7 +42,7 @@ namespace ProjectCostDictionary {
                 [OriginalNameAttribute("Originating Unit Price")]
                 public FieldWithEvents<decimal> OriginatingUnitPrice {
                     get {
-                        return ((FieldWithEvents<decimal>)(this.root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Originating Unit Price"]));
+                        return ((FieldWithEvents<decimal>)(root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Originating Unit Price"]));
                     }
                 }
                 
@@ -53,7 +52,7 @@ namespace ProjectCostDictionary {
                 [OriginalNameAttribute("Extended Price")]
                 public FieldWithEvents<decimal> ExtendedPrice {
                     get {
-                        return ((FieldWithEvents<decimal>)(this.root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Extended Price"]));
+                        return ((FieldWithEvents<decimal>)(root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Extended Price"]));
                     }
                 }
                 
@@ -63,7 +62,7 @@ namespace ProjectCostDictionary {
                 [OriginalNameAttribute("zBillingDescriptionText")]
                 public FieldWithEvents<string> ZBillingDescriptionText {
                     get {
-                        return ((FieldWithEvents<string>)(this.root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"zBillingDescriptionText"]));
+                        return ((FieldWithEvents<string>)(root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"zBillingDescriptionText"]));
                     }
                 }
                 
@@ -75,7 +74,7 @@ namespace ProjectCostDictionary {
                     get {
                         // SINT maps to short, so values outside -32768 to 32767 can't be
                         // represented.
-                        return ((FieldWithEvents<short>)(this.root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"View Mode"]));
+                        return ((FieldWithEvents<short>)(root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"View Mode"]));
                     }
                 }
                 
@@ -85,7 +84,7 @@ namespace ProjectCostDictionary {
                 [OriginalNameAttribute("Currency Index")]
                 public FieldWithEvents<short> CurrencyIndex {
                     get {
-                        return ((FieldWithEvents<short>)(this.root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Currency Index"]));
+                        return ((FieldWithEvents<short>)(root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Currency Index"]));
                     }
                 }
                 
@@ -96,7 +95,7 @@ namespace ProjectCostDictionary {
                 public FieldWithEvents<string> CurrencyId {
                     get {
                         // CSTR15 holds a currency ID of at most 15 characters.
-                        return ((FieldWithEvents<string>)(this.root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Currency ID"]));
+                        return ((FieldWithEvents<string>)(root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Currency ID"]));
                     }
                 }
                 
@@ -106,7 +105,7 @@ namespace ProjectCostDictionary {
                 [OriginalNameAttribute("Item Currency Index")]
                 public FieldWithEvents<short> ItemCurrencyIndex {
                     get {
-                        return ((FieldWithEvents<short>)(this.root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Item Currency Index"]));
+                        return ((FieldWithEvents<short>)(root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Item Currency Index"]));
                     }
                 }
                 
@@ -118,7 +117,7 @@ namespace ProjectCostDictionary {
                     get {
                         // This is a list field, so its short value is the selected item's position
                         // rather than a decimal count.
-                        return ((SingleSelectList<short>)(this.root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Decimal Places QTYS"]));
+                        return ((SingleSelectList<short>)(root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Decimal Places QTYS"]));
                     }
                 }
                 
@@ -128,7 +127,7 @@ namespace ProjectCostDictionary {
                 [OriginalNameAttribute("Location Code")]
                 public FieldWithEvents<string> LocationCode {
                     get {
-                        return ((FieldWithEvents<string>)(this.root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Location Code"]));
+                        return ((FieldWithEvents<string>)(root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Location Code"]));
                     }
                 }
                 
@@ -139,7 +138,7 @@ namespace ProjectCostDictionary {
                 public FieldWithEvents<bool> LocalNonIv {
                     get {
                         // BOOL maps to bool.
-                        return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"(L) Non IV"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"(L) Non IV"]));
                     }
                 }
                 
@@ -149,7 +148,7 @@ namespace ProjectCostDictionary {
                 [OriginalNameAttribute("(L) LineChanged")]
                 public FieldWithEvents<bool> LocalLineChanged {
                     get {
-                        return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"(L) LineChanged"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"(L) LineChanged"]));
                     }
                 }
                 
@@ -160,7 +159,7 @@ namespace ProjectCostDictionary {
                 public FieldWithEvents<int> CostOfSalesIndex {
                     get {
                         // LONG maps to int.
-                        return ((FieldWithEvents<int>)(this.root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Cost Of Sales Index"]));
+                        return ((FieldWithEvents<int>)(root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"Cost Of Sales Index"]));
                     }
                 }
                 
@@ -171,7 +170,7 @@ namespace ProjectCostDictionary {
                 public FieldWithEvents<string> ZOrigDocumentNumber {
                     get {
                         // CHAR:33 limits the text to 33 characters.
-                        return ((FieldWithEvents<string>)(this.root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"zOrigDocumentNumber"]));
+                        return ((FieldWithEvents<string>)(root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Windows[@"Internal_OriginalValues"].Fields[@"zOrigDocumentNumber"]));
                     }
                 }
                 #endregion
@@ -205,7 +204,7 @@ namespace ProjectCostDictionary {
                 /// </summary>
                 protected override Script WrappedScript {
                     get {
-                        return this.root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Procedures[@"AutoAssign"];
+                        return root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Procedures[@"AutoAssign"];
                     }
                 }
                 
@@ -610,7 +609,7 @@ namespace ProjectCostDictionary {
                 /// </summary>
                 protected override Script WrappedScript {
                     get {
-                        return this.root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Procedures[@"Open"];
+                        return root.Dictionary.Forms[@"zPCSOPTransactionEntry"].Procedures[@"Open"];
                     }
                 }
                 

@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications
             }
             
             protected ZRoleIdSetupForm() : 
-                    base(global::root.Dictionary.Forms["zRoleIDSetup"])
+                    base(root.Dictionary.Forms["zRoleIDSetup"])
             {
             }
             
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications
                 }
                 if ((this.Disposed_ == false))
                 {
-                    global::root.Dictionary.Forms.Remove(global::root.Dictionary.Forms["zRoleIDSetup"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["zRoleIDSetup"]);
                     this.Disposed_ = true;
                     instance = null;
                 }
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 
                 protected internal RoleIdSetupWindow() : 
-                        base(global::root.Dictionary.Forms["zRoleIDSetup"].Windows["RoleIDSetup"])
+                        base(root.Dictionary.Forms["zRoleIDSetup"].Windows["RoleIDSetup"])
                 {
                 }
 
@@ -383,7 +383,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return global::root.Dictionary.Forms["zRoleIDSetup"].Functions["GetWindowState"];
+                        return root.Dictionary.Forms["zRoleIDSetup"].Functions["GetWindowState"];
                     }
                 }
                 
@@ -512,7 +512,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return global::root.Dictionary.Forms["zRoleIDSetup"].Functions["SetWindowState"];
+                        return root.Dictionary.Forms["zRoleIDSetup"].Functions["SetWindowState"];
                     }
                 }
                 
@@ -655,7 +655,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return global::root.Dictionary.Forms["zRoleIDSetup"].Functions["RoleInUse"];
+                        return root.Dictionary.Forms["zRoleIDSetup"].Functions["RoleInUse"];
                     }
                 }
                 

@@ -21,6 +21,10 @@ namespace Microsoft.Dexterity.Applications
             {
                 private EventHandlerStatusUpdateProcedure() { }
 
+                private static EventHandlerStatusUpdateProcedure instance = null;
+                private Dictionary<string, string> userProperties = null;
+                private string documentation = null;
+
                 /// <summary>
                 /// The script is looked up by its dictionary name on every access. Renaming the
                 /// form or procedure in the dictionary breaks this lookup at run time, not at
@@ -206,36 +210,6 @@ namespace Microsoft.Dexterity.Applications
                 public BackgroundInitializeProcedure BackgroundInitialize
                 {
                     get { return BackgroundInitializeProcedure._Instance; }
-                }
-
-                [OriginalNameAttribute("Background_ProcessSqlObjects")]
-                public BackgroundProcessSqlObjectsProcedure BackgroundProcessSqlObjects
-                {
-                    get { return BackgroundProcessSqlObjectsProcedure._Instance; }
-                }
-
-                [OriginalNameAttribute("Background_ProcessSqlTables")]
-                public BackgroundProcessSqlTablesProcedure BackgroundProcessSqlTables
-                {
-                    get { return BackgroundProcessSqlTablesProcedure._Instance; }
-                }
-
-                [OriginalNameAttribute("EventHandler_CreateDropTable")]
-                public EventHandlerCreateDropTableProcedure EventHandlerCreateDropTable
-                {
-                    get { return EventHandlerCreateDropTableProcedure._Instance; }
-                }
-
-                [OriginalNameAttribute("EventHandler_CreateDropTableProcs")]
-                public EventHandlerCreateDropTableProcsProcedure EventHandlerCreateDropTableProcs
-                {
-                    get { return EventHandlerCreateDropTableProcsProcedure._Instance; }
-                }
-
-                [OriginalNameAttribute("EventHandler_CreateViewProcs")]
-                public EventHandlerCreateViewProcsProcedure EventHandlerCreateViewProcs
-                {
-                    get { return EventHandlerCreateViewProcsProcedure._Instance; }
                 }
 
                 [OriginalNameAttribute("EventHandler_StatusUpdate")]

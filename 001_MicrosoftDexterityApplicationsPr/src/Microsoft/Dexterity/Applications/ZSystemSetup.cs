@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications {
         public partial class ZSystemSetupForm : FormProxy, System.IDisposable {
 
             /// <summary>
-            /// Dispose takes no finalizer path, so the form stays in Dictionary.Forms until this is
+            /// Dispose takes no finalizer path, so the form stays in root.Dictionary.Forms until this is
             /// called explicitly.
             /// </summary>
             public void Dispose() {
@@ -28,9 +28,9 @@ namespace Microsoft.Dexterity.Applications {
                 // registered and the singleton still cached.
                 if (!managedResources) return;
                 if (!this.Disposed_) {
-                    // Removing the form from Dictionary.Forms detaches this proxy from the
+                    // Removing the form from root.Dictionary.Forms detaches this proxy from the
                     // dictionary; it runs only once, because Disposed_ is set right after.
-                    Dictionary.Forms.Remove(Dictionary.Forms["zSystemSetup"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["zSystemSetup"]);
                     Disposed_ = true;
                     // Clearing the cached singleton makes the next read of Instance build a fresh
                     // proxy rather than hand back this disposed one.
@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications {
             /// The constructor is protected, so outside code reaches the form only through
             /// Instance, and each new proxy binds to the "zSystemSetup" entry by name.
             /// </summary>
-            protected ZSystemSetupForm() : base(Dictionary.Forms["zSystemSetup"]) { }
+            protected ZSystemSetupForm() : base(root.Dictionary.Forms["zSystemSetup"]) { }
 
             /// <summary>
             /// The lazy check is not locked, so two threads reading this at the same time for the
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// renaming either in the dictionary makes this lookup fail when the window is
                 /// first used.
                 /// </summary>
-                protected internal SystemSetupWindow() : base(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"]) { }
+                protected internal SystemSetupWindow() : base(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"]) { }
 
                 [OriginalNameAttribute("zZoomPB[1]")]
                 public PushButton ZZoomPb1 {
@@ -185,25 +185,25 @@ namespace Microsoft.Dexterity.Applications {
                         // Every field property looks the field up again on each read and casts it;
                         // if the field's type in the dictionary differs from the one named here,
                         // the cast throws at that moment.
-                        return ((PushButton)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zZoomPB[1]"]));
+                        return ((PushButton)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zZoomPB[1]"]));
                     }
                 }
                 [OriginalNameAttribute("zBrowseBox")]
                 public FieldWithEvents<string> ZBrowseBox {
                     get {
-                        return ((FieldWithEvents<string>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zBrowseBox"]));
+                        return ((FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zBrowseBox"]));
                     }
                 }
                 [OriginalNameAttribute("zNewButton")]
                 public PushButton ZNewButton {
                     get {
-                        return ((PushButton)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zNewButton"]));
+                        return ((PushButton)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zNewButton"]));
                     }
                 }
                 [OriginalNameAttribute("zNextTransactionNumber")]
                 public FieldWithEvents<Int32> ZNextTransactionNumber {
                     get {
-                        return ((FieldWithEvents<Int32>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zNextTransactionNumber"]));
+                        return ((FieldWithEvents<Int32>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zNextTransactionNumber"]));
                     }
                 }
                 /// <summary>
@@ -213,55 +213,55 @@ namespace Microsoft.Dexterity.Applications {
                 [OriginalNameAttribute("zDefaultDistributionsFrom")]
                 public SingleSelectList<Int16> ZDefaultDistributionsFrom {
                     get {
-                        return ((SingleSelectList<Int16>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zDefaultDistributionsFrom"]));
+                        return ((SingleSelectList<Int16>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zDefaultDistributionsFrom"]));
                     }
                 }
                 [OriginalNameAttribute("zAllowDistributionEdit")]
                 public FieldWithEvents<bool> ZAllowDistributionEdit {
                     get {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zAllowDistributionEdit"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zAllowDistributionEdit"]));
                     }
                 }
                 [OriginalNameAttribute("zDisableAutoOpen")]
                 public FieldWithEvents<bool> ZDisableAutoOpen {
                     get {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zDisableAutoOpen"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zDisableAutoOpen"]));
                     }
                 }
                 [OriginalNameAttribute("zDefaultLaborRatesFrom")]
                 public SingleSelectList<Int16> ZDefaultLaborRatesFrom {
                     get {
-                        return ((SingleSelectList<Int16>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zDefaultLaborRatesFrom"]));
+                        return ((SingleSelectList<Int16>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zDefaultLaborRatesFrom"]));
                     }
                 }
                 [OriginalNameAttribute("zLaborRateOptionDDL")]
                 public SingleSelectList<Int16> ZLaborRateOptionDdl {
                     get {
-                        return ((SingleSelectList<Int16>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zLaborRateOptionDDL"]));
+                        return ((SingleSelectList<Int16>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zLaborRateOptionDDL"]));
                     }
                 }
                 [OriginalNameAttribute("zUsePCRates4UPRPayroll")]
                 public FieldWithEvents<bool> ZUsePcRates4UprPayroll {
                     get {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zUsePCRates4UPRPayroll"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zUsePCRates4UPRPayroll"]));
                     }
                 }
                 [OriginalNameAttribute("zPostStandardLaborCostsToGL")]
                 public FieldWithEvents<bool> ZPostStandardLaborCostsToGl {
                     get {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zPostStandardLaborCostsToGL"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zPostStandardLaborCostsToGL"]));
                     }
                 }
                 [OriginalNameAttribute("zUseOverheadProcessing")]
                 public FieldWithEvents<bool> ZUseOverheadProcessing {
                     get {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zUseOverheadProcessing"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zUseOverheadProcessing"]));
                     }
                 }
                 [OriginalNameAttribute("zUseAutoProjectIDSetup")]
                 public FieldWithEvents<bool> ZUseAutoProjectIdSetup {
                     get {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zUseAutoProjectIDSetup"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zUseAutoProjectIDSetup"]));
                     }
                 }
                 /// <summary>
@@ -271,19 +271,19 @@ namespace Microsoft.Dexterity.Applications {
                 [OriginalNameAttribute("zAutoNumberPassword")]
                 public FieldWithEvents<string> ZAutoNumberPassword {
                     get {
-                        return ((FieldWithEvents<string>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zAutoNumberPassword"]));
+                        return ((FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zAutoNumberPassword"]));
                     }
                 }
                 [OriginalNameAttribute("zEnableGPSiteSegReplace")]
                 public FieldWithEvents<bool> ZEnableGpSiteSegReplace {
                     get {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zEnableGPSiteSegReplace"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zEnableGPSiteSegReplace"]));
                     }
                 }
                 [OriginalNameAttribute("zEnableIVSegmentReplace")]
                 public FieldWithEvents<bool> ZEnableIvSegmentReplace {
                     get {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zEnableIVSegmentReplace"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zEnableIVSegmentReplace"]));
                     }
                 }
                 /// <summary>
@@ -293,49 +293,49 @@ namespace Microsoft.Dexterity.Applications {
                 [OriginalNameAttribute("(L) SegmentID")]
                 public FieldWithEvents<string> LocalSegmentId {
                     get {
-                        return ((FieldWithEvents<string>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["(L) SegmentID"]));
+                        return ((FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["(L) SegmentID"]));
                     }
                 }
                 [OriginalNameAttribute("zUseBudgetItemDesc4POs")]
                 public FieldWithEvents<bool> ZUseBudgetItemDesc4POs {
                     get {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zUseBudgetItemDesc4POs"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zUseBudgetItemDesc4POs"]));
                     }
                 }
                 [OriginalNameAttribute("zPOTypeDefault")]
                 public SingleSelectList<Int16> ZPoTypeDefault {
                     get {
-                        return ((SingleSelectList<Int16>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zPOTypeDefault"]));
+                        return ((SingleSelectList<Int16>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zPOTypeDefault"]));
                     }
                 }
                 [OriginalNameAttribute("zApprovalBeforePayablesProcessing")]
                 public FieldWithEvents<bool> ZApprovalBeforePayablesProcessing {
                     get {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zApprovalBeforePayablesProcessing"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zApprovalBeforePayablesProcessing"]));
                     }
                 }
                 [OriginalNameAttribute("zApprovalBeforePayrollProcessing")]
                 public FieldWithEvents<bool> ZApprovalBeforePayrollProcessing {
                     get {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zApprovalBeforePayrollProcessing"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zApprovalBeforePayrollProcessing"]));
                     }
                 }
                 [OriginalNameAttribute("zApprovalBeforeInvoiceProcessing")]
                 public FieldWithEvents<bool> ZApprovalBeforeInvoiceProcessing {
                     get {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zApprovalBeforeInvoiceProcessing"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zApprovalBeforeInvoiceProcessing"]));
                     }
                 }
                 [OriginalNameAttribute("zUsePriceLevels")]
                 public FieldWithEvents<bool> ZUsePriceLevels {
                     get {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zUsePriceLevels"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zUsePriceLevels"]));
                     }
                 }
                 [OriginalNameAttribute("zDefaultPriceLevel")]
                 public FieldWithEvents<string> ZDefaultPriceLevel {
                     get {
-                        return ((FieldWithEvents<string>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zDefaultPriceLevel"]));
+                        return ((FieldWithEvents<string>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zDefaultPriceLevel"]));
                     }
                 }
                 /// <summary>
@@ -345,37 +345,37 @@ namespace Microsoft.Dexterity.Applications {
                 [OriginalNameAttribute("zMarkupPercent")]
                 public FieldWithEvents<int> ZMarkupPercent {
                     get {
-                        return ((FieldWithEvents<int>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zMarkupPercent"]));
+                        return ((FieldWithEvents<int>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zMarkupPercent"]));
                     }
                 }
                 [OriginalNameAttribute("zEnableProjectSecurity")]
                 public FieldWithEvents<bool> ZEnableProjectSecurity {
                     get {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zEnableProjectSecurity"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zEnableProjectSecurity"]));
                     }
                 }
                 [OriginalNameAttribute("zEnableProcessSecurity")]
                 public FieldWithEvents<bool> ZEnableProcessSecurity {
                     get {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zEnableProcessSecurity"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zEnableProcessSecurity"]));
                     }
                 }
                 [OriginalNameAttribute("zRequireReasonCodes")]
                 public FieldWithEvents<bool> ZRequireReasonCodes {
                     get {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zRequireReasonCodes"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zRequireReasonCodes"]));
                     }
                 }
                 [OriginalNameAttribute("zEmailAlertForRejectTrx")]
                 public FieldWithEvents<bool> ZEmailAlertForRejectTrx {
                     get {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zEmailAlertForRejectTrx"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zEmailAlertForRejectTrx"]));
                     }
                 }
                 [OriginalNameAttribute("zDisablePayGroupPeriods")]
                 public FieldWithEvents<bool> ZDisablePayGroupPeriods {
                     get {
-                        return ((FieldWithEvents<bool>)(Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zDisablePayGroupPeriods"]));
+                        return ((FieldWithEvents<bool>)(root.Dictionary.Forms["zSystemSetup"].Windows["SystemSetup"].Fields["zDisablePayGroupPeriods"]));
                     }
                 }
             }

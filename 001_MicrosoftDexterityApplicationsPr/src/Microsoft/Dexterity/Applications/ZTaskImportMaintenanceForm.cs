@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Dex = Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 

@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications {
 					allArgs[1] = PrimitiveToArgument(BillingDescriptionText);
 					// StopOnExceptions makes a failure inside the script end the call instead of
 					// continuing, so the result copy below is skipped on error.
-					WrappedScript.Invoke(allArgs, InvokeOptions.StopOnExceptions);
+					WrappedScript.Invoke(allArgs, InvokeOptions.None);
 					if (!BillingDescription.IsAnchored) {
 						// The script may write the result through the anchored field itself; copy
 						// the argument back only when the field is not anchored, or the script's

@@ -539,7 +539,7 @@ namespace Microsoft.Dexterity.Applications {
                     // The field is turned into an argument, so the script can write its result
                     // into it.
                     argumentsList[0] = this.PrimitiveToArgument(LookupReturn);
-                    this.WrappedScript.Invoke(argumentsList, InvokeOptions.FunctionCall);
+                    this.WrappedScript.Invoke(argumentsList, InvokeOptions.None);
                     // Only an unanchored field gets the script's result copied back from the
                     // argument array. An anchored field is left to the bridge.
                     if ((LookupReturn.IsAnchored == false)) {
@@ -696,7 +696,7 @@ namespace Microsoft.Dexterity.Applications {
                     argumentsList[0] = new Microsoft.Dexterity.Bridge.Argument();
                     argumentsList[0].IsMissing = true;
                     argumentsList[1] = this.PrimitiveToArgument(ShowAllUsers);
-                    this.WrappedScript.Invoke(argumentsList, InvokeOptions.FunctionCall);
+                    this.WrappedScript.Invoke(argumentsList, InvokeOptions.None);
                 }
                 
                 public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -1,0 +1,157 @@
+// Stand-in for the GP host's Dexterity Bridge: the data types of the dictionary's fields. The host reads them
+// from the dictionary file; the stand-in has none, so it reads them from the wrapper assembly that
+// DictionaryRoot.ValidateVersion is given: each wrapper property carries the field's dictionary name
+// ([OriginalName]) and is typed with the field type the host hands out for it.
+namespace Microsoft.Dexterity.Bridge
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Reflection;
+
+    internal static class FieldTypes
+    {
+        private delegate FieldBase Maker(Dictionary dictionary, string formName, string fullName);
+
+        private static readonly Dictionary<string, Maker> ByName = new Dictionary<string, Maker>(StringComparer.OrdinalIgnoreCase);
+        private static readonly Dictionary<string, Maker> ByFormAndName = new Dictionary<string, Maker>(StringComparer.OrdinalIgnoreCase);
+        private static readonly HashSet<Assembly> Learned = new HashSet<Assembly>();
+
+        /// <summary>Reads the field types the wrapper properties of an assembly declare.</summary>
+        internal static void Learn(Assembly assembly)
+        {
+            lock (Learned)
+            {
+                if (!Learned.Add(assembly))
+                {
+                    return;
+                }
+                Type[] types;
+                try
+                {
+                    types = assembly.GetTypes();
+                }
+                catch (ReflectionTypeLoadException e)
+                {
+                    types = Array.FindAll(e.Types, t => t != null);
+                }
+                foreach (Type type in types)
+                {
+                    string formName = FormNameOf(type);
+                    foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly))
+                    {
+                        OriginalNameAttribute name = FirstName(property);
+                        if (name == null)
+                        {
+                            continue;
+                        }
+                        int rank;
+                        Maker maker = MakerFor(property.PropertyType, out rank);
+                        if (maker == null)
+                        {
+                            continue;
+                        }
+                        Keep(ByName, name.OriginalName, maker, rank);
+                        if (formName != null)
+                        {
+                            Keep(ByFormAndName, formName + "\n" + name.OriginalName, maker, rank);
+                        }
+                    }
+                }
+            }
+        }
+
+        private static readonly Dictionary<string, int> Ranks = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+
+        private static void Keep(Dictionary<string, Maker> makers, string key, Maker maker, int rank)
+        {
+            int known;
+            string rankKey = (ReferenceEquals(makers, ByName) ? "n\n" : "f\n") + key;
+            if (!Ranks.TryGetValue(rankKey, out known) || rank > known)
+            {
+                makers[key] = maker;
+                Ranks[rankKey] = rank;
+            }
+        }
+
+        /// <summary>Makes the field of a window, table, composite or the globals by its dictionary name.</summary>
+        internal static FieldBase Create(Dictionary dictionary, string name, string formName, string fullName)
+        {
+            Maker maker;
+            lock (Learned)
+            {
+                if (formName == null || !ByFormAndName.TryGetValue(formName + "\n" + name, out maker))
+                {
+                    if (!ByName.TryGetValue(name, out maker))
+                    {
+                        maker = (d, f, n) => new FieldWithEvents<object>();
+                    }
+                }
+            }
+            FieldBase field = maker(dictionary, formName, fullName);
+            field.Anchored = true;
+            field.Place(dictionary, name, fullName);
+            return field;
+        }
+
+        private static string FormNameOf(Type type)
+        {
+            for (Type t = type; t != null; t = t.DeclaringType)
+            {
+                if (typeof(FormProxy).IsAssignableFrom(t))
+                {
+                    OriginalNameAttribute name = FirstName(t);
+                    return name == null ? null : name.OriginalName;
+                }
+            }
+            return null;
+        }
+
+        private static OriginalNameAttribute FirstName(MemberInfo member)
+        {
+            object[] names = member.GetCustomAttributes(typeof(OriginalNameAttribute), false);
+            return names.Length == 0 ? null : (OriginalNameAttribute)names[0];
+        }
+
+        private static Maker MakerFor(Type type, out int rank)
+        {
+            rank = 0;
+            if (type == typeof(PushButton))
+            {
+                rank = 2;
+                return (d, f, n) => new PushButton();
+            }
+            if (type.IsGenericType)
+            {
+                Type definition = type.GetGenericTypeDefinition();
+                Type value = type.GetGenericArguments()[0];
+                if (definition == typeof(SingleSelectList<>))
+                {
+                    rank = 3;
+                    return Construct(typeof(SingleSelectList<>).MakeGenericType(value));
+                }
+                if (definition == typeof(FieldReadOnly<>) || definition == typeof(FieldReadWrite<>) || definition == typeof(Field<>) || definition == typeof(FieldWithEvents<>))
+                {
+                    rank = 1;
+                    return Construct(typeof(FieldWithEvents<>).MakeGenericType(value));
+                }
+                if (definition == typeof(FieldArrayReadOnly<>) || definition == typeof(FieldArrayReadWrite<>) || definition == typeof(FieldArray<>))
+                {
+                    rank = 1;
+                    Maker element = Construct(typeof(FieldWithEvents<>).MakeGenericType(value));
+                    return (d, f, n) => new ArrayField(() => element(d, f, n), 0);
+                }
+            }
+            if (type.GetConstructor(new[] { typeof(CompositeField) }) != null)
+            {
+                rank = 1;
+                return (d, f, n) => new CompositeField(new Composite(new FieldCollection(c => Create(d, c, f, "'" + c + "' of " + n))));
+            }
+            return null;
+        }
+
+        private static Maker Construct(Type fieldType)
+        {
+            return (d, f, n) => (FieldBase)Activator.CreateInstance(fieldType);
+        }
+    }
+}
