@@ -7,7 +7,7 @@ using Dict = Microsoft.Dexterity.Applications.ProjectCostDictionary;
 namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 #region GP Form
 	[OriginalName(@"zRegistration")]
-	public class ZRegistrationForm : FormProxy, IDisposable {
+	public partial class ZRegistrationForm : FormProxy, IDisposable {
 		private static ZRegistrationForm instance = null;
 		private bool disposed = false;
 		[OriginalName(@"Registration")]
@@ -57,15 +57,15 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 #region Form Procedures
 
 		/// <summary>
-		/// Procedures and Commands hold no members on this form; the containers are kept so the
-		/// form has the same shape as other form proxies.
+		/// The form's procedures are listed in ZRegistrationForm.Procedures.cs; Commands holds no
+		/// members on this form.
 		/// </summary>
 		private FormProcedures procedures = new FormProcedures();
 		public FormProcedures Procedures {
 			get { return procedures; }
 		}
 
-		public class FormProcedures {
+		public partial class FormProcedures {
 			protected internal FormProcedures() {}
 		}
 #endregion Form Procedures
