@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         // Attach to this to have your code execute before the original Dexterity code.
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            // Pre handlers run before the procedure body and can adjust the in-out record count it
+            // Before handlers run before the procedure body and can adjust the in-out record count it
             // will use.
             add { AddEventHandler(value, AttachType.Before); }
             // Removal does not need the attach type, so a handler added to either event is removed
@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         // Attach to this to have your code execute after the original Dexterity code.
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            // Post handlers run after the procedure body and see the record count it returned.
+            // After handlers run after the procedure body and see the record count it returned.
             add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }

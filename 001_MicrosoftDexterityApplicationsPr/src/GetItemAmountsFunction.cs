@@ -160,7 +160,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             args[11] = PrimitiveToArgument(FuncUnitPrice);
             args[12] = PrimitiveToArgument(OrigUnitPrice);
             args[13] = PrimitiveToArgument(UnitPriceFromMarkup);
-            // Immediate runs the script now, and the results below are read only after it returns.
             this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             
             // Marshal back ref and out parameters.

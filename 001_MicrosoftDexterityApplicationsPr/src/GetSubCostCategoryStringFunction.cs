@@ -113,8 +113,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             arguments[0] = this.PrimitiveToArgument<string>(subCostCategoryString);
             arguments[1] = this.PrimitiveToArgument<short>(CostCategory);
             arguments[2] = this.PrimitiveToArgument<short>(SubCostCategory);
-            // OriginalOnly runs the dictionary function itself; handlers attached through the
-            // events are not triggered by this call.
             this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound to a live value, so the result is copied back from the
             // argument array only when the field is unanchored.

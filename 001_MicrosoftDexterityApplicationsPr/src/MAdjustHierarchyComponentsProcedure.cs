@@ -101,10 +101,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			 remove {  base.RemoveEventHandler(value);                    }
 		}
         
-        // This event handler is invoked after(Wrap) the invocation of the procedure “mAdjustHierarchyComponents"
+        // This event handler is invoked after the invocation of the procedure “mAdjustHierarchyComponents"
         public event InvokeEventHandler InvokeAfterOriginal
 		{
-			 // Wrap handlers run around the original call and can adjust SprocStatus and
+			 // After handlers run after the original call and can adjust SprocStatus and
 			 // ErrorString through the args setters.
 			 add    {  base.AddEventHandler(value, AttachType.After);       }
 			 remove {  base.RemoveEventHandler(value);                     }

@@ -101,10 +101,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			 remove {  base.RemoveEventHandler(value);                    }
 		}
         
-        // This event handler is invoked after(Wrap) the invocation of the procedure “mCancelCopyMove"
+        // This event handler is invoked after the invocation of the procedure “mCancelCopyMove"
         public event InvokeEventHandler InvokeAfterOriginal
 		{
-			 // Wrap handlers can change the status and error string the caller receives.
+			 // After handlers can change the status and error string the caller receives.
 			 add    {  base.AddEventHandler(value, AttachType.After);       }
 			 remove {  base.RemoveEventHandler(value);                     }
 		}

@@ -1093,7 +1093,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    // PreCall handlers run before the procedure's own script.
+                    // Before handlers run before the procedure's own script.
                     AddEventHandler(value, AttachType.Before);
                 }
                 remove {
@@ -1105,7 +1105,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    // PostCall handlers run after the procedure's own script has completed.
+                    // After handlers run after the procedure's own script has completed.
                     AddEventHandler(value, AttachType.After);
                 }
                 remove {
@@ -1129,8 +1129,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // the index must match the script's parameter list.
                 Argument[] invokeArgs = new Argument[1];
                 invokeArgs[0] = PrimitiveToArgument(WindowState);
-                // CallOriginal runs the procedure's own script; this call does not bypass it to
-                // reach only the attached handlers.
                 WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             }
             

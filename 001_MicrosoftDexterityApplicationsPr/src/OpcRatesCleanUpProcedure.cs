@@ -142,8 +142,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         {
             Argument[] _args = new Argument[1];
             _args[0] = PrimitiveToArgument(SprocStatus);
-            // NoInvokeOverride runs the procedure itself rather than a replacement registered for
-            // it.
             WrappedScript.Invoke(_args, InvokeOptions.None);
             // An anchored field is bound to a script value and is updated in place, so only an
             // unanchored one needs the result copied back.

@@ -163,8 +163,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _args[0] = PrimitiveToArgument(SprocStatus);
             _args[1] = PrimitiveToArgument(BeginDate);
             _args[2] = PrimitiveToArgument(EndDate);
-            // NoInvokeOverride runs the procedure itself rather than a replacement registered for
-            // it.
             WrappedScript.Invoke(_args, InvokeOptions.None);
             // Only the status is copied back, since the dates are read-only on the way in.
             if ( !SprocStatus.IsAnchored ) { SprocStatus.Value = (Int32)_args[0].Value; }

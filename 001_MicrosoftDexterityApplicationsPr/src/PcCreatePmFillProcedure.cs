@@ -225,8 +225,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _args[9] = PrimitiveToArgument(DateEnd);
             _args[10] = PrimitiveToArgument(ParentNodesOnly);
             _args[11] = PrimitiveToArgument(HideInUse);
-            // NoInvokeOverride runs the procedure itself rather than a replacement registered for
-            // it.
             WrappedScript.Invoke(_args, InvokeOptions.None);
             // Only the status is copied back; every other argument is input only.
             if ( !SprocStatus.IsAnchored ) { SprocStatus.Value = (Int32)_args[0].Value; }

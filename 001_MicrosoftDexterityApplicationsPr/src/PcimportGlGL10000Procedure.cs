@@ -157,8 +157,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             arguments[14] = this.PrimitiveToArgument(GlHistoryTrx);
             arguments[15] = this.PrimitiveToArgument(JournalEntry);
             arguments[16] = this.PrimitiveToArgument(Status);
-            // ModifiedOnly is passed so that only changed values are written back into the
-            // arguments. The copy-back below reads whatever the slots hold once the call returns.
             this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             // Anchored fields are skipped and keep their own value. Only unanchored fields receive
             // the result copied from the argument slot.

@@ -159,8 +159,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             arguments[16] = this.PrimitiveToArgument(RevenueSequenceLine);
             arguments[17] = this.PrimitiveToArgument(GlBatchTotal);
             arguments[18] = this.PrimitiveToArgument(Status);
-            // ModifiedOnly limits the values written back into the arguments to those the
-            // procedure changed. Each output below is copied from its slot afterward.
             this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             // The copy-back runs from slot 18 down to slot 11 and then slot 0. Each field is
             // updated only if it is not anchored, so an anchored field keeps the value it held

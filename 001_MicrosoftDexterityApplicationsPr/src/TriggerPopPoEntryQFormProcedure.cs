@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         private string documentation;
         
         /// <summary>
-        /// Handlers added here are attached as Pre, so they run before the original procedure.
+        /// Handlers added here are attached as Before, so they run before the original procedure.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         }
         
         /// <summary>
-        /// Handlers added here are attached as Post, so they run after the original procedure.
+        /// Handlers added here are attached as After, so they run after the original procedure.
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {

@@ -109,10 +109,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			 remove {  base.RemoveEventHandler(value);                    }
 		}
         
-        // This event handler is invoked after(Wrap) the invocation of the procedure “WritePrivateProfileStringA@kernel32.dll"
+        // This event handler is invoked after the invocation of the procedure “WritePrivateProfileStringA@kernel32.dll"
         public event InvokeEventHandler InvokeAfterOriginal
 		{
-			 // Wrap handlers run around the original call, so they can read the values the
+			 // After handlers run after the original call, so they can read the values the
 			 // procedure produced and change the return value.
 			 add    {  base.AddEventHandler(value, AttachType.After);       }
 			 remove {  base.RemoveEventHandler(value);                     }

@@ -253,9 +253,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				args[3] = Microsoft.Dexterity.Bridge.Table.ToArgument(SyShippingMethodsMstr);
 				args[4] = PrimitiveToArgument(ErrorsExist);
 				args[5] = PrimitiveToArgument(ProcessSuccess);
-				// WaitForCompletion makes the call return only after the script has finished, so
-				// the argument slots already hold its output values when the copy-back below reads
-				// them.
 				WrappedScript.Invoke(args, Dex.InvokeOptions.None);
 				// An anchored field is bound directly to a dictionary field, so the script has
 				// already updated it; only unanchored fields need the value copied back from the

@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			private string documentation;
 			
 			/// <summary>
-			/// A PreEvent handler runs before the form script, so it sees the arguments before the
+			/// A Before handler runs before the form script, so it sees the arguments before the
 			/// script has acted on them.
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			}
 			
 			/// <summary>
-			/// DefaultEvent handlers run after the original script, so the result they read is the
+			/// After handlers run after the original script, so the result they read is the
 			/// script's own return value.
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {

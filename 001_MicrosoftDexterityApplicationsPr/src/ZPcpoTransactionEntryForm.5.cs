@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 					set
 					{
 						_CostCategory = value;
-						// Setting result must also write _returnValue. Otherwise a Pre or Post
+						// Setting result must also write _returnValue. Otherwise a Before or After
 						// handler's change would stay in the cached field and never reach the
 						// script's result.
 						_returnValue.Value = value;
@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			private System.Collections.Generic.Dictionary<string, string> userProperties;
 			private string documentation;
 			/// <summary>
-			/// Pre handlers run before the form's own script and Post handlers run after it. Both
+			/// Before handlers run before the form's own script and After handlers run after it. Both
 			/// kinds receive the same event arguments type.
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				remove
 				{
 					// Removal takes no attach type, so the same delegate is removed whether it was
-					// added as Pre or Post.
+					// added as Before or After.
 					RemoveEventHandler(value);
 				}
 			}
@@ -691,7 +691,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				{
 					_FunctionalAmt = (Decimal)Convert.ChangeType(returnValue.Value, typeof(Decimal));
 					// In the event the originating amount is args[0], while the converted amount
-					// comes from returnValue. A Post handler can compare the two or replace the
+					// comes from returnValue. An After handler can compare the two or replace the
 					// result.
 					_OriginatingAmt = (Decimal)Convert.ChangeType(args[0].Value, typeof(Decimal));
 				}
@@ -839,7 +839,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		public partial class HasTransactionsFunction : FunctionBase
 		{
 			/// <summary>
-			/// This class wraps HasTransactions, with the same shared-instance, lookup and Pre/Post
+			/// This class wraps HasTransactions, with the same shared-instance, lookup and Before/After
 			/// hook pattern as the other wrappers.
 			/// </summary>
 			private static HasTransactionsFunction instance;

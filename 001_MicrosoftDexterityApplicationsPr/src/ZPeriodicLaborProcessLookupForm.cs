@@ -592,8 +592,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // composite, so the array has a single slot at index 0.
                 Microsoft.Dexterity.Bridge.Argument[] args_ = new Microsoft.Dexterity.Bridge.Argument[1];
                 args_[0] = LookupReturn.ToArgument();
-                // FormLevel runs the script as a procedure of this form, so it resolves against
-                // zPeriodicLaborProcessLookup rather than a global procedure of the same name.
                 WrappedScript.Invoke(args_, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored composite is tied to live window fields, which the script has
                 // already written; only an unanchored copy needs the returned values pulled back

@@ -101,7 +101,6 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			public void Invoke(FieldReadOnly<string> BatchNumber) {
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
 				args[0] = PrimitiveToArgument(BatchNumber);
-				// IgnoreReturn is used because a procedure yields nothing.
 				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 

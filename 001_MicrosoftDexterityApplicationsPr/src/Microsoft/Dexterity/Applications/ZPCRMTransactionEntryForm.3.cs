@@ -164,8 +164,6 @@ namespace Microsoft.Dexterity.Applications
                     invokeArgs[1] = PrimitiveToArgument(TaskSelected);
                     invokeArgs[2] = PrimitiveToArgument(HasCosts);
                     invokeArgs[3] = PrimitiveToArgument(CostCatBitMap);
-                    // AbortOnError makes a failure in the script stop the call instead of letting
-                    // it carry on, so the result read below only exists after a completed run.
                     WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     // A field anchored to a window field has already received the script's value
                     // through the anchor. Only a detached field needs the value copied back from

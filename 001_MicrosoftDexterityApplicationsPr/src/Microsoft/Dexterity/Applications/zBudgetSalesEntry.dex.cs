@@ -190,8 +190,6 @@ namespace Microsoft.Dexterity.Applications {
 					Field<string> BillingDescription = (string)null;
 					allArgs[0] = PrimitiveToArgument(BillingDescription);
 					allArgs[1] = PrimitiveToArgument(BillingDescriptionText);
-					// StopOnExceptions makes a failure inside the script end the call instead of
-					// continuing, so the result copy below is skipped on error.
 					WrappedScript.Invoke(allArgs, InvokeOptions.None);
 					if (!BillingDescription.IsAnchored) {
 						// The script may write the result through the anchored field itself; copy
