@@ -382,7 +382,7 @@ namespace Microsoft.Dexterity.Bridge
             this.form = form;
             string fullName = "table '" + name + "'" + (form == null ? string.Empty : " of " + form.FullName);
             this.Place(dictionary, name, fullName);
-            this.Fields = new FieldCollection(n => FieldTypes.Create(dictionary, n, null, "'" + n + "' of " + fullName));
+            this.Fields = new FieldCollection(n => FieldTypes.Create(dictionary, n, FieldTypes.TableKey(name), "'" + n + "' of " + fullName));
         }
 
         public FieldCollection Fields { get; private set; }

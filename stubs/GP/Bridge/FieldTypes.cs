@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Bridge
                 }
                 foreach (Type type in types)
                 {
-                    string formName = FormNameOf(type);
+                    string formName = typeof(TableProxy).IsAssignableFrom(type) ? TableKey(type.Name.EndsWith("Table") ? type.Name.Substring(0, type.Name.Length - 5) : type.Name) : FormNameOf(type);
                     foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly))
                     {
                         OriginalNameAttribute name = FirstName(property);
@@ -50,30 +50,65 @@ namespace Microsoft.Dexterity.Bridge
                         {
                             continue;
                         }
-                        Keep(ByName, name.OriginalName, maker, rank);
+                        Keep(ByName, name.OriginalName, maker, rank, property.PropertyType);
                         if (formName != null)
                         {
-                            Keep(ByFormAndName, formName + "\n" + name.OriginalName, maker, rank);
+                            Keep(ByFormAndName, formName + "\n" + name.OriginalName, maker, rank, property.PropertyType);
                         }
                     }
                 }
             }
         }
 
+        private static readonly Dictionary<string, Dictionary<string, int>> Counts = new Dictionary<string, Dictionary<string, int>>(StringComparer.OrdinalIgnoreCase);
         private static readonly Dictionary<string, int> Ranks = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
 
-        private static void Keep(Dictionary<string, Maker> makers, string key, Maker maker, int rank)
+        /// <summary>
+        /// Keeps, for one field name, the type most wrapper properties declare it with (a field has one type in the
+        /// dictionary) and, of that type, the field kind the most derived property asks for.
+        /// </summary>
+        private static void Keep(Dictionary<string, Maker> makers, string key, Maker maker, int rank, Type type)
         {
+            string countKey = (ReferenceEquals(makers, ByName) ? "n\n" : "f\n") + key;
+            Dictionary<string, int> counts;
+            if (!Counts.TryGetValue(countKey, out counts))
+            {
+                counts = new Dictionary<string, int>();
+                Counts.Add(countKey, counts);
+            }
+            string valueType = ValueTypeOf(type);
+            int count;
+            counts.TryGetValue(valueType, out count);
+            counts[valueType] = ++count;
+            string best = valueType;
+            foreach (KeyValuePair<string, int> candidate in counts)
+            {
+                if (candidate.Value > counts[best])
+                {
+                    best = candidate.Key;
+                }
+            }
+            string rankKey = countKey + "\n" + valueType;
             int known;
-            string rankKey = (ReferenceEquals(makers, ByName) ? "n\n" : "f\n") + key;
             if (!Ranks.TryGetValue(rankKey, out known) || rank > known)
             {
-                makers[key] = maker;
                 Ranks[rankKey] = rank;
+                Chosen[rankKey] = maker;
             }
+            makers[key] = Chosen[countKey + "\n" + best];
         }
 
-        /// <summary>Makes the field of a window, table, composite or the globals by its dictionary name.</summary>
+        private static readonly Dictionary<string, Maker> Chosen = new Dictionary<string, Maker>(StringComparer.OrdinalIgnoreCase);
+
+        private static string ValueTypeOf(Type type)
+        {
+            return type.IsGenericType ? type.GetGenericArguments()[0].FullName : type.FullName;
+        }
+
+        /// <summary>
+        /// Makes the field of a window, table, composite or the globals by its dictionary name; the owner is the form of a
+        /// window field or the TableKey of a table field.
+        /// </summary>
         internal static FieldBase Create(Dictionary dictionary, string name, string formName, string fullName)
         {
             Maker maker;
@@ -91,6 +126,20 @@ namespace Microsoft.Dexterity.Bridge
             field.Anchored = true;
             field.Place(dictionary, name, fullName);
             return field;
+        }
+
+        /// <summary>The key the fields of a table are kept under: its name without case or separators.</summary>
+        internal static string TableKey(string tableName)
+        {
+            System.Text.StringBuilder key = new System.Text.StringBuilder("table:");
+            foreach (char c in tableName)
+            {
+                if (char.IsLetterOrDigit(c))
+                {
+                    key.Append(char.ToLowerInvariant(c));
+                }
+            }
+            return key.ToString();
         }
 
         private static string FormNameOf(Type type)
