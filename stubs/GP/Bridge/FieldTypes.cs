@@ -10,10 +10,10 @@ namespace Microsoft.Dexterity.Bridge
 
     internal static class FieldTypes
     {
-        private delegate FieldBase Maker(Dictionary dictionary, string formName, string fullName);
+        private delegate FieldBase Maker(Dictionary dictionary, string owner, string fullName);
 
         private static readonly Dictionary<string, Maker> ByName = new Dictionary<string, Maker>(StringComparer.OrdinalIgnoreCase);
-        private static readonly Dictionary<string, Maker> ByFormAndName = new Dictionary<string, Maker>(StringComparer.OrdinalIgnoreCase);
+        private static readonly Dictionary<string, Maker> ByOwnerAndName = new Dictionary<string, Maker>(StringComparer.OrdinalIgnoreCase);
         private static readonly HashSet<Assembly> Learned = new HashSet<Assembly>();
 
         /// <summary>Reads the field types the wrapper properties of an assembly declare.</summary>
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Bridge
                 }
                 foreach (Type type in types)
                 {
-                    string formName = typeof(TableProxy).IsAssignableFrom(type) ? TableKey(type.Name.EndsWith("Table") ? type.Name.Substring(0, type.Name.Length - 5) : type.Name) : FormNameOf(type);
+                    string owner = typeof(TableProxy).IsAssignableFrom(type) ? TableKey(type.Name.EndsWith("Table") ? type.Name.Substring(0, type.Name.Length - 5) : type.Name) : FormNameOf(type);
                     foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly))
                     {
                         OriginalNameAttribute name = FirstName(property);
@@ -51,9 +51,9 @@ namespace Microsoft.Dexterity.Bridge
                             continue;
                         }
                         Keep(ByName, name.OriginalName, maker, rank, property.PropertyType);
-                        if (formName != null)
+                        if (owner != null)
                         {
-                            Keep(ByFormAndName, formName + "\n" + name.OriginalName, maker, rank, property.PropertyType);
+                            Keep(ByOwnerAndName, owner + "\n" + name.OriginalName, maker, rank, property.PropertyType);
                         }
                     }
                 }
@@ -109,12 +109,12 @@ namespace Microsoft.Dexterity.Bridge
         /// Makes the field of a window, table, composite or the globals by its dictionary name; the owner is the form of a
         /// window field or the TableKey of a table field.
         /// </summary>
-        internal static FieldBase Create(Dictionary dictionary, string name, string formName, string fullName)
+        internal static FieldBase Create(Dictionary dictionary, string name, string owner, string fullName)
         {
             Maker maker;
             lock (Learned)
             {
-                if (formName == null || !ByFormAndName.TryGetValue(formName + "\n" + name, out maker))
+                if (owner == null || !ByOwnerAndName.TryGetValue(owner + "\n" + name, out maker))
                 {
                     if (!ByName.TryGetValue(name, out maker))
                     {
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Bridge
                     }
                 }
             }
-            FieldBase field = maker(dictionary, formName, fullName);
+            FieldBase field = maker(dictionary, owner, fullName);
             field.Anchored = true;
             field.Place(dictionary, name, fullName);
             return field;

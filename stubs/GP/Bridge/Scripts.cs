@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Bridge
             {
                 foreach (Argument arg in args)
                 {
-                    this.Add(arg == null || arg.Value == null ? default(T) : (T)Convert.ChangeType(arg.Value, typeof(T)));
+                    this.Add(arg == null || arg.Value == null ? default(T) : arg.Value is T ? (T)arg.Value : (T)Convert.ChangeType(arg.Value, typeof(T)));
                 }
             }
         }
