@@ -22,11 +22,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         private string documentation;
         
         /// <summary>
-        /// Handlers added here are attached as Pre, so they run before the original procedure.
+        /// Handlers added here are attached as Before, so they run before the original procedure.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.Pre);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 // Removal takes no attach type, so a handler is detached by its delegate alone.
@@ -35,11 +35,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         }
         
         /// <summary>
-        /// Handlers added here are attached as Post, so they run after the original procedure.
+        /// Handlers added here are attached as After, so they run after the original procedure.
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.Post);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
