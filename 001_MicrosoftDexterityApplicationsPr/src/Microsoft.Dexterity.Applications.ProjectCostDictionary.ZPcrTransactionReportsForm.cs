@@ -1093,8 +1093,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    // PreCall handlers run before the procedure's own script.
-                    AddEventHandler(value, AttachType.PreCall);
+                    // Before handlers run before the procedure's own script.
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     // Removal passes only the delegate. A handler added through both events is
@@ -1105,8 +1105,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    // PostCall handlers run after the procedure's own script has completed.
-                    AddEventHandler(value, AttachType.PostCall);
+                    // After handlers run after the procedure's own script has completed.
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1129,9 +1129,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // the index must match the script's parameter list.
                 Argument[] invokeArgs = new Argument[1];
                 invokeArgs[0] = PrimitiveToArgument(WindowState);
-                // CallOriginal runs the procedure's own script; this call does not bypass it to
-                // reach only the attached handlers.
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.CallOriginal);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {

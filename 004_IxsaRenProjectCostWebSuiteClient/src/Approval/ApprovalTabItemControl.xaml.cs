@@ -1,8 +1,5 @@
 namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
     using IxsaRen.ProjectCost.WebSuiteClient;
-    using IxsaRen.ProjectCost.WebSuiteClient.Controls;
-    using IxsaRen.ProjectCost.WebSuiteClient.Navigation;
-    using IxsaRen.ProjectCost.WebSuiteClient.Security;
     using IxsaRen.ProjectCost.WebSuiteCommon;
     using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
     using System;
@@ -116,8 +113,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
                 App.Current.ViewDisposed += new EventHandler<ViewDisposedEventArgs>(this.App_ViewDisposed);
                 // Any focus change anywhere in the root visual closes the alert popup, so it does
                 // not stay open once the user moves on.
-                App.Current.RootVisual.GotFocus += new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
-                App.Current.RootVisual.LostFocus += new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
+                App.Current.MainWindow.GotFocus += new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
+                App.Current.MainWindow.LostFocus += new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
             }
         }
         
@@ -182,11 +179,11 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
             // The items source is rebound before opening so the popup lists the current alerts and
             // not the ones bound at load time.
             this.AlertPopupItems.Rebind(ItemsControl.ItemsSourceProperty);
-            this.AlertPopupOpen.Begin();
+            this.AlertPopupOpen.Begin(this);
         }
         
         private void AlertImage_MouseLeave(object sender, System.Windows.Input.MouseEventArgs e) {
-            this.AlertPopupClose.Begin();
+            this.AlertPopupClose.Begin(this);
         }
         
         /// <summary>
@@ -195,11 +192,11 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
         /// </summary>
         private void AlertImage_MouseLeftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e) {
             if (this.AlertPopup.IsOpen) {
-                this.AlertPopupClose.Begin();
+                this.AlertPopupClose.Begin(this);
             }
             else {
                 this.AlertPopupItems.Rebind(ItemsControl.ItemsSourceProperty);
-                this.AlertPopupOpen.Begin();
+                this.AlertPopupOpen.Begin(this);
             }
         }
         
@@ -215,8 +212,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
                 this.AlertImage.MouseLeftButtonUp -= new System.Windows.Input.MouseButtonEventHandler(this.AlertImage_MouseLeftButtonUp);
                 this.LayoutRoot.DataContextChanged -= new DependencyPropertyChangedEventHandler(this.LayoutRoot_DataContextChanged);
                 App.Current.ViewDisposed -= new EventHandler<ViewDisposedEventArgs>(this.App_ViewDisposed);
-                App.Current.RootVisual.GotFocus -= new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
-                App.Current.RootVisual.LostFocus -= new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
+                App.Current.MainWindow.GotFocus -= new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
+                App.Current.MainWindow.LostFocus -= new System.Windows.RoutedEventHandler(this.RootVisual_FocusChanged);
                 this.approveCheckboxColumn = null;
                 this.descriptionColumn = null;
                 this.expenseColumn = null;
@@ -248,7 +245,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
         /// </summary>
         private void MainViewModel_Approval_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e) {
             if (this.AlertPopup.IsOpen) {
-                this.AlertPopupClose.Begin();
+                this.AlertPopupClose.Begin(this);
             }
             // An empty or null property name means all properties may have changed, so the columns
             // are recomputed in that case as well.
@@ -261,7 +258,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
         
         private void RootVisual_FocusChanged(object sender, System.Windows.RoutedEventArgs e) {
             if (this.AlertPopup.IsOpen) {
-                this.AlertPopupClose.Begin();
+                this.AlertPopupClose.Begin(this);
             }
         }
         
@@ -308,13 +305,13 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
             this.IncludeTransactionTypeRadioGroup = ((System.Windows.Controls.StackPanel)(this.FindName("IncludeTransactionTypeRadioGroup")));
             this.ApproveGroup = ((System.Windows.Controls.StackPanel)(this.FindName("ApproveGroup")));
             this.AlertPopup = ((System.Windows.Controls.Primitives.Popup)(this.FindName("AlertPopup")));
-            this.AlertPopupOpen = ((System.Windows.Media.Animation.Storyboard)(this.FindName("AlertPopupOpen")));
-            this.AlertPopupClose = ((System.Windows.Media.Animation.Storyboard)(this.FindName("AlertPopupClose")));
+            this.AlertPopupOpen = ((System.Windows.Media.Animation.Storyboard)(this.LayoutRoot.FindResource("AlertPopupOpen")));
+            this.AlertPopupClose = ((System.Windows.Media.Animation.Storyboard)(this.LayoutRoot.FindResource("AlertPopupClose")));
             this.AlertPopupBody = ((System.Windows.Controls.Border)(this.FindName("AlertPopupBody")));
             this.myScaleTransform = ((System.Windows.Media.ScaleTransform)(this.FindName("myScaleTransform")));
             this.AlertPopupItems = ((System.Windows.Controls.ItemsControl)(this.FindName("AlertPopupItems")));
             this.AlertImage = ((System.Windows.Controls.Image)(this.FindName("AlertImage")));
-            this.TreeView = ((IxsaRen.ProjectCost.WebSuiteClient.Controls.TreeView2)(this.FindName("TreeView")));
+            this.TreeView = ((IxsaRen.ProjectCost.WebSuiteClient.TreeView2)(this.FindName("TreeView")));
             this.TransactionDataGrid = ((System.Windows.Controls.DataGrid)(this.FindName("TransactionDataGrid")));
             this.ApproveCheckboxColumn = ((System.Windows.Controls.DataGridTemplateColumn)(this.FindName("ApproveCheckboxColumn")));
             this.TransactionDateColumn = ((System.Windows.Controls.DataGridTemplateColumn)(this.FindName("TransactionDateColumn")));

@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.ServiceModel;
-using IxsaRen.ProjectCost.WebSuiteClient.WebServiceClientExtensions;
 using IxsaRen.ProjectCost.WebSuiteClient.ProjectCostService;
 using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
 
@@ -13,6 +12,11 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
 {
     public partial class RejectionsTabItemControl : TabItemContentBase
     {
+        // WPF makes no fields for these named resources; they are looked up by their key.
+        private System.Windows.Media.Animation.Storyboard AlertPopupOpen { get { return (System.Windows.Media.Animation.Storyboard)this.LayoutRoot.FindResource("AlertPopupOpen"); } }
+
+        private System.Windows.Media.Animation.Storyboard AlertPopupClose { get { return (System.Windows.Media.Animation.Storyboard)this.LayoutRoot.FindResource("AlertPopupClose"); } }
+
         #region Fields
 
         private MainViewModel mainViewModel;
@@ -36,8 +40,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
                 // The root visual and the app outlive this control. These subscriptions would keep
                 // it alive until App_ViewDisposed removes them.
                 App.Current.ViewDisposed += new EventHandler<ViewDisposedEventArgs>(App_ViewDisposed);
-                App.Current.RootVisual.GotFocus += new RoutedEventHandler(RootVisual_FocusChanged);
-                App.Current.RootVisual.LostFocus += new RoutedEventHandler(RootVisual_FocusChanged);
+                App.Current.MainWindow.GotFocus += new RoutedEventHandler(RootVisual_FocusChanged);
+                App.Current.MainWindow.LostFocus += new RoutedEventHandler(RootVisual_FocusChanged);
             }
         }
 
@@ -50,12 +54,12 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
             // The binding is refreshed before opening, so the popup lists the current Errors even
             // when the collection raised no change.
             this.AlertPopupItems.Rebind(ItemsControl.ItemsSourceProperty);
-            AlertPopupOpen.Begin();
+            AlertPopupOpen.Begin(this);
         }
 
         private void AlertImage_MouseLeave(object sender, MouseEventArgs e)
         {
-            AlertPopupClose.Begin();
+            AlertPopupClose.Begin(this);
         }
 
         private void AlertImage_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
@@ -63,12 +67,12 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
             // For touch enabled devices without the mouse (for example the iPad)
             if (AlertPopup.IsOpen)
             {
-                AlertPopupClose.Begin();
+                AlertPopupClose.Begin(this);
             }
             else
             {
                 this.AlertPopupItems.Rebind(ItemsControl.ItemsSourceProperty);
-                AlertPopupOpen.Begin();
+                AlertPopupOpen.Begin(this);
             }
         }
 
@@ -84,8 +88,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
                 this.AlertImage.MouseLeftButtonUp -= new MouseButtonEventHandler(AlertImage_MouseLeftButtonUp);
                 this.LayoutRoot.DataContextChanged -= new DependencyPropertyChangedEventHandler(LayoutRoot_DataContextChanged);
                 App.Current.ViewDisposed -= new EventHandler<ViewDisposedEventArgs>(App_ViewDisposed);
-                App.Current.RootVisual.GotFocus -= new RoutedEventHandler(RootVisual_FocusChanged);
-                App.Current.RootVisual.LostFocus -= new RoutedEventHandler(RootVisual_FocusChanged);
+                App.Current.MainWindow.GotFocus -= new RoutedEventHandler(RootVisual_FocusChanged);
+                App.Current.MainWindow.LostFocus -= new RoutedEventHandler(RootVisual_FocusChanged);
             }
         }
 
@@ -106,7 +110,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
             // errors that are out of date.
             if (AlertPopup.IsOpen)
             {
-                AlertPopupClose.Begin();
+                AlertPopupClose.Begin(this);
             }
         }
 
@@ -114,7 +118,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
         {
             if (AlertPopup.IsOpen)
             {
-                AlertPopupClose.Begin();
+                AlertPopupClose.Begin(this);
             }
         }
 

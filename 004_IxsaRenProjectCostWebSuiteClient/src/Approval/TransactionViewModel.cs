@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Collections;
-using IxsaRen.ProjectCost.WebSuiteCommon.WorkflowService;
 
 namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
 {
@@ -700,7 +699,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
         /// <summary>
         /// Gets the type of the transaction.
         /// </summary>
-        public IxsaRen.ProjectCost.WebSuiteCommon.Shared.TransactionType TransactionType
+        public TransactionType TransactionType
         {
             get
             {
