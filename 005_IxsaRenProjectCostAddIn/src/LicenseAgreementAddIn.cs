@@ -15,7 +15,7 @@ namespace IxsaRen.ProjectCost.AddIn
             dexRegistrationForm = Microsoft.Dexterity.Applications.ProjectCost.Forms.ZRegistration;
             // Runs after the form's own open logic, so the text is written into the field each
             // time the window opens and replaces whatever value that logic left there.
-            dexRegistrationForm.Registration.OpenAfterOriginal += (s, e) => { dexRegistrationForm.Registration.LocalNorritroLicenseAgreement.Value = GetLicenseAgreementText(LineTerminator.SpCr); };
+            dexRegistrationForm.Registration.OpenAfterOriginal += (s, e) => { dexRegistrationForm.Registration.LocalOlympicLicenseAgreement.Value = GetLicenseAgreementText(LineTerminator.SpCr); };
         }
 
         private string GetLicenseAgreementText(LineTerminator lineTerminators)

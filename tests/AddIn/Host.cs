@@ -11,12 +11,49 @@ namespace Tests.AddIn
     using ProjectCostApp = Microsoft.Dexterity.Applications.ProjectCost;
 
     /// <summary>
-    /// One UI thread, as in the host: the add-in is started there once as the host program does
-    /// (GPAddIn.Initialize, then the product's start-up form), and window code runs there, every
-    /// message box it shows being answered and recorded as "caption: text".
+    /// The GP host's part for the tests. The add-in runs in an application domain of its own (its
+    /// hooks on the product's forms stay there, apart from the other tests) on one UI thread, as in
+    /// the host: it is started there once as the host program does (GPAddIn.Initialize, then the
+    /// product's start-up form), and window code runs there, every message box it shows being
+    /// answered and recorded as "caption: text".
     /// </summary>
     internal static class Host
     {
+        private static AppDomain domain;
+
+        /// <summary>
+        /// Runs a static test body (method name, string arguments) in the host's domain; a failure
+        /// there fails the calling test.
+        /// </summary>
+        internal static void InHost(Type type, string method, params string[] arguments)
+        {
+            domain = domain ?? AppDomain.CreateDomain("GP host", null, AppDomain.CurrentDomain.SetupInformation);
+            domain.SetData("body", new[] { type.AssemblyQualifiedName, method }.Concat(arguments).ToArray());
+            domain.DoCallBack(RunBody);
+            var failure = (string)domain.GetData("failure");
+            if (failure != null)
+            {
+                throw new Exception(failure);
+            }
+        }
+
+        private static void RunBody()
+        {
+            var call = (string[])AppDomain.CurrentDomain.GetData("body");
+            string failure = null;
+            try
+            {
+                GC.KeepAlive(Started);
+                Type.GetType(call[0], true).GetMethod(call[1], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                    .Invoke(null, call.Skip(2).Cast<object>().ToArray());
+            }
+            catch (TargetInvocationException exception)
+            {
+                failure = exception.InnerException.ToString();
+            }
+            AppDomain.CurrentDomain.SetData("failure", failure);
+        }
+
         private static readonly List<string> Messages = new List<string>();
         private static readonly SynchronizationContext Ui = StartUiThread();
         private static readonly Lazy<DictionaryRoot> Product = new Lazy<DictionaryRoot>(() =>

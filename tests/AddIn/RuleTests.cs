@@ -96,6 +96,11 @@ namespace Tests.AddIn
         [Fact]
         public void PasswordStrengthKeepsTheLengthAboveTheRequiredCharacters()
         {
+            Host.InHost(typeof(RuleTests), nameof(SetPasswordStrength));
+        }
+
+        private static void SetPasswordStrength()
+        {
             Host.Show(() => new PasswordControl(), form =>
             {
                 NumericUpDown Field(string name) => (NumericUpDown)form.Controls.Find(name, true).Single();

@@ -1,7 +1,6 @@
 namespace Tests.AddIn
 {
     using System.Windows.Forms;
-    using IxsaRen.ProjectCost.AddIn;
     using Microsoft.Dexterity.Bridge;
     using Xunit;
     using ProjectCostApp = Microsoft.Dexterity.Applications.ProjectCost;
@@ -20,6 +19,11 @@ namespace Tests.AddIn
         [InlineData("pcAttachmentViewer")]
         public void UnregisteredProductClosesTheHostFormWithoutItsWindow(string formName)
         {
+            Host.InHost(typeof(StartTests), nameof(OpenHostForm), formName);
+        }
+
+        private static void OpenHostForm(string formName)
+        {
             DictionaryForm form = Host.Started.Forms[formName];
 
             var messages = Host.Run(() =>
@@ -35,6 +39,11 @@ namespace Tests.AddIn
         [Fact]
         public void RegistrationWindowShowsTheLicenseAgreement()
         {
+            Host.InHost(typeof(StartTests), nameof(OpenRegistration));
+        }
+
+        private static void OpenRegistration()
+        {
             var registration = ProjectCostApp.Forms.ZRegistration.Registration;
 
             Host.Run(() =>
@@ -44,17 +53,27 @@ namespace Tests.AddIn
                 registration.Close();
             });
 
-            Assert.StartsWith("PROJECT COST END-USER LICENSE AGREEMENT \r", registration.LocalNorritroLicenseAgreement.Value);
+            Assert.StartsWith("PROJECT COST END-USER LICENSE AGREEMENT \r", registration.LocalOlympicLicenseAgreement.Value);
         }
 
         [Fact]
         public void HostAsksTheAddInForTheUpdateSecurityStatus()
+        {
+            Host.InHost(typeof(StartTests), nameof(AskUpdateSecurityStatus));
+        }
+
+        private static void AskUpdateSecurityStatus()
         {
             Host.Run(() => Assert.Equal(string.Empty, ProjectCostApp.Functions.GetUpdatingSecurityStatusMessage.Invoke()));
         }
 
         [Fact]
         public void F1InAnAddInWindowOpensItsHelpTopic()
+        {
+            Host.InHost(typeof(StartTests), nameof(PressF1));
+        }
+
+        private static void PressF1()
         {
             var messages = Host.Show(() => new IxsaRen.ProjectCost.AddIn.OrganizationSetup.AddEditGroup(), form =>
             {

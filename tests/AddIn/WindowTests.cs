@@ -18,11 +18,6 @@ namespace Tests.AddIn
     /// </summary>
     public class WindowTests
     {
-        public WindowTests()
-        {
-            Assert.NotNull(Host.Started);
-        }
-
         private static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
@@ -30,6 +25,11 @@ namespace Tests.AddIn
 
         [Fact]
         public void OrganizationSetupShowsTheCompanyRootWithoutGroups()
+        {
+            Host.InHost(typeof(WindowTests), nameof(OrganizationSetupShowsTheCompanyRootWithoutGroupsBody));
+        }
+
+        private static void OrganizationSetupShowsTheCompanyRootWithoutGroupsBody()
         {
             var messages = Host.Show(() => new OrganizationSetup(), form =>
             {
@@ -49,7 +49,12 @@ namespace Tests.AddIn
         [InlineData(typeof(UserSecuritySetup))]
         public void SecuritySetupShowsTheCompanyRoot(Type window)
         {
-            Host.Show(() => (Form)Activator.CreateInstance(window, true), form =>
+            Host.InHost(typeof(WindowTests), nameof(SecuritySetupShowsTheCompanyRootBody), window.AssemblyQualifiedName);
+        }
+
+        private static void SecuritySetupShowsTheCompanyRootBody(string window)
+        {
+            Host.Show(() => (Form)Activator.CreateInstance(Type.GetType(window, true), true), form =>
             {
                 TreeView tree = Find<TreeView>(form, "securityTreeView");
                 Assert.Equal(1, tree.Nodes.Count);
@@ -58,6 +63,11 @@ namespace Tests.AddIn
 
         [Fact]
         public void SystemUserSetupStartsBlankAndRefusesAnIncompleteRecord()
+        {
+            Host.InHost(typeof(WindowTests), nameof(SystemUserSetupStartsBlankAndRefusesAnIncompleteRecordBody));
+        }
+
+        private static void SystemUserSetupStartsBlankAndRefusesAnIncompleteRecordBody()
         {
             Host.Show(() => new SystemUserSetup(), form =>
             {
@@ -69,6 +79,11 @@ namespace Tests.AddIn
 
         [Fact]
         public void AttachmentViewerShowsTheTransactionAndHidesDeleteWhenLocked()
+        {
+            Host.InHost(typeof(WindowTests), nameof(AttachmentViewerShowsTheTransactionAndHidesDeleteWhenLockedBody));
+        }
+
+        private static void AttachmentViewerShowsTheTransactionAndHidesDeleteWhenLockedBody()
         {
             var messages = Host.Show(() => new AttachmentViewerForm(), form =>
             {
@@ -96,6 +111,11 @@ namespace Tests.AddIn
         [InlineData("IxsaRen.ProjectCost.AddIn.SystemUserSetup.EnterAuthorization")]
         [InlineData("IxsaRen.ProjectCost.AddIn.SystemUserSetup.PasswordControl")]
         public void DialogOfAWindowOpens(string typeName)
+        {
+            Host.InHost(typeof(WindowTests), nameof(DialogOfAWindowOpensBody), typeName);
+        }
+
+        private static void DialogOfAWindowOpensBody(string typeName)
         {
             Host.Show(() => (Form)Activator.CreateInstance(typeof(GPAddIn).Assembly.GetType(typeName, true), true), form => Assert.True(form.Visible));
         }
