@@ -39,8 +39,8 @@ namespace GPHost
             product.Forms["zProjectCostTriggers"].Open();
 
             DictionaryForm form = product.Forms[args[0]];
-            form.OpenAfterOriginal += (s, e) => Console.WriteLine("Host form {0} opened", args[0]);
             form.CloseAfterOriginal += (s, e) => Console.WriteLine("Host form {0} closed", args[0]);
+            Console.WriteLine("Opening host form {0}", args[0]);
             form.Open();
 
             // The add-in's windows run until the last one closes; the host form closes with them.
