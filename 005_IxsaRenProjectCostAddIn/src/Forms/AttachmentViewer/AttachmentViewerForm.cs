@@ -1,3 +1,4 @@
+using IxsaRen.ProjectCost.AddIn.AttachmentViewer;
 using System;
 using System.Windows.Forms;
 

@@ -1,3 +1,4 @@
+using IxsaRen.ProjectCost.AddIn.AttachmentViewer;
 using IxsaRen.ProjectCost.Shared.Extensions;
 using System;
 using System.Collections.Generic;
@@ -136,28 +137,5 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.AttachmentViewer
                 MessageBox.Show(exception.Message);
             }
         }
-    }
-
-    /// <summary>
-    /// Transaction number and attachment number together identify one stored attachment.
-    /// </summary>
-    public class Attachment
-    {
-        public Attachment()
-        {
-            // Name and type start empty so the file names built from them never contain null.
-            Name = string.Empty;
-            Type = string.Empty;
-        }
-
-        public int TransactionNumber { get; set; }
-
-        public short Number { get; set; }
-
-        public string Name { get; set; }
-
-        public string Type { get; set; }
-
-        public int Size { get; set; }
     }
 }
