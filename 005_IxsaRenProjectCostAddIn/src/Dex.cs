@@ -2,7 +2,6 @@ namespace IxsaRen.ProjectCost.AddIn
 {
     using System;
     using System.Linq;
-    using Microsoft.Dexterity.Bridge;
     using ProjectCostApp = Microsoft.Dexterity.Applications.ProjectCost;
 
     /// <summary>
@@ -55,8 +54,6 @@ namespace IxsaRen.ProjectCost.AddIn
         internal static string SystemDatabase => ProjectCostApp.Functions.AddInGetSystemDatabase.Invoke();
 
         internal static string UserId => ProjectCostApp.Functions.AddInGetUserId.Invoke();
-
-        internal static string UserPassword => ProjectCostApp.Functions.AddInGetUserPassword.Invoke();
 
         private static SessionProperties Session => session ?? GetSessionProperties();
 
