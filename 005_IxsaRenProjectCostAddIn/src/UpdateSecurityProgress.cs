@@ -1,4 +1,6 @@
 namespace IxsaRen.ProjectCost.AddIn {
+    using IxsaRen.ProjectCost.DexAssembly.AdvancedSecurity;
+
     /// <summary>
     /// Provides progress data
     /// </summary>
@@ -12,9 +14,9 @@ namespace IxsaRen.ProjectCost.AddIn {
             // can't tell a failed run from one not yet started by counts alone.
             CompletedCount = 0;
             TotalCount = 0;
-            // Only Failed or Initialized come from here; InProgress and Completed need the
-            // counting constructor.
-            UpdateSecurityState = failed ? UpdateSecurityState.Failed : UpdateSecurityState.Initialized;
+            // Only Failed or Starting come from here; Running and Completed need the counting
+            // constructor.
+            UpdateSecurityState = failed ? UpdateSecurityState.Failed : UpdateSecurityState.Starting;
         }
 
         /// <summary>
@@ -28,9 +30,9 @@ namespace IxsaRen.ProjectCost.AddIn {
             // negative.
             CompletedCount = completedCount;
             TotalCount = totalCount;
-            // A false flag means InProgress even when completedCount equals totalCount; Completed
-            // is only set by the caller.
-            UpdateSecurityState = completed ? UpdateSecurityState.Completed : UpdateSecurityState.InProgress;
+            // A false flag means Running even when completedCount equals totalCount; Completed is
+            // only set by the caller.
+            UpdateSecurityState = completed ? UpdateSecurityState.Completed : UpdateSecurityState.Running;
         }
 
         /// <summary>

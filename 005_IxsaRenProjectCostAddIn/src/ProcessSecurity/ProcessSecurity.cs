@@ -1,6 +1,7 @@
 namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
 {
     using System;
+    using IxsaRen.ProjectCost.DexAssembly.AdvancedSecurity;
     using System.Collections.Generic;
     using System.Data;
     using System.Data.SqlClient;

@@ -1,4 +1,5 @@
 using System;
+using IxsaRen.ProjectCost.DexAssembly.AdvancedSecurity;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Shell;
 using IxsaRen.ProjectCost.Dynamics;

@@ -1,4 +1,5 @@
 using IxsaRen.ProjectCost.DexAssembly;
+using IxsaRen.ProjectCost.DexAssembly.AdvancedSecurity;
 namespace IxsaRen.ProjectCost.AddIn.UpdateSecurity
 {
     #region Using Directives

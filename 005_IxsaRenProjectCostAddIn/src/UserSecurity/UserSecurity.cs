@@ -1,4 +1,5 @@
 using System;
+using IxsaRen.ProjectCost.DexAssembly.AdvancedSecurity;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using Microsoft.Dexterity.Shell;

@@ -13,7 +13,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.AdvancedSecurity
 	/// <summary>
 	/// Lifecycle reported in progress events.
 	/// </summary>
-	internal enum UpdateSecurityState
+	public enum UpdateSecurityState
 	{
 		NotRunning,
 		Starting,
