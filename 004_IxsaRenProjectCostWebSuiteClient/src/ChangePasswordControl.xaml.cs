@@ -29,6 +29,15 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
             }
         }
 
+        /// <summary>
+        /// WPF's PasswordBox.Password can't be bound, so the view model gets them here.
+        /// </summary>
+        private void PasswordField_PasswordChanged(object sender, RoutedEventArgs e)
+        {
+            this.changePasswordViewModel.NewPassword = this.NewPasswordField.Password;
+            this.changePasswordViewModel.ConfirmPassword = this.ConfirmPasswordField.Password;
+        }
+
         private void LayoutRoot_KeyUp(object sender, KeyEventArgs e)
         {
             // Re-evaluates whether log-on is allowed after each key so the command state follows

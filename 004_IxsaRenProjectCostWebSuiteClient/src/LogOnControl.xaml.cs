@@ -48,6 +48,14 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
             }
         }
 
+        /// <summary>
+        /// WPF's PasswordBox.Password can't be bound, so the view model gets it here.
+        /// </summary>
+        private void UserPasswordField_PasswordChanged(object sender, RoutedEventArgs e)
+        {
+            this.logonViewModel.UserPassword = this.UserPasswordField.Password;
+        }
+
         private void LayoutRoot_Loaded(object sender, RoutedEventArgs e)
         {
             this.UserIdField.Focus();

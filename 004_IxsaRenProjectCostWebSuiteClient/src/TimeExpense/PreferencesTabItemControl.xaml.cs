@@ -53,6 +53,16 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
             }
         }
 
+        /// <summary>
+        /// WPF's PasswordBox.Password can't be bound, so the view model gets them here.
+        /// </summary>
+        private void PasswordBox_PasswordChanged(object sender, RoutedEventArgs e)
+        {
+            preferencesViewModel.ChangePassword.CurrentPassword = CurrentPasswordBox.Password;
+            preferencesViewModel.ChangePassword.NewPassword = NewPasswordBox.Password;
+            preferencesViewModel.ChangePassword.ConfirmPassword = ConfirmPasswordBox.Password;
+        }
+
         private void Data_Initialized(object sender, EventArgs e)
         {
             Startup();
