@@ -8,6 +8,7 @@ using System.Text;
 using System.Web.Configuration;
 using IxsaRen.ProjectCost.MobileConnector.DataContracts;
 using IxsaRen.ProjectCost.MobileConnector.Shared.Extensions;
+using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
 
 
 namespace IxsaRen.ProjectCost.MobileConnector

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Web;
 using IxsaRen.ProjectCost.MobileConnector.Sql;
 using IxsaRen.ProjectCost.MobileConnector.Shared.Extensions;
+using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
 
 namespace IxsaRen.ProjectCost.MobileConnector
 {

@@ -5,6 +5,9 @@ using IxsaRen.ProjectCost.MobileConnector.DataContracts;
 using IxsaRen.ProjectCost.MobileConnector.DataContracts.TimeExpense;
 using IxsaRen.ProjectCost.MobileConnector.Sql.TimeExpense;
 using IxsaRen.ProjectCost.MobileConnector.Shared.Extensions;
+using IxsaRen.ProjectCost.WebSuite;
+using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
+using LineEnding = IxsaRen.ProjectCost.WebSuiteCommon.Extensions.LineEnding;
 using Scripts = IxsaRen.ProjectCost.MobileConnector.Sql.TimeExpense.Scripts;
 
 namespace IxsaRen.ProjectCost.MobileConnector

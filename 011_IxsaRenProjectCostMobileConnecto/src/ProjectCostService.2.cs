@@ -4,6 +4,8 @@ namespace IxsaRen.ProjectCost.MobileConnector
 
     using DataContracts;
     using Shared.Extensions;
+    using IxsaRen.ProjectCost.WebSuite;
+    using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
     using Shared;
     using System;
     using System.Collections.ObjectModel;

@@ -10,6 +10,8 @@ namespace IxsaRen.ProjectCost.MobileConnector {
     using IxsaRen.ProjectCost.MobileConnector.DataContracts;
     using IxsaRen.ProjectCost.MobileConnector.DataContracts.TimeExpense;
     using IxsaRen.ProjectCost.MobileConnector.Shared.Extensions;
+    using IxsaRen.ProjectCost.WebSuite;
+    using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
     using IxsaRen.ProjectCost.MobileConnector.Sql.TimeExpense;
     /// <summary>
     /// The service for Project Cost.

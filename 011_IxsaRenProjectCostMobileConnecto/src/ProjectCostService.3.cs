@@ -6,6 +6,9 @@ using System.ServiceModel;
 using IxsaRen.ProjectCost.MobileConnector.DataContracts;
 using IxsaRen.ProjectCost.MobileConnector.Shared;
 using IxsaRen.ProjectCost.MobileConnector.Shared.Extensions;
+using IxsaRen.ProjectCost.WebSuite;
+using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
+using LineEnding = IxsaRen.ProjectCost.WebSuiteCommon.Extensions.LineEnding;
 using ReasonCode = IxsaRen.ProjectCost.MobileConnector.DataContracts.ReasonCode;
 using RecordNote = IxsaRen.ProjectCost.MobileConnector.DataContracts.RecordNote;
 

@@ -1,5 +1,7 @@
 using IxsaRen.ProjectCost.MobileConnector.DataContracts;
 using IxsaRen.ProjectCost.MobileConnector.Shared.Extensions;
+using IxsaRen.ProjectCost.WebSuite;
+using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;

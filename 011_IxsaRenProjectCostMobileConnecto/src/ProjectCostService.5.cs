@@ -11,6 +11,8 @@ using System.Text;
 using System.Web;
 using IxsaRen.ProjectCost.MobileConnector.DataContracts;
 using IxsaRen.ProjectCost.MobileConnector.Shared.Extensions;
+using IxsaRen.ProjectCost.WebSuite;
+using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
 using IxsaRen.ProjectCost.MobileConnector.Sql;
 using TimeExpense = IxsaRen.ProjectCost.MobileConnector.DataContracts.TimeExpense;
 using UserDefaults = IxsaRen.ProjectCost.MobileConnector.DataContracts.UserDefaults;

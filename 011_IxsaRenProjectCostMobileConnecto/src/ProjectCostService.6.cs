@@ -6,6 +6,8 @@ using IxsaRen.ProjectCost.MobileConnector.DataContracts;
 using IxsaRen.ProjectCost.MobileConnector.DataContracts.Approval;
 using IxsaRen.ProjectCost.MobileConnector.DataContracts.TimeExpense;
 using IxsaRen.ProjectCost.MobileConnector.Shared.Extensions;
+using IxsaRen.ProjectCost.WebSuite;
+using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
 using IxsaRen.ProjectCost.MobileConnector.Sql;
 
 namespace IxsaRen.ProjectCost.MobileConnector {

@@ -3,6 +3,8 @@ namespace IxsaRen.ProjectCost.MobileConnector
     using DataContracts;
     using DataContracts.TimeExpense;
     using Shared.Extensions;
+    using IxsaRen.ProjectCost.WebSuite;
+    using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
     using Sql.TimeExpense;
     using System;
     using System.Collections.ObjectModel;

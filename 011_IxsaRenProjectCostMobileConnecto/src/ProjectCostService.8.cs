@@ -9,6 +9,9 @@ using IxsaRen.Common;
 using IxsaRen.ProjectCost.MobileConnector.DataContracts;
 using IxsaRen.ProjectCost.MobileConnector.DataContracts.TimeExpense;
 using IxsaRen.ProjectCost.MobileConnector.Shared.Extensions;
+using IxsaRen.ProjectCost.WebSuite;
+using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
+using LineEnding = IxsaRen.ProjectCost.WebSuiteCommon.Extensions.LineEnding;
 using IxsaRen.ProjectCost.MobileConnector.Sql.TimeExpense;
 
 #endregion

@@ -8,6 +8,8 @@ using System.ServiceModel.Activation;
 using IxsaRen.ProjectCost.MobileConnector.DataContracts;
 using IxsaRen.ProjectCost.MobileConnector.DataContracts.TimeExpense;
 using IxsaRen.ProjectCost.MobileConnector.Shared.Extensions;
+using IxsaRen.ProjectCost.WebSuite;
+using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
 using IxsaRen.ProjectCost.MobileConnector.Sql.TimeExpense;
 
 namespace IxsaRen.ProjectCost.MobileConnector

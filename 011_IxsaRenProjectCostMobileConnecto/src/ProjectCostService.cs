@@ -3,6 +3,8 @@ using IxsaRen.ProjectCost.MobileConnector.DataContracts.TimeExpense;
 using IxsaRen.ProjectCost.MobileConnector.Sql;
 using IxsaRen.ProjectCost.MobileConnector.Shared;
 using IxsaRen.ProjectCost.MobileConnector.Shared.Extensions;
+using IxsaRen.ProjectCost.WebSuite;
+using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;

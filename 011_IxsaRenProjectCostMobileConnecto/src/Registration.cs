@@ -5,6 +5,7 @@ namespace IxsaRen.ProjectCost.MobileConnector
     using IxsaRen.Common.Registration;
     using IxsaRen.Common.Registration.Version1;
     using IxsaRen.ProjectCost.MobileConnector.Shared.Extensions;
+    using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
     using IxsaRen.ProjectCost.MobileConnector.Sql;
 
     /// <summary>

@@ -7,6 +7,9 @@ using System.Web;
 using IxsaRen.ProjectCost.MobileConnector.DataContracts;
 using IxsaRen.ProjectCost.MobileConnector.DataContracts.TimeExpense;
 using IxsaRen.ProjectCost.MobileConnector.Shared.Extensions;
+using IxsaRen.ProjectCost.WebSuite;
+using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
+using LineEnding = IxsaRen.ProjectCost.WebSuiteCommon.Extensions.LineEnding;
 using IxsaRen.ProjectCost.MobileConnector.Sql;
 
 namespace IxsaRen.ProjectCost.MobileConnector

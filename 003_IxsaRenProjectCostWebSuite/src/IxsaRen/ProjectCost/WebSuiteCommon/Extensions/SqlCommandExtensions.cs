@@ -245,10 +245,11 @@ namespace IxsaRen.ProjectCost.WebSuiteCommon.Extensions
         /// <param name="sqlCommand"><c>this</c> <see cref="SqlCommand"/>.</param>
         /// <param name="name">The name of the parameter.</param>
         /// <param name="value"><see cref="int"/> to be used as the <see cref="SqlParameter.Value"/>.</param>
-        public static void AddInt(this SqlCommand sqlCommand, string name, int value)
+        public static SqlCommand AddInt(this SqlCommand sqlCommand, string name, int value)
         {
             SqlParameter sqlParameter = new SqlParameter(name, SqlDbType.Int) { Direction = ParameterDirection.Input, Value = value };
             sqlCommand.Parameters.Add(sqlParameter);
+            return sqlCommand;
         }
 
         /// <summary>
@@ -296,12 +297,13 @@ namespace IxsaRen.ProjectCost.WebSuiteCommon.Extensions
         /// <param name="name">The name of the parameter.</param>
         /// <param name="size">The size of the column in which the value is stored.</param>
         /// <param name="value"><see cref="string"/> to be used as the <see cref="SqlParameter.Value"/>.</param>
-        public static void AddString(this SqlCommand sqlCommand, string name, int size, string value)
+        public static SqlCommand AddString(this SqlCommand sqlCommand, string name, int size, string value)
         {
             // The cast to object lets the null-coalescing pick DBNull when value is null; without
             // it the types would not unify.
             SqlParameter sqlParameter = new SqlParameter(name, SqlDbType.VarChar, size) { Direction = ParameterDirection.Input, Value = (object)value ?? DBNull.Value };
             sqlCommand.Parameters.Add(sqlParameter);
+            return sqlCommand;
         }
 
         /// <summary>
