@@ -3,6 +3,7 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.TaskLookup
     #region Usings
 
     using IxsaRen.ProjectCost.Shared.Extensions;
+    using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
     using IxsaRen.ProjectCost.AddIn.Properties;
     using System;
     using System.Collections.ObjectModel;
