@@ -1,0 +1,2 @@
+-- The host's own tables (the ERP's users, companies, employees, accounts) that the product's SQL texts use,
+-- with only the columns those texts need. Read by ../shared/sqlcheck beside the shared schema; not installed.
