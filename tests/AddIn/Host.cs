@@ -8,7 +8,6 @@ namespace Tests.AddIn
     using System.Windows.Forms;
     using IxsaRen.ProjectCost.AddIn;
     using Microsoft.Dexterity.Bridge;
-    using ProjectCostApp = Microsoft.Dexterity.Applications.ProjectCost;
 
     /// <summary>
     /// The GP host's part for the tests. The add-in runs in an application domain of its own (its
@@ -66,9 +65,6 @@ namespace Tests.AddIn
                 {
                     Assembly.Load(name);
                 }
-                // The product dictionary's own scripts answer as Dexterity does: a string is empty, never null.
-                ProjectCostApp.Functions.SettingRead.InvokeAfterOriginal += (s, e) => e.result = e.result ?? string.Empty;
-                ProjectCostApp.Functions.AddInGetUserDefault.InvokeAfterOriginal += (s, e) => e.result = e.result ?? string.Empty;
                 new GPAddIn().Initialize();
                 product = new DictionaryRoot(232, false);
                 product.Forms["zProjectCostTriggers"].Open();

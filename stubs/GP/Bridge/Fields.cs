@@ -45,7 +45,8 @@ namespace Microsoft.Dexterity.Bridge
 
         public T Value
         {
-            get { return this.value; }
+            // As in Dexterity, an unset string reads as an empty string.
+            get { return this.value == null && typeof(T) == typeof(string) ? (T)(object)string.Empty : this.value; }
             set
             {
                 this.value = value;
@@ -59,7 +60,7 @@ namespace Microsoft.Dexterity.Bridge
 
         internal override object BoxedValue
         {
-            get { return this.value; }
+            get { return this.Value; }
             set { this.Value = value == null ? default(T) : value is T ? (T)value : (T)Convert.ChangeType(value, typeof(T)); }
         }
 
