@@ -1,15 +1,19 @@
 // Stand-in for the GP host program (the Dexterity runtime's part, no more): it creates the add-in as the host
-// does (GPAddIn, an IDexterityAddIn), calls Initialize(), opens the product's start-up form and then the product
-// form named on the command line, and runs the windows until the last one closes.
+// does (GPAddIn, an IDexterityAddIn), calls Initialize(), starts DexAssembly with the log-in session as the
+// product's dictionary does (Dex.Initialize with the session values of this program's config file, then Dex.Load),
+// opens the product's start-up form and then the product form named on the command line, and runs the windows until
+// the last one closes.
 // Usage: mono GPHost.exe <form name>, e.g. pcProcessSecuritySetup (under xvfb-run without a display).
 namespace GPHost
 {
     using System;
+    using System.Configuration;
     using System.IO;
     using System.Reflection;
     using System.Threading;
     using System.Windows.Forms;
     using IxsaRen.ProjectCost.AddIn;
+    using IxsaRen.ProjectCost.DexAssembly;
     using Microsoft.Dexterity.Bridge;
 
     internal static class Program
@@ -34,6 +38,24 @@ namespace GPHost
 
             IDexterityAddIn addIn = new GPAddIn();
             addIn.Initialize();
+
+            // At log-in the product's dictionary starts DexAssembly with the session's values; the runtime reports a .NET
+            // exception of such a call and the log-in goes on.
+            var session = ConfigurationManager.AppSettings;
+            try
+            {
+                Dex.Initialize(session["CompanyDatabase"], short.Parse(session["CompanyId"]), session["CompanyName"], session["DataFolder"],
+                    session["HelpFile"], bool.Parse(session["IsWebClient"]), bool.Parse(session["ProductFullySetup"]), session["ProductName"],
+                    new Version(session["ProductVersion"]), session["SqlDataSourceName"], session["SqlLoginId"], session["SqlPassword"],
+                    session["SqlServerInstanceName"], session["SystemDatabase"], session["TargetGPServicePack"], session["UserId"]);
+                Console.WriteLine("DexAssembly initialized");
+                Dex.Load();
+                Console.WriteLine("DexAssembly loaded");
+            }
+            catch (Exception exception)
+            {
+                Console.WriteLine("DexAssembly: {0}: {1}", exception.GetType().Name, (exception as ReflectionTypeLoadException)?.LoaderExceptions[0].Message ?? exception.Message);
+            }
 
             DictionaryRoot product = new DictionaryRoot(ProductId, false);
             product.Forms["zProjectCostTriggers"].Open();
