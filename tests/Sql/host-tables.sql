@@ -1,2 +1,65 @@
 -- The host's own tables (the ERP's users, companies, employees, accounts) that the product's SQL texts use,
 -- with only the columns those texts need. Read by ../shared/sqlcheck beside the shared schema; not installed.
+-- Web Suite (003) and Create Users (007): the company master (system database; USERID as in the shared schema),
+-- the product's registration of the site, record notes, and multicurrency (currencies, exchange tables and rates
+-- in the system database, the functional currency in the company database), the vendor's rate type.
+CREATE TABLE [dbo].[SY01500] (
+    [CMPANYID] smallint NOT NULL,
+    [CMPNYNAM] char(65) NOT NULL,
+    [INTERID] char(5) NOT NULL,
+    [NOTEINDX] numeric(19,5) NOT NULL,
+    [USERID] char(15) NOT NULL
+);
+GO
+CREATE TABLE [dbo].[SY_Registration] (
+    [Site Name] char(65) NOT NULL,
+    [Registration Key_1] char(31) NOT NULL,
+    [Registration Key_2] char(31) NOT NULL,
+    [Registration Key_3] char(31) NOT NULL,
+    [Registration Key_4] char(31) NOT NULL,
+    [Registration Key_5] char(31) NOT NULL
+);
+GO
+CREATE TABLE [dbo].[SY03900] (
+    [NOTEINDX] numeric(19,5) NOT NULL,
+    [DATE1] datetime NOT NULL,
+    [TIME1] datetime NOT NULL,
+    [TXTFIELD] text NOT NULL
+);
+GO
+CREATE TABLE [dbo].[MC40200] (
+    [CURNCYID] char(15) NOT NULL,
+    [CURRNIDX] smallint NOT NULL,
+    [CRNCYDSC] char(31) NOT NULL,
+    [CRNCYSYM] char(3) NOT NULL,
+    [DECSYMBL] smallint NOT NULL,
+    [THOUSSYM] smallint NOT NULL,
+    [DECPLCUR] smallint NOT NULL,
+    [ISOCURRC] char(3) NOT NULL
+);
+GO
+CREATE TABLE [dbo].[MC40000] (
+    [FUNLCURR] char(15) NOT NULL,
+    [FUNCRIDX] smallint NOT NULL
+);
+GO
+CREATE TABLE [dbo].[MC40300] (
+    [EXGTBLID] char(15) NOT NULL,
+    [CURNCYID] char(15) NOT NULL,
+    [RATETPID] char(15) NOT NULL
+);
+GO
+CREATE TABLE [dbo].[MC00100] (
+    [EXGTBLID] char(15) NOT NULL,
+    [CURNCYID] char(15) NOT NULL,
+    [EXCHDATE] datetime NOT NULL,
+    [TIME1] datetime NOT NULL,
+    [XCHGRATE] numeric(19,7) NOT NULL,
+    [EXPNDATE] datetime NOT NULL
+);
+GO
+CREATE TABLE [dbo].[PM00200] (
+    [VENDORID] char(15) NOT NULL,
+    [RATETPID] char(15) NOT NULL
+);
+GO
