@@ -63,3 +63,9 @@ CREATE TABLE [dbo].[PM00200] (
     [RATETPID] char(15) NOT NULL
 );
 GO
+CREATE TABLE [dbo].[UPR00400] (
+    [EMPLOYID] char(15) NOT NULL,
+    [PAYRCORD] char(7) NOT NULL,
+    [PAYRTAMT] numeric(19,5) NOT NULL
+);
+GO

@@ -2801,6 +2801,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.SqlMaintenance.Sql {
                             "editCards.sql|string");
                     embeddedResourcesTable.Add("pcwebGetUserDefaults", "IxsaRen.ProjectCost.DexAssembly.SqlMaintenance.Sql.Objects.pcwebGetUserDefa" +
                             "ults.sql|string");
+                    embeddedResourcesTable.Add("pcwebGetUserInfo", "IxsaRen.ProjectCost.DexAssembly.SqlMaintenance.Sql.Objects.pcwebGetUserInfo.sql|string");
                     embeddedResourcesTable.Add("pcwebGetWeeklySummary", "IxsaRen.ProjectCost.DexAssembly.SqlMaintenance.Sql.Objects.pcwebGetWeeklyS" +
                             "ummary.sql|string");
                     embeddedResourcesTable.Add("pcwebSaveAttachment", "IxsaRen.ProjectCost.DexAssembly.SqlMaintenance.Sql.Objects.pcwebSaveAttachme" +
