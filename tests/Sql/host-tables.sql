@@ -1,13 +1,14 @@
 -- The host's own tables (the ERP's users, companies, employees, accounts) that the product's SQL texts use,
 -- with only the columns those texts need. Read by ../shared/sqlcheck beside the shared schema; not installed.
 
--- The companies (SY01500: 008 SQL maintenance, the 008/010 setup windows' company lists, 010
--- GetCommonRegistrationInfo), the users logged in and the product versions per company, all in the system
--- database. SY01500 keeps the shared schema's USERID, which this file's table replaces.
+-- System database: the companies (SY01500; USERID as in the shared schema, which this table replaces), the users
+-- logged in, the product versions per company, the site's registration (under the technical name 001 gives it;
+-- its columns are not shown by the code), record notes, and multicurrency (currencies, exchange tables, rates).
 CREATE TABLE [dbo].[SY01500] (
     [CMPANYID] smallint NOT NULL,
     [CMPNYNAM] char(65) NOT NULL,
     [INTERID] char(5) NOT NULL,
+    [NOTEINDX] numeric(19,5) NOT NULL,
     [USERID] char(15) NOT NULL
 );
 GO
@@ -29,14 +30,69 @@ CREATE TABLE [dbo].[DU000020] (
 );
 GO
 
--- The host's registration (system database), under the technical name 001 gives it (its physical name and
--- columns are not shown by the code): 010 GetDynamicsRegistration.
 CREATE TABLE [dbo].[SY_Registration] (
-    [Site Name] char(31),
-    [Registration Key 1] char(31),
-    [Registration Key 2] char(31),
-    [Registration Key 3] char(31),
-    [Registration Key 4] char(31),
-    [Registration Key 5] char(31)
+    [Site Name] char(65) NOT NULL,
+    [Registration Key_1] char(31) NOT NULL,
+    [Registration Key_2] char(31) NOT NULL,
+    [Registration Key_3] char(31) NOT NULL,
+    [Registration Key_4] char(31) NOT NULL,
+    [Registration Key_5] char(31) NOT NULL
+);
+GO
+
+CREATE TABLE [dbo].[SY03900] (
+    [NOTEINDX] numeric(19,5) NOT NULL,
+    [DATE1] datetime NOT NULL,
+    [TIME1] datetime NOT NULL,
+    [TXTFIELD] text NOT NULL
+);
+GO
+
+CREATE TABLE [dbo].[MC40200] (
+    [CURNCYID] char(15) NOT NULL,
+    [CURRNIDX] smallint NOT NULL,
+    [CRNCYDSC] char(31) NOT NULL,
+    [CRNCYSYM] char(3) NOT NULL,
+    [DECSYMBL] smallint NOT NULL,
+    [THOUSSYM] smallint NOT NULL,
+    [DECPLCUR] smallint NOT NULL,
+    [ISOCURRC] char(3) NOT NULL
+);
+GO
+
+CREATE TABLE [dbo].[MC40300] (
+    [EXGTBLID] char(15) NOT NULL,
+    [CURNCYID] char(15) NOT NULL,
+    [RATETPID] char(15) NOT NULL
+);
+GO
+
+CREATE TABLE [dbo].[MC00100] (
+    [EXGTBLID] char(15) NOT NULL,
+    [CURNCYID] char(15) NOT NULL,
+    [EXCHDATE] datetime NOT NULL,
+    [TIME1] datetime NOT NULL,
+    [XCHGRATE] numeric(19,7) NOT NULL,
+    [EXPNDATE] datetime NOT NULL
+);
+GO
+
+-- Company database: the functional currency, the vendor's rate type, the employee's payroll rate.
+CREATE TABLE [dbo].[MC40000] (
+    [FUNLCURR] char(15) NOT NULL,
+    [FUNCRIDX] smallint NOT NULL
+);
+GO
+
+CREATE TABLE [dbo].[PM00200] (
+    [VENDORID] char(15) NOT NULL,
+    [RATETPID] char(15) NOT NULL
+);
+GO
+
+CREATE TABLE [dbo].[UPR00400] (
+    [EMPLOYID] char(15) NOT NULL,
+    [PAYRCORD] char(7) NOT NULL,
+    [PAYRTAMT] numeric(19,5) NOT NULL
 );
 GO
