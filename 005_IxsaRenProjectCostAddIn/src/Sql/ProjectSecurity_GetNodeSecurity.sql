@@ -1,0 +1,29 @@
+-- The level set on each node of the project security tree (z99200) for one user (@SecurityType 1)
+-- or role (@SecurityType 2) named by @SecurityItem: the company is node 0, a master project or a
+-- project its zProjectNumber, a task its zTaskNumber. Settings whose node no longer exists are left
+-- out.
+with Settings as
+(
+	select zMasterProjectID, zProjectID, zTaskID, zSL
+	from z99200
+	where (@SecurityType = 1 and zSUserID = @SecurityItem and zRoleID = '')
+		or (@SecurityType = 2 and zRoleID = @SecurityItem and zSUserID = '')
+)
+select 0 as NodeNumber, s.zSL as SecurityLevel
+from Settings s
+where s.zMasterProjectID = '' and s.zProjectID = '' and s.zTaskID = ''
+union all
+select p.zProjectNumber, s.zSL
+from Settings s
+join pcProjectMaster p on p.zProjectID = s.zMasterProjectID
+where s.zMasterProjectID <> '' and s.zProjectID = '' and s.zTaskID = ''
+union all
+select p.zProjectNumber, s.zSL
+from Settings s
+join pcProjectMaster p on p.zProjectID = s.zProjectID
+where s.zMasterProjectID = '' and s.zProjectID <> '' and s.zTaskID = ''
+union all
+select t.zTaskNumber, s.zSL
+from Settings s
+join pc00300 t on t.zProjectID = s.zProjectID and t.zTaskID = s.zTaskID
+where s.zMasterProjectID = '' and s.zProjectID <> '' and s.zTaskID <> '';
