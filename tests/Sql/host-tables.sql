@@ -3,7 +3,7 @@
 
 -- System database: the companies (SY01500; USERID as in the shared schema, which this table replaces), the users
 -- logged in, the product versions per company, the site's registration (under the technical name 001 gives it;
--- its columns are not shown by the code), record notes, and multicurrency (currencies, exchange tables, rates).
+-- its columns are not shown by the code) and multicurrency (currencies, exchange tables, rates).
 CREATE TABLE [dbo].[SY01500] (
     [CMPANYID] smallint NOT NULL,
     [CMPNYNAM] char(65) NOT NULL,
@@ -40,14 +40,6 @@ CREATE TABLE [dbo].[SY_Registration] (
 );
 GO
 
-CREATE TABLE [dbo].[SY03900] (
-    [NOTEINDX] numeric(19,5) NOT NULL,
-    [DATE1] datetime NOT NULL,
-    [TIME1] datetime NOT NULL,
-    [TXTFIELD] text NOT NULL
-);
-GO
-
 CREATE TABLE [dbo].[MC40200] (
     [CURNCYID] char(15) NOT NULL,
     [CURRNIDX] smallint NOT NULL,
@@ -77,7 +69,15 @@ CREATE TABLE [dbo].[MC00100] (
 );
 GO
 
--- Company database: the functional currency, the vendor's rate type, the employee's payroll rate.
+-- Company database: record notes, the functional currency, the vendor's rate type, the employee's payroll rate.
+CREATE TABLE [dbo].[SY03900] (
+    [NOTEINDX] numeric(19,5) NOT NULL,
+    [DATE1] datetime NOT NULL,
+    [TIME1] datetime NOT NULL,
+    [TXTFIELD] text NOT NULL
+);
+GO
+
 CREATE TABLE [dbo].[MC40000] (
     [FUNLCURR] char(15) NOT NULL,
     [FUNCRIDX] smallint NOT NULL
