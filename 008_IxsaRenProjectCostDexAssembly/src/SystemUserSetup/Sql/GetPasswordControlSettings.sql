@@ -1,10 +1,10 @@
--- The password control settings: system-wide user defaults (pc00490) of the key \SYSTEM\, one per setting.
+-- The password control settings: system-wide user defaults (pc00490) of the key \SYSTEM\, one per setting, named as the parameter (as 005 and 003 read them).
 -- One row; a setting that was never saved is null. Runs in the system database.
 select
-    try_cast(max(case when zUserDefaultType = 'PasswordControl.ExpireDays' then rtrim(zUserDefaultValue) end) as smallint) as ExpireDays,
-    try_cast(max(case when zUserDefaultType = 'PasswordControl.MinimumLength' then rtrim(zUserDefaultValue) end) as smallint) as MinimumLength,
-    try_cast(max(case when zUserDefaultType = 'PasswordControl.MinimumNumeric' then rtrim(zUserDefaultValue) end) as smallint) as MinimumNumeric,
-    try_cast(max(case when zUserDefaultType = 'PasswordControl.MinimumPunctuation' then rtrim(zUserDefaultValue) end) as smallint) as MinimumPunctuation,
-    try_cast(max(case when zUserDefaultType = 'PasswordControl.RequireMixedCase' then rtrim(zUserDefaultValue) end) as bit) as RequireMixedCase
+    try_cast(max(case when zUserDefaultType = 'PasswordExpireDays' then rtrim(zUserDefaultValue) end) as smallint) as ExpireDays,
+    try_cast(max(case when zUserDefaultType = 'PasswordMinimumLength' then rtrim(zUserDefaultValue) end) as smallint) as MinimumLength,
+    try_cast(max(case when zUserDefaultType = 'PasswordMinimumNumeric' then rtrim(zUserDefaultValue) end) as smallint) as MinimumNumeric,
+    try_cast(max(case when zUserDefaultType = 'PasswordMinimumPunctuation' then rtrim(zUserDefaultValue) end) as smallint) as MinimumPunctuation,
+    try_cast(max(case when zUserDefaultType = 'PasswordRequireBothUpperAndLowerCase' then rtrim(zUserDefaultValue) end) as bit) as RequireMixedCase
 from pc00490
-where zUserID = '\SYSTEM\' and zUserDefaultType like 'PasswordControl.%';
+where zUserID = '\SYSTEM\' and zUserDefaultType like 'Password%';
