@@ -2,7 +2,7 @@
 -- with only the columns those texts need. Read by ../shared/sqlcheck beside the shared schema; not installed.
 
 -- System database: the companies (SY01500; USERID as in the shared schema, which this table replaces), the users
--- logged in, the product versions per company, the site's registration (under the technical name 001 gives it;
+-- and those logged in, the product versions per company, the site's registration (under the technical name 001 gives it;
 -- its columns are not shown by the code) and multicurrency (currencies, exchange tables, rates).
 CREATE TABLE [dbo].[SY01500] (
     [CMPANYID] smallint NOT NULL,
@@ -10,6 +10,12 @@ CREATE TABLE [dbo].[SY01500] (
     [INTERID] char(5) NOT NULL,
     [NOTEINDX] numeric(19,5) NOT NULL,
     [USERID] char(15) NOT NULL
+);
+GO
+
+CREATE TABLE [dbo].[SY01400] (
+    [USERID] char(15) NOT NULL,
+    [USERNAME] char(65) NOT NULL
 );
 GO
 
@@ -94,5 +100,32 @@ CREATE TABLE [dbo].[UPR00400] (
     [EMPLOYID] char(15) NOT NULL,
     [PAYRCORD] char(7) NOT NULL,
     [PAYRTAMT] numeric(19,5) NOT NULL
+);
+GO
+
+-- Company database: the payables documents (work, open, history), the payroll pay codes.
+CREATE TABLE [dbo].[PM10000] (
+    [VCHNUMWK] char(17) NOT NULL,
+    [DOCAMNT] numeric(19,5) NOT NULL
+);
+GO
+
+CREATE TABLE [dbo].[PM20000] (
+    [VCHRNMBR] char(21) NOT NULL,
+    [DOCAMNT] numeric(19,5) NOT NULL,
+    [CURTRXAM] numeric(19,5) NOT NULL
+);
+GO
+
+CREATE TABLE [dbo].[PM30200] (
+    [VCHRNMBR] char(21) NOT NULL,
+    [DOCAMNT] numeric(19,5) NOT NULL,
+    [CURTRXAM] numeric(19,5) NOT NULL
+);
+GO
+
+CREATE TABLE [dbo].[UPR40600] (
+    [PAYRCORD] char(7) NOT NULL,
+    [DSCRIPTN] char(31) NOT NULL
 );
 GO
