@@ -1,5 +1,6 @@
 -- The host's own tables (the ERP's users, companies, employees, accounts) that the product's SQL texts use,
--- with only the columns those texts need. Read by ../shared/sqlcheck beside the shared schema; not installed.
+-- with only the columns those texts need, and the two product tables at the end. Read by ../shared/sqlcheck
+-- beside the shared schema (a table here replaces the schema's table of that name); not installed.
 
 -- System database: the companies (SY01500; USERID as in the shared schema, which this table replaces), the users
 -- and those logged in, the product versions per company, the site's registration (under the technical name 001 gives it;
@@ -127,5 +128,29 @@ GO
 CREATE TABLE [dbo].[UPR40600] (
     [PAYRCORD] char(7) NOT NULL,
     [DSCRIPTN] char(31) NOT NULL
+);
+GO
+
+-- Not the host's: the product's two attachment tables as the host creates them from the dictionary, with the
+-- content column (zPicture, varbinary) that 001's wrappers leave out, as they leave out every picture field
+-- (008's table scripts name it: Alter_pc10300_zPicture). The whole attachment is kept in pcTransactionAttachments;
+-- uploaded pieces wait in pcTransactionAttachmentsTemp until they are joined.
+CREATE TABLE [dbo].[pcTransactionAttachments] (
+    [zTransactionNumber] int,
+    [zAttachmentNumber] smallint,
+    [zAttachmentName] char(31),
+    [zAttachmentType] char(31),
+    [zComment] varchar(max),
+    [zPicture] varbinary(max),
+    [DEX_ROW_ID] int IDENTITY(1,1) NOT NULL
+);
+GO
+
+CREATE TABLE [dbo].[pcTransactionAttachmentsTemp] (
+    [zTransactionNumber] int,
+    [zAttachmentNumber] smallint,
+    [zAttachmentPartNumber] smallint,
+    [zPicture] varbinary(max),
+    [DEX_ROW_ID] int IDENTITY(1,1) NOT NULL
 );
 GO
