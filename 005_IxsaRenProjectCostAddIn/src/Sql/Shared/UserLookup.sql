@@ -1,4 +1,4 @@
--- The users project security can be set for: the company's Project Cost users (pc00400), with their
+-- The users process, project and user security can be set for: the company's Project Cost users (pc00400), with their
 -- names from the system user master (pc01400).
 select
 	rtrim(u.zUserID) as UserID,

@@ -1,4 +1,5 @@
--- Gives the Mobile Connector login (@LoginNamePrefix followed by the system database name) a user in the
+-- Gives a service's login (@LoginNamePrefix followed by the system database name: the Create Users Service's,
+-- the Mobile Connector's or the reports') a user in the
 -- database @DatabaseName, a member of the host's role DYNGRP. Runs in the system database.
 -- @ReturnCode: 0 when done, otherwise the number of the SQL error.
 declare @LoginName sysname = @LoginNamePrefix + db_name();

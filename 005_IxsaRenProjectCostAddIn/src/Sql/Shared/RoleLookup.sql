@@ -1,4 +1,4 @@
--- The roles user security can be set for (pcRoleMaster).
+-- The roles process, project and user security can be set for (pcRoleMaster).
 select
 	rtrim(zRoleID) as RoleID,
 	rtrim(zRoleDescription) as RoleDescription

@@ -1,4 +1,5 @@
--- Ends the open sessions of the Create Users Service login (@LoginNamePrefix followed by the system database name),
+-- Ends the open sessions of a service's login (@LoginNamePrefix followed by the system database name: the Create
+-- Users Service's, the Mobile Connector's or the reports'),
 -- so that its users and login can be removed. Runs in the system database.
 -- @ReturnCode: 0 when done, otherwise the number of the SQL error.
 declare @LoginName sysname = @LoginNamePrefix + db_name();

@@ -1,4 +1,5 @@
--- The system database and its companies, for the Create Users Service setup window.
+-- The system database and its companies, for the setup windows of the Create Users Service, the Mobile Connector
+-- and the reports.
 -- Runs in the system database; the service login is @LoginNamePrefix followed by the system database name.
 -- IsAssignedToDatabase: the login has a user in the database. IsProductInstalled: the product's tables are there.
 -- IsTestCompany: the company name holds <TEST>. LoginExists: the login exists on the server (the same on every row).

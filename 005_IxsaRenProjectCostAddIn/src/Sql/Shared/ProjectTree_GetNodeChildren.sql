@@ -1,4 +1,4 @@
--- The children of a node of the process security tree (@ParentNodeNumber): the company (0), a
+-- The children of a node of the process and the project security trees (@ParentNodeNumber): the company (0), a
 -- project (its zProjectNumber) or a task (its zTaskNumber). Under the company are the projects of no
 -- master project; under a master project (a project other projects name as theirs) its projects;
 -- under a project its level 1 tasks; under a task the tasks whose parent it is (zParentNumber).

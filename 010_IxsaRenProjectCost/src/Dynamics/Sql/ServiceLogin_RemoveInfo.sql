@@ -1,4 +1,5 @@
--- Removes the users of the Create Users Service login (@LoginNamePrefix followed by the system database name) from
+-- Removes the users of a service's login (@LoginNamePrefix followed by the system database name: the Create Users
+-- Service's, the Mobile Connector's or the reports') from
 -- every database, and the login itself when @DropLogins is set. Runs in the system database.
 -- @ReturnCode: 0 when done; 1 when the login is to be dropped but still has sessions; otherwise the number of the SQL error.
 declare @LoginName sysname = @LoginNamePrefix + db_name();
