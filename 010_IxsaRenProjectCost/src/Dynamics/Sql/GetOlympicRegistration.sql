@@ -1,6 +1,6 @@
--- The product's registration document for the product @ProductName, with the version it was registered for
--- (the latest when there are several). Runs in the system database.
-select top (1) zVerMajor as VersionMajor, zVerMinor as VersionMinor, rtrim(zRegistrationXml) as RegistrationXml
+-- The product's registration document (dictionary 232), with the version it was registered for (the latest when
+-- there are several). Runs in the system database. @ProductName, which the caller binds, is not needed here.
+select top (1) zVerMajor as VersionMajor, zVerMinor as VersionMinor, rtrim(cast(zRegistrationXml as varchar(max))) as RegistrationXml
 from zRegistrationMaster
-where zRegistrationXml like '%' + @ProductName + '%'
+where zDictionaryID = 232
 order by zVerMajor desc, zVerMinor desc;
