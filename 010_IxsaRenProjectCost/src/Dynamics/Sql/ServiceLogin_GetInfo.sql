@@ -2,7 +2,8 @@
 -- and the reports.
 -- Runs in the system database; the service login is @LoginNamePrefix followed by the system database name.
 -- IsAssignedToDatabase: the login has a user in the database. IsProductInstalled: the product's tables are there.
--- IsTestCompany: the company name holds <TEST>. LoginExists: the login exists on the server (the same on every row).
+-- IsTestCompany: the sample company TWO, or a company whose name says test. LoginExists: the login exists on the
+-- server (the same on every row).
 declare @LoginName sysname = @LoginNamePrefix + db_name();
 declare @LoginExists bit = case when exists (select * from sys.server_principals where name = @LoginName) then 1 else 0 end;
 declare @DatabaseName sysname, @Procedure nvarchar(300), @IsAssigned bit;
@@ -22,7 +23,7 @@ select rtrim(CMPNYNAM),
     rtrim(INTERID),
     case when object_id(quotename(rtrim(INTERID)) + N'.[dbo].[pc00400]', N'U') is null then 0 else 1 end,
     0,
-    case when CMPNYNAM like '%<TEST>%' then 1 else 0 end
+    case when INTERID = 'TWO' or CMPNYNAM like '%test%' then 1 else 0 end
 from SY01500
 where db_id(rtrim(INTERID)) is not null;
 
