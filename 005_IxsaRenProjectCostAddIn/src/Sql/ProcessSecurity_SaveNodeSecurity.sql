@@ -1,9 +1,10 @@
 -- Saves the level (@SecurityLevel) a user (@SecurityUserID) or a role (@SecurityRoleID) has on a node
--- of the process security tree (@NodeNumber: 0 the company, a project's zProjectNumber or a task's
--- zTaskNumber) in z99300, keyed by the node's IDs: none for the company, zMasterProjectID for a
--- master project, zProjectID for a project, zProjectID and zTaskID for a task. A level other than
--- 1-5 or 9 (Deny), such as -1 (None), removes the setting, so that the node inherits. A saved row is
--- marked as changed (zChangesMade) for the next rebuild.
+-- of the process security tree (@NodeNumber: 0 the company, the negative of a project's zProjectNumber
+-- or a task's zTaskNumber) in z99300, keyed by the node's IDs: none for the company, zMasterProjectID
+-- for a master project, zProjectID for a project, zProjectID and zTaskID for a task. A project keeps
+-- one row: the row it has under its other key (saved before it gained or lost its sub-projects) is
+-- removed. A level other than 1-5 or 9 (Deny), such as -1 (None), removes the setting, so that the
+-- node inherits. A saved row is marked as changed (zChangesMade) for the next rebuild.
 set nocount on;
 
 declare @Found bit = 0;
@@ -14,11 +15,11 @@ declare @TaskID char(31) = '';
 
 if @NodeNumber = 0
 	set @Found = 1;
-else if exists (select * from pcProjectMaster where zProjectNumber = @NodeNumber)
+else if @NodeNumber < 0
 begin
 	select @Found = 1, @ProjectID = zProjectID
 	from pcProjectMaster
-	where zProjectNumber = @NodeNumber;
+	where zProjectNumber = -@NodeNumber;
 
 	if exists (select * from pcProjectMaster where zMasterProjectID = @ProjectID and zProjectID <> @ProjectID)
 		select @MasterProjectID = @ProjectID, @ProjectID = '';
@@ -30,6 +31,16 @@ else
 
 if @Found = 1
 begin
+	-- A project's row under its other key: zMasterProjectID and zProjectID swapped.
+	delete from z99300
+	where @TaskID = ''
+		and @MasterProjectID <> @ProjectID
+		and zMasterProjectID = @ProjectID
+		and zProjectID = @MasterProjectID
+		and zTaskID = ''
+		and zSUserID = @SecurityUserID
+		and zRoleID = @SecurityRoleID;
+
 	if not (@SecurityLevel between 1 and 5 or @SecurityLevel = 9)
 		delete from z99300
 		where zMasterProjectID = @MasterProjectID

@@ -1,10 +1,13 @@
 -- Copies the project security set on one node of the tree (@SourceNumber) to another
--- (@DestinationNumber); a node is 0 for the company, a project's zProjectNumber or a task's
--- zTaskNumber. Copied are the settings of one user (@SecurityType 1) or role (@SecurityType 2) named
--- by @SecurityItem, or those of every user and role (@SecurityType 0). With @IncludeChildren, from a
--- project to a project, the settings of the source project's tasks are also copied to the
+-- (@DestinationNumber); a node is 0 for the company, the negative of a project's zProjectNumber or a
+-- task's zTaskNumber. Copied are the settings of one user (@SecurityType 1) or role (@SecurityType 2)
+-- named by @SecurityItem, or those of every user and role (@SecurityType 0). With @IncludeChildren,
+-- from a project to a project, the settings of the source project's tasks are also copied to the
 -- destination project's tasks that have the same task ID. A setting the destination already has for
--- the same user or role is replaced. The rows copied are counted (rows updated plus rows added).
+-- the same user or role is replaced. A project keeps one row per user or role: its setting is read
+-- under either key (zMasterProjectID or zProjectID; were there one under each, the higher level, Deny
+-- above all), and is written under the destination's key, its row under the other key removed. The
+-- rows copied are counted (rows updated plus rows added).
 set nocount on;
 set xact_abort on;
 
@@ -22,11 +25,11 @@ declare @Copy table (zMasterProjectID char(31) not null, zProjectID char(31) not
 
 if @SourceNumber = 0
 	set @SourceFound = 1;
-else if exists (select * from pcProjectMaster where zProjectNumber = @SourceNumber)
+else if @SourceNumber < 0
 begin
 	select @SourceFound = 1, @SourceProject = zProjectID, @SourceProjectID = zProjectID
 	from pcProjectMaster
-	where zProjectNumber = @SourceNumber;
+	where zProjectNumber = -@SourceNumber;
 
 	if exists (select * from pcProjectMaster where zMasterProjectID = @SourceProject and zProjectID <> @SourceProject)
 		select @SourceMasterProjectID = @SourceProject, @SourceProjectID = '';
@@ -38,11 +41,11 @@ else
 
 if @DestinationNumber = 0
 	set @DestinationFound = 1;
-else if exists (select * from pcProjectMaster where zProjectNumber = @DestinationNumber)
+else if @DestinationNumber < 0
 begin
 	select @DestinationFound = 1, @DestinationProject = zProjectID, @DestinationProjectID = zProjectID
 	from pcProjectMaster
-	where zProjectNumber = @DestinationNumber;
+	where zProjectNumber = -@DestinationNumber;
 
 	if exists (select * from pcProjectMaster where zMasterProjectID = @DestinationProject and zProjectID <> @DestinationProject)
 		select @DestinationMasterProjectID = @DestinationProject, @DestinationProjectID = '';
@@ -55,14 +58,15 @@ else
 if @SourceFound = 1 and @DestinationFound = 1
 begin
 	insert @Copy (zMasterProjectID, zProjectID, zTaskID, zSUserID, zRoleID, zSL)
-	select @DestinationMasterProjectID, @DestinationProjectID, @DestinationTaskID, s.zSUserID, s.zRoleID, s.zSL
+	select @DestinationMasterProjectID, @DestinationProjectID, @DestinationTaskID, s.zSUserID, s.zRoleID, max(s.zSL)
 	from z99200 s
-	where s.zMasterProjectID = @SourceMasterProjectID
-		and s.zProjectID = @SourceProjectID
+	where ((s.zMasterProjectID = @SourceMasterProjectID and s.zProjectID = @SourceProjectID)
+			or (@SourceProject <> '' and s.zMasterProjectID = @SourceProjectID and s.zProjectID = @SourceMasterProjectID))
 		and s.zTaskID = @SourceTaskID
 		and (@SecurityType = 0
 			or (@SecurityType = 1 and s.zSUserID = @SecurityItem and s.zRoleID = '')
-			or (@SecurityType = 2 and s.zRoleID = @SecurityItem and s.zSUserID = ''));
+			or (@SecurityType = 2 and s.zRoleID = @SecurityItem and s.zSUserID = ''))
+	group by s.zSUserID, s.zRoleID;
 
 	if @IncludeChildren = 1 and @SourceProject <> '' and @DestinationProject <> ''
 		insert @Copy (zMasterProjectID, zProjectID, zTaskID, zSUserID, zRoleID, zSL)
@@ -77,6 +81,17 @@ begin
 				or (@SecurityType = 2 and s.zRoleID = @SecurityItem and s.zSUserID = ''));
 
 	begin transaction;
+
+	-- The destination project's rows under its other key: zMasterProjectID and zProjectID swapped.
+	delete d
+	from z99200 d
+	join @Copy c on c.zSUserID = d.zSUserID
+		and c.zRoleID = d.zRoleID
+		and c.zMasterProjectID = d.zProjectID
+		and c.zProjectID = d.zMasterProjectID
+	where @DestinationProject <> ''
+		and c.zTaskID = ''
+		and d.zTaskID = '';
 
 	set nocount off;
 

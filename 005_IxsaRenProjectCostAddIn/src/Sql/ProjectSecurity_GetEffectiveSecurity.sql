@@ -1,11 +1,11 @@
--- The project security that applies at a node (@NodeNumber: 0 the company, a project's zProjectNumber
--- or a task's zTaskNumber) for a user (@SecurityUserID) or a role (@SecurityRoleID): one row for each
--- node on the path from the company down to the node that has a setting (z99200, level 1-5 or 9 =
--- Deny) for them, in path order; the nearest of them decides. The path is the company (TaskLevel 0,
--- All Projects), the master project the project names (1), the project as a master project (2), the
--- project (2), and its tasks from level 1 down to the node (2 + task level). At one node the user's
--- own setting counts, else the settings of the user's roles (pcEmployeeRoles), where Deny wins, else
--- the highest level.
+-- The project security that applies at a node (@NodeNumber: 0 the company, the negative of a project's
+-- zProjectNumber or a task's zTaskNumber) for a user (@SecurityUserID) or a role (@SecurityRoleID): one
+-- row for each node on the path from the company down to the node that has a setting (z99200, level
+-- 1-5 or 9 = Deny) for them, in path order; the nearest of them decides. The path is the company
+-- (TaskLevel 0, All Projects), the master project the project names (1), the project (2), and its
+-- tasks from level 1 down to the node (2 + task level). A project's setting is read under either key
+-- (zMasterProjectID or zProjectID). At one node the user's own setting counts, else the settings of
+-- the user's roles (pcEmployeeRoles), where Deny wins, else the highest level.
 set nocount on;
 
 declare @ProjectID char(31) = '';
@@ -15,10 +15,10 @@ declare @Path table (zDepth int not null, zTaskLevel smallint not null, zMasterP
 
 if @NodeNumber <> 0
 begin
-	if exists (select * from pcProjectMaster where zProjectNumber = @NodeNumber)
+	if @NodeNumber < 0
 		select @ProjectID = zProjectID
 		from pcProjectMaster
-		where zProjectNumber = @NodeNumber;
+		where zProjectNumber = -@NodeNumber;
 	else
 		select @ProjectID = zProjectID, @TaskNumber = zTaskNumber
 		from pc00300
@@ -33,11 +33,10 @@ insert @Path values (0, 0, '', '', '');
 
 if @ProjectID <> ''
 begin
-	if @MasterProjectID <> ''
-		insert @Path values (1, 1, @MasterProjectID, '', '');
+	if @MasterProjectID <> '' and @MasterProjectID <> @ProjectID
+		insert @Path values (1, 1, @MasterProjectID, '', ''), (1, 1, '', @MasterProjectID, '');
 
-	insert @Path values (2, 2, @ProjectID, '', '');
-	insert @Path values (3, 2, '', @ProjectID, '');
+	insert @Path values (2, 2, @ProjectID, '', ''), (2, 2, '', @ProjectID, '');
 end;
 
 with Tasks (zTaskNumber, zTaskID, zTaskLevel, zParentNumber) as

@@ -1,7 +1,9 @@
 -- The level set on each node of the project security tree (z99200) for one user (@SecurityType 1)
 -- or role (@SecurityType 2) named by @SecurityItem: the company is node 0, a master project or a
--- project its zProjectNumber, a task its zTaskNumber. Settings whose node no longer exists are left
--- out.
+-- project the negative of its zProjectNumber, a task its zTaskNumber; one row per node. A project's
+-- setting is read under either key (zMasterProjectID or zProjectID); were there one under each, the
+-- higher level (Deny above all) is given, as the rebuild applies it. Settings whose node no longer
+-- exists are left out.
 with Settings as
 (
 	select zMasterProjectID, zProjectID, zTaskID, zSL
@@ -13,15 +15,12 @@ select 0 as NodeNumber, s.zSL as SecurityLevel
 from Settings s
 where s.zMasterProjectID = '' and s.zProjectID = '' and s.zTaskID = ''
 union all
-select p.zProjectNumber, s.zSL
+select -p.zProjectNumber, max(s.zSL)
 from Settings s
-join pcProjectMaster p on p.zProjectID = s.zMasterProjectID
-where s.zMasterProjectID <> '' and s.zProjectID = '' and s.zTaskID = ''
-union all
-select p.zProjectNumber, s.zSL
-from Settings s
-join pcProjectMaster p on p.zProjectID = s.zProjectID
-where s.zMasterProjectID = '' and s.zProjectID <> '' and s.zTaskID = ''
+join pcProjectMaster p on (p.zProjectID = s.zMasterProjectID and s.zProjectID = '')
+	or (p.zProjectID = s.zProjectID and s.zMasterProjectID = '')
+where s.zTaskID = ''
+group by p.zProjectNumber
 union all
 select t.zTaskNumber, s.zSL
 from Settings s

@@ -1,5 +1,6 @@
 -- The children of a node of the process and the project security trees (@ParentNodeNumber): the company (0), a
--- project (its zProjectNumber) or a task (its zTaskNumber). Under the company are the projects of no
+-- project (the negative of its zProjectNumber) or a task (its zTaskNumber), so that a project and a task with
+-- equal numbers are two nodes. NodeNumber is given the same way. Under the company are the projects of no
 -- master project; under a master project (a project other projects name as theirs) its projects;
 -- under a project its level 1 tasks; under a task the tasks whose parent it is (zParentNumber).
 -- Only projects and tasks whose status is one of those asked for are listed (@ProjectInclude...,
@@ -11,17 +12,14 @@ declare @ProjectID char(31) = '';
 declare @TaskNumber int = 0;
 declare @TaskLevel smallint = 0;
 
-if @ParentNodeNumber <> 0
-begin
-	if exists (select * from pcProjectMaster where zProjectNumber = @ParentNodeNumber)
-		select @ParentType = 1, @ProjectID = zProjectID
-		from pcProjectMaster
-		where zProjectNumber = @ParentNodeNumber;
-	else
-		select @ParentType = 2, @ProjectID = zProjectID, @TaskNumber = zTaskNumber, @TaskLevel = zTaskLevel
-		from pc00300
-		where zTaskNumber = @ParentNodeNumber;
-end;
+if @ParentNodeNumber < 0
+	select @ParentType = 1, @ProjectID = zProjectID
+	from pcProjectMaster
+	where zProjectNumber = -@ParentNodeNumber;
+else if @ParentNodeNumber > 0
+	select @ParentType = 2, @ProjectID = zProjectID, @TaskNumber = zTaskNumber, @TaskLevel = zTaskLevel
+	from pc00300
+	where zTaskNumber = @ParentNodeNumber;
 
 with Projects as
 (
@@ -39,7 +37,7 @@ Tasks as
 ),
 Children as
 (
-	select cast(1 as smallint) as NodeType, p.zProjectNumber as NodeNumber, p.zProjectID, '' as zTaskID,
+	select cast(1 as smallint) as NodeType, -p.zProjectNumber as NodeNumber, p.zProjectID, '' as zTaskID,
 		p.zProjectDescription as zDescription, p.zIsMaster, cast(0 as smallint) as zLevel,
 		row_number() over (order by p.zProjectID) as zOrder
 	from Projects p
