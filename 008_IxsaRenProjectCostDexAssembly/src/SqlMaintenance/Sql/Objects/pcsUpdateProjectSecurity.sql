@@ -10,7 +10,9 @@ begin
 	-- (no level, or Deny) has no row. Rows that do not change are left as they are.
 	-- A z99200 row sets a level (1-5, or 9 = Deny) for a user (zSUserID) or a role (zRoleID) on a
 	-- node: the company (no IDs), a master project (zMasterProjectID), a project (zProjectID) or a
-	-- task (zProjectID and zTaskID); any other level is no setting (the node inherits).
+	-- task (zProjectID and zTaskID); any other level is no setting (the node inherits). A project's
+	-- row is read under either key (zMasterProjectID or zProjectID, whichever it was saved under):
+	-- #Security keys every project row by zMasterProjectID, so that a project is one node.
 	-- The level at a task is the setting of the nearest node on its path company > master project
 	-- > project > parent tasks > task. At one node, the user's own row wins over the rows of the
 	-- user's roles (pcEmployeeRoles); among the roles, Deny wins, else the highest level.
@@ -26,7 +28,10 @@ begin
 	set @ReturnCode = 1;
 
 	begin try
-		select zMasterProjectID, zProjectID, zTaskID, zSUserID, zRoleID, zSL
+		select
+			case when zTaskID = '' and zMasterProjectID = '' then zProjectID else zMasterProjectID end as zMasterProjectID,
+			case when zTaskID = '' then '' else zProjectID end as zProjectID,
+			zTaskID, zSUserID, zRoleID, zSL
 		into #Security
 		from z99200
 		where zSL between 1 and 5 or zSL = 9;
@@ -54,9 +59,6 @@ begin
 		from Ancestors;
 
 		insert #Path (zNodeNumber, zDepth, zMasterProjectID, zProjectID, zTaskID)
-		select t.zTaskNumber, 3, '', t.zProjectID, ''
-		from pc00300 t
-		union all
 		select t.zTaskNumber, 2, t.zProjectID, '', ''
 		from pc00300 t
 		union all
