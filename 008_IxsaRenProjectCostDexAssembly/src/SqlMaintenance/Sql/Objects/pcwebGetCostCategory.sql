@@ -10,7 +10,8 @@ as
 begin
     set nocount on;
     -- The cost category of the user's entries: time (web source 1) is labor, expenses (2) are purchases
-    -- for a user who may enter expenses.
+    -- for a user who may enter expenses. The client offers this category's sub cost categories, and the Web
+    -- Suite's SaveExpenseTransaction and UpdateExpenseTransaction save every expense under it.
     declare @Inactive tinyint, @ExpenseEntry tinyint;
     select @CostCategory = 0, @CostCategoryStr = '', @Error = 0, @ErrorMessage = '';
     select @Inactive = zInactive, @ExpenseEntry = zEnableEmployeeExpEntry from dbo.pc00400 where zUserID = @UserID;
