@@ -142,7 +142,7 @@ namespace IxsaRen.ProjectCost.WebSuite
                                     var getLaborRatesResponse = GetLaborRates(sessionContext, new GetLaborRatesCriteria
                                     {
                                         PayCodeId = transaction.PayCodeId,
-                                        TaskNumber = transaction.TaskNumber,
+                                        TaskNumber = task.TaskNumber,
                                         TransactionDate = transaction.TransactionDate
                                     });
                                     if (!getLaborRatesResponse.Success)
