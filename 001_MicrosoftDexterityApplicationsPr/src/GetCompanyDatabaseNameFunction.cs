@@ -136,6 +136,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 
 			this.WrappedScript.Invoke(args);
 
+			if (_CompanyDatabaseName == null)
+			{
+				return (System.String) args[0].Value;
+			}
+
 			// An anchored field is bound to live script storage and already holds the result, so
 			// the value is copied back only for a free-standing field.
 			if (!_CompanyDatabaseName.IsAnchored)
