@@ -87,6 +87,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			args[0] = PrimitiveToArgument<string>(_result);
 			args[1] = PrimitiveToArgument<string>(TableName);
 			this.WrappedScript.Invoke(args);
+			if ((_result == null)) {
+				return ((string)(args[0].Value));
+			}
 			// An anchored result keeps its own value and is not overwritten from args.
 			if ((_result.IsAnchored == false)) {
 				_result.Value = ((string)(args[0].Value));
