@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// Results are copied back only into fields that are not anchored, so an anchored field
 			// keeps the value it held before the call.
-			if (!AllowSalesCostCategory.IsAnchored) AllowSalesCostCategory.Value = (bool)arguments[4].Value;
+			if ((object)AllowSalesCostCategory != null && !AllowSalesCostCategory.IsAnchored) AllowSalesCostCategory.Value = (bool)arguments[4].Value;
 			if (!ProcessSuccess.IsAnchored) ProcessSuccess.Value = (bool)arguments[3].Value;
 			if (!_MarkupPercent.IsAnchored) _MarkupPercent.Value = (decimal)arguments[0].Value;
 			return (decimal)_MarkupPercent;
@@ -192,9 +192,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			if (AllowSalesCostCategory == null) AllowSalesCostCategory_Field = null; else AllowSalesCostCategory_Field = AllowSalesCostCategory.Value;
 			var _MarkupPercent = Invoke(ProjectId_Field, TaskId_Field, ref ProcessSuccess_Field, ref AllowSalesCostCategory_Field);
 			ProcessSuccess = ProcessSuccess_Field;
-			// This cast runs even when the caller passed null, so the null case depends on how the
-			// field's conversion handles a null field.
-			AllowSalesCostCategory = (bool)AllowSalesCostCategory_Field;
+			// This cast runs only when the field is set, so a null passed by the caller stays null.
+			if ((object)AllowSalesCostCategory_Field != null) AllowSalesCostCategory = (bool)AllowSalesCostCategory_Field;
 			return _MarkupPercent;
 		}
 		#endregion
