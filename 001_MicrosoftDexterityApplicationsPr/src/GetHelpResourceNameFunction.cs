@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			Argument[] args = new Argument[2];
 			// The name starts as a null string; if the script assigns nothing, the caller receives
 			// whatever is left in the argument.
-			Field<System.String> _Name = (Field<System.String>) null;
+			Field<System.String> _Name = new Field<System.String>();
 			args[0] = PrimitiveToArgument(_Name);
 			args[1] = PrimitiveToArgument(ContextNumber);
 
