@@ -238,17 +238,17 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 _InOrigUnitCost = null;
             }
             
-            // The outputs start as null fields and are expected to be filled by the typed Invoke
+            // The outputs start as fields holding default values and are expected to be filled by the typed Invoke
             // through its ref parameters.
-            Microsoft.Dexterity.Bridge.Field<decimal> _FuncUnitCost = null;
+            Microsoft.Dexterity.Bridge.Field<decimal> _FuncUnitCost = ((Microsoft.Dexterity.Bridge.Field<decimal>)(default(decimal)));
             
-            Microsoft.Dexterity.Bridge.Field<decimal> _OrigUnitCost = null;
+            Microsoft.Dexterity.Bridge.Field<decimal> _OrigUnitCost = ((Microsoft.Dexterity.Bridge.Field<decimal>)(default(decimal)));
             
-            Microsoft.Dexterity.Bridge.Field<decimal> _FuncUnitPrice = null;
+            Microsoft.Dexterity.Bridge.Field<decimal> _FuncUnitPrice = ((Microsoft.Dexterity.Bridge.Field<decimal>)(default(decimal)));
             
-            Microsoft.Dexterity.Bridge.Field<decimal> _OrigUnitPrice = null;
+            Microsoft.Dexterity.Bridge.Field<decimal> _OrigUnitPrice = ((Microsoft.Dexterity.Bridge.Field<decimal>)(default(decimal)));
             
-            Microsoft.Dexterity.Bridge.Field<bool> _UnitPriceFromMarkup = null;
+            Microsoft.Dexterity.Bridge.Field<bool> _UnitPriceFromMarkup = ((Microsoft.Dexterity.Bridge.Field<bool>)(default(bool)));
             
             string @__result = this.Invoke(ref _ProjectId, ref _TaskId, _ItemNumber, _Qty, _UofM, _CurrencyId, _McDefStructure, _InOrigUnitCost, ref _FuncUnitCost, ref _OrigUnitCost, ref _FuncUnitPrice, ref _OrigUnitPrice, ref _UnitPriceFromMarkup);
             // ProjectId and TaskId are written back so the caller sees any change the script made
