@@ -182,9 +182,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             internal InvokeEventArgs(Argument[] args,Argument returnValue) : base(args,returnValue)
             {
                 this._Message = (string)Convert.ChangeType(returnValue.Value,typeof(string));
-                // With no exception stored the value is null, and Convert.ChangeType returns null
-                // for a null input with a reference target type, so the cast yields null.
-                this._Exception = (Exception)Convert.ChangeType(args[0].Value,typeof(Exception));
+                // With no exception stored the value is null, and the cast yields null.
+                this._Exception = (Exception)args[0].Value;
             }
 
         }
@@ -232,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             // Two slots: index 0 is the message returned and index 1 is the optional exception
             // output.
             Argument[] args = new Argument[2];
-            Field<string> Message = null;
+            Field<string> Message = (string)null;
             args[0] = this.PrimitiveToArgument<string>(Message); 
             args[1] = this.PrimitiveToArgument<Exception>(Exception); 
             this.WrappedScript.Invoke(args, InvokeOptions.Normal);
