@@ -88,6 +88,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			args[1] = PrimitiveToArgument<string>(VendorId);
 			args[2] = PrimitiveToArgument<bool>(UseAsDocumentNumber);
 			this.WrappedScript.Invoke(args);
+			if ((_result == null)) {
+				return ((string)(args[0].Value));
+			}
 			// The result is copied back only when not anchored.
 			if ((_result.IsAnchored == false)) {
 				_result.Value = ((string)(args[0].Value));
