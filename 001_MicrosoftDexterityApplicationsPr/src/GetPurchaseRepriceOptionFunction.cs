@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			args[4] = PrimitiveToArgument<bool>(AllowSalesCostCategory);
 			this.WrappedScript.Invoke(args);
 			// Outputs are copied back in reverse order; each is skipped when anchored.
-			if ((AllowSalesCostCategory.IsAnchored == false)) {
+			if ((((object)(AllowSalesCostCategory)) != null) && (AllowSalesCostCategory.IsAnchored == false)) {
 				AllowSalesCostCategory.Value = ((bool)(args[4].Value));
 			}
 			if ((ProcessSuccess.IsAnchored == false)) {
@@ -132,9 +132,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			_AllowSalesCostCategory = (_tmp_AllowSalesCostCategory.HasValue ? ((Field<bool>)(_tmp_AllowSalesCostCategory.GetValueOrDefault())) : null);
 			short _result = this.Invoke(_ProjectId, _TaskId, ref _ProcessSuccess, ref _AllowSalesCostCategory);
 			ProcessSuccess = ((bool)(_ProcessSuccess));
-			// Converts the field back into a bool, so the caller's Nullable always comes back with
-			// a value after the call.
-			AllowSalesCostCategory = new Nullable<bool>(((bool)(_AllowSalesCostCategory)));
+			// Converts the field back into a bool; an omitted argument comes back as a null Nullable
+			// after the call.
+			AllowSalesCostCategory = ((((object)(_AllowSalesCostCategory)) != null) ? new Nullable<bool>(((bool)(_AllowSalesCostCategory))) : null);
 			return _result;
 		}
 	}
