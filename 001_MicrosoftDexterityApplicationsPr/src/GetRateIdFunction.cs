@@ -208,6 +208,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             args[0] = this.PrimitiveToArgument<string>(RateId); 
             this.WrappedScript.Invoke(args, InvokeOptions.Normal);
 
+            if (RateId == null)
+            {
+                return (string) args[0].Value;
+            }
+
             // The value is copied back only when the field is not anchored to the script's
             // argument.
             if (!RateId.IsAnchored)
