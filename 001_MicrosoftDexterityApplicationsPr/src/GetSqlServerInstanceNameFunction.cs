@@ -86,6 +86,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			Field<string> _result = ((Field<string>)(null));
 			args[0] = PrimitiveToArgument<string>(_result);
 			this.WrappedScript.Invoke(args);
+			if ((_result == null)) {
+				return ((string)(args[0].Value));
+			}
 			// Skipped when the result field is anchored.
 			if ((_result.IsAnchored == false)) {
 				_result.Value = ((string)(args[0].Value));
