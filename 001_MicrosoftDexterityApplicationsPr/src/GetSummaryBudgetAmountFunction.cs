@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 
                 // The transaction number is copied back only when the caller's field is not
                 // anchored; an anchored field already holds the script's value.
-                if (!TransactionNumber.IsAnchored)
+                if ((object)TransactionNumber != null && !TransactionNumber.IsAnchored)
                 {
                     TransactionNumber.Value = (int)args[5].Value;
                 }
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 // Null here marks the optional argument as not supplied by the caller.
                 Field<int> _TransactionNumber = null;
                 decimal returnValue = Invoke(_BudgetId, _ProjectId, _TaskId, _CostCategory, ref _TransactionNumber);
-                TransactionNumber = _TransactionNumber;
+                TransactionNumber = (object)_TransactionNumber != null ? (int?)_TransactionNumber : null;
                 return returnValue;
             }
 
