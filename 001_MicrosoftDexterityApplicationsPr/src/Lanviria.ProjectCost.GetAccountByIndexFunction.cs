@@ -162,13 +162,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             // after the call.
             Microsoft.Dexterity.Bridge.Field<string> localAccountString = ((Microsoft.Dexterity.Bridge.Field<string>)(string.Empty));
             Microsoft.Dexterity.Bridge.Field<string> localAccountDescription = ((Microsoft.Dexterity.Bridge.Field<string>)(string.Empty));
-            // Starts null, so the call reaches AccountType.IsAnchored on a null field and throws,
-            // and the cast below would throw the same way.
-            Microsoft.Dexterity.Bridge.Field<short> localAccountType = null;
+            // Starts at zero rather than null, so its IsAnchored read succeeds after the call
+            // and the cast below reads the returned value.
+            Microsoft.Dexterity.Bridge.Field<short> localAccountType = ((Microsoft.Dexterity.Bridge.Field<short>)(((short)(0))));
             bool funcResult = this.Invoke(localAccountIndex, ref localAccountNumber, ref localAccountString, ref localAccountDescription, ref localAccountType);
             // localAccountNumber stays null because the other overload never assigns it, so this
             // receives whatever the conversion gives for null.
-            AccountNumber = ((Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData)(localAccountNumber));
+            AccountNumber = ((localAccountNumber != null) ? ((Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData)(localAccountNumber)) : ((Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData?)(null)));
             AccountString = ((string)(localAccountString));
             AccountDescription = ((string)(localAccountDescription));
             AccountType = ((short)(localAccountType));
