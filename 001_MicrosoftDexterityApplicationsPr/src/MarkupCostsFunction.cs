@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             args[4] = this.PrimitiveToArgument(AllowSalesCostCategory);
             this.WrappedScript.Invoke(args);
             // Only slot 4 is copied back, because it is the one by-reference parameter.
-            if ((AllowSalesCostCategory.IsAnchored != true)) {
+            if (((AllowSalesCostCategory != null) && (AllowSalesCostCategory.IsAnchored != true))) {
                 AllowSalesCostCategory.Value = ((bool)(args[4].Value));
             }
             if ((mReturnValue.IsAnchored != true)) {
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             // the same way as an omitted optional parameter.
             Microsoft.Dexterity.Bridge.Field<bool> _AllowSalesCostCategory = AllowSalesCostCategory.HasValue ? ((Microsoft.Dexterity.Bridge.Field<bool>)AllowSalesCostCategory) : null;
             decimal returnValue = this.Invoke(_ProjectId, _TaskId, _CostToMarkup, ref _AllowSalesCostCategory);
-            AllowSalesCostCategory = _AllowSalesCostCategory;
+            AllowSalesCostCategory = ((_AllowSalesCostCategory != null) ? ((System.Nullable<bool>)(_AllowSalesCostCategory)) : null);
             return returnValue;
         }
         
