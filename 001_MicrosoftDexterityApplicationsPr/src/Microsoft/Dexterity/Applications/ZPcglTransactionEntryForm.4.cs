@@ -280,7 +280,7 @@ namespace Microsoft.Dexterity.Applications {
                     if ((ErrorMessage.IsAnchored == false)) {
                         ErrorMessage.Value = ((string)(args[5].Value));
                     }
-                    if ((AccountIndex.IsAnchored == false)) {
+                    if (((AccountIndex != null) && (AccountIndex.IsAnchored == false))) {
                         AccountIndex.Value = ((int)(args[2].Value));
                     }
                     if ((functionReturn.IsAnchored == false)) {
@@ -321,8 +321,8 @@ namespace Microsoft.Dexterity.Applications {
                     bool functionResult = Invoke(_LookupBy, ref _AccountIndex, ref _AccountNumber, _CurrencyId, ref _ErrorMessage);
                     // Results are converted back to Nullable and string from the wrapper fields
                     // after the call, including any value the script wrote.
-                    AccountIndex = ((Nullable<int>)(_AccountIndex));
-                    AccountNumber = ((Nullable<AccountNumberCompositeData>)(_AccountNumber));
+                    AccountIndex = ((_AccountIndex != null) ? ((Nullable<int>)(_AccountIndex)) : null);
+                    AccountNumber = ((_AccountNumber != null) ? ((Nullable<AccountNumberCompositeData>)(_AccountNumber)) : null);
                     ErrorMessage = ((string)(_ErrorMessage));
                     return functionResult;
                 }
