@@ -552,7 +552,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			this._CompositeStruct.ZAsiObjectId = value;
 			if (this._ComponentCollection != null)
 			{
-				this._ComponentCollection["ZAsiObjectId"] = value;
+				this._ComponentCollection["zASI_ObjectId"] = value;
 			}
 			this.synchronize(this._CompositeStruct);
 		}
@@ -561,7 +561,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			this._CompositeStruct.ZAsiObjectName = value;
 			if (this._ComponentCollection != null)
 			{
-				this._ComponentCollection["ZAsiObjectName"] = value;
+				this._ComponentCollection["zASI_ObjectName"] = value;
 			}
 			this.synchronize(this._CompositeStruct);
 		}
@@ -570,7 +570,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			this._CompositeStruct.ZAsiObjectDisplayName = value;
 			if (this._ComponentCollection != null)
 			{
-				this._ComponentCollection["ZAsiObjectDisplayName"] = value;
+				this._ComponentCollection["zASI_ObjectDisplayName"] = value;
 			}
 			this.synchronize(this._CompositeStruct);
 		}
@@ -579,7 +579,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			this._CompositeStruct.ZAsiObjectStatusDisplay = value;
 			if (this._ComponentCollection != null)
 			{
-				this._ComponentCollection["ZAsiObjectStatusDisplay"] = value;
+				this._ComponentCollection["zASI_ObjectStatusDisplay"] = value;
 			}
 			this.synchronize(this._CompositeStruct);
 		}
@@ -588,7 +588,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			this._CompositeStruct.ZAsiSequence = value;
 			if (this._ComponentCollection != null)
 			{
-				this._ComponentCollection["ZAsiSequence"] = value;
+				this._ComponentCollection["zASI_Sequence"] = value;
 			}
 			this.synchronize(this._CompositeStruct);
 		}
@@ -597,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			this._CompositeStruct.ZAsiFieldId = value;
 			if (this._ComponentCollection != null)
 			{
-				this._ComponentCollection["ZAsiFieldId"] = value;
+				this._ComponentCollection["zASI_FieldId"] = value;
 			}
 			this.synchronize(this._CompositeStruct);
 		}
