@@ -92,8 +92,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		}
 
 		/// <summary>
-		/// The status is optional here, but it is still read through IsAnchored after the call, so
-		/// a null field would fail at that point.
+		/// The status is optional here; a null field is left untouched after the call.
 		/// </summary>
 		public void Invoke([Optional] ref Field<int> SprocStatus, FieldReadOnly<string> ProcessBatchId)
 		{
@@ -103,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 
 			WrappedScript.Invoke(args, InvokeOptions.None);
 
-			if (!SprocStatus.IsAnchored)
+			if (SprocStatus != null && !SprocStatus.IsAnchored)
 				SprocStatus.Value = (int)args[0].Value;
 		}
 
@@ -113,8 +112,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			Field<int> SprocStatusTemp = (SprocStatus.HasValue) ? (Field<int>)SprocStatus.Value : null;
 			FieldReadOnly<string> ProcessBatchIdTemp = (FieldReadOnly<string>)ProcessBatchId;
 			Invoke(ref SprocStatusTemp, ProcessBatchIdTemp);
-			// The cast back to int assumes the temporary field was filled in by the call.
-			SprocStatus = (int)SprocStatusTemp;
+			// The cast back to int only happens when a temporary field was supplied.
+			SprocStatus = (SprocStatusTemp != null) ? (int)SprocStatusTemp : (int?)null;
 		}
 	}
 }
