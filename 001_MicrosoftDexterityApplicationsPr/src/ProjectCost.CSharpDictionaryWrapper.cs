@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             // notified.
             this._CompositeStruct.ZTaskType = value;
             if ((this._ComponentCollection != null))
-                this._ComponentCollection["ZTaskType"] = value;
+                this._ComponentCollection["zTaskType"] = value;
             synchronize(_CompositeStruct);
         }
         
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             // then the optional collection, then notifies the owner.
             this._CompositeStruct.ZTaskSubType = value;
             if ((this._ComponentCollection != null))
-                this._ComponentCollection["ZTaskSubType"] = value;
+                this._ComponentCollection["zTaskSubType"] = value;
             synchronize(_CompositeStruct);
         }
         
