@@ -145,6 +145,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _args[2] = this.PrimitiveToArgument<string>(FindString);
             _args[3] = this.PrimitiveToArgument<string>(ReplaceString);
             WrappedScript.Invoke(_args);
+            if ((_NewString == null))
+            {
+                return ((string)(_args[0].Value));
+            }
             // An anchored field is updated by the call itself; only a free-standing one is copied
             // back from the argument.
             if ((_NewString.IsAnchored == false))
