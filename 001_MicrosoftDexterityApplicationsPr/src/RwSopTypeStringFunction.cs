@@ -146,6 +146,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             args[0] = this.PrimitiveToArgument<string>(result);
             args[1] = this.PrimitiveToArgument<short>(Soptype);
             this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+            if ((result == null)) {
+                return ((string)(args[0].Value));
+            }
             // An anchored field is already bound to the script value; an unanchored one has to be
             // copied back from slot 0.
             if ((result.IsAnchored == false)) {
