@@ -160,6 +160,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             // separate slots.
             args[2] = this.ArrayOfPrimitivesToArgument<string>(Args);
             this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+            // With no field to hold it, the formatted string is read straight from slot 0.
+            if ((result == null)) {
+                return ((string)(args[0].Value));
+            }
             // An anchored field is already bound to the script value; an unanchored one has to be
             // copied back from slot 0.
             if ((result.IsAnchored == false)) {
