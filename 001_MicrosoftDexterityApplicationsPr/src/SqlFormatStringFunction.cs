@@ -142,6 +142,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _args[0] = this.PrimitiveToArgument<string>(_OutString);
             _args[1] = this.PrimitiveToArgument<string>(InString);
             WrappedScript.Invoke(_args);
+            if ((_OutString == null))
+            {
+                return ((string)(_args[0].Value));
+            }
             // An anchored field is updated by the call itself; only a free-standing one is copied
             // back from the argument.
             if ((_OutString.IsAnchored == false))
