@@ -158,6 +158,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is already bound to the script value; an unanchored one has to be
             // copied back from slot 0.
+            if ((result == null)) {
+                return ((string)(args[0].Value));
+            }
             if ((result.IsAnchored == false)) {
                 result.Value = ((string)(args[0].Value));
             }
