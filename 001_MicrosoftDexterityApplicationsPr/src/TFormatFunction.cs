@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		}
 		
 		/// <summary>
-		/// Args must hold exactly 25 values, one per slot of the script's argument array.
+		/// When given, Args must hold exactly 25 values, one per slot of the script's argument array.
 		/// </summary>
 		public string Invoke(FieldReadOnly<string> InText, [Optional] FieldArrayReadOnly<string> Args)
 		{
@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 
 			// Checked before the script runs, so a wrong length throws ArgumentException and the
 			// script never executes.
-			if (Args.Length != 25)
+			if (Args != null && Args.Length != 25)
 			{
 				throw new ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", new object[] { "Args", "25" }), "Args");
 			}
