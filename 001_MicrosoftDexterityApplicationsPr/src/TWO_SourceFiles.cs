@@ -511,7 +511,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             // the struct.
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["ZImportFieldDefault"] = value;
+                this._ComponentCollection["zImportFieldDefault"] = value;
             }
             // With no synchronizer, as for wrappers built from a bare struct, the change stays
             // local to this wrapper.
@@ -525,7 +525,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             this._CompositeStruct.ZImportDefaultFromSystem = value;
             if ((this._ComponentCollection != null))
             {
-                this._ComponentCollection["ZImportDefaultFromSystem"] = value;
+                this._ComponentCollection["zImportDefaultFromSystem"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
