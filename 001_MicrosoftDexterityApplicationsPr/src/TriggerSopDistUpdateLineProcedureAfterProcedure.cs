@@ -133,9 +133,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			args[19] = PrimitiveToArgument(FInvoicedReturn);
 			args[20] = PrimitiveToArgument(FInvoicedReturnInPosting);
 			WrappedScript.Invoke(args);
-			// If IoLRecvSeqLine is null this dereference throws, so the Field overload in practice
-			// requires a non-null field even though the parameter is marked optional.
-			if ((IoLRecvSeqLine.IsAnchored != true))
+			// If IoLRecvSeqLine is null there is nothing to copy back, so the optional field may be
+			// left out.
+			if (((IoLRecvSeqLine != null) && (IoLRecvSeqLine.IsAnchored != true)))
 			{
 				// The cast assumes the host left an int in slot 18.
 				IoLRecvSeqLine.Value = ((int)(args[18].Value));
@@ -195,9 +195,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			// The tables are passed by reference, so anything the procedure changes in their
 			// buffers is visible to the caller afterwards.
 			this.Invoke(p_InType, p_InDoc, p_InTrackDiscAvail, p_InOBackoutTax, p_InOBackoutTradeTax, p_InFDamagedCost, p_InFInServiceCost, p_InFInUseCost, p_InFOnHandCost, p_InFReturnedCost, p_InOExtPrice, p_InOMarkdown, p_InOTax, p_InOTrade, p_InMcDef, p_RmCustomerMstr, p_SopDistributionWorkHist, p_SopLineWork, ref p_IoLRecvSeqLine, p_FInvoicedReturn, p_FInvoicedReturnInPosting);
-			// Reads back the field after the call. It stays null if null was passed in, though the
-			// forwarded call's null dereference would stop before this point.
-			IoLRecvSeqLine = ((System.Nullable<int>)(p_IoLRecvSeqLine));
+			// Reads back the field after the call. It stays null if null was passed in.
+			IoLRecvSeqLine = ((p_IoLRecvSeqLine != null) ? ((System.Nullable<int>)(p_IoLRecvSeqLine)) : null);
 		}
 		
 		public class InvokeEventArgs : ProcedureEventArgs
