@@ -310,8 +310,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             arg[17] = Table.ToArgument(SopLineWork);
 
             // PrimitiveToArgument gets null here when the optional sequence is omitted. The later
-            // IsAnchored check would then throw, so callers using this overload should pass a
-            // field.
+            // copy-back is then skipped.
             arg[18] = this.PrimitiveToArgument(IoLRecvSeqLine);
             arg[19] = this.PrimitiveToArgument(FInvoicedReturn);
             arg[20] = this.PrimitiveToArgument(FInvoicedReturnInPosting);
@@ -320,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             WrappedScript.Invoke(arg);
             // An anchored field is bound to a host field, which the procedure updates directly.
             // Only an unanchored field needs the result copied back from arg[18].
-            if(!IoLRecvSeqLine.IsAnchored)
+            if(IoLRecvSeqLine != null && !IoLRecvSeqLine.IsAnchored)
             {
                 IoLRecvSeqLine.Value = (System.Int32)arg[18].Value;
             }
@@ -380,7 +379,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             Invoke(p1, p2, p3, p4, p5, p6, p7, p8, p9, p10, p11, p12, p13, p14, p15, p16, p17, p18, ref p19, p20, p21);
             // Copies the procedure's returned sequence value back to the caller's ref variable.
             // For example, passing 3 returns whatever the procedure set, such as 4.
-            IoLRecvSeqLine = (System.Int32?)p19;
+            IoLRecvSeqLine = p19 != null ? (System.Int32?)p19 : null;
         }
 
     }
