@@ -540,10 +540,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             // After the script returns, each by-reference field is refreshed from the matching
             // args slot unless it is anchored. Anchored fields are skipped here, so only
             // unanchored fields take their new values from the args array.
-            if (!((FieldReadOnly<string>) (SMsg)).IsAnchored) {
+            if ((object) (SMsg) != null && !((FieldReadOnly<string>) (SMsg)).IsAnchored) {
                 ((FieldReadWrite<string>) (SMsg)).Value = ((string) (args[37].Value));
             }
-            if (!((FieldReadOnly<bool>) (FDistributionsPosted)).IsAnchored) {
+            if ((object) (FDistributionsPosted) != null && !((FieldReadOnly<bool>) (FDistributionsPosted)).IsAnchored) {
                 ((FieldReadWrite<bool>) (FDistributionsPosted)).Value = ((bool) (args[33].Value));
             }
             if (!((FieldReadOnly<short>) (NPerpAdjustErr)).IsAnchored) {
@@ -647,7 +647,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             NPerpAdjustJe = (int) _NPerpAdjustJe;
             NPerpAdjustSeq = (decimal) _NPerpAdjustSeq;
             NPerpAdjustErr = (short) _NPerpAdjustErr;
-            FDistributionsPosted = (System.Nullable<bool>) ((bool) (_FDistributionsPosted32));
+            FDistributionsPosted = (object) (_FDistributionsPosted32) == null ? (System.Nullable<bool>) null : (System.Nullable<bool>) ((bool) (_FDistributionsPosted32));
             SMsg = (string) _SMsg36;
         }
     }
