@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             Field<object> senderField = Sender;
             Field<UpdateSecurityProgressMessageChangedEventArgs> argsField = Args;
             this.Invoke(ref senderField, ref argsField);
-            Sender = ((object)(senderField));
+            Sender = ((object)(senderField.Value));
             Args = ((UpdateSecurityProgressMessageChangedEventArgs)(argsField));
         }
         
