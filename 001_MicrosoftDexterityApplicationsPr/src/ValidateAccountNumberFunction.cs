@@ -200,7 +200,7 @@ ref Microsoft.Dexterity.Bridge.Field<string> AccountString)
 			{
 				AccountString.Value = ((string) (args[3].Value));
 			}
-			if (!AccountIndex.IsAnchored)
+			if (AccountIndex != null && !AccountIndex.IsAnchored)
 			{
 				AccountIndex.Value = ((int) (args[2].Value));
 			}
@@ -221,7 +221,7 @@ out string AccountString)
 			Microsoft.Dexterity.Bridge.Field<int> AccountIndex__2 = null;
 			Microsoft.Dexterity.Bridge.Field<string> AccountString__3 = string.Empty;
 			bool _return = Invoke(AccountNumber__1, ref AccountIndex__2, ref AccountString__3);
-			AccountIndex = ((System.Nullable<int>) (AccountIndex__2));
+			AccountIndex = ((AccountIndex__2 != null) ? ((System.Nullable<int>) (AccountIndex__2)) : null);
 			AccountString = ((string) (AccountString__3));
 			return _return;
 		}
