@@ -195,7 +195,7 @@ ref Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberComposite A
 
 			// Results are copied back only into unanchored fields; anchored ones already track
 			// host data.
-			if (!AccountIndex.IsAnchored)
+			if (AccountIndex != null && !AccountIndex.IsAnchored)
 			{
 				AccountIndex.Value = ((int) (args[2].Value));
 			}
@@ -215,14 +215,14 @@ out System.Nullable<int> AccountIndex, [System.Runtime.InteropServices.Optional(
 out System.Nullable<Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData> AccountNumber)
 		{
 			Microsoft.Dexterity.Bridge.Field<string> AccountString__1 = AccountString;
-			Microsoft.Dexterity.Bridge.Field<int> AccountIndex__2 = null;
+			Microsoft.Dexterity.Bridge.Field<int> AccountIndex__2 = 0;
 			// Starting from null makes the composite an omitted argument, so the returned account
 			// number is whatever conversion of that null gives.
 			Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberComposite AccountNumber__3 = null;
 			bool _return = Invoke(ref AccountString__1, ref AccountIndex__2, ref AccountNumber__3);
 			AccountString = ((string) (AccountString__1));
 			AccountIndex = ((System.Nullable<int>) (AccountIndex__2));
-			AccountNumber = new System.Nullable<Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData>(((Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData) (AccountNumber__3)));
+			AccountNumber = ((AccountNumber__3 == null) ? null : new System.Nullable<Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData>(((Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData) (AccountNumber__3))));
 			return _return;
 		}
 	}
