@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             FieldReadOnly<string> fmodBatchNumber = ((FieldReadOnly<string>)(BatchNumber));
             // No starting frequency is supplied here. The value passed to the caller comes only
             // from what the call leaves in this field.
-            Field<short> fmodBatchFrequency = null;
+            Field<short> fmodBatchFrequency = ((Field<short>)(default(short)));
             bool __retVal = Invoke(fmodBatchSource, fmodBatchNumber, ref fmodBatchFrequency);
             // The out parameter is wrapped as a Nullable<short> built from the returned field.
             BatchFrequency = new Nullable<short>(fmodBatchFrequency);
