@@ -167,14 +167,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         }
 
         /// <summary>
-        /// Convenience overload for plain values. CardInUse starts as a null field and CardInUseBy
+        /// Convenience overload for plain values. CardInUse starts as false and CardInUseBy
         /// as an empty string, and both are filled from the script's output.
         /// </summary>
         public bool Invoke(ref string CardName, [Optional] string UserId, [Optional] out Nullable<bool> CardInUse, [Optional] out string CardInUseBy)
         {
             Field<string> _CardName = CardName;
             FieldReadOnly<string> _UserId = UserId;
-            Field<bool> _CardInUse = null;
+            Field<bool> _CardInUse = false;
             Field<string> _CardInUseBy = string.Empty;
             bool _ret = Invoke(ref _CardName, _UserId, ref _CardInUse, ref _CardInUseBy);
             CardName = (string)_CardName;
