@@ -245,10 +245,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			var __VendorItemNumber=new Field<string>(string.Empty);
 			var __VendorItemDescription=new Field<string>(string.Empty);
 			var __PriceLevel=new Field<string>(string.Empty);
-			// The two short outputs start with no Field, unlike the strings, and are surfaced
+			// The two short outputs start as zero, like the strings start empty, and are surfaced
 			// through nullable short outputs.
-			Field<short> __ItemType=null;
-			Field<short> __CostCategory=null;
+			Field<short> __ItemType=new Field<short>(0);
+			Field<short> __CostCategory=new Field<short>(0);
 			var __CostCategoryString=new Field<string>(string.Empty);
 			var returnVal=Invoke(ref __ItemNumber,ref __ItemDescription,ref __BaseUofM,ref __UofMSchedule,__VendorId,ref __VendorItemNumber,ref __VendorItemDescription,ref __PriceLevel,ref __ItemType,ref __CostCategory,ref __CostCategoryString);
 			// ItemNumber is in/out, so the caller's variable is overwritten with the value the
