@@ -129,19 +129,19 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			arguments[2]=base.PrimitiveToArgument(ItemNumber);
 			arguments[3]=base.PrimitiveToArgument(ItemAssignedToLocation);
 			WrappedScript.Invoke(arguments, InvokeOptions.None);
-			if (!ItemAssignedToLocation.IsAnchored) ItemAssignedToLocation.Value=(bool)arguments[3].Value;
+			if (ItemAssignedToLocation!=null && !ItemAssignedToLocation.IsAnchored) ItemAssignedToLocation.Value=(bool)arguments[3].Value;
 			if (!__returnValue.IsAnchored) __returnValue.Value=(bool)arguments[0].Value;
 			return __returnValue;
 		}
 		/// <summary>
 		/// This overload is for plain values. ItemNumber is wrapped even when omitted, and the
-		/// output starts with no Field and is surfaced as a nullable bool.
+		/// output starts as false and is surfaced as a nullable bool.
 		/// </summary>
 		public bool Invoke(string @LocationCode,[Optional]string @ItemNumber,[Optional]out bool? @ItemAssignedToLocation)
 		{
 			var __LocationCode=new FieldReadOnly<string>(@LocationCode);
 			var __ItemNumber=new FieldReadOnly<string>(@ItemNumber);
-			Field<bool> __ItemAssignedToLocation=null;
+			Field<bool> __ItemAssignedToLocation=new Field<bool>(false);
 			var returnVal=Invoke(__LocationCode,__ItemNumber,ref __ItemAssignedToLocation);
 			@ItemAssignedToLocation=__ItemAssignedToLocation;
 			return returnVal;
