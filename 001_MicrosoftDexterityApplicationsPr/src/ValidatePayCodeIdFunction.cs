@@ -211,11 +211,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary  {
             Field<System.String> sPayCodeId = PayCodeId;
             FieldReadOnly<System.String> sEmployeeId = EmployeeId;
             // Text outputs start as empty strings, while the Boolean and Int32 outputs start as
-            // null fields that stand for omitted arguments.
+            // fields holding their default values.
             Field<System.String> sPayCodeDescription = string.Empty;
             Field<System.String> sPayCodeUofM = string.Empty;
-            Field<System.Boolean> sEditable = null;
-            Field<System.Int32> sMarkupPercent = null;
+            Field<System.Boolean> sEditable = false;
+            Field<System.Int32> sMarkupPercent = 0;
 
             System.Boolean returnValue = Invoke(sPayCodeSource, sPayCodeType, ref sPayCodeId, sEmployeeId, ref sPayCodeDescription, ref sPayCodeUofM, ref sEditable, ref sMarkupPercent);
 
