@@ -162,10 +162,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary  {
 
             Field<string> sUserId = UserId;
             Field<System.String> sUserName = string.Empty;
-            // A null field stands for an omitted optional argument; the nullable result is still
-            // built by casting it after the call, so it holds a value whenever the call filled
-            // that slot.
-            Field<System.Boolean> sUserAssignedToCompany = null;
+            // The optional field starts as false so the call always has a slot to fill; the nullable
+            // result is still built by casting it after the call, so it holds a value whenever the
+            // call filled that slot.
+            Field<System.Boolean> sUserAssignedToCompany = false;
 
             System.Boolean returnValue = Invoke(ref sUserId, ref sUserName, ref sUserAssignedToCompany);
 
