@@ -145,9 +145,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			Field<string> ar0 = PriceLevel;
 			Field<string> ar1 = "";
 			FieldReadOnly<string> ar2 = ItemNumber;
-			// A null Field here marks the optional output as omitted. The unboxing cast to bool
-			// below then relies on the full Invoke having filled it in.
-			Field<bool> ar3 = null;
+			// The optional output starts as false. The cast to bool below then reads the value
+			// the full Invoke filled in.
+			Field<bool> ar3 = false;
 			// Call the full signature method.
 			bool result = Invoke(ref ar0, ref ar1, ar2, ref ar3);
 			// Copy the output-only arguments from the Field objects.
