@@ -236,11 +236,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			} else {
 				ar10 = null;
 			}
-			// Output strings start as empty fields and output bool and short fields start as null.
+			// Output strings start as empty fields and output bool and short fields start as false and zero.
 			// Either way the script fills them through the ref parameters.
 			Field<string> ar11 = "";
-			Field<bool> ar12 = null;
-			Field<short> ar13 = null;
+			Field<bool> ar12 = false;
+			Field<short> ar13 = (short) 0;
 			Field<string> ar14 = "";
 			Field<string> ar15 = "";
 			Field<string> ar16 = "";
