@@ -244,9 +244,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		{
 			var __r_ProjectId = (Field<string>)ProjectId;
 			var __r_ProjectDescription = (Field<string>)string.Empty;
-			// Starts as null, not false; the cast on return expects the script to have filled it.
-			var __r_ProjectClosed = (Field<bool>)null;
-			var __r_ProjectLevel = (Field<short>)null;
+			// Starts as false and zero, so the casts on return succeed even if the script leaves them unset.
+			var __r_ProjectClosed = (Field<bool>)false;
+			var __r_ProjectLevel = (Field<short>)(short)0;
 			var __r_MasterProjectId = (Field<string>)string.Empty;
 			var __r_CustomerId = (Field<string>)string.Empty;
 			var __r_BillToAddressCode = (Field<string>)string.Empty;
@@ -254,7 +254,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			var __result = Invoke(ref __r_ProjectId, ref __r_ProjectDescription, ref __r_ProjectClosed, ref __r_ProjectLevel, ref __r_MasterProjectId, ref __r_CustomerId, ref __r_BillToAddressCode, ref __r_ShipToAddressCode);
 			ProjectId = __r_ProjectId;
 			ProjectDescription = __r_ProjectDescription;
-			// Casting a Field<bool> that is still null fails here if the script leaves
+			// Casting the Field<bool> back gives false if the script leaves
 			// ProjectClosed unset.
 			ProjectClosed = (bool)__r_ProjectClosed;
 			ProjectLevel = (short)__r_ProjectLevel;
