@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             if (!(AllowScheduledBillings.IsAnchored)) {
                 AllowScheduledBillings.Value = ((bool)(arguments[7].Value));
             }
-            if (!(AllowCostCategory.IsAnchored)) {
+            if (AllowCostCategory != null && !(AllowCostCategory.IsAnchored)) {
                 AllowCostCategory.Value = ((short)(arguments[6].Value));
             }
             if (!(TaskClosed.IsAnchored)) {
@@ -161,24 +161,24 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             // Description starts as an empty string so the script always receives a string in slot
             // 4 even though the caller's argument is out-only.
             Field<string> temp3 = ((Field<string>)(""));
-            // Null fields are passed for the out-only flags; the casts back below assume the field
-            // layer produces a value for them, since a null cast to bool would throw.
-            Field<bool> temp4 = null;
+            // Fields starting as false are passed for the out-only flags, so the casts back below
+            // always have a value to read, since a null cast to bool would throw.
+            Field<bool> temp4 = ((Field<bool>)(false));
             System.Nullable<short> temp5 = AllowCostCategory;
             // A missing AllowCostCategory is passed as a null field rather than zero, so the
             // script can tell an omitted value from an explicit 0.
             Field<short> temp6 = ((temp5.HasValue ? ((Field<short>)(temp5.GetValueOrDefault())) : null));
-            Field<bool> temp7 = null;
+            Field<bool> temp7 = ((Field<bool>)(false));
             System.Nullable<bool> temp8 = BothSecurityTypes;
             FieldReadOnly<bool> temp9 = ((temp8.HasValue ? ((FieldReadOnly<bool>)(temp8.GetValueOrDefault())) : null));
             bool returnValue = this.Invoke(ref temp0, ref temp1, temp2, ref temp3, ref temp4, ref temp6, ref temp7, temp9);
             ProjectId = ((string)(temp0));
             TaskId = ((string)(temp1));
             TaskDescription = ((string)(temp3));
-            // TaskClosed, AllowCostCategory and AllowScheduledBillings always come back with a
-            // value, never null, once the call completes.
+            // TaskClosed and AllowScheduledBillings always come back with a value, never null,
+            // once the call completes; an omitted AllowCostCategory stays null.
             TaskClosed = new System.Nullable<bool>((bool)(temp4));
-            AllowCostCategory = new System.Nullable<short>((short)(temp6));
+            AllowCostCategory = ((temp6 == null) ? null : new System.Nullable<short>((short)(temp6)));
             AllowScheduledBillings = new System.Nullable<bool>((bool)(temp7));
             return returnValue;
         }
