@@ -261,12 +261,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			Microsoft.Dexterity.Bridge.Field<string> EmployeeIdCopy = "";
 			Microsoft.Dexterity.Bridge.Field<string> VendorIdCopy = "";
 			Microsoft.Dexterity.Bridge.Field<string> DepartmentIdCopy = "";
-			// Numeric outputs start as null rather than zero, so the nullable out values below can
-			// report no value.
-			Microsoft.Dexterity.Bridge.Field<int> UserNumberCopy = null;
+			// Numeric outputs start as zero so the Field overload always receives a field to fill.
+			Microsoft.Dexterity.Bridge.Field<int> UserNumberCopy = 0;
 			Microsoft.Dexterity.Bridge.Field<string> PayGroupIdCopy = "";
-			Microsoft.Dexterity.Bridge.Field<short> PayrollProcessOptionCopy = null;
-			Microsoft.Dexterity.Bridge.Field<short> ExpenseProcessOptionCopy = null;
+			Microsoft.Dexterity.Bridge.Field<short> PayrollProcessOptionCopy = ((short)(0));
+			Microsoft.Dexterity.Bridge.Field<short> ExpenseProcessOptionCopy = ((short)(0));
 			// This overload wraps plain values in Field copies and reuses the Field overload, so
 			// both share one marshalling path.
 			bool result = this.Invoke(ref UserIdCopy, ref UserNameCopy, ref ClassIdCopy, ref EmployeeIdCopy, ref VendorIdCopy, ref DepartmentIdCopy, ref UserNumberCopy, ref PayGroupIdCopy, ref PayrollProcessOptionCopy, ref ExpenseProcessOptionCopy);
