@@ -190,9 +190,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			// A null ItemNumber still becomes a field, so the script always receives all seven
 			// slots.
 			Microsoft.Dexterity.Bridge.FieldReadOnly<string> ItemNumberCopy = ItemNumber;
-			// Starts as null rather than false, so the bool? output below can report no value
-			// instead of a false match.
-			Microsoft.Dexterity.Bridge.Field<bool> ValidVendorForItemCopy = null;
+			// Starts as false, like the other copies, so the script always receives a field it
+			// can write back into.
+			Microsoft.Dexterity.Bridge.Field<bool> ValidVendorForItemCopy = false;
 			Microsoft.Dexterity.Bridge.Field<string> VendorItemNumberCopy = "";
 			Microsoft.Dexterity.Bridge.Field<string> VendorCurrencyIdCopy = "";
 			// Reuses the Field overload and then unwraps each copy into the plain out values.
