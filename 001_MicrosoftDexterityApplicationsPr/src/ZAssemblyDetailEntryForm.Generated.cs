@@ -1528,11 +1528,11 @@ public class ZAssemblyDetailEntryForm : FormProxy, IDisposable {
 			FieldReadOnly<String> fldItemNumber = (FieldReadOnly<String>)ItemNumber;
 			FieldReadOnly<Decimal> fldQty = (FieldReadOnly<Decimal>)Qty;
 			FieldReadOnly<String> fldUofM = (FieldReadOnly<String>)UofM;
-			// These start as null and are passed by reference to the field overload. The results
+			// These start at 0 and are passed by reference to the field overload. The results
 			// come back through the fields it updates, and the nullable out parameters are
 			// assigned from them.
-			Field<Decimal> fldUnitCost = null;
-			Field<Decimal> fldUnitPrice = null;
+			Field<Decimal> fldUnitCost = (Field<Decimal>)0M;
+			Field<Decimal> fldUnitPrice = (Field<Decimal>)0M;
 			Boolean funcReturn = Invoke(fldAssembly, fldItemNumber, fldQty, fldUofM, ref fldUnitCost, ref fldUnitPrice);
 			UnitCost = (Decimal)fldUnitCost;
 			UnitPrice = (Decimal)fldUnitPrice;
