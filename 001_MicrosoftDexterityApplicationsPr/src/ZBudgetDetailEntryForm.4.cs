@@ -691,7 +691,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 FieldReadOnly<string> ProjectIdField = ProjectId;
                 FieldReadOnly<string> TaskIdField = TaskId;
                 FieldReadOnly<short> CostCategoryField = CostCategory;
-                Field<int> TransactionNumberField = null;
+                Field<int> TransactionNumberField = 0;
                 decimal returnValue = Invoke(BudgetIdField, ProjectIdField, TaskIdField, CostCategoryField, ref TransactionNumberField);
                 TransactionNumber = ((int)(TransactionNumberField));
                 return returnValue;
