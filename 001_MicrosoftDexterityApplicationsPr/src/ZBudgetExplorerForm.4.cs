@@ -477,16 +477,16 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 // The write-back runs in reverse argument order, slots 11 down to 0. Each slot is
                 // copied back only when its Field is not anchored. An anchored Field is assumed to
                 // be bound to a live dictionary field that the script already updated in place.
-                if (((FieldReadOnly<bool>)(DetailExist)).IsAnchored == false) {
+                if (((object)(DetailExist)) != null && ((FieldReadOnly<bool>)(DetailExist)).IsAnchored == false) {
                     ((FieldReadWrite<bool>)(DetailExist)).Value = ((bool)(arguments[11].Value));
                 }
-                if (((FieldReadOnly<int>)(TransactionNumber)).IsAnchored == false) {
+                if (((object)(TransactionNumber)) != null && ((FieldReadOnly<int>)(TransactionNumber)).IsAnchored == false) {
                     ((FieldReadWrite<int>)(TransactionNumber)).Value = ((int)(arguments[10].Value));
                 }
-                if (((FieldReadOnly<decimal>)(UnitOrDetail)).IsAnchored == false) {
+                if (((object)(UnitOrDetail)) != null && ((FieldReadOnly<decimal>)(UnitOrDetail)).IsAnchored == false) {
                     ((FieldReadWrite<decimal>)(UnitOrDetail)).Value = ((decimal)(arguments[9].Value));
                 }
-                if (((FieldReadOnly<decimal>)(QtyOrSummary)).IsAnchored == false) {
+                if (((object)(QtyOrSummary)) != null && ((FieldReadOnly<decimal>)(QtyOrSummary)).IsAnchored == false) {
                     ((FieldReadWrite<decimal>)(QtyOrSummary)).Value = ((decimal)(arguments[8].Value));
                 }
                 if (((FieldReadOnly<decimal>)(Total)).IsAnchored == false) {
@@ -534,14 +534,12 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 bool invokeReturn = this.Invoke(typedGetType, typedBudgetId, typedProjectId, typedTaskId, typedAssembly, typedCostCategory, ref typedTotal, ref typedQtyOrSummary, ref typedUnitOrDetail, ref typedTransactionNumber, ref typedDetailExist);
                 // Total is not optional, so it is copied back unconditionally after the call.
                 Total = ((decimal)(typedTotal));
-                // Nullable optional outputs are always rebuilt from the typed fields, so after the
-                // call every one of them has a value, even when the caller passed null. A null
-                // typed field also reaches the decimal conversion here, and that conversion is not
-                // shown.
-                QtyOrSummary = new System.Nullable<decimal>(((decimal)(typedQtyOrSummary)));
-                UnitOrDetail = new System.Nullable<decimal>(((decimal)(typedUnitOrDetail)));
-                TransactionNumber = new System.Nullable<int>(((int)(typedTransactionNumber)));
-                DetailExist = new System.Nullable<bool>(((bool)(typedDetailExist)));
+                // Nullable optional outputs are rebuilt from the typed fields; one the caller
+                // passed as null was omitted and stays null.
+                QtyOrSummary = ((typedQtyOrSummary == null) ? null : new System.Nullable<decimal>(((decimal)(typedQtyOrSummary))));
+                UnitOrDetail = ((typedUnitOrDetail == null) ? null : new System.Nullable<decimal>(((decimal)(typedUnitOrDetail))));
+                TransactionNumber = ((typedTransactionNumber == null) ? null : new System.Nullable<int>(((int)(typedTransactionNumber))));
+                DetailExist = ((typedDetailExist == null) ? null : new System.Nullable<bool>(((bool)(typedDetailExist))));
                 return invokeReturn;
             }
             
