@@ -127,9 +127,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZBudgetId = value;
             if (_ComponentCollection != null)
             {
-                // These keys are cased differently from "zBudgetID" used when reading the
-                // collection, so they are stored as separate entries.
-                _ComponentCollection["ZBudgetId"] = value;
+                // These keys use the same casing as "zBudgetID" used when reading the
+                // collection, so they update the existing entries.
+                _ComponentCollection["zBudgetID"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZProjectId = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ZProjectId"] = value;
+                _ComponentCollection["zProjectID"] = value;
             }
             synchronize(_CompositeStruct);
         }
