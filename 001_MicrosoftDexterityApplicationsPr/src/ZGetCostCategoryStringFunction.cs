@@ -100,6 +100,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The script's output is copied back only when the field is not anchored to a window
             // field.
+            if ((CostCategoryString == null)) {
+                return ((string)(args[0].Value));
+            }
             if ((CostCategoryString.IsAnchored == false)) {
                 CostCategoryString.Value = ((string)(args[0].Value));
             }
