@@ -125,10 +125,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Only unanchored fields are written back from the argument array. An anchored field
 			// is left as it stands.
-			if ((YearReporting.IsAnchored == false)) {
+			if (((YearReporting != null) && (YearReporting.IsAnchored == false))) {
 				YearReporting.Value = ((short)(arguments[3].Value));
 			}
-			if ((PeriodReporting.IsAnchored == false)) {
+			if (((PeriodReporting != null) && (PeriodReporting.IsAnchored == false))) {
 				PeriodReporting.Value = ((short)(arguments[2].Value));
 			}
 			if ((__result.IsAnchored == false)) {
@@ -164,8 +164,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			// not the inputs.
 			int __result = this.Invoke(p0, ref p2, ref p3);
 		 
-			PeriodReporting = (short)p2;
-			YearReporting = (short)p3;
+			PeriodReporting = (p2 != null) ? (short?)(short)p2 : null;
+			YearReporting = (p3 != null) ? (short?)(short)p3 : null;
 		 
 
 	    	return __result;
