@@ -115,17 +115,15 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		public string Invoke(FieldReadOnly<short> ZSeries, FieldReadOnly<string> ZTrxSourcePrefix) {
 			// Slot 0 is the string result, slot 1 ZSeries and slot 2 ZTrxSourcePrefix.
 			Argument[] arguments = new Argument[3];
-			// Starts as null, so an anchored result that the script never fills returns null
+			// Starts as null, so a result that the script never fills returns null
 			// rather than an empty string.
-			Field<string> __result = ((Field<string>)(null));
+			string __result = ((string)(null));
 			arguments[0] = this.PrimitiveToArgument<string>(__result);
 			arguments[1] = this.PrimitiveToArgument<short>(ZSeries);
 			arguments[2] = this.PrimitiveToArgument<string>(ZTrxSourcePrefix);
 			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-			// Only an unanchored field is refreshed from the argument array after the call.
-			if ((__result.IsAnchored == false)) {
-				__result.Value = ((string)(arguments[0].Value));
-			}
+			// The result is read back from the argument array after the call.
+			__result = ((string)(arguments[0].Value));
 			return __result;
 		}
 		
