@@ -115,11 +115,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		public string Invoke(FieldReadOnly<short> ZCodeIndex) {
 			// Two slots: slot 0 for the string result and slot 1 for ZCodeIndex.
 			Argument[] arguments = new Argument[2];
-			// Starts as null, so an anchored result that the script never fills returns null.
+			// Starts as null, so the label is read back from the argument array after the call.
 			Field<string> __result = ((Field<string>)(null));
 			arguments[0] = this.PrimitiveToArgument<string>(__result);
 			arguments[1] = this.PrimitiveToArgument<short>(ZCodeIndex);
 			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+			if ((__result == null)) {
+				return ((string)(arguments[0].Value));
+			}
 			// Only an unanchored field is refreshed from the argument array after the call.
 			if ((__result.IsAnchored == false)) {
 				__result.Value = ((string)(arguments[0].Value));
