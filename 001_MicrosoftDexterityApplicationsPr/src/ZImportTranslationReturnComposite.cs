@@ -119,10 +119,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			this._CompositeStruct.ZImportFieldDefault = value;
             if (this._ComponentCollection != null)
             {
-                // The key here is PascalCase while the collection is read and filled with
-                // camelCase names, so the mirrored entry goes under a different key from the one
-                // that was read.
-                this._ComponentCollection["ZImportFieldDefault"] = value;
+                // The key here is camelCase, matching the names the collection is read and filled
+                // with, so the mirrored entry replaces the one that was read.
+                this._ComponentCollection["zImportFieldDefault"] = value;
             }
 			// The whole struct is sent to the owner after every single-member change, so the owner
 			// always sees a complete value.
@@ -134,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			this._CompositeStruct.ZImportTranslationOption = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["ZImportTranslationOption"] = value;
+                this._ComponentCollection["zImportTranslationOption"] = value;
             }
 			this.synchronize(this._CompositeStruct);
 		}
@@ -144,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			this._CompositeStruct.ZImportTranslationEnable = value;
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["ZImportTranslationEnable"] = value;
+                this._ComponentCollection["zImportTranslationEnable"] = value;
             }
 			this.synchronize(this._CompositeStruct);
 		}
