@@ -152,15 +152,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         public override int GetHashCode()
         {
             int hash = 0;
-            // Calls GetHashCode on the string directly, so the string fields must be assigned
-            // before the struct is hashed.
-            hash ^= ZDistDocumentNumber.GetHashCode();
+            // A null string field contributes zero, so unassigned string fields can be hashed.
+            hash ^= (ZDistDocumentNumber == null ? 0 : ZDistDocumentNumber.GetHashCode());
             hash ^= ZDistDocumentTypeDdl.GetHashCode();
             hash ^= ZDistSequenceNumber.GetHashCode();
-            hash ^= ZTransactionDescription.GetHashCode();
+            hash ^= (ZTransactionDescription == null ? 0 : ZTransactionDescription.GetHashCode());
             hash ^= ZCostCategoryDdl.GetHashCode();
             hash ^= ZSeriesDdl.GetHashCode();
-            hash ^= ZSourceDoc.GetHashCode();
+            hash ^= (ZSourceDoc == null ? 0 : ZSourceDoc.GetHashCode());
             hash ^= ZAccountIndex.GetHashCode();
             hash ^= ZTransactionDate.GetHashCode();
             hash ^= ZPostingDate.GetHashCode();
