@@ -361,11 +361,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 // This copy-back list must match the read-write parameters of the signature.
                 if (!((FieldReadOnly<bool>)RecordsExist).IsAnchored)
                     ((FieldReadWrite<bool>)RecordsExist).Value = (bool)args[0].Value;
-                if (!((FieldReadOnly<Int16>)TransactionType).IsAnchored)
+                if (TransactionType != null && !((FieldReadOnly<Int16>)TransactionType).IsAnchored)
                     ((FieldReadWrite<Int16>)TransactionType).Value = (Int16)args[3].Value;
-                if (!((FieldReadOnly<bool>)CostsExist).IsAnchored)
+                if (CostsExist != null && !((FieldReadOnly<bool>)CostsExist).IsAnchored)
                     ((FieldReadWrite<bool>)CostsExist).Value = (bool)args[4].Value;
-                if (!((FieldReadOnly<bool>)RevenuesExist).IsAnchored)
+                if (RevenuesExist != null && !((FieldReadOnly<bool>)RevenuesExist).IsAnchored)
                     ((FieldReadWrite<bool>)RevenuesExist).Value = (bool)args[5].Value;
                 return (bool)RecordsExist;
 			}
@@ -451,9 +451,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 Field<bool> costsExistField = CostsExist.HasValue ? (Field<bool>)CostsExist.Value : null;
                 Field<bool> revenuesExistField = RevenuesExist.HasValue ? (Field<bool>)RevenuesExist.Value : null;
                 bool recordsExist = Invoke((FieldReadOnly<Int32>)JournalEntry, (FieldReadOnly<Boolean>)TempTable, ref transactionTypeField, ref costsExistField, ref revenuesExistField);
-                TransactionType = (Int16)transactionTypeField;
-                CostsExist = (bool)costsExistField;
-                RevenuesExist = (bool)revenuesExistField;
+                TransactionType = transactionTypeField != null ? (Int16)transactionTypeField : (System.Nullable<short>)null;
+                CostsExist = costsExistField != null ? (bool)costsExistField : (System.Nullable<bool>)null;
+                RevenuesExist = revenuesExistField != null ? (bool)revenuesExistField : (System.Nullable<bool>)null;
                 return recordsExist;
 			}
 
