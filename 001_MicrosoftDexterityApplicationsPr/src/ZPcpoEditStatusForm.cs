@@ -2527,7 +2527,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 this.WrappedScript.Invoke(arguments);
                 // Qty is copied back first, then the return value. The two copies are independent
                 // of each other.
-                if ((Qty.IsAnchored == false)) {
+                if (((Qty != null) && (Qty.IsAnchored == false))) {
                     Qty.Value = ((decimal)(arguments[3].Value));
                 }
                 if ((HasTransactions.IsAnchored == false)) {
@@ -2537,15 +2537,15 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
             
             /// <summary>
-            /// This overload hands Qty to the other overload as a null field and returns it through
+            /// This overload hands Qty to the other overload as a zero field and returns it through
             /// a nullable decimal.
             /// </summary>
             public bool Invoke(string PoNumber, int PoLineNumber, [System.Runtime.InteropServices.OptionalAttribute()] out System.Nullable<decimal> Qty) {
                 Microsoft.Dexterity.Bridge.FieldReadOnly<string> tempPoNumber = PoNumber;
                 Microsoft.Dexterity.Bridge.FieldReadOnly<int> tempPoLineNumber = PoLineNumber;
-                // Qty starts as null rather than a zero field; the assignment below converts
+                // Qty starts as a zero field; the assignment below converts
                 // whatever comes back into the nullable out value.
-                Microsoft.Dexterity.Bridge.Field<decimal> tempQty = null;
+                Microsoft.Dexterity.Bridge.Field<decimal> tempQty = 0m;
                 bool retVal = this.Invoke(tempPoNumber, tempPoLineNumber, ref tempQty);
                 Qty = tempQty;
                 return retVal;
@@ -2709,7 +2709,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 arguments[2] = base.PrimitiveToArgument(PoLineNumber);
                 arguments[3] = this.PrimitiveToArgument(Qty);
                 this.WrappedScript.Invoke(arguments);
-                if ((Qty.IsAnchored == false)) {
+                if (((Qty != null) && (Qty.IsAnchored == false))) {
                     Qty.Value = ((decimal)(arguments[3].Value));
                 }
                 if ((HasTransactions.IsAnchored == false)) {
@@ -2721,9 +2721,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             public bool Invoke(string PoNumber, int PoLineNumber, [System.Runtime.InteropServices.OptionalAttribute()] out System.Nullable<decimal> Qty) {
                 Microsoft.Dexterity.Bridge.FieldReadOnly<string> tempPoNumber = PoNumber;
                 Microsoft.Dexterity.Bridge.FieldReadOnly<int> tempPoLineNumber = PoLineNumber;
-                // Qty starts as null, as in HasTransactions; the result is returned through a
+                // Qty starts at zero, as in HasTransactions; the result is returned through a
                 // nullable decimal.
-                Microsoft.Dexterity.Bridge.Field<decimal> tempQty = null;
+                Microsoft.Dexterity.Bridge.Field<decimal> tempQty = 0m;
                 bool retVal = this.Invoke(tempPoNumber, tempPoLineNumber, ref tempQty);
                 Qty = tempQty;
                 return retVal;
