@@ -902,9 +902,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 // can forward to the field-based one.
                 FieldReadOnly<string> inPoNumber = (FieldReadOnly<string>)PoNumber;
                 FieldReadOnly<int> inPoLineNumber = (FieldReadOnly<int>)PoLineNumber;
-                // Starts as null and is passed by ref so the other overload can fill it from the
+                // Starts at 0 and is passed by ref so the other overload can fill it from the
                 // script; the cast on the next line then converts it to a plain decimal.
-                Field<decimal> tempQty = null;
+                Field<decimal> tempQty = 0;
                 System.Boolean OutputValue = Invoke(inPoNumber, inPoLineNumber, ref tempQty);
                 Qty = (decimal)tempQty;
                 return OutputValue;
