@@ -160,9 +160,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             public bool Invoke(string PoNumber, int PoLineNumber, [OptionalAttribute()] out System.Nullable<System.Decimal> Qty) {
                 FieldReadOnly<System.String> PoNumberTemp = PoNumber;
                 FieldReadOnly<System.Int32> PoLineNumberTemp = PoLineNumber;
-                // Starts as null and is converted implicitly to a field for the call, so the
+                // Starts at zero and is converted implicitly to a field for the call, so the
                 // caller never has to supply a quantity.
-                Field<System.Decimal> QtyTemp = null;
+                Field<System.Decimal> QtyTemp = default(System.Decimal);
                 bool returnValue = Invoke(PoNumberTemp, PoLineNumberTemp, ref QtyTemp);
                 // The nullable comes from the field after the call; it carries whatever quantity
                 // the script wrote back.
