@@ -190,9 +190,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 FieldReadOnly<int> ReceiptLineNumberTemporary = ReceiptLineNumber;
                 FieldReadOnly<decimal> UnitCostTemporary = UnitCost;
                 FieldReadOnly<decimal> OriginatingUnitCostTemporary = OriginatingUnitCost;
-                // The index starts as null and is passed by ref, so the field-based overload
+                // The index starts as zero and is passed by ref, so the field-based overload
                 // receives it as the optional argument.
-                Field<int> InventoryIndexTemporary = null;
+                Field<int> InventoryIndexTemporary = 0;
                 bool returnValue = Invoke(PoNumberTemporary, PoLineNumberTemporary, ReceiptNumberTemporary, ReceiptLineNumberTemporary, UnitCostTemporary, OriginatingUnitCostTemporary, ref InventoryIndexTemporary);
                 // The result is cast back from the field to the Nullable out parameter.
                 InventoryIndex = (int)InventoryIndexTemporary;
