@@ -188,8 +188,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 // is passed as not supplied.
                 FieldReadOnly<int> ReceiptLineNumberTemporary = ReceiptLineNumber.HasValue ? (FieldReadOnly<int>)ReceiptLineNumber.GetValueOrDefault() : null;
                 FieldReadOnly<bool> LineOnlyTemporary = LineOnly;
-                // Qty starts as null and is passed by ref as the optional argument.
-                Field<decimal> QtyTemporary = null;
+                // Qty starts as an unanchored zero field and is passed by ref as the optional argument.
+                Field<decimal> QtyTemporary = 0m;
                 bool returnValue = Invoke(PoNumberTemporary, PoLineNumberTemporary, ReceiptNumberTemporary, ReceiptLineNumberTemporary, LineOnlyTemporary, ref QtyTemporary);
                 Qty = (decimal)QtyTemporary;
 
