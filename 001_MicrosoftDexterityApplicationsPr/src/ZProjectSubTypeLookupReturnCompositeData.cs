@@ -99,8 +99,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             int result = 0;
             // XOR makes the hash independent of the order in which the fields are combined.
             // Swapping the type and subtype values gives the same hash.
-            result ^= this.ZProjectType.GetHashCode();
-            result ^= this.ZProjectSubType.GetHashCode();
+            result ^= this.ZProjectType == null ? 0 : this.ZProjectType.GetHashCode();
+            result ^= this.ZProjectSubType == null ? 0 : this.ZProjectSubType.GetHashCode();
             return result;
         }
 
