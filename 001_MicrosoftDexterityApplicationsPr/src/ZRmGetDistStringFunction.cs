@@ -88,8 +88,12 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             this.WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is already bound to the script's result, so it is only copied back
             // when it is not anchored.
-            if ((ZSalesString.IsAnchored == false)) {
+            if (((ZSalesString != null) 
+                        && (ZSalesString.IsAnchored == false))) {
                 ZSalesString.Value = ((string)(args[0].Value));
+            }
+            if ((ZSalesString == null)) {
+                return ((string)(args[0].Value));
             }
             return ((string)(ZSalesString));
         }
