@@ -99,8 +99,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             int result = 0;
             // XOR ignores the order of the fields. If the type and subtype values are swapped, the
             // hash stays the same while Equals returns false.
-            result ^= this.ZTaskType.GetHashCode();
-            result ^= this.ZTaskSubType.GetHashCode();
+            result ^= (this.ZTaskType == null ? 0 : this.ZTaskType.GetHashCode());
+            result ^= (this.ZTaskSubType == null ? 0 : this.ZTaskSubType.GetHashCode());
             return result;
         }
 
