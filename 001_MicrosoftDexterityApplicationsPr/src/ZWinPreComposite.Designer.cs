@@ -325,7 +325,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		{
 			_CompositeStruct.ZWidth = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["ZWidth"] = value;
+				_ComponentCollection["zWidth"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		{
 			_CompositeStruct.ZHeight = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["ZHeight"] = value;
+				_ComponentCollection["zHeight"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
@@ -341,7 +341,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		{
 			_CompositeStruct.ZWidthOrig = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["ZWidthOrig"] = value;
+				_ComponentCollection["zWidth_Orig"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
@@ -349,7 +349,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		{
 			_CompositeStruct.ZHeightOrig = value;
 			if (_ComponentCollection != null)
-				_ComponentCollection["ZHeightOrig"] = value;
+				_ComponentCollection["zHeight_Orig"] = value;
 			synchronize(_CompositeStruct);
 		}
 		
