@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             public bool Invoke(ref string BatchId, [Optional]out short? BatchHeadersTableErrorValue, [Optional]out string Message)
             {
                 Field<string> field = BatchId;
-                Field<short> field2 = null;
+                Field<short> field2 = (short) 0;
                 // Message starts as an empty string rather than null, so the script always
                 // receives a string value for this out parameter.
                 Field<string> field3 = string.Empty;
