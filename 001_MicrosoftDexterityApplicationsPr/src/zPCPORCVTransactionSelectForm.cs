@@ -1358,7 +1358,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				 FieldReadOnly<int> _ReceiptLineNumber = (int)ReceiptLineNumber;
 				 FieldReadOnly<decimal> _UnitCost = (decimal)UnitCost;
 				 FieldReadOnly<decimal> _OriginatingUnitCost = (decimal)OriginatingUnitCost;
-				 Field<int> _InventoryIndex = null;
+				 Field<int> _InventoryIndex = (Field<int>)0;
 				 bool result = this.Invoke(_PoNumber,_PoLineNumber,_ReceiptNumber,_ReceiptLineNumber,_UnitCost,_OriginatingUnitCost,ref _InventoryIndex);
 				 InventoryIndex = (int)_InventoryIndex;
 				 return result;
@@ -2350,7 +2350,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				 // passed as not supplied rather than as 0.
 				 FieldReadOnly<int> _ReceiptLineNumber = ReceiptLineNumber == null ? null : (Field<int>)ReceiptLineNumber.Value;
 				 FieldReadOnly<bool> _LineOnly = (bool)LineOnly;
-				 Field<decimal> _Qty = null;
+				 Field<decimal> _Qty = (Field<decimal>)new decimal(0);
 				 bool result = this.Invoke(_PoNumber,_PoLineNumber,_ReceiptNumber,_ReceiptLineNumber,_LineOnly,ref _Qty);
 				 Qty = (decimal)_Qty;
 				 return result;
