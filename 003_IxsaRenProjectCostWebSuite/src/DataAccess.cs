@@ -47,6 +47,8 @@ namespace IxsaRen.ProjectCost.WebSuite
             this.sqlConnection = Connect(database, logOnUserId, logOnUserPassword);
             if ((this.sqlConnection != null) && (this.sqlConnection.State == System.Data.ConnectionState.Open))
             {
+                try
+                {
                 this.LogOnUserInfo = this.GetLogOnUserInfo(logOnUserId, true);
                 if (this.LogOnUserInfo == null)
                 {
@@ -81,6 +83,12 @@ namespace IxsaRen.ProjectCost.WebSuite
                             }
                             break;
                     }
+                }
+                }
+                catch
+                {
+                    this.Disconnect();
+                    throw;
                 }
             }
             else
