@@ -88,6 +88,7 @@ namespace IxsaRen.ProjectCost.WebSuite
                                 transaction.SubCostCategory = reader.GetShort("SubCostCategory");
                                 transaction.SubCostCategoryString = reader.GetString("SubCostCategoryString");
                                 transaction.TaskId = reader.GetString("TaskId");
+                                transaction.TaskNumber = reader.GetInt("Task_TaskNumber");
                                 transaction.TransactionDate = reader.GetDateTime("TransactionDate");
                                 transaction.TransactionDescription = reader.GetString("TransactionDescription");
                                 transaction.TransactionNumber = reader.GetInt("TransactionNumber");
