@@ -120,7 +120,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
         
         /// <summary>
         /// Runs each time the layout root gets a MainViewModel as its data context. Each run adds
-        /// another PropertyChanged handler to Approval, and nothing shown removes it.
+        /// a PropertyChanged handler to Approval, which is removed when the data context changes
+        /// or the Main view is disposed.
         /// </summary>
         public void Startup() {
             this.mainViewModel.Approval.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(this.MainViewModel_Approval_PropertyChanged);
@@ -225,6 +226,9 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
                 this.transactionNumberColumn = null;
                 this.transactionTypeColumn = null;
                 this.userColumn = null;
+                if ((this.mainViewModel != null)) {
+                    this.mainViewModel.Approval.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(this.MainViewModel_Approval_PropertyChanged);
+                }
                 this.mainViewModel = null;
             }
         }
@@ -235,6 +239,9 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval {
         /// </summary>
         private void LayoutRoot_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e) {
             if ((e.NewValue is MainViewModel)) {
+                if ((this.mainViewModel != null)) {
+                    this.mainViewModel.Approval.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(this.MainViewModel_Approval_PropertyChanged);
+                }
                 this.mainViewModel = (e.NewValue as MainViewModel);
                 this.Startup();
             }
