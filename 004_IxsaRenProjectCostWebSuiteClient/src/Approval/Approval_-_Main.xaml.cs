@@ -29,7 +29,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
          // events lets the control be released.
          if (e.View == View.Main)
          {
-            mainViewModel.ViewDisposed();
+            if (mainViewModel != null)
+               mainViewModel.ViewDisposed();
             mainViewModel = null;
             App.Data.Initialized -= Data_Initialized;
             App.Current.ViewDisposed -= App_ViewDisposed;
