@@ -212,6 +212,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
             LayoutRoot.DataContext = null;
 
             var action = new Action(() => {
+                                        if (transactionDetailViewModel == null) return;
                                         transactionDetailViewModel.SetTransactionView(transactionView);
                                         LayoutRoot.DataContext = transactionDetailViewModel;
                                         IsEnabled = transactionDetailViewModel.Editable;
