@@ -436,6 +436,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
             // their enabled state is re-queried.
             OpenAttachmentsCommand.OnCanExecuteChanged();
             OpenNoteCommand.OnCanExecuteChanged();
+            LookupReasonCommand.OnCanExecuteChanged();
+            UndoChangesCommand.OnCanExecuteChanged();
         }
 
         #endregion
