@@ -227,15 +227,30 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.ChildWindows
                     if (e.Result.Success)
                     {
                         this.ProcessRetrievedAttachmentPart(e.Result.AttachmentPart);
+                        return;
                     }
                     else
                     {
                         MessageWindow.ShowResponseErrorMessage(e);
                     }
                 }
+
+                this.EndFailedAttachmentDownload();
             };
 
             client.GetAttachmentPartAsync(App.Data.GetEncryptedSessionContext(), criteria, userState);
+        }
+
+        private void EndFailedAttachmentDownload()
+        {
+            this.retrievingFile = false;
+            if (this.receiveFileStream != null)
+            {
+                this.receiveFileStream.Close();
+                this.receiveFileStream = null;
+            }
+
+            this.ProgressIndicator.InProgress = false;
         }
 
         private void GetAttachmentList()
