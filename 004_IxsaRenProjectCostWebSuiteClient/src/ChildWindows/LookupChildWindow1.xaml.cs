@@ -85,6 +85,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.ChildWindows
             if (isOpened)
             {
                 LookupDataGrid.ItemsSource = LookupItems;
+                IsBusy = false;
             }
         }
 
