@@ -270,7 +270,9 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
       {
          // The edit format must also give text that Decimal.Parse reads back, because the edited
          // text is parsed again on lost focus. It only applies while focused.
-         Decimal.Parse(Decimal.Zero.ToString((string)e.NewValue));
+         String zeroText = Decimal.Zero.ToString((string)e.NewValue);
+         if (!String.IsNullOrWhiteSpace(zeroText))
+            Decimal.Parse(zeroText);
          DecimalTextBox textBox = sender as DecimalTextBox;
          if (textBox != null && textBox.hasFocus)
             textBox.UpdateText();
@@ -405,6 +407,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
                this.SelectionStart = previousSelectionStart;
                this.SelectionLength = previousSelectionLength;
             }
+            else
+               previousText = Text;
          }
       }
 
