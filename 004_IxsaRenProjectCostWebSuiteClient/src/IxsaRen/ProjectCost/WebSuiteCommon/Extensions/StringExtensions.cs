@@ -83,10 +83,9 @@ namespace IxsaRen.ProjectCost.WebSuiteCommon.Extensions
                 return ReplaceLineEndings(value, LineEnding.Lf);
             }
 
-            // For a custom ending, CRLF pairs are replaced first so each becomes one ending; with
-            // an ending that itself contains CR or LF, the later passes also rewrite those
-            // characters.
-            return value.Replace("\r\n", newLineEnding).Replace("\r", newLineEnding).Replace("\n", newLineEnding);
+            // For a custom ending, all endings are first normalised to a lone LF, then replaced in
+            // a single pass so an ending that itself contains CR or LF is not rewritten again.
+            return value.Replace("\r\n", "\n").Replace('\r', '\n').Replace("\n", newLineEnding);
         }
 
         /// <summary>
