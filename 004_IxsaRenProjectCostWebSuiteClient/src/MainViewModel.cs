@@ -346,6 +346,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
 
             OnPropertyChanged("CompanyName");
             OnPropertyChanged("CanImpersonateUser");
+            ImpersonateUserCommand.OnCanExecuteChanged();
             OnPropertyChanged("ProjectSecurityEnabled");
         }
 
