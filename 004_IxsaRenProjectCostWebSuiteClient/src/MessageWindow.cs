@@ -89,7 +89,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
             }
             catch
             {
-                message = "Error reflecting args object";
+                message = args.Error != null ? args.Error.Message : "Error reflecting args object";
             }
         
             MessageChildWindow messageChildWindow = new MessageChildWindow(message, string.Format("Error - {0}", methodName), Images.Alert);
