@@ -146,6 +146,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
                     }
                 }
                 errors.Clear();
+                OnPropertyChanged("HasErrors");
             }
         }
     }
