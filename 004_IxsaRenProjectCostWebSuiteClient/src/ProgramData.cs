@@ -887,7 +887,12 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
                     else
                     {
                         MessageWindow.ShowResponseErrorMessage(e);
+                        App.Current.NotBusy();
                     }
+                }
+                else
+                {
+                    App.Current.NotBusy();
                 }
             };
             client.GetCompanyInfoAsync(GetEncryptedSessionContext(), getCompanyInfoCriteria);
@@ -925,7 +930,12 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
                     else
                     {
                         MessageWindow.ShowResponseErrorMessage(e);
+                        App.Current.NotBusy();
                     }
+                }
+                else
+                {
+                    App.Current.NotBusy();
                 }
             };
             client.GetPayGroupAsync(GetEncryptedSessionContext(), getPayGroupCriteria, userState);
@@ -956,7 +966,12 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
                     else
                     {
                         MessageWindow.ShowResponseErrorMessage(e);
+                        App.Current.NotBusy();
                     }
+                }
+                else
+                {
+                    App.Current.NotBusy();
                 }
             };
             client.GetUserInfoAsync(GetEncryptedSessionContext(), getUserInfoCriteria);
@@ -977,13 +992,15 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
             else if (loadDataCallback == null)
             {
                 MessageWindow.Show("Error Loading Data", "Error", Images.Alert);
+                App.Current.NotBusy();
+                return;
             }
 
             // Get a company
             if (CurrentCompany == null)
             {
                 // Returning here leaves the rest of the load to the GetCompanyInfo callback. If
-                // that request fails, the chain stops and Busy is never cleared by this method.
+                // that request fails, the chain stops and GetCompanyInfo clears Busy.
                 GetCompanyInfo(context.Database, LoadData);
                 return;
             }
@@ -1133,9 +1150,9 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
                         client.CloseAsync(e.UserState);
                         client = null;
 
-                        // A transport failure is not checked before Result is read here, unlike in
-                        // the other handlers.
-                        if (e.Result.Success == false)
+                        // A transport failure is checked before Result is read here, as in the
+                        // other handlers.
+                        if (ProjectCostServiceClient.CheckErrors(e) && e.Result.Success == false)
                         {
                             MessageWindow.ShowResponseErrorMessage(e);
                         }
