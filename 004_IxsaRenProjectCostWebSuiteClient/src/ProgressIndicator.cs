@@ -186,6 +186,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
                     if ((bool)e.NewValue) {
                         // The value is reset before IsBusy is set, so the bar never briefly shows
                         // progress left over from the previous run.
+                        indicator.timer.Stop();
                         indicator.ProgressValue = indicator.ProgressMinimum;
                         indicator.IsBusy = true;
                         indicator.UpdateProgressBar();
