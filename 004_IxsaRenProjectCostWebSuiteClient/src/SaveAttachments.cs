@@ -81,6 +81,12 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
             this.currentState = SaveAttachmentsState.Saving;
             this.currentAttachment = 0;
             this.currentAttachmentPart = 0;
+            if (this.totalAttachments == 0)
+            {
+                this.OnCompleted();
+                return;
+            }
+
             this.SaveContinue();
         }
 
