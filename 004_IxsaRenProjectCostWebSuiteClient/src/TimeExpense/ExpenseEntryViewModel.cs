@@ -858,9 +858,12 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                         if (!string.IsNullOrWhiteSpace(e.Result.Transaction.CurrencyId))
                         {
                             SetCurrency(CurrencyItems.FirstOrDefault(c => c.CurrencyId.Equals(e.Result.Transaction.CurrencyId, StringComparison.OrdinalIgnoreCase)));
-                            // A fresh rate is then fetched. When it differs from the saved one,
-                            // the ExchangeRate setter recalculates the amounts.
-                            GetExchangeRate(null);
+                            // For a foreign currency, a fresh rate is then fetched. When it differs
+                            // from the saved one, the ExchangeRate setter recalculates the amounts.
+                            if (Currency != null && !Currency.FunctionalCurrency)
+                            {
+                                GetExchangeRate(null);
+                            }
                         }
                         else
                         {
