@@ -113,6 +113,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
             if (me != null)
             {
                 me.UpdateDisplayedBy();
+                me.UpdateReasonCode();
             }
         }
 
