@@ -340,8 +340,12 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
             if (App.Data.CurrentCompany.ProjectSecurityEnabled)
             {
                 this.RejectionsHeaderMessage = String.Empty;
-                // Adding after an earlier add on a company change would attach the handler twice,
-                // so events would then be handled twice.
+                // Removing before adding keeps a repeat call on a company change from attaching
+                // the handler twice, so events are handled once.
+                App.Data.DisplayByChanged -= this.Data_DisplayByChanged;
+                App.Current.RejectionsSelected -= this.App_TimeExpense_RejectionsSelected;
+                App.Current.RejectedTransactionChanged -= this.App_TimeExpense_RejectedTransactionChanged;
+                App.Current.TransactionChanged -= this.App_TimeExpense_TransactionChanged;
                 App.Data.DisplayByChanged += this.Data_DisplayByChanged;
                 App.Current.RejectionsSelected += this.App_TimeExpense_RejectionsSelected;
                 App.Current.RejectedTransactionChanged += this.App_TimeExpense_RejectedTransactionChanged;
