@@ -750,14 +750,13 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense {
                                 TransactionIsClosedMessage + "  " + DoubleClickForTransactionViewMessage);
                             ToolTipService.SetToolTip(expenseRectangles[i],
                                 TransactionIsClosedMessage + "  " + DoubleClickForTransactionViewMessage);
-                        } else if ((weekViewDaySummary.ExpenseCount == 1) && (ExpenseClosed != null) &&
-                                   ExpenseClosed[i]) {
+                        } else if ((weekViewDaySummary.ExpenseCount == 1) && (flag2 == true)) {
                             expenseDecimalTextBoxes[i].Foreground = RedColorBrush;
                             ToolTipService.SetToolTip(expenseDecimalTextBoxes[i],
                                 PeriodIsClosedMessage + "  " + DoubleClickForTransactionViewMessage);
                             ToolTipService.SetToolTip(expenseRectangles[i],
                                 PeriodIsClosedMessage + "  " + DoubleClickForTransactionViewMessage);
-                        } else if ((ExpenseClosed != null) && ExpenseClosed[i]) {
+                        } else if (flag2 == true) {
                             expenseDecimalTextBoxes[i].Foreground = RedColorBrush;
                             ToolTipService.SetToolTip(expenseDecimalTextBoxes[i],
                                 PeriodIsClosedMessage + "  " + DoubleClickForDayViewMessage);
@@ -796,14 +795,14 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense {
                                 TransactionIsClosedMessage + "  " + DoubleClickForTransactionViewMessage);
                             ToolTipService.SetToolTip(timeRectangles[i],
                                 TransactionIsClosedMessage + "  " + DoubleClickForTransactionViewMessage);
-                        } else if ((weekViewDaySummary.TimeCount == 1) && (TimeClosed != null) && TimeClosed[i]) {
+                        } else if ((weekViewDaySummary.TimeCount == 1) && (flag3 == true)) {
                             timeDecimalTextBoxes[i].IsEnabled = false;
                             timeDecimalTextBoxes[i].Foreground = RedColorBrush;
                             ToolTipService.SetToolTip(timeDecimalTextBoxes[i],
                                 PeriodIsClosedMessage + "  " + DoubleClickForTransactionViewMessage);
                             ToolTipService.SetToolTip(timeRectangles[i],
                                 PeriodIsClosedMessage + "  " + DoubleClickForTransactionViewMessage);
-                        } else if ((TimeClosed != null) && TimeClosed[i]) {
+                        } else if (flag3 == true) {
                             timeDecimalTextBoxes[i].IsEnabled = false;
                             timeDecimalTextBoxes[i].Foreground = RedColorBrush;
                             ToolTipService.SetToolTip(timeDecimalTextBoxes[i],
