@@ -97,6 +97,8 @@ namespace IxsaRen.ProjectCost.AddIn.AttachmentViewer
         /// <param name="e"></param>
         private void TransactionTrigger_Changed(object sender, EventArgs e)
         {
+            if (attachmentViewer == null || !attachmentViewer.Created)
+                return;
 
             int transactionNumber = dexAttachmentViewer.AttachmentViewer.ZTransactionNumber.Value;
             bool allowEdit = !dexAttachmentViewer.AttachmentViewer.ZLockEdit.Value;
