@@ -8,7 +8,7 @@ namespace IxsaRen.ProjectCost.AddIn.Fields
     [DesignerCategory("Code")]
     internal class LongTextBox : TextBox
     {
-        internal const DexDataType DataType = DexDataType.Integer;
+        internal const DexDataType DataType = DexDataType.LongInteger;
         private DexAlignment alignment;
 
         //Statics
