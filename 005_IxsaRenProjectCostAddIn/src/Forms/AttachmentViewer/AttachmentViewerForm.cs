@@ -165,7 +165,18 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.AttachmentViewer
 
                     if (data != null)
                     {
-                        System.IO.File.WriteAllBytes(file, data);
+                        try
+                        {
+                            System.IO.File.WriteAllBytes(file, data);
+                        }
+                        catch (System.IO.IOException)
+                        {
+                            // The usual temp copy is still open in a viewer, so a fresh copy goes
+                            // into its own temp subfolder under the same file name.
+                            var folder = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(path, Guid.NewGuid().ToString("N")));
+                            file = System.IO.Path.Combine(folder.FullName, System.IO.Path.GetFileName(file));
+                            System.IO.File.WriteAllBytes(file, data);
+                        }
                         // Opens the temp copy with the application Windows associates with its
                         // extension.
                         System.Diagnostics.Process.Start(file);
