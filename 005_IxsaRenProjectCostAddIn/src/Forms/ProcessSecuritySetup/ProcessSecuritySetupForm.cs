@@ -685,6 +685,7 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.ProcessSecuritySetup
                     {
                         projectTaskSecurityInfo.GetSecurityInfo(rootNodeTag, this.SecType, this.SecItem);
                     }
+                    node.Text = rootNodeTag.ToString(settings.DisplayBy);
                 }
 
                 if (nodeTag != null)
@@ -712,6 +713,10 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.ProcessSecuritySetup
                 // DoEvents keeps the window responsive on large trees, but it can run other
                 // handlers, including closing the form, partway through this loop.
                 System.Windows.Forms.Application.DoEvents();
+                if (this.FormIsClosing || node.TreeView == null)
+                {
+                    return;
+                }
             }
         }
 
