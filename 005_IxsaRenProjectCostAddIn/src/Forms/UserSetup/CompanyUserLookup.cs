@@ -225,6 +225,11 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.UserSetup
         private void Lookup_Scroll_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // Shares the Select path, so a double-click and Enter behave the same as the button.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+
             this.btnSelect.PerformClick();
         }
 
