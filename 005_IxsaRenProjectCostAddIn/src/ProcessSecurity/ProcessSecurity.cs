@@ -393,9 +393,9 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
 
                 try
                 {
-                    // The out parameter can only be read after EndExecuteReader has finished the
-                    // call.
-                    command.EndExecuteReader(result);
+                    // The out parameter can only be read after the reader returned by
+                    // EndExecuteReader has been closed.
+                    command.EndExecuteReader(result).Close();
 
                     var returnCode = command.GetShort("@ReturnCode");
 
