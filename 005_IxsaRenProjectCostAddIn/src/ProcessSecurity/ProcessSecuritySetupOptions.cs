@@ -74,6 +74,14 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
                 this.settings = new ProcessSecuritySetupOptionsSettings(string.Empty);
             }
 
+            // Only an accepted dialog, or one whose options were saved as default, writes the
+            // controls back, so a cancelled close leaves the caller's object as it was.
+            if (this.DialogResult != DialogResult.OK && !this.saveAsDefault)
+            {
+                this.Tag = this.settings;
+                return;
+            }
+
             this.settings.ProjectsIncludeOpen = this.projectsIncludeOpenCheckBox.Checked;
             this.settings.ProjectsIncludeClosed = this.projectsIncludeClosedCheckBox.Checked;
             this.settings.ProjectsIncludeQuote = this.projectsIncludeQuoteCheckBox.Checked;
