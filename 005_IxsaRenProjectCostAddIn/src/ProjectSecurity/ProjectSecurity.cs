@@ -242,7 +242,7 @@ namespace IxsaRen.ProjectCost.AddIn.ProjectSecurity
             {
                // EndExecuteReader rethrows any SQL error from the batch, which lands in the catch
                // below and reports Failed.
-               sqlCommand.EndExecuteReader(result);
+               using (sqlCommand.EndExecuteReader(result)) { }
                // Return code 0 is success, 1 failed and 2 aborted; any other value is logged as an
                // error and treated as a failure.
                var returnCode = sqlCommand.GetShort("@ReturnCode");
