@@ -272,10 +272,9 @@ namespace IxsaRen.ProjectCost.AddIn
                             case "System.Drawing.Bitmap":
                                 // The bytes are wrapped in a fresh MemoryStream because both the
                                 // Bitmap and Cursor constructors read from a stream.
-                                using (var ms = new MemoryStream(rc))
-                                {
-                                    return new Bitmap(ms);
-                                }
+                                // The stream stays open because the Bitmap reads from it for its
+                                // whole lifetime.
+                                return new Bitmap(new MemoryStream(rc));
                             case "System.Windows.Forms.Cursor":
                                 using (var ms = new MemoryStream(rc))
                                 {
