@@ -20,6 +20,7 @@ namespace IxsaRen.ProjectCost.AddIn.SystemUserSetup
 
         private int passwordExpireDays;
         private bool adminExists;
+        private bool settingsLoaded;
 
         private UserCredentialsEmail userCredentialsEmail;
 
@@ -131,7 +132,10 @@ namespace IxsaRen.ProjectCost.AddIn.SystemUserSetup
             //// Save user changes.
             try
             {
-                this.SaveSettings();
+                if (this.settingsLoaded)
+                {
+                    this.SaveSettings();
+                }
             }
             finally
             {
@@ -215,12 +219,14 @@ namespace IxsaRen.ProjectCost.AddIn.SystemUserSetup
                 this.emailSubjectTextBox.Text = this.userCredentialsEmail.Subject;
                 this.emailMessageTextBox.Text = this.userCredentialsEmail.Message;
 
+                this.settingsLoaded = true;
+
                 this.Refresh();
             }
             catch (Exception e)
             {
                 // Load errors are shown but not rethrown, so the form can open with some controls
-                // unfilled.
+                // unfilled. OK then saves nothing, so stored settings are left as they are.
                 MessageBox.Show("Unexpected error: " + e.Message);
             }
         }
