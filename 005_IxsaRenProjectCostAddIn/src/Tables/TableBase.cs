@@ -329,6 +329,8 @@ namespace IxsaRen.ProjectCost.AddIn.Tables {
 				if (e.Message.Contains("DeleteCommand")) {
 					return UpdateResult.DeleteFailed;
 				}
+
+				throw;
 			}
 
 			return UpdateResult.Ok;
