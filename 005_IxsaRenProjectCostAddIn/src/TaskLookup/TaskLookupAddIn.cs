@@ -99,6 +99,7 @@ namespace IxsaRen.ProjectCost.AddIn.TaskLookup
         {
             // Closing the lookup also closes the form; the check avoids closing one already
             // closed, since the form's own closing handler closes the lookup in turn.
+            this.taskLookup = null;
             if (this.dexTaskLookup.IsOpen)
             {
                 this.dexTaskLookup.Close();
