@@ -437,7 +437,11 @@ namespace IxsaRen.ProjectCost.AddIn
         internal virtual void RestartForm()
         {
             Control c = null;
-            formTableBuffer.Rows.Clear();
+            if (formTableBuffer != null)
+            {
+                formTableBuffer.Rows.Clear();
+            }
+
             WinState = WinState.Blank;
             ClearWindow();
             foreach (var wc in Controls)
