@@ -237,8 +237,22 @@ namespace IxsaRen.ProjectCost.AddIn.UserSecurity
 
 			// This connection and command are not in a using block because they must outlive this
 			// method. They are disposed either in the completion callback or in the catch below.
-			DataAccess connection = new DataAccess(UseDatabase.Company, true);
-			var command = connection.CreateSqlCommand("exec [dbo].[pcsUpdateUserSecurity] @ReturnCode out;");
+			DataAccess connection = null;
+			SqlCommand command = null;
+			try
+			{
+				connection = new DataAccess(UseDatabase.Company, true);
+				command = connection.CreateSqlCommand("exec [dbo].[pcsUpdateUserSecurity] @ReturnCode out;");
+			}
+			catch (Exception ex)
+			{
+				DeleteLock();
+				connection?.Dispose();
+				LastErrorMessage = Resources.UpdateSecurityFailedMessage;
+				OnUpdateSecurityProgressChanged(UpdateSecurityState.Failed);
+				LogErrors.LogException(ex);
+				return;
+			}
 			// Zero means no timeout, since a full rebuild can run far longer than the default.
 			command.CommandTimeout = 0;
 			command.AddShort("@ReturnCode");
@@ -276,7 +290,7 @@ namespace IxsaRen.ProjectCost.AddIn.UserSecurity
 
 				try
 				{
-					command.EndExecuteReader(result);
+					command.EndExecuteReader(result).Dispose();
 					// A return code of 0 means success, 1 means failure and 2 means aborted. Any
 					// other value goes to the catch block and is reported as a failure.
 					switch (command.GetShort("@ReturnCode"))
