@@ -79,6 +79,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.AdvancedSecurity
             {
                 // No event is raised for this state.
                 case UpdateSecurityState.NotRunning:
+                    UpdateSecurityProgress = new UpdateSecurityProgress(false);
                     break;
                 case UpdateSecurityState.Starting:
                     completedCount = 0;
@@ -411,6 +412,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.AdvancedSecurity
             switch (updateSecurityState)
             {
                 case UpdateSecurityState.NotRunning:
+                    UpdateSecurityProgress = new UpdateSecurityProgress(false);
                     break;
                 case UpdateSecurityState.Starting:
                     completedCount = 0;
