@@ -124,8 +124,15 @@ namespace IxsaRen.ProjectCost.DexAssembly.CreateUsersServiceSetup
                 if (MessageBox.Show(this, "Are you sure?", "Delete", MessageBoxButton.OKCancel, MessageBoxImage.Question)
                     == MessageBoxResult.OK)
                 {
-                    if (this.Delete(true))
-                        this.Close();
+                    try
+                    {
+                        if (this.Delete(true))
+                            this.Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(this, string.Format("Unexpected error: {0}", ex.Message), "Error");
+                    }
                 }
             };
 
@@ -260,6 +267,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.CreateUsersServiceSetup
                 // users are re-added to the system database and to both companies.
                 if (!this.Delete(isApply || !databases.Any()))
                     return false;
+                this.isSaved = false;
 
                 //Need to create the logins and database users
                 if (databases.Any())
