@@ -82,8 +82,8 @@ namespace IxsaRen.ProjectCost.DexAssembly
         /// </summary> 
         public GridView GridView
         {
-            // The getter casts to GridView2, so this property throws if it holds a plain GridView.
-            get => (GridView2)GetValue(GridViewProperty);
+            // The getter returns the stored GridView, whether or not it is a GridView2.
+            get => (GridView)GetValue(GridViewProperty);
             // SetCurrentValue changes the value without replacing any binding or local value set
             // on the property.
             set => SetCurrentValue(GridViewProperty, value);
