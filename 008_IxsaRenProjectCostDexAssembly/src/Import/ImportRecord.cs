@@ -213,8 +213,13 @@ namespace IxsaRen.ProjectCost.DexAssembly.Import {
                 case FieldType.Short:
                     if (numericValue.HasValue) {
                         // The cast truncates toward zero, so 3.9 gives 3. Values outside the short
-                        // range have no defined result.
-                        shortValue = (short)numericValue.Value;
+                        // range are reported as a conversion error.
+                        if (Math.Truncate(numericValue.Value) >= short.MinValue && Math.Truncate(numericValue.Value) <= short.MaxValue) {
+                            shortValue = (short)numericValue.Value;
+                        } else {
+                            dataTypeConversionError = true;
+                            AddDataConversionErrorDetail(importRow, mapping.DisplayName, FieldType.Short, value);
+                        }
                     } else if (stringValue != null) {
                         if (!ImportUtility.TryParseShort(stringValue, out shortValue)) {
                             dataTypeConversionError = true;
