@@ -117,9 +117,16 @@ namespace IxsaRen.ProjectCost.DexAssembly.ReportsSetup
                 MessageBoxResult messageBoxResult = MessageBox.Show(this, "Are you sure?", "Delete", MessageBoxButton.OKCancel, MessageBoxImage.Question);
                 if (messageBoxResult == MessageBoxResult.OK)
                 {
-                    if (Delete() == true)
+                    try
                     {
-                        Close();
+                        if (Delete() == true)
+                        {
+                            Close();
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(this, string.Format("Unexpected error: {0}", ex.Message), "Error");
                     }
                 }
             };
@@ -248,6 +255,8 @@ namespace IxsaRen.ProjectCost.DexAssembly.ReportsSetup
                 // unchecked companies lose access. If the delete fails, nothing new is created.
                 if (Delete() == true)
                 {
+                    isSaved = false;
+
                     // With nothing checked, the login stays deleted and the save still counts as
                     // successful.
                     if (companyItemsControl.Items.OfType<CheckBox>().Any(c => c.IsChecked == true) == true)
