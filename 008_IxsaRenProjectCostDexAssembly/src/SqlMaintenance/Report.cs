@@ -82,7 +82,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.SqlMaintenance
                         }
                         // Centres " header " in a dash rule and cuts it back to maxLength, so a
                         // header longer than the rule is truncated.
-                        stringBuilder.AppendLine(new string('-', maxLength).Insert((maxLength - lineItem.Header.Length - 2) / 2, $" {lineItem.Header} ").Substring(0, maxLength));
+                        stringBuilder.AppendLine(new string('-', maxLength).Insert(Math.Max(0, (maxLength - lineItem.Header.Length - 2) / 2), $" {lineItem.Header} ").Substring(0, maxLength));
                         break;
 
                     case ItemType.Line:
