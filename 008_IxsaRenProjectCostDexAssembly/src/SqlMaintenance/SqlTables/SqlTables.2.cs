@@ -93,7 +93,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.SqlMaintenance.SqlTables
                     SqlTable table = new SqlTable(item.Name, item.SqlName, item.Checksum, item.Transform);
 
                     //---Build PreviousVersions---
-                    OlympicSqlTables.OlympicPreviousVersion[] orderedPreviousVersions = item.PreviousVersions.OrderBy(pv => pv.Version).ToArray();
+                    OlympicSqlTables.OlympicPreviousVersion[] orderedPreviousVersions = item.PreviousVersions.OrderBy(pv => pv.Version.ToVersion()).ToArray();
                     for (int idx = 0; idx < orderedPreviousVersions.Length; idx++)
                     {
                         Version version = orderedPreviousVersions[idx].Version.ToVersion();
