@@ -165,9 +165,9 @@ namespace IxsaRen.ProjectCost.DxReporting
                 LogErrors.LogException(resolveAssemblyError);
             }
 
-            // Non-DevExpress names and failures fall through here, handing back the requesting
-            // assembly instead of null.
-            return args.RequestingAssembly;
+            // Non-DevExpress names and failures fall through here and return null, leaving the
+            // name unresolved by this handler.
+            return null;
         }
 
         private static string GetReportingAssemblyPath()
@@ -352,8 +352,8 @@ namespace IxsaRen.ProjectCost.DxReporting
             {
                 LogErrors.LogException(initializeReportError);
                 // A non-null response here is the last result from a successful step, so an
-                // exception after it is reported with that result rather than the exception.
-                if (response == null)
+                // exception after it is reported as the exception rather than that result.
+                if (response == null || response.Success)
                 {
                     return new Response("Unexcpexted Exception", initializeReportError);
                 }
