@@ -27,8 +27,8 @@ namespace IxsaRen.ProjectCost.AddIn.ProjectSecurity
 
         /// <summary>
         /// This runs on every close, including Cancel and the title-bar close box, so Tag always
-        /// receives the current control state. The caller must check DialogResult to tell whether
-        /// the choices were accepted.
+        /// receives the settings. The caller must check DialogResult to tell whether the choices
+        /// were accepted.
         /// </summary>
         private void ProjectSecuritySetupOptions_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -38,6 +38,14 @@ namespace IxsaRen.ProjectCost.AddIn.ProjectSecurity
             if (settings == null)
             {
                 settings = new ProjectSecuritySetupOptionsSettings(String.Empty);
+            }
+
+            // A cancelled close leaves the caller's object as it was, unless its options were
+            // saved as default.
+            if (DialogResult != DialogResult.OK && !saveAsDefault)
+            {
+                this.Tag = settings;
+                return;
             }
 
             settings.ProjectsIncludeOpen = this.projectsIncludeOpenCheckBox.Checked;

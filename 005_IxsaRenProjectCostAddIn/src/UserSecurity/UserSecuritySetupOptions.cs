@@ -43,6 +43,14 @@ namespace IxsaRen.ProjectCost.AddIn.UserSecurity
                 this.settings = new UserSecuritySetupOptionsSettings(String.Empty);
             }
 
+            // A cancelled close leaves the caller's object as it was, unless its options were
+            // saved as default.
+            if (this.DialogResult != DialogResult.OK && !this.saveAsDefault)
+            {
+                this.Tag = this.settings;
+                return;
+            }
+
             this.settings.GroupSortByDescription = this.groupsSortByDescriptionRadioButton.Checked;
             this.settings.GroupSortByHierarchy = this.groupsSortByHierarchyRadioButton.Checked;
             this.settings.GroupSortById = this.groupsSortByIdRadioButton.Checked;
