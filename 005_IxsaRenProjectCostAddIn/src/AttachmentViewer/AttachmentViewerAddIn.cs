@@ -74,6 +74,8 @@ namespace IxsaRen.ProjectCost.AddIn.AttachmentViewer
         /// <param name="e"></param>
         private void CreatePayablesParentTrigger_Changed(object sender, EventArgs e)
         {
+            if (attachmentViewer == null || !attachmentViewer.Created)
+                return;
 
             string userId = dexAttachmentViewer.AttachmentViewer.ZProcessUserId.Value;
             int parentNodeNumber = dexAttachmentViewer.AttachmentViewer.ZParentNodeNumber.Value;
