@@ -98,6 +98,11 @@ namespace IxsaRen.ProjectCost.AddIn.OrganizationSetup
 
     private void GroupDataGridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
     {
+      if (e.RowIndex < 0)
+      {
+        return;
+      }
+
       gotoButton.PerformClick();
     }
 

@@ -77,7 +77,10 @@ namespace IxsaRen.ProjectCost.AddIn.ProjectSecurity
             {
                 // Double-clicking a cell goes through the same single-row check as the Select
                 // button, so both paths return a value in the same way.
-                this.selectButton.PerformClick();
+                if (e.RowIndex >= 0)
+                {
+                    this.selectButton.PerformClick();
+                }
             };
 
             this.cancelButton.Click += (s, e) =>

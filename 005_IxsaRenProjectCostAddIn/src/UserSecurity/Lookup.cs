@@ -26,7 +26,7 @@ namespace IxsaRen.ProjectCost.AddIn.UserSecurity
             this.FormClosing += (s, e) => { base.Owner.Focus(); };
             this.Load += (s, e) => { this.DataGridView_Fill(); };
             this.Shown += (s, e) => { this.Focus(); };
-            this.lookupDataGridView.CellDoubleClick += (s, e) => { this.selectButton.PerformClick(); };
+            this.lookupDataGridView.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) this.selectButton.PerformClick(); };
             this.cancelButton.Click += (s, e) => { this.DialogResult = DialogResult.Cancel; };
             this.selectButton.Click += (s, e) =>
             {

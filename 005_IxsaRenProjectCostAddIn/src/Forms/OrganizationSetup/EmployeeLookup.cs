@@ -101,6 +101,11 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.OrganizationSetup
 
         private void Lookup_Scroll_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+
             btnSelect.PerformClick();
         }
 
