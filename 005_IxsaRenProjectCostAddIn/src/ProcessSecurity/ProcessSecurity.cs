@@ -345,10 +345,30 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
         {
             ProcessSecurity.OnUpdateSecurityProgressChanged(UpdateSecurityState.NotRunning);
 
-            var dataAccess = new DataAccess(useDatabase: UseDatabase.Company, useAsync: true);
+            DataAccess dataAccess = null;
+            SqlCommand command = null;
 
-            var command = dataAccess.CreateSqlCommand(
-                sqlStatement: "exec [dbo].[pcsUpdateProcessSecurity] @ReturnCode out;");
+            try
+            {
+                dataAccess = new DataAccess(useDatabase: UseDatabase.Company, useAsync: true);
+
+                command = dataAccess.CreateSqlCommand(
+                    sqlStatement: "exec [dbo].[pcsUpdateProcessSecurity] @ReturnCode out;");
+            }
+            catch (Exception ex)
+            {
+                ProcessSecurity.DeleteLock();
+
+                if (dataAccess != null)
+                {
+                    dataAccess.Dispose();
+                }
+
+                ProcessSecurity.LastErrorMessage = Resources.UpdateSecurityFailedMessage;
+                ProcessSecurity.OnUpdateSecurityProgressChanged(UpdateSecurityState.Failed);
+                LogErrors.LogException(ex);
+                return;
+            }
 
             // Zero means no timeout, because a full rebuild can run for longer than the default 30
             // seconds.

@@ -208,8 +208,22 @@ namespace IxsaRen.ProjectCost.AddIn.ProjectSecurity
          // The second argument to DataAccess is passed only here, for the connection kept open
          // past this method; the callback and the catch block below are the only places it and the
          // command are disposed.
-         var dataAccess = new DataAccess(UseDatabase.Company, true);
-         var sqlCommand = dataAccess.CreateSqlCommand("exec [dbo].[pcsUpdateProjectSecurity] @ReturnCode out;");
+         DataAccess dataAccess = null;
+         System.Data.SqlClient.SqlCommand sqlCommand = null;
+         try
+         {
+            dataAccess = new DataAccess(UseDatabase.Company, true);
+            sqlCommand = dataAccess.CreateSqlCommand("exec [dbo].[pcsUpdateProjectSecurity] @ReturnCode out;");
+         }
+         catch (Exception ex)
+         {
+            DeleteLock();
+            if (dataAccess != null) dataAccess.Dispose();
+            LastErrorMessage = Resources.UpdateSecurityFailedMessage;
+            OnUpdateSecurityProgressChanged(UpdateSecurityState.Failed);
+            LogErrors.LogException(ex);
+            return;
+         }
          sqlCommand.CommandTimeout = 0;
          sqlCommand.AddShort("@ReturnCode");
 
