@@ -1337,6 +1337,10 @@ namespace IxsaRen.ProjectCost.AddIn.ProcessSecurity
                 // Pumps messages for each node so a large tree keeps the UI responsive. Other
                 // events can run in the middle of this loop.
                 Application.DoEvents();
+                if (this.FormIsClosing || childNode.TreeView == null)
+                {
+                    return;
+                }
             }
         }
         #endregion "Private Event Handlers"

@@ -1341,6 +1341,10 @@ namespace IxsaRen.ProjectCost.AddIn.ProjectSecurity
                 // DoEvents lets the form repaint during a long walk, but it also lets other events
                 // run before this loop finishes.
                 System.Windows.Forms.Application.DoEvents();
+                if (this.FormIsClosing || treeNode.TreeView == null)
+                {
+                    return;
+                }
             }
         }
 

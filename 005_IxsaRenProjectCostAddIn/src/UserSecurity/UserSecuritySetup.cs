@@ -959,6 +959,10 @@ namespace IxsaRen.ProjectCost.AddIn.UserSecurity
 
                 // Allow Windows to process events to allow the tree view to display node changes
                 Application.DoEvents();
+                if (this.FormIsClosing || node.TreeView == null)
+                {
+                    return;
+                }
             }
         }
 
