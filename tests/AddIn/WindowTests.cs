@@ -98,6 +98,57 @@ namespace Tests.AddIn
             Assert.NotEmpty(messages);
         }
 
+        [Fact]
+        public void SystemUserSetupClearsWhenItsTableCouldNotBeRead()
+        {
+            Host.InHost(typeof(WindowTests), nameof(SystemUserSetupClearsWhenItsTableCouldNotBeReadBody));
+        }
+
+        private static void SystemUserSetupClearsWhenItsTableCouldNotBeReadBody()
+        {
+            Host.Show(() => new SystemUserSetup(), form =>
+            {
+                Find<Button>(form, "clearButton").PerformClick();
+                Assert.Contains(form.Controls.Cast<Control>(), c => c.Text == "Blank Record");
+            });
+        }
+
+        [Fact]
+        public void PasswordControlSavesNothingWhenItsSettingsCouldNotBeRead()
+        {
+            Host.InHost(typeof(WindowTests), nameof(PasswordControlSavesNothingWhenItsSettingsCouldNotBeReadBody));
+        }
+
+        private static void PasswordControlSavesNothingWhenItsSettingsCouldNotBeReadBody()
+        {
+            var messages = Host.Show(() => new PasswordControl(), form =>
+            {
+                Find<Button>(form, "okButton").PerformClick();
+            });
+
+            Assert.Single(messages);
+        }
+
+        [Fact]
+        public void CancelledProcessSecurityOptionsLeaveTheWindowsSettings()
+        {
+            Host.InHost(typeof(WindowTests), nameof(CancelledProcessSecurityOptionsLeaveTheWindowsSettingsBody));
+        }
+
+        private static void CancelledProcessSecurityOptionsLeaveTheWindowsSettingsBody()
+        {
+            var settings = new ProcessSecuritySetupOptionsSettings(string.Empty);
+            bool includeClosed = settings.ProjectsIncludeClosed;
+            Host.Show(() => new ProcessSecuritySetupOptions { Tag = settings }, form =>
+            {
+                CheckBox box = Find<CheckBox>(form, "projectsIncludeClosedCheckBox");
+                box.Checked = !box.Checked;
+                Find<Button>(form, "cancelButton").PerformClick();
+            });
+
+            Assert.Equal(includeClosed, settings.ProjectsIncludeClosed);
+        }
+
         [Theory]
         [InlineData("IxsaRen.ProjectCost.AddIn.OrganizationSetup.AddEditGroup")]
         [InlineData("IxsaRen.ProjectCost.AddIn.OrganizationSetup.FindUser")]
