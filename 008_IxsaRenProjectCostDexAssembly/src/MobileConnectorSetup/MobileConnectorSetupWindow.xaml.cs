@@ -129,9 +129,16 @@ namespace IxsaRen.ProjectCost.DexAssembly.MobileConnectorSetup
                 {
                     if (MessageBox.Show(this, "Are you sure?", "Delete", MessageBoxButton.OKCancel, MessageBoxImage.Question) == MessageBoxResult.OK)
                     {
-                        if (Delete(true))
+                        try
                         {
-                            Close();
+                            if (Delete(true))
+                            {
+                                Close();
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(this, string.Format("Unexpected error: {0}", ex.Message), "Error");
                         }
                     }
                 };
@@ -278,6 +285,8 @@ namespace IxsaRen.ProjectCost.DexAssembly.MobileConnectorSetup
                 // added again below.
                 if (Delete(createLogin || !selectedDatabaseNames.Any()))
                 {
+                    isSaved = false;
+
                     if (selectedDatabaseNames.Any())
                     {
                         using (var dataAccess = new DataAccess(UseDatabase.System))
