@@ -234,7 +234,12 @@ namespace IxsaRen.ProjectCost.DexAssembly.Import {
                     break;
                 case FieldType.Integer:
                     if (numericValue.HasValue) {
-                        intValue = (int)numericValue.Value;
+                        if (Math.Truncate(numericValue.Value) >= int.MinValue && Math.Truncate(numericValue.Value) <= int.MaxValue) {
+                            intValue = (int)numericValue.Value;
+                        } else {
+                            dataTypeConversionError = true;
+                            AddDataConversionErrorDetail(importRow, mapping.DisplayName, FieldType.Integer, value);
+                        }
                     } else if (stringValue != null) {
                         if (!ImportUtility.TryParseInt(stringValue, out intValue)) {
                             dataTypeConversionError = true;
