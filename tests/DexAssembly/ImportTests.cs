@@ -101,6 +101,27 @@ namespace Tests.DexAssembly
         }
 
         [Fact]
+        public void SpreadsheetNumbersOutOfTheFieldsRangeAreFlagged()
+        {
+            SqlCommand command = NewImportCommand();
+            ImportRecord record = new ImportRecord(command, "BATCH", "IMPORT", "1", 4, ImportType.Time);
+
+            record.SetProperty(Mapping("zTaskLevel", FieldType.Short), 7.0);
+            Assert.False(record.HasErrors);
+            Assert.Equal((short)7, command.Parameters["@zTaskLevel"].Value);
+
+            record.SetProperty(Mapping("zTaskLevel", FieldType.Short), 40000.0);
+            Assert.True(record.HasErrors);
+            Assert.Equal((short)0, command.Parameters["@zTaskLevel"].Value);
+
+            command.Parameters.Add("@zLineNumber", SqlDbType.Int);
+            record = new ImportRecord(command, "BATCH", "IMPORT", "1", 5, ImportType.Time);
+            record.SetProperty(Mapping("zLineNumber", FieldType.Integer), 3000000000.0);
+            Assert.True(record.HasErrors);
+            Assert.Equal(0, command.Parameters["@zLineNumber"].Value);
+        }
+
+        [Fact]
         public void StringOverflowIsOnlyAWarningButALineBreakIsAnError()
         {
             SqlCommand command = NewImportCommand();
