@@ -20,5 +20,18 @@ namespace Tests.DexAssembly
             Assert.EndsWith("\r\n", crLf);
             Assert.Equal(crLf.Replace("\r\n", "\r"), cr);
         }
+
+        [Fact]
+        public void EachSecurityRebuildReadsNotRunningBeforeItsFirstRun()
+        {
+            foreach (string name in new[] { "ProcessSecurity", "ProjectSecurity", "UserSecurity" })
+            {
+                Type type = typeof(Dex).Assembly.GetType("IxsaRen.ProjectCost.DexAssembly.AdvancedSecurity." + name);
+                object progress = type.GetProperty("UpdateSecurityProgress").GetValue(null);
+
+                Assert.NotNull(progress);
+                Assert.Equal(IxsaRen.ProjectCost.DexAssembly.AdvancedSecurity.UpdateSecurityState.NotRunning, progress.GetType().GetProperty("UpdateSecurityState").GetValue(progress));
+            }
+        }
     }
 }
