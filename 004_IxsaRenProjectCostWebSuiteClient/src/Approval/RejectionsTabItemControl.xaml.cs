@@ -90,15 +90,24 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.Approval
                 App.Current.ViewDisposed -= new EventHandler<ViewDisposedEventArgs>(App_ViewDisposed);
                 App.Current.MainWindow.GotFocus -= new RoutedEventHandler(RootVisual_FocusChanged);
                 App.Current.MainWindow.LostFocus -= new RoutedEventHandler(RootVisual_FocusChanged);
+                if (mainViewModel != null)
+                {
+                    mainViewModel.Rejections.PropertyChanged -= MainViewModel_Rejections_PropertyChanged;
+                }
+                mainViewModel = null;
             }
         }
 
         private void LayoutRoot_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
-            // Startup runs each time a MainViewModel is assigned. Assigning one again adds another
-            // PropertyChanged handler, and these are never removed.
+            // Startup runs each time a MainViewModel is assigned. The handler on the previous one is
+            // removed first, and the last one is removed when the Main view is disposed.
             if (e.NewValue is MainViewModel)
             {
+                if (mainViewModel != null)
+                {
+                    mainViewModel.Rejections.PropertyChanged -= MainViewModel_Rejections_PropertyChanged;
+                }
                 mainViewModel = e.NewValue as MainViewModel;
                 this.Startup();
             }
