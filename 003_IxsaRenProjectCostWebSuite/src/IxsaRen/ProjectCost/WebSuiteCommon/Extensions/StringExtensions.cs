@@ -80,9 +80,10 @@ namespace IxsaRen.ProjectCost.WebSuiteCommon.Extensions
                 return value.ReplaceLineEndings(LineEnding.Lf);
             }
 
-            // For any other ending, CRLF is replaced before lone CR and LF so each pair yields a
-            // single ending. For example, "a\r\nb" with "|" gives "a|b".
-            return value.Replace("\r\n", newLineEnding).Replace("\r", newLineEnding).Replace("\n", newLineEnding);
+            // For any other ending, every ending is first made a lone LF and then replaced in one
+            // pass, so an ending that holds CR or LF is not rewritten again. For example, "a\r\nb"
+            // with "|" gives "a|b".
+            return value.Replace("\r\n", "\n").Replace('\r', '\n').Replace("\n", newLineEnding);
         }
 
         /// <summary>
