@@ -98,5 +98,18 @@ namespace Tests.WebSuiteClient
             Assert.Equal(string.Empty, 0.004m.ToString(2, "$", true));
             Assert.Equal("$0.01", days[6].ToString(2, "$", true));
         }
+
+        [Fact]
+        public void ACustomLineEndingReplacesEachLineEndingOnce()
+        {
+            // The client's string extensions and the service's copy (003) alike; both are public, so reached by name.
+            foreach (System.Reflection.Assembly assembly in new[] { typeof(Bridge.LogOnCriteria).Assembly, typeof(IxsaRen.ProjectCost.WebSuite.ProjectCostService).Assembly })
+            {
+                var replace = assembly.GetType("IxsaRen.ProjectCost.WebSuiteCommon.Extensions.StringExtensions").GetMethod("ReplaceLineEndings", new[] { typeof(string), typeof(string) });
+
+                Assert.Equal("a\n\nb\n\nc\n\nd", replace.Invoke(null, new object[] { "a\r\nb\rc\nd", "\n\n" }));
+                Assert.Equal("a<br/>b", replace.Invoke(null, new object[] { "a\r\nb", "<br/>" }));
+            }
+        }
     }
 }
