@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         internal void synchronize_ZRoleId(string value, object synchKey) {
             _CompositeStruct.ZRoleId = value;
             if ((_ComponentCollection != null)) {
-                _ComponentCollection["ZRoleId"] = value;
+                _ComponentCollection["zRoleID"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         internal void synchronize_ZRoleNumber(int value, object synchKey) {
             _CompositeStruct.ZRoleNumber = value;
             if ((_ComponentCollection != null)) {
-                _ComponentCollection["ZRoleNumber"] = value;
+                _ComponentCollection["zRoleNumber"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -158,7 +158,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         internal void synchronize_ZRoleDescription(string value, object synchKey) {
             _CompositeStruct.ZRoleDescription = value;
             if ((_ComponentCollection != null)) {
-                _ComponentCollection["ZRoleDescription"] = value;
+                _ComponentCollection["zRoleDescription"] = value;
             }
             synchronize(_CompositeStruct);
         }
