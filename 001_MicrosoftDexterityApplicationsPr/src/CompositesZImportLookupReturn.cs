@@ -316,10 +316,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZBatchId = value;
             if (_ComponentCollection != null)
             {
-                // This key is written in property casing ("ZBatchId"), while the collection was
-                // read with "zBatchID", so the write may land under a different key from the
-                // original.
-                _ComponentCollection["ZBatchId"] = value;
+                _ComponentCollection["zBatchID"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -329,7 +326,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZImportNumber = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ZImportNumber"] = value;
+                _ComponentCollection["zImportNumber"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -339,7 +336,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZImportRow = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ZImportRow"] = value;
+                _ComponentCollection["zImportRow"] = value;
             }
             synchronize(_CompositeStruct);
         }
