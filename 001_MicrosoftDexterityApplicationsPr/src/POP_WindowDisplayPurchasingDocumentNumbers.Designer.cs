@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         internal void synchronize_ZAccountIdLast4(System.String value, Object synchKey) {
             _CompositeStruct.ZAccountIdLast4 = value;
             if (_ComponentCollection != null) {
-                this._ComponentCollection["ZAccountIdLast4"] = value;
+                this._ComponentCollection["zAccountIDLast4"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         internal void synchronize_ZCardName(System.String value, Object synchKey) {
             _CompositeStruct.ZCardName = value;
             if (_ComponentCollection != null) {
-                this._ComponentCollection["ZCardName"] = value;
+                this._ComponentCollection["zCardName"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         internal void synchronize_ZInactive(System.Boolean value, Object synchKey) {
             _CompositeStruct.ZInactive = value;
             if (_ComponentCollection != null) {
-                this._ComponentCollection["ZInactive"] = value;
+                this._ComponentCollection["zInactive"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         internal void synchronize_ZNameOnCard(System.String value, Object synchKey) {
             _CompositeStruct.ZNameOnCard = value;
             if (_ComponentCollection != null) {
-                this._ComponentCollection["ZNameOnCard"] = value;
+                this._ComponentCollection["zNameOnCard"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         internal void synchronize_ZUserId(System.String value, Object synchKey) {
             _CompositeStruct.ZUserId = value;
             if (_ComponentCollection != null) {
-                this._ComponentCollection["ZUserId"] = value;
+                this._ComponentCollection["zUserID"] = value;
             }
             synchronize(_CompositeStruct);
         }
