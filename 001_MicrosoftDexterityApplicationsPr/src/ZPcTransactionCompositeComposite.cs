@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZDistDocumentNumber = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ZDistDocumentNumber"] = value;
+                _ComponentCollection["zDistDocumentNumber"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZDistDocumentTypeDdl = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ZDistDocumentTypeDdl"] = value;
+                _ComponentCollection["zDistDocumentTypeDDL"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZDistSequenceNumber = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ZDistSequenceNumber"] = value;
+                _ComponentCollection["zDistSequenceNumber"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZTransactionDescription = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ZTransactionDescription"] = value;
+                _ComponentCollection["zTransactionDescription"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZCostCategoryDdl = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ZCostCategoryDdl"] = value;
+                _ComponentCollection["zCostCategoryDDL"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZSeriesDdl = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ZSeriesDdl"] = value;
+                _ComponentCollection["zSeriesDDL"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZSourceDoc = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ZSourceDoc"] = value;
+                _ComponentCollection["zSourceDoc"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZAccountIndex = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ZAccountIndex"] = value;
+                _ComponentCollection["zAccountIndex"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZTransactionDate = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ZTransactionDate"] = value;
+                _ComponentCollection["zTransactionDate"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZPostingDate = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ZPostingDate"] = value;
+                _ComponentCollection["zPostingDate"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZDistHistoryYear = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ZDistHistoryYear"] = value;
+                _ComponentCollection["zDistHistoryYear"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZCostAmt = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ZCostAmt"] = value;
+                _ComponentCollection["zCostAmt"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -269,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZRevenueAmt = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ZRevenueAmt"] = value;
+                _ComponentCollection["zRevenueAmt"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -279,7 +279,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZNewRecord = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ZNewRecord"] = value;
+                _ComponentCollection["zNewRecord"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -289,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZOpenedManually = value;
             if (_ComponentCollection != null)
             {
-                _ComponentCollection["ZOpenedManually"] = value;
+                _ComponentCollection["zOpenedManually"] = value;
             }
             synchronize(_CompositeStruct);
         }
