@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			// construction paths skip this mirror step.
 			if (this._ComponentCollection != null)
 			{
-				this._ComponentCollection["ZPayCodeId"] = value;
+				this._ComponentCollection["zPayCodeID"] = value;
 			}
 			// This passes the whole struct even though only one field changed, so the owner always
 			// replaces its copy whole.
@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			_CompositeStruct.ZPayCodeTypeDdl = value;
 			if (this._ComponentCollection != null)
 			{
-				this._ComponentCollection["ZPayCodeTypeDdl"] = value;
+				this._ComponentCollection["zPayCodeTypeDDL"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			_CompositeStruct.ZPayCodeSourceDdl = value;
 			if (this._ComponentCollection != null)
 			{
-				this._ComponentCollection["ZPayCodeSourceDdl"] = value;
+				this._ComponentCollection["zPayCodeSourceDDL"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			_CompositeStruct.ZDateBegin = value;
 			if (this._ComponentCollection != null)
 			{
-				this._ComponentCollection["ZDateBegin"] = value;
+				this._ComponentCollection["zDateBegin"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			_CompositeStruct.ZRateCost = value;
 			if (this._ComponentCollection != null)
 			{
-				this._ComponentCollection["ZRateCost"] = value;
+				this._ComponentCollection["zRateCost"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			_CompositeStruct.ZRateBilling = value;
 			if (this._ComponentCollection != null)
 			{
-				this._ComponentCollection["ZRateBilling"] = value;
+				this._ComponentCollection["zRateBilling"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			_CompositeStruct.ZMarkupPercent = value;
 			if (this._ComponentCollection != null)
 			{
-				this._ComponentCollection["ZMarkupPercent"] = value;
+				this._ComponentCollection["zMarkupPercent"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			_CompositeStruct.ZUseMarkup = value;
 			if (this._ComponentCollection != null)
 			{
-				this._ComponentCollection["ZUseMarkup"] = value;
+				this._ComponentCollection["zUseMarkup"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			_CompositeStruct.ZEditable = value;
 			if (this._ComponentCollection != null)
 			{
-				this._ComponentCollection["ZEditable"] = value;
+				this._ComponentCollection["zEditable"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			_CompositeStruct.ZValidData = value;
 			if (this._ComponentCollection != null)
 			{
-				this._ComponentCollection["ZValidData"] = value;
+				this._ComponentCollection["zValidData"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
