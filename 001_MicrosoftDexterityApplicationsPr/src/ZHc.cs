@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary{
         internal void synchronize_ZHC1(short value, object synchKey) {
             this._CompositeStruct.ZHC1 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["ZHC1"] = value;
+                this._ComponentCollection["zHC1"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary{
         internal void synchronize_ZHC2(short value, object synchKey) {
             this._CompositeStruct.ZHC2 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["ZHC2"] = value;
+                this._ComponentCollection["zHC2"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary{
         internal void synchronize_ZHC3(short value, object synchKey) {
             this._CompositeStruct.ZHC3 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["ZHC3"] = value;
+                this._ComponentCollection["zHC3"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary{
         internal void synchronize_ZHC4(short value, object synchKey) {
             this._CompositeStruct.ZHC4 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["ZHC4"] = value;
+                this._ComponentCollection["zHC4"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -163,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary{
         internal void synchronize_ZHC5(short value, object synchKey) {
             this._CompositeStruct.ZHC5 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["ZHC5"] = value;
+                this._ComponentCollection["zHC5"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary{
         internal void synchronize_ZHC6(short value, object synchKey) {
             this._CompositeStruct.ZHC6 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["ZHC6"] = value;
+                this._ComponentCollection["zHC6"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary{
         internal void synchronize_ZHC7(short value, object synchKey) {
             this._CompositeStruct.ZHC7 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["ZHC7"] = value;
+                this._ComponentCollection["zHC7"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary{
         internal void synchronize_ZHC8(short value, object synchKey) {
             this._CompositeStruct.ZHC8 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["ZHC8"] = value;
+                this._ComponentCollection["zHC8"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary{
         internal void synchronize_ZHC9(short value, object synchKey) {
             this._CompositeStruct.ZHC9 = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["ZHC9"] = value;
+                this._ComponentCollection["zHC9"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
