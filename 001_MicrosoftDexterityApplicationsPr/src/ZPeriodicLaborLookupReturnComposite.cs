@@ -125,9 +125,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZBatchId = value;
             if ((_ComponentCollection != null))
             {
-                // This key uses the property's casing, not the zBatchID key the collection was
-                // read with, so it writes a separate entry.
-                _ComponentCollection["ZBatchId"] = value;
+                _ComponentCollection["zBatchID"] = value;
             }
             // Forwards the full struct, so a listener always receives all six components and not
             // just the one that changed.
@@ -139,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZImportNumber = value;
             if ((_ComponentCollection != null))
             {
-                _ComponentCollection["ZImportNumber"] = value;
+                _ComponentCollection["zImportNumber"] = value;
             }
             this.synchronize(_CompositeStruct);
         }
@@ -149,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZTransactionNumber = value;
             if ((_ComponentCollection != null))
             {
-                _ComponentCollection["ZTransactionNumber"] = value;
+                _ComponentCollection["zTransactionNumber"] = value;
             }
             this.synchronize(_CompositeStruct);
         }
@@ -159,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZCheckNumber = value;
             if ((_ComponentCollection != null))
             {
-                _ComponentCollection["ZCheckNumber"] = value;
+                _ComponentCollection["zCheckNumber"] = value;
             }
             this.synchronize(_CompositeStruct);
         }
@@ -169,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZEmployeeId = value;
             if ((_ComponentCollection != null))
             {
-                _ComponentCollection["ZEmployeeId"] = value;
+                _ComponentCollection["zEmployeeID"] = value;
             }
             this.synchronize(_CompositeStruct);
         }
@@ -179,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             _CompositeStruct.ZCheckDate = value;
             if ((_ComponentCollection != null))
             {
-                _ComponentCollection["ZCheckDate"] = value;
+                _ComponentCollection["zCheckDate"] = value;
             }
             this.synchronize(_CompositeStruct);
         }
