@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             // keeps it in step with the struct.
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["ZProjectType"] = (string)value;
+                this._ComponentCollection["zProjectType"] = (string)value;
             }
 
             // The owner always receives the whole struct, never just the changed field.
@@ -216,7 +216,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 
             if (this._ComponentCollection != null)
             {
-                this._ComponentCollection["ZProjectSubType"] = (string)value;
+                this._ComponentCollection["zProjectSubType"] = (string)value;
             }
 
             synchronize(_CompositeStruct);
