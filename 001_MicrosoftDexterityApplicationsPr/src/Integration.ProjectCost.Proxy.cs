@@ -180,9 +180,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			_CompositeStruct.ZVerMajor = value; 
 			if (_ComponentCollection != null)
 			{
-				// This key uses the property's casing rather than the dictionary name zVerMajor
-				// used elsewhere in this class.
-				_ComponentCollection["ZVerMajor"] = value;
+				_ComponentCollection["zVerMajor"] = value;
 			}
 			this.synchronize(_CompositeStruct);
 		}
@@ -191,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			_CompositeStruct.ZVerMinor = value; 
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["ZVerMinor"] = value;
+				_ComponentCollection["zVerMinor"] = value;
 			}
 			this.synchronize(_CompositeStruct);
 		}
@@ -200,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			_CompositeStruct.ZVerBuild = value; 
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["ZVerBuild"] = value;
+				_ComponentCollection["zVerBuild"] = value;
 			}
 			this.synchronize(_CompositeStruct);
 		}
@@ -1171,9 +1169,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			_CompositeStruct.ZProjectId = value; 
 			if (_ComponentCollection != null)
 			{
-				// This key uses the property's casing rather than the dictionary name zProjectID
-				// used elsewhere in this class.
-				_ComponentCollection["ZProjectId"] = value;
+				_ComponentCollection["zProjectID"] = value;
 			}
 			this.synchronize(_CompositeStruct);
 		}
@@ -1182,7 +1178,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			_CompositeStruct.ZTaskId = value; 
 			if (_ComponentCollection != null)
 			{
-				_ComponentCollection["ZTaskId"] = value;
+				_ComponentCollection["zTaskID"] = value;
 			}
 			this.synchronize(_CompositeStruct);
 		}
