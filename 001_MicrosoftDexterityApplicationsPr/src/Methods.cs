@@ -606,7 +606,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			this._CompositeStruct.ZOperation = value;
 			// Only set when this object was built from a component value collection; that
 			// collection is kept in step with the struct so later reads of it see the change.
-			if( _ComponentCollection != null ) _ComponentCollection["ZOperation"] = value;
+			if( _ComponentCollection != null ) _ComponentCollection["zOperation"] = value;
 			// Passes the whole struct outward, because the enclosing structure holds its own copy
 			// of the composite and not a reference to this object.
 			synchronize( this._CompositeStruct );
@@ -615,21 +615,21 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		internal void synchronize_ZKeyNumber( System.Int16 value, object synchKey )
 		{
 			this._CompositeStruct.ZKeyNumber = value;
-			if( _ComponentCollection != null ) _ComponentCollection["ZKeyNumber"] = value;
+			if( _ComponentCollection != null ) _ComponentCollection["zKeyNumber"] = value;
 			synchronize( this._CompositeStruct );
 		}
 
 		internal void synchronize_ZNext( System.Boolean value, object synchKey )
 		{
 			this._CompositeStruct.ZNext = value;
-			if( _ComponentCollection != null ) _ComponentCollection["ZNext"] = value;
+			if( _ComponentCollection != null ) _ComponentCollection["zNext"] = value;
 			synchronize( this._CompositeStruct );
 		}
 
 		internal void synchronize_ZErrorValue( System.Int16 value, object synchKey )
 		{
 			this._CompositeStruct.ZErrorValue = value;
-			if( _ComponentCollection != null ) _ComponentCollection["ZErrorValue"] = value;
+			if( _ComponentCollection != null ) _ComponentCollection["zErrorValue"] = value;
 			synchronize( this._CompositeStruct );
 		}
 
