@@ -1,8 +1,11 @@
 namespace Tests.Dictionary
 {
     using System.Collections.Generic;
+    using IxsaRen.ProjectCost.DexAssembly.AttachmentViewer;
     using Microsoft.Dexterity.Applications;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     using Microsoft.Dexterity.Applications.ProjectCostDictionary;
+    using Microsoft.Dexterity.Bridge;
     using Xunit;
 
     /// <summary>
@@ -56,6 +59,90 @@ namespace Tests.Dictionary
                 function.InvokeBeforeOriginal -= before;
                 function.InvokeAfterOriginal -= after;
             }
+        }
+
+        [Fact]
+        public void StringFunctionReturnsTheResultItsHandlerSets()
+        {
+            GetCompanyDatabaseNameFunction function = ProjectCost.Functions.GetCompanyDatabaseName;
+            GetCompanyDatabaseNameFunction.InvokeEventHandler after = (s, e) => e.result = "TWO";
+            function.InvokeAfterOriginal += after;
+            try
+            {
+                Assert.Equal("TWO", function.Invoke());
+            }
+            finally
+            {
+                function.InvokeAfterOriginal -= after;
+            }
+        }
+
+        [Fact]
+        public void PlainOverloadWithLeftOutOptionalsReturnsTheResultAndNoValue()
+        {
+            ValidateAccountNumberFunction function = ProjectCost.Functions.ValidateAccountNumber;
+            ValidateAccountNumberFunction.InvokeEventHandler after = (s, e) => e.result = true;
+            function.InvokeAfterOriginal += after;
+            try
+            {
+                int? accountIndex;
+                string accountString;
+                Assert.True(function.Invoke(new AccountNumberCompositeData(), out accountIndex, out accountString));
+                Assert.Null(accountIndex);
+            }
+            finally
+            {
+                function.InvokeAfterOriginal -= after;
+            }
+        }
+
+        [Fact]
+        public void PlainOverloadWithANullFlagReturnsThePriceAndKeepsTheFlagNull()
+        {
+            MarkupCostsFunction function = ProjectCost.Functions.MarkupCosts;
+            MarkupCostsFunction.InvokeEventHandler after = (s, e) => e.result = 125m;
+            function.InvokeAfterOriginal += after;
+            try
+            {
+                bool? allowSalesCostCategory = null;
+                Assert.Equal(125m, function.Invoke("PROJ-1", "TASK-1", 100m, ref allowSalesCostCategory));
+                Assert.Null(allowSalesCostCategory);
+            }
+            finally
+            {
+                function.InvokeAfterOriginal -= after;
+            }
+        }
+
+        [Fact]
+        public void ProcedureTakesThePlainSenderAndGivesItBack()
+        {
+            EventHandlerHasAttachmentsChangedProcedure procedure = ProjectCost.Procedures.EventHandlerHasAttachmentsChanged;
+            object senderSeen = null;
+            EventHandlerHasAttachmentsChangedProcedure.InvokeEventHandler before = (s, e) => senderSeen = e.inoutParam1;
+            procedure.InvokeBeforeOriginal += before;
+            try
+            {
+                object sender = "Time Entry";
+                HasAttachmentsChangedEventArgs args = new HasAttachmentsChangedEventArgs(3);
+                procedure.Invoke(ref sender, ref args);
+                Assert.Equal("Time Entry", senderSeen);
+                Assert.Equal("Time Entry", sender);
+                Assert.Equal(3, args.CallingWindow);
+            }
+            finally
+            {
+                procedure.InvokeBeforeOriginal -= before;
+            }
+        }
+
+        [Fact]
+        public void CompositeBuiltFromComponentsWritesAChangeBackUnderTheComponentName()
+        {
+            ComponentValueCollection components = new ComponentValueCollection { { "zTaskType", "LABOR" }, { "zTaskSubType", "FIELD" } };
+            ZTaskSubTypeLookupReturnComposite composite = new ZTaskSubTypeLookupReturnComposite(components);
+            composite.ZTaskType.Value = "TRAVEL";
+            Assert.Equal("TRAVEL", components["zTaskType"]);
         }
     }
 }
