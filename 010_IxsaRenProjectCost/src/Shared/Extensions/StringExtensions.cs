@@ -80,9 +80,9 @@ namespace IxsaRen.ProjectCost.Shared.Extensions
             }
             else
             {
-                // CRLF is replaced first so that a pair yields one ending, not two. If the new
-                // ending itself contains CR or LF, the later Replace calls rewrite it as well.
-                return value.Replace("\r\n", newLineEnding).Replace("\r", newLineEnding).Replace("\n", newLineEnding);
+                // Every ending is first made a lone LF and then replaced in one pass, so a pair
+                // yields one ending and an ending that holds CR or LF is not rewritten again.
+                return value.Replace("\r\n", "\n").Replace('\r', '\n').Replace("\n", newLineEnding);
             }
         }
 

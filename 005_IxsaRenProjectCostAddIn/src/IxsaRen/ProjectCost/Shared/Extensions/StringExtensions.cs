@@ -66,11 +66,11 @@ namespace IxsaRen.ProjectCost.Shared.Extensions
                 return value.ReplaceLineEndings(LineEnding.Lf);
             }
 
-            // \r\n is replaced before the lone characters; with "<br>" for example, "a\r\nb" gives
-            // "a<br>b".
+            // Every ending is first made a lone LF and then replaced in one pass, so an ending that
+            // holds CR or LF is not rewritten again; with "<br>" for example, "a\r\nb" gives "a<br>b".
             return value
-                .Replace("\r\n", newLineEnding)
-                .Replace("\r", newLineEnding)
+                .Replace("\r\n", "\n")
+                .Replace('\r', '\n')
                 .Replace("\n", newLineEnding);
         }
 
