@@ -184,9 +184,16 @@ namespace IxsaRen.ProjectCost.Dynamics.CreateUsersServiceSetup
 				MessageBoxResult queryResult = MessageBox.Show(this, queryMessage, caption, MessageBoxButton.OKCancel, MessageBoxImage.Question);
 				if (queryResult == MessageBoxResult.OK)
 				{
-					if (this.Delete())
+					try
 					{
-						this.Close();
+						if (this.Delete())
+						{
+							this.Close();
+						}
+					}
+					catch (Exception exception)
+					{
+						MessageBox.Show(this, String.Format("Unexpected error: {0}", exception.Message), "Error");
 					}
 				}
 			};

@@ -138,9 +138,16 @@ namespace IxsaRen.ProjectCost.Dynamics.MobileConnectorSetup
                 {
                     // Delete runs only after OK is chosen, and the window closes only if Delete
                     // succeeds.
-                    if ((MessageBox.Show(this, "Are you sure?", "Delete", MessageBoxButton.OKCancel, MessageBoxImage.Question) == MessageBoxResult.OK) && Delete())
+                    try
                     {
-                        Close();
+                        if ((MessageBox.Show(this, "Are you sure?", "Delete", MessageBoxButton.OKCancel, MessageBoxImage.Question) == MessageBoxResult.OK) && Delete())
+                        {
+                            Close();
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(this, $"Unexpected error: {ex.Message}", "Error");
                     }
                 };
 
