@@ -94,16 +94,16 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         }
         
         /// <summary>
-        /// Throws when any string field is null; records with equal fields always hash equal, as
+        /// A null string field adds nothing; records with equal fields always hash equal, as
         /// Equals requires.
         /// </summary>
         public override int GetHashCode() {
             int result = 0;
-            result = (result ^ this.ZAccountIdLast4.GetHashCode());
-            result = (result ^ this.ZCardName.GetHashCode());
+            result = (result ^ (this.ZAccountIdLast4 == null ? 0 : this.ZAccountIdLast4.GetHashCode()));
+            result = (result ^ (this.ZCardName == null ? 0 : this.ZCardName.GetHashCode()));
             result = (result ^ this.ZInactive.GetHashCode());
-            result = (result ^ this.ZNameOnCard.GetHashCode());
-            result = (result ^ this.ZUserId.GetHashCode());
+            result = (result ^ (this.ZNameOnCard == null ? 0 : this.ZNameOnCard.GetHashCode()));
+            result = (result ^ (this.ZUserId == null ? 0 : this.ZUserId.GetHashCode()));
             return result;
         }
         
