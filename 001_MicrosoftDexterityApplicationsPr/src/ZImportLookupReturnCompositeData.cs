@@ -46,16 +46,16 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         }
 
         /// <summary>
-        /// GetHashCode throws NullReferenceException when either string field is null, which
-        /// includes a default instance, so a default value cannot be used as a hash key.
+        /// A null string field adds nothing to the hash, so a default instance can be used as a
+        /// hash key.
         /// </summary>
         public override int GetHashCode()
         {
             // XOR combining is order-independent; for example, equal batch and import strings
             // cancel each other out.
             int hash = 0;
-            hash ^= ZBatchId.GetHashCode();
-            hash ^= ZImportNumber.GetHashCode();
+            hash ^= (ZBatchId == null ? 0 : ZBatchId.GetHashCode());
+            hash ^= (ZImportNumber == null ? 0 : ZImportNumber.GetHashCode());
             hash ^= ZImportRow.GetHashCode();
             return hash;
         }
