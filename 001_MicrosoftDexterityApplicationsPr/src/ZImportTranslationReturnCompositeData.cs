@@ -38,15 +38,15 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 		public bool ZImportTranslationEnable { get { return this.zImportTranslationEnable; } set { this.zImportTranslationEnable = value; } }
 
         /// <summary>
-        /// Throws on a default struct because the string member is then null, so a default instance
-        /// cannot be used as a hash key.
+        /// A null string member adds nothing to the hash, so a default instance can be used as a
+        /// hash key.
         /// </summary>
         public override int GetHashCode()
         {
             int hashResult = 0;
             // Combining by XOR lets equal values cancel, so structs that differ only in which
             // members hold equal hashes can collide.
-            hashResult ^= this.ZImportFieldDefault.GetHashCode();
+            hashResult ^= (this.ZImportFieldDefault == null ? 0 : this.ZImportFieldDefault.GetHashCode());
             hashResult ^= this.ZImportTranslationOption.GetHashCode();
             hashResult ^= this.ZImportTranslationEnable.GetHashCode();
             return hashResult;
