@@ -145,16 +145,16 @@ public class SystemVariablesFunction : FunctionBase {
 			[System.Runtime.InteropServices.OptionalAttribute()] out string TargetDynamicsServicePack, 
 			[System.Runtime.InteropServices.OptionalAttribute()] out bool? MatchesChunkVersion, 
 			[System.Runtime.InteropServices.OptionalAttribute()] out string DexAssemblyFullName) {
-		// Starting values for the temporaries: null for DateTime, Version and bool, and
+		// Starting values for the temporaries: the default date, a null Version, false, and
 		// String.Empty for the strings.
-		Field<DateTime> vReleaseDate = null;
-		Field<Version> vProjectCostVersion = ((Field<Version>)(null));
-		Field<Version> vMinWebVersion = ((Field<Version>)(null));
-		Field<Version> vDynamicsVersion = ((Field<Version>)(null));
-		Field<Version> vMinDynamicsVersion = ((Field<Version>)(null));
-		Field<Version> vMaxDynamicsVersion = ((Field<Version>)(null));
+		Field<DateTime> vReleaseDate = default(DateTime);
+		Field<Version> vProjectCostVersion = ((Field<Version>)((Version)(null)));
+		Field<Version> vMinWebVersion = ((Field<Version>)((Version)(null)));
+		Field<Version> vDynamicsVersion = ((Field<Version>)((Version)(null)));
+		Field<Version> vMinDynamicsVersion = ((Field<Version>)((Version)(null)));
+		Field<Version> vMaxDynamicsVersion = ((Field<Version>)((Version)(null)));
 		Field<string> vTargetDynamicsServicePack = ((Field<string>)(String.Empty));
-		Field<bool> vMatchesChunkVersion = null;
+		Field<bool> vMatchesChunkVersion = false;
 		Field<string> vDexAssemblyFullName = ((Field<string>)(String.Empty));
 		// Every parameter is passed, so all nine slots are filled even when the caller ignores
 		// some outputs.
