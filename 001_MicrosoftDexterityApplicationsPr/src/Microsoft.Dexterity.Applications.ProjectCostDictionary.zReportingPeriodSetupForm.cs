@@ -1628,11 +1628,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 FieldReadOnly<System.DateTime> DateBegin_Field = ((FieldReadOnly<System.DateTime>)(DateBegin));
                 FieldReadOnly<System.DateTime> DateEnd_Field = ((FieldReadOnly<System.DateTime>)(DateEnd));
                 Field<string> Reason_field = string.Empty;
-                // Both optional dates start as null fields; after the call each is cast to
+                // Both optional dates start as fields holding the default date; after the call each is cast to
                 // DateTime and wrapped in a Nullable, so callers always receive a value rather
                 // than null.
-                Field<System.DateTime> AutoDateBegin_Field = null;
-                Field<System.DateTime> AutoDateEnd_Field = null;
+                Field<System.DateTime> AutoDateBegin_Field = default(System.DateTime);
+                Field<System.DateTime> AutoDateEnd_Field = default(System.DateTime);
                 bool r_result = this.Invoke(YearReporting_Field, DateBegin_Field, DateEnd_Field, ref Reason_field, ref AutoDateBegin_Field, ref AutoDateEnd_Field);
                 Reason = Reason_field;
                 AutoDateBegin = new System.Nullable<System.DateTime>(((System.DateTime)(AutoDateBegin_Field)));
@@ -1852,8 +1852,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 FieldReadOnly<short> PeriodSetupOption_Field = ((FieldReadOnly<short>)(PeriodSetupOption));
                 FieldReadOnly<short> YearReporting_Field = ((FieldReadOnly<short>)(YearReporting));
                 Field<string> Reason_field = string.Empty;
-                Field<System.DateTime> AutoDateBegin_Field = null;
-                Field<System.DateTime> AutoDateEnd_Field = null;
+                Field<System.DateTime> AutoDateBegin_Field = default(System.DateTime);
+                Field<System.DateTime> AutoDateEnd_Field = default(System.DateTime);
                 bool r_result = this.Invoke(PeriodSetupOption_Field, YearReporting_Field, ref Reason_field, ref AutoDateBegin_Field, ref AutoDateEnd_Field);
                 Reason = Reason_field;
                 AutoDateBegin = new System.Nullable<System.DateTime>(((System.DateTime)(AutoDateBegin_Field)));
