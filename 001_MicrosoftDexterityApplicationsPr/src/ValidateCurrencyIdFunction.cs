@@ -152,11 +152,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             FieldReadOnly<short> _CompanyId;
             if (CompanyId != null) _CompanyId = CompanyId.Value;
             else _CompanyId = null;
-            Field<short> _DecimalPlacesCurrency = null;
+            Field<short> _DecimalPlacesCurrency = 0;
             short _ret = Invoke(ref _CurrencyId, _CompanyId, ref _DecimalPlacesCurrency);
             CurrencyId = (string)_CurrencyId;
-            // DecimalPlacesCurrency always comes back with a value, even though it starts as a
-            // null field.
+            // DecimalPlacesCurrency always comes back with a value; it starts as a zero field.
             DecimalPlacesCurrency = new Nullable<short>((short)_DecimalPlacesCurrency);
 
             return _ret;
