@@ -104,10 +104,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			Field<string> __EmployeeClassId = EmployeeClassId;
 			Field<string> __EmployeeClassDescription = String.Empty;
 			Field<string> __PayGroupId = String.Empty;
-			// Numeric outputs start as null, so they come back null if the function leaves them
+			// Numeric outputs start as zero, so they come back zero if the function leaves them
 			// unset.
-			Field<System.Int16> __PayrollProcessOption = null;
-			Field<System.Int16> __ExpenseProcessOption = null;
+			Field<System.Int16> __PayrollProcessOption = 0;
+			Field<System.Int16> __ExpenseProcessOption = 0;
 
 			bool __result = Invoke(ref __EmployeeClassId, ref __EmployeeClassDescription, ref __PayGroupId, ref __PayrollProcessOption, ref __ExpenseProcessOption);
 
