@@ -91,8 +91,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			// A null currency ID is wrapped as given; what the function does with it depends on
 			// the dictionary.
 			FieldReadOnly<string> __CurrencyId = CurrencyId;
-			// Starts null, so it comes back null if the function never assigns it.
-			Field<System.Int16> __RateCalcMethod = null;
+			// Starts as zero, so it comes back zero if the function never assigns it.
+			Field<System.Int16> __RateCalcMethod = 0;
 
 			bool __result = Invoke(ref __ExchangeTableId, __CurrencyId, ref __RateCalcMethod);
 
