@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			return __returnValue;
 		}
 		/// <summary>
-		/// UofMSchedule starts as string.Empty and UofMPurchasesOptions starts with no Field. Both
+		/// UofMSchedule starts as string.Empty and UofMPurchasesOptions starts as zero. Both
 		/// in/out strings overwrite the caller's variables.
 		/// </summary>
 		public bool Invoke(ref string @ItemNumber,ref string @ItemUofM,[Optional]out string @UofMSchedule,[Optional]out short? @UofMPurchasesOptions)
@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			var __ItemNumber=new Field<string>(@ItemNumber);
 			var __ItemUofM=new Field<string>(@ItemUofM);
 			var __UofMSchedule=new Field<string>(string.Empty);
-			Field<short> __UofMPurchasesOptions=null;
+			Field<short> __UofMPurchasesOptions=0;
 			var returnVal=Invoke(ref __ItemNumber,ref __ItemUofM,ref __UofMSchedule,ref __UofMPurchasesOptions);
 			@ItemNumber=__ItemNumber;
 			@ItemUofM=__ItemUofM;
