@@ -133,14 +133,14 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         /// </summary>
         public bool Invoke(ref string PayGroupId, [System.Runtime.InteropServices.Optional()] out string PayGroupDescription, [System.Runtime.InteropServices.Optional()] out System.Nullable<bool> PayGroupHasPayables, [System.Runtime.InteropServices.Optional()] out System.Nullable<bool> PayGroupHasPayroll, [System.Runtime.InteropServices.Optional()] out System.Nullable<short> PayrollProcessOption, [System.Runtime.InteropServices.Optional()] out System.Nullable<short> ExpenseProcessOption) {
             Microsoft.Dexterity.Bridge.Field<string> localPayGroupId = PayGroupId;
-            // The description starts as an empty string, not null like the other outputs. This
-            // gives the string argument a value before it is marshalled.
+            // The description starts as an empty string, the other outputs at their defaults.
+            // This gives each argument a value before it is marshalled.
             Microsoft.Dexterity.Bridge.Field<string> localPayGroupDescription = string.Empty;
-            Microsoft.Dexterity.Bridge.Field<bool> localPayGroupHasPayables = null;
-            Microsoft.Dexterity.Bridge.Field<bool> localPayGroupHasPayroll = null;
-            Microsoft.Dexterity.Bridge.Field<short> localPayrollProcessOption = null;
-            Microsoft.Dexterity.Bridge.Field<short> localExpenseProcessOption = null;
-            // Outputs built from null are not anchored, so the Field overload fills each of them
+            Microsoft.Dexterity.Bridge.Field<bool> localPayGroupHasPayables = false;
+            Microsoft.Dexterity.Bridge.Field<bool> localPayGroupHasPayroll = false;
+            Microsoft.Dexterity.Bridge.Field<short> localPayrollProcessOption = 0;
+            Microsoft.Dexterity.Bridge.Field<short> localExpenseProcessOption = 0;
+            // Outputs built from plain values are not anchored, so the Field overload fills each of them
             // from its argument slot.
             bool localReturn = this.Invoke(ref localPayGroupId, ref localPayGroupDescription, ref localPayGroupHasPayables, ref localPayGroupHasPayroll, ref localPayrollProcessOption, ref localExpenseProcessOption);
             PayGroupId = localPayGroupId;
