@@ -115,18 +115,18 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         }
 
         /// <summary>
-        /// Fields built from null come back unanchored, so every optional output is filled from the
-        /// script's results.
+        /// Fields built from default values are unanchored, so every optional output is filled from
+        /// the script's results.
         /// </summary>
         public bool Invoke(ref string PoolId, [System.Runtime.InteropServices.Optional()] out System.Nullable<bool> Inactive, [System.Runtime.InteropServices.Optional()] out System.Nullable<short> AllocationMethod, [System.Runtime.InteropServices.Optional()] out string PoolDescription, [System.Runtime.InteropServices.Optional()] out System.Nullable<int> OffsetIndex, [System.Runtime.InteropServices.Optional()] out System.Nullable<decimal> NoteIndex) {
             Microsoft.Dexterity.Bridge.Field<string> localPoolId = PoolId;
-            Microsoft.Dexterity.Bridge.Field<bool> localInactive = null;
-            Microsoft.Dexterity.Bridge.Field<short> localAllocationMethod = null;
+            Microsoft.Dexterity.Bridge.Field<bool> localInactive = false;
+            Microsoft.Dexterity.Bridge.Field<short> localAllocationMethod = 0;
             // The description starts as an empty string rather than null, like the pay group
             // description in the pay group wrapper.
             Microsoft.Dexterity.Bridge.Field<string> localPoolDescription = string.Empty;
-            Microsoft.Dexterity.Bridge.Field<int> localOffsetIndex = null;
-            Microsoft.Dexterity.Bridge.Field<decimal> localNoteIndex = null;
+            Microsoft.Dexterity.Bridge.Field<int> localOffsetIndex = 0;
+            Microsoft.Dexterity.Bridge.Field<decimal> localNoteIndex = 0m;
             bool localReturn = this.Invoke(ref localPoolId, ref localInactive, ref localAllocationMethod, ref localPoolDescription, ref localOffsetIndex, ref localNoteIndex);
             PoolId = localPoolId;
             Inactive = localInactive;
