@@ -123,11 +123,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             // The description starts as an empty string rather than null, so it has a value to
             // pass in slot 2 even though it is only an output.
             Microsoft.Dexterity.Bridge.Field<string> _RateDescription = string.Empty;
-            // The null fields are later assigned to nullable outputs, so a value the script does
-            // not set can come back as null instead of a default.
-            Microsoft.Dexterity.Bridge.Field<bool> _Inactive = null;
-            Microsoft.Dexterity.Bridge.Field<System.DateTime> _BeginDate = null;
-            Microsoft.Dexterity.Bridge.Field<System.DateTime> _EndDate = null;
+            // These fields start at their defaults and are later assigned to nullable outputs, so
+            // a value the script does not set comes back as the default.
+            Microsoft.Dexterity.Bridge.Field<bool> _Inactive = false;
+            Microsoft.Dexterity.Bridge.Field<System.DateTime> _BeginDate = default(System.DateTime);
+            Microsoft.Dexterity.Bridge.Field<System.DateTime> _EndDate = default(System.DateTime);
             bool returnValue = this.Invoke(ref _RateId, ref _RateDescription, ref _Inactive, ref _BeginDate, ref _EndDate);
             RateId = _RateId;
             RateDescription = _RateDescription;
