@@ -108,9 +108,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         public bool Invoke(ref string RoleId, [System.Runtime.InteropServices.OptionalAttribute()] out string RoleDescription, [System.Runtime.InteropServices.OptionalAttribute()] out System.Nullable<int> RoleNumber) {
             Microsoft.Dexterity.Bridge.Field<string> _RoleId = RoleId;
             Microsoft.Dexterity.Bridge.Field<string> _RoleDescription = string.Empty;
-            // Starts null so the output can report that no number was produced, instead of 0,
-            // which could be a real role number.
-            Microsoft.Dexterity.Bridge.Field<int> _RoleNumber = null;
+            // Starts at zero so the Field overload always receives a field to fill.
+            Microsoft.Dexterity.Bridge.Field<int> _RoleNumber = 0;
             bool returnValue = this.Invoke(ref _RoleId, ref _RoleDescription, ref _RoleNumber);
             RoleId = _RoleId;
             RoleDescription = _RoleDescription;
