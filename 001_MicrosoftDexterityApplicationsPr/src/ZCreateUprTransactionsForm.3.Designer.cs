@@ -667,7 +667,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 }
                 public bool Invoke(string BatchId, [Optional] out Int16? BatchHeadersTableErrorValue, [Optional] out string Message)
                 {
-                    bool returnValue;Microsoft.Dexterity.Bridge.Field<Int16> pBatchHeadersTableErrorValue = null;
+                    bool returnValue;Microsoft.Dexterity.Bridge.Field<Int16> pBatchHeadersTableErrorValue = 0;
                     Microsoft.Dexterity.Bridge.Field<string> pMessage = string.Empty;returnValue = 
             Invoke(BatchId, 
             ref pBatchHeadersTableErrorValue, 
@@ -886,7 +886,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 }
                 public bool Invoke(string BatchId, [Optional] out Int16? BatchHeadersTableErrorValue, [Optional] out string Message)
                 {
-                    bool returnValue;Microsoft.Dexterity.Bridge.Field<Int16> pBatchHeadersTableErrorValue = null;
+                    bool returnValue;Microsoft.Dexterity.Bridge.Field<Int16> pBatchHeadersTableErrorValue = 0;
                     Microsoft.Dexterity.Bridge.Field<string> pMessage = string.Empty;returnValue = 
             Invoke(BatchId, 
             ref pBatchHeadersTableErrorValue, 
