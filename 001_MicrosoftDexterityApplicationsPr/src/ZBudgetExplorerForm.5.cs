@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 {
 	                AllowScheduledBillings.Value = (bool)args[13].Value;
                 }
-                if (!AllowedCostCategories.IsAnchored)
+                if (AllowedCostCategories != null && !AllowedCostCategories.IsAnchored)
                 {
 	                AllowedCostCategories.Value = (short)args[12].Value;
                 }
@@ -121,13 +121,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 Field<string> TaskDescription__ = string.Empty;
                 Field<string> BudgetDescription__ = string.Empty;
                 Field<string> AssemblyDescription__ = string.Empty;
-                Field<bool> TaskClosed__ = null;
+                Field<bool> TaskClosed__ = false;
                 Nullable<short> _temp1 = AllowedCostCategories;
                 // AllowedCostCategories is the only in-out optional parameter. A caller value is
                 // passed to the script, and an empty Nullable becomes a null Field instead of a
                 // zero.
                 Field<short> AllowedCostCategories__ = (_temp1.HasValue ? _temp1.GetValueOrDefault() : (Field<short>)null);
-                Field<bool> AllowScheduledBillings__ = null;
+                Field<bool> AllowScheduledBillings__ = false;
                 result = Invoke(NodeId__, ref ProjectId__, ref TaskId__, ref BudgetId__, ref Assembly__, ref NodeType__, ref ProjectDescription__, ref TaskDescription__, ref BudgetDescription__, ref AssemblyDescription__, ref TaskClosed__, ref AllowedCostCategories__, ref AllowScheduledBillings__);
                 ProjectId = (string)ProjectId__;
                 TaskId = (string)TaskId__;
@@ -138,10 +138,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
                 TaskDescription = (string)TaskDescription__;
                 BudgetDescription = (string)BudgetDescription__;
                 AssemblyDescription = (string)AssemblyDescription__;
-                // Whatever the script returns, these three outputs always come back with HasValue
-                // set.
+                // Whatever the script returns, TaskClosed and AllowScheduledBillings always come
+                // back with HasValue set; an omitted AllowedCostCategories stays null.
                 TaskClosed = new Nullable<bool>((bool)TaskClosed__);
-                AllowedCostCategories = new Nullable<short>((short)AllowedCostCategories__);
+                AllowedCostCategories = (AllowedCostCategories__ == null) ? null : new Nullable<short>((short)AllowedCostCategories__);
                 AllowScheduledBillings = new Nullable<bool>((bool)AllowScheduledBillings__);
                 return result;
             }
