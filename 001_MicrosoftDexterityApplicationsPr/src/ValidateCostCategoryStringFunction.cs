@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 
             // Results are copied back in reverse slot order. Each copy is independent, so the
             // order has no effect.
-            if ( ! AllowedCostCategories.IsAnchored ) AllowedCostCategories.Value = (short)arguments[3].Value;
+            if ( AllowedCostCategories != null && ! AllowedCostCategories.IsAnchored ) AllowedCostCategories.Value = (short)arguments[3].Value;
             if ( ! CostCategory.IsAnchored ) CostCategory.Value = (short)arguments[2].Value;
             if ( ! CostCategoryString.IsAnchored ) CostCategoryString.Value = (string)arguments[1].Value;
             if ( ! ValidCostCategoryString.IsAnchored ) ValidCostCategoryString.Value = (bool)arguments[0].Value;
@@ -151,16 +151,15 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         public bool Invoke(ref string CostCategoryString, [Optional] out Nullable<short> CostCategory, [Optional] ref Nullable<short> AllowedCostCategories)
         {
             Field<string> _CostCategoryString = CostCategoryString;
-            Field<short> _CostCategory = null;
+            Field<short> _CostCategory = 0;
             Field<short> _AllowedCostCategories;
             if (AllowedCostCategories != null) _AllowedCostCategories = AllowedCostCategories.Value;
             else _AllowedCostCategories = null;
             bool _ret = Invoke(ref _CostCategoryString, ref _CostCategory, ref _AllowedCostCategories);
             CostCategoryString = (string)_CostCategoryString;
             CostCategory = new Nullable<short>((short)_CostCategory);
-            // Even when null went in, a value always comes back out, converted from the field
-            // after the call.
-            AllowedCostCategories = new Nullable<short>((short)_AllowedCostCategories);
+            // When null went in, the value was omitted and null comes back out.
+            AllowedCostCategories = (_AllowedCostCategories == null) ? null : new Nullable<short>((short)_AllowedCostCategories);
 
             return _ret;
         }
