@@ -881,6 +881,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 invokeArgs[0] = PrimitiveToArgument<string>(result);
                 invokeArgs[1] = PrimitiveToArgument<string>(BatchId);
                 this.WrappedScript.Invoke(invokeArgs);
+                if (result == null) return (string)invokeArgs[0].Value;
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(invokeArgs[0].Value));
                 }
@@ -1452,6 +1453,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 if ((TranslationError.IsAnchored == false)) {
                     TranslationError.Value = ((Boolean)(invokeArgs[4].Value));
                 }
+                if (result == null) return (string)invokeArgs[0].Value;
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(invokeArgs[0].Value));
                 }
@@ -2565,6 +2567,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 if ((Valid.IsAnchored == false)) {
                     Valid.Value = ((Boolean)(invokeArgs[2].Value));
                 }
+                if (result == null) return (string)invokeArgs[0].Value;
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(invokeArgs[0].Value));
                 }
@@ -3436,6 +3439,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 if ((ValidFormat.IsAnchored == false)) {
                     ValidFormat.Value = ((Boolean)(invokeArgs[4].Value));
                 }
+                if (result == null) return (string)invokeArgs[0].Value;
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(invokeArgs[0].Value));
                 }
