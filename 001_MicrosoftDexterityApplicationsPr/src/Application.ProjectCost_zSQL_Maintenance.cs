@@ -1054,6 +1054,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 WrappedScript.Invoke(parms);
                 // The value is copied back only when retVal is not anchored. The cast to string
                 // succeeds on null and throws only when the slot holds some other type.
+                if (retVal == null) return (string)parms[0].Value;
                 if (!retVal.IsAnchored) {
                     retVal.Value = (string) parms[0].Value;
                 }
@@ -1224,6 +1225,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                 WrappedScript.Invoke(parms);
                 // The value is copied back only when retVal is not anchored. A null slot casts to
                 // a null string without error.
+                if (retVal == null) return (string)parms[0].Value;
                 if (!retVal.IsAnchored) {
                     retVal.Value = (string) parms[0].Value;
                 }
