@@ -232,6 +232,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 
             // The value is copied back only when the field is not anchored to the script's
             // argument.
+            if (ProjectDescription == null) return (string)args[0].Value;
             if (!ProjectDescription.IsAnchored)
             {
                 ProjectDescription.Value = (string) args[0].Value;
