@@ -59,6 +59,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 			args[4] = PrimitiveToArgument(LineNumber);
 			WrappedScript.Invoke(args, InvokeOptions.None);
 			// Copies the description back only when the field is not anchored.
+			if (BillingDescriptionLine == null) return (string)args[0].Value;
 			if (!BillingDescriptionLine.IsAnchored) { BillingDescriptionLine.Value = ((string) args[0].Value); }
 			return BillingDescriptionLine;
 		}
