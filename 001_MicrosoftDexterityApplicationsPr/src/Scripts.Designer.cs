@@ -820,6 +820,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             __parameters[0] = PrimitiveToArgument(BoolStr);
             __parameters[1] = PrimitiveToArgument(Bool);
             this.WrappedScript.Invoke(__parameters);
+            if (BoolStr == null) return (string)__parameters[0].Value;
             if ((BoolStr.IsAnchored == false)) {
                 BoolStr.Value = ((string)(__parameters[0].Value));
             }
