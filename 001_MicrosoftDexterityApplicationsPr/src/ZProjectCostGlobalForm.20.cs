@@ -383,6 +383,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				Field<string> functionResult = ((Field<string>)(null));
 				_arguments[0] = PrimitiveToArgument<string>(functionResult);
 				this.WrappedScript.Invoke(_arguments);
+				if (functionResult == null) return (string)_arguments[0].Value;
 				if ((functionResult.IsAnchored == false)) {
 					functionResult.Value = ((string)(_arguments[0].Value));
 				}
@@ -487,6 +488,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
 				Field<string> functionResult = ((Field<string>)(null));
 				_arguments[0] = PrimitiveToArgument<string>(functionResult);
 				this.WrappedScript.Invoke(_arguments);
+				if (functionResult == null) return (string)_arguments[0].Value;
 				if ((functionResult.IsAnchored == false)) {
 					functionResult.Value = ((string)(_arguments[0].Value));
 				}
