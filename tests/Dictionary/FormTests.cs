@@ -4,6 +4,7 @@ namespace Tests.Dictionary
     using System.ComponentModel;
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Applications.ProjectCostDictionary;
+    using Microsoft.Dexterity.Bridge;
     using Xunit;
 
     /// <summary>
@@ -59,6 +60,45 @@ namespace Tests.Dictionary
 
             Assert.Same(window.ZUserId, sender);
             Assert.Equal("LESSONUSER1", ProjectCost.Forms.PcSystemUserSetup.SystemUserSetup.ZUserId.Value);
+        }
+
+        [Fact]
+        public void ValidatingAUserIdWithPlainValuesReturnsTheScriptsOutputs()
+        {
+            ValidateUserIdFunction function = ProjectCost.Functions.ValidateUserId;
+            ValidateUserIdFunction.InvokeEventHandler after = (s, e) =>
+            {
+                e.result = true;
+                e.outOptionalParam2 = "Lesson User";
+                e.outOptionalParam7 = 7;
+            };
+            function.InvokeAfterOriginal += after;
+            try
+            {
+                string userId = "LESSONUSER1";
+                string userName;
+                int? userNumber;
+                Assert.True(function.Invoke(ref userId, out userName, out _, out _, out _, out _, out userNumber, out _, out _, out _));
+                Assert.Equal("Lesson User", userName);
+                Assert.Equal(7, userNumber);
+            }
+            finally
+            {
+                function.InvokeAfterOriginal -= after;
+            }
+        }
+
+        [Fact]
+        public void WritingAComponentOfACompositeFromAScriptUpdatesTheScriptsValues()
+        {
+            ComponentValueCollection components = new ComponentValueCollection { { "zBudgetID", "BUDGET1" }, { "zProjectID", "PROJECT1" } };
+            ZBudgetLookupReturnComposite composite = new ZBudgetLookupReturnComposite(components);
+
+            composite.ZBudgetId.Value = "BUDGET2";
+            composite.ZProjectId.Value = "PROJECT2";
+
+            Assert.Equal("BUDGET2", components["zBudgetID"]);
+            Assert.Equal("PROJECT2", components["zProjectID"]);
         }
     }
 }
