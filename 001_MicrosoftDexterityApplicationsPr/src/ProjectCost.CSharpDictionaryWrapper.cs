@@ -711,9 +711,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             int hash = 0;
             // The member hashes are combined with XOR. Equal values give equal hashes, which
             // matches Equals, but swapping equal-hash members does not change the result.
-            hash ^= ZRoleId.GetHashCode();
+            hash ^= (ZRoleId == null ? 0 : ZRoleId.GetHashCode());
             hash ^= ZRoleNumber.GetHashCode();
-            hash ^= ZRoleDescription.GetHashCode();
+            hash ^= (ZRoleDescription == null ? 0 : ZRoleDescription.GetHashCode());
             return hash;
         }
         

@@ -173,9 +173,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
         public override int GetHashCode()
         {
             int intHash = 0;
-            // This call throws if the string component is null, as it is in a default-constructed
-            // struct.
-            intHash ^= this.ZImportFieldDefault.GetHashCode();
+            // A null string component, as in a default-constructed struct, contributes zero.
+            intHash ^= (this.ZImportFieldDefault == null ? 0 : this.ZImportFieldDefault.GetHashCode());
             intHash ^= this.ZImportDefaultFromSystem.GetHashCode();
             return intHash;
         }
@@ -969,12 +968,12 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             int intHash = 0;
             // The components are combined with XOR. Any null string component makes this throw, so
             // a default-constructed struct cannot be hashed.
-            intHash ^= this.ZBatchId.GetHashCode();
-            intHash ^= this.ZImportNumber.GetHashCode();
+            intHash ^= (this.ZBatchId == null ? 0 : this.ZBatchId.GetHashCode());
+            intHash ^= (this.ZImportNumber == null ? 0 : this.ZImportNumber.GetHashCode());
             // The int and DateTime hashes are combined the same way as the strings.
             intHash ^= this.ZTransactionNumber.GetHashCode();
-            intHash ^= this.ZCheckNumber.GetHashCode();
-            intHash ^= this.ZEmployeeId.GetHashCode();
+            intHash ^= (this.ZCheckNumber == null ? 0 : this.ZCheckNumber.GetHashCode());
+            intHash ^= (this.ZEmployeeId == null ? 0 : this.ZEmployeeId.GetHashCode());
             intHash ^= this.ZCheckDate.GetHashCode();
             return intHash;
         }

@@ -44,8 +44,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         /// </summary>
         public override int GetHashCode() {
             int composite = 0;
-            composite = (composite ^ this.ZBudgetId.GetHashCode());
-            composite = (composite ^ this.ZProjectId.GetHashCode());
+            composite = (composite ^ (this.ZBudgetId == null ? 0 : this.ZBudgetId.GetHashCode()));
+            composite = (composite ^ (this.ZProjectId == null ? 0 : this.ZProjectId.GetHashCode()));
             return composite;
         }
         
