@@ -53,7 +53,7 @@ namespace IxsaRen.ProjectCost.CreateUsers {
                   sqlCommand.Parameters.AddWithValue( "@AssemblyFileVersion", Convert.ToString( App.AssemblyFileVersion ) );
                   sqlCommand.Parameters.AddWithValue( "@AssemblyReleaseDate", App.AssemblyReleaseDate );
                   sqlCommand.Parameters.AddWithValue( "@Category", category.Length > 80 ? category.Substring( category.Length - 80 ) : category );
-                  sqlCommand.Parameters.AddWithValue( "@UserId", (Object)dataAccess.SessionContext?.UserId ?? String.Empty );
+                  sqlCommand.Parameters.AddWithValue( "@UserId", dataAccess.SessionContext?.UserId ?? String.Empty );
                   sqlCommand.Parameters.AddWithValue( "@ErrorMessage", exception == null ? message : String.Format( "{0}\r\n\r\n{1}", message, exception ) );
                   sqlCommand.ExecuteNonQuery( );
                }

@@ -110,7 +110,7 @@ namespace IxsaRen.ProjectCost.CreateUsers.UserImport
                     // Companies whose checksums fail are silently left out of the list.
                     if (company.ValidChecksums)
                     {
-                        companies.Add((ICompany)new Company(company.CompanyDatabase, company.CompanyId, company.CompanyName, company.ProjectCostVersion, company.SiteName, company.SystemDatabase));
+                        companies.Add(new Company(company.CompanyDatabase, company.CompanyId, company.CompanyName, company.ProjectCostVersion, company.SiteName, company.SystemDatabase));
                     }
                 }
                 return companies;
