@@ -155,11 +155,11 @@ namespace IxsaRen.ProjectCost.Dynamics.MobileConnectorSetup
 
         private bool Delete()
         {
-            using (var m_dataAccess = new DataAccess(UseDatabase.System))
+            using (var dataAccess = new DataAccess(UseDatabase.System))
             {
                 // Close Sessions
 
-                using (var command = m_dataAccess.CreateSqlCommand(Sql.MobileConnector_KillSessions))
+                using (var command = dataAccess.CreateSqlCommand(Sql.MobileConnector_KillSessions))
                 {
                     // Uses the same prefix as Save, so the same logins are targeted.
                     command.AddString("@LoginNamePrefix", 30, "ProjectCostTimeOn_");
@@ -179,7 +179,7 @@ namespace IxsaRen.ProjectCost.Dynamics.MobileConnectorSetup
 
                 // Remove Login Information
 
-                using (var command = m_dataAccess.CreateSqlCommand(Sql.MobileConnector_RemoveInfo))
+                using (var command = dataAccess.CreateSqlCommand(Sql.MobileConnector_RemoveInfo))
                 {
                     command.AddString("@LoginNamePrefix", 30, "ProjectCostTimeOn_");
                     // Delete always drops the logins, whatever the key box holds.
@@ -280,7 +280,7 @@ namespace IxsaRen.ProjectCost.Dynamics.MobileConnectorSetup
                 // True only when the user typed a new key. In that case the old logins are dropped
                 // and a new login is created. When the key is still the placeholder, the existing
                 // login and its password are kept.
-                bool hideProgress = password != DummyPassword;
+                bool createLogin = password != DummyPassword;
 
                 if (string.IsNullOrWhiteSpace(password))
                 {
@@ -315,7 +315,7 @@ namespace IxsaRen.ProjectCost.Dynamics.MobileConnectorSetup
                         command.AddString("@LoginNamePrefix", 30, "ProjectCostTimeOn_");
                         // Logins are dropped only when a new key was typed. Otherwise the existing
                         // login must survive, because the user-mapping steps below reuse it.
-                        command.AddBoolean("@DropLogins", hideProgress);
+                        command.AddBoolean("@DropLogins", createLogin);
                         command.AddInt("@ReturnCode");
 
                         command.ExecuteNonQuery();
@@ -338,7 +338,7 @@ namespace IxsaRen.ProjectCost.Dynamics.MobileConnectorSetup
                     // Creates a login named prefix + system database name, for example
                     // "ProjectCostTimeOn_" followed by that name. The prefix must match the one
                     // passed to every procedure here.
-                    if (hideProgress) // Create New Sql Login
+                    if (createLogin) // Create New Sql Login
                     {
                         // Create Login
                         string error = OlympicSqlConnection.CreateLogin(dataAccess.Connection, $"{"ProjectCostTimeOn_"}{Dex.SystemDatabase}", password);
