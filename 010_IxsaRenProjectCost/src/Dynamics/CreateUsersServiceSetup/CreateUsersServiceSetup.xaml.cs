@@ -264,7 +264,7 @@ namespace IxsaRen.ProjectCost.Dynamics.CreateUsersServiceSetup
 					{
 						while (dataReader.Read())
 						{
-							var table = new Database
+							var database = new Database
 							{
 								CompanyName = dataReader.GetString("CompanyName"),
 								DatabaseName = dataReader.GetString("DatabaseName"),
@@ -276,7 +276,7 @@ namespace IxsaRen.ProjectCost.Dynamics.CreateUsersServiceSetup
 
 							// System databases are never preselected, whatever the stored
 							// assignment says.
-							table.IsSelected = !table.IsSystemDatabase ? table.IsAssignedToDatabase : false;
+							database.IsSelected = !database.IsSystemDatabase ? database.IsAssignedToDatabase : false;
 
 							// Any one row reporting the login is enough to show the sentinel
 							// instead of an empty key.
@@ -286,26 +286,26 @@ namespace IxsaRen.ProjectCost.Dynamics.CreateUsersServiceSetup
 								this.keyTextBox.Password = DummyPassword; // dummy password
 							}
 
-							this.databases.Add(table);
+							this.databases.Add(database);
 						}
 					}
 				}
 			}
 
 			// Databases not shown here get no checkbox, so Save never adds users for them.
-			foreach (Database table in this.databases)
+			foreach (Database database in this.databases)
 			{
 				// show only non-system databases that have product installed
-				if (!table.IsSystemDatabase && table.IsProductInstalled)
+				if (!database.IsSystemDatabase && database.IsProductInstalled)
 				{
 					// if registered, show all, otherwise only test companies
-					if (this.isRegistered || table.IsTestCompany)
+					if (this.isRegistered || database.IsTestCompany)
 					{
 						var checkBox = new CheckBox
 						{
-							Content = table.CompanyName,
-							IsChecked = table.IsSelected,
-							Tag = table,
+							Content = database.CompanyName,
+							IsChecked = database.IsSelected,
+							Tag = database,
 						};
 
 						this.companyItemsControl.Items.Add(checkBox);
