@@ -417,10 +417,10 @@ namespace IxsaRen.ProjectCost.WebSuite
                         // The procedure reports failure through @Error, so false means it
                         // succeeded; a null output falls to the else branch and is treated as a
                         // failure.
-                        bool? success = command.GetBoolean("@Error");
+                        bool? error = command.GetBoolean("@Error");
 
                         // return results
-                        if (success == false)
+                        if (error == false)
                         {
                             // Attachments are removed only after the delete procedure reports
                             // success, so a failed delete leaves them in place. If removing them

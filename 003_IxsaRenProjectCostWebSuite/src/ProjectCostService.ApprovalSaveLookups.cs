@@ -138,7 +138,7 @@ namespace IxsaRen.ProjectCost.WebSuite
 					// SqlException or other exception here abandons the rest of the list and the
 					// collected errors. Only the single mapped message is returned, and
 					// transactions already saved stay saved.
-					foreach (var saveTransactionType in saveTransactionsCriteria.Transactions)
+					foreach (var approvalTransaction in saveTransactionsCriteria.Transactions)
 					{
 						using (var command = dataAccess.CreateSqlCommand())
 						{
@@ -146,25 +146,25 @@ namespace IxsaRen.ProjectCost.WebSuite
 							// than the session's default one.
 							command.SetSqlStatement(Sql.Approval.Scripts.SaveTransaction, DataAccess.AppSettings.SystemDatabase);
 							command.AddString("@ApproverUserId", 15, sessionContext.LogOnUserId);
-							command.AddBoolean("@AttachmentsChanged", saveTransactionType.AttachmentsChanged);
+							command.AddBoolean("@AttachmentsChanged", approvalTransaction.AttachmentsChanged);
 							// The approval states are sent as their underlying enum values cast to
 							// Int16. Reordering or renumbering the enum changes what is stored.
-							command.AddShort("@BillingApprovedState", (Int16)saveTransactionType.BillingApprovedState);
-							command.AddString("@BillingDescriptionText", 500, saveTransactionType.BillingDescription);
-							command.AddDecimal("@BillingExtendedAmount", saveTransactionType.BillingExtendedAmount);
-							command.AddDecimal("@BillingQuantity", saveTransactionType.BillingQuantity);
-							command.AddDecimal("@BillingUnitAmount", saveTransactionType.BillingUnitAmount);
-							command.AddShort("@CostApprovedState", (Int16)saveTransactionType.CostApprovedState);
-							command.AddDecimal("@HoursPaid", saveTransactionType.HoursPaid);
-							command.AddShort("@NoteOperation", (Int16)saveTransactionType.NoteOperation);
+							command.AddShort("@BillingApprovedState", (Int16)approvalTransaction.BillingApprovedState);
+							command.AddString("@BillingDescriptionText", 500, approvalTransaction.BillingDescription);
+							command.AddDecimal("@BillingExtendedAmount", approvalTransaction.BillingExtendedAmount);
+							command.AddDecimal("@BillingQuantity", approvalTransaction.BillingQuantity);
+							command.AddDecimal("@BillingUnitAmount", approvalTransaction.BillingUnitAmount);
+							command.AddShort("@CostApprovedState", (Int16)approvalTransaction.CostApprovedState);
+							command.AddDecimal("@HoursPaid", approvalTransaction.HoursPaid);
+							command.AddShort("@NoteOperation", (Int16)approvalTransaction.NoteOperation);
 							// A size of -1 is the SqlClient convention for a max-length string, so
 							// note text has no fixed limit here.
-							command.AddString("@NoteText", -1, saveTransactionType.NoteText);
-							command.AddString("@ReasonCodeId", 20, saveTransactionType.ReasonCodeId);
-							command.AddString("@ReasonNote", 265, saveTransactionType.ReasonNote);
-							command.AddDateTime("@TransactionDate", saveTransactionType.TransactionDate);
-							command.AddString("@TransactionDescription", 60, saveTransactionType.TransactionDescription);
-							command.AddInt("@TransactionNumber", saveTransactionType.TransactionNumber);
+							command.AddString("@NoteText", -1, approvalTransaction.NoteText);
+							command.AddString("@ReasonCodeId", 20, approvalTransaction.ReasonCodeId);
+							command.AddString("@ReasonNote", 265, approvalTransaction.ReasonNote);
+							command.AddDateTime("@TransactionDate", approvalTransaction.TransactionDate);
+							command.AddString("@TransactionDescription", 60, approvalTransaction.TransactionDescription);
+							command.AddInt("@TransactionNumber", approvalTransaction.TransactionNumber);
 							// @UserId and @Status carry no input value. The script fills them, and
 							// they are read back after ExecuteNonQuery.
 							command.AddString("@UserId", 15);
@@ -174,19 +174,19 @@ namespace IxsaRen.ProjectCost.WebSuite
 
 							// Attachment deletion runs after the save, whatever @Status says. A
 							// failed deletion adds its own error and does not stop the loop.
-							if (saveTransactionType.DeletedAttachments != null && saveTransactionType.DeletedAttachments.Count > 0)
+							if (approvalTransaction.DeletedAttachments != null && approvalTransaction.DeletedAttachments.Count > 0)
 							{
 								var deleteAttachmentsCriteria = new DeleteAttachmentsCriteria();
 								deleteAttachmentsCriteria.AllAttachments = false;
-								deleteAttachmentsCriteria.AttachmentNumbers = saveTransactionType.DeletedAttachments;
-								deleteAttachmentsCriteria.TransactionNumber = saveTransactionType.TransactionNumber;
+								deleteAttachmentsCriteria.AttachmentNumbers = approvalTransaction.DeletedAttachments;
+								deleteAttachmentsCriteria.TransactionNumber = approvalTransaction.TransactionNumber;
 								var response = this.DeleteAttachments(sessionContext, deleteAttachmentsCriteria);
 								if (!response.Success)
 								{
 									errorCollection.Add(new SaveApprovalTransactionError
 								      {
 								          ErrorMessage = "Error Deleting Attachment",
-								          TransactionNumber = saveTransactionType.TransactionNumber
+								          TransactionNumber = approvalTransaction.TransactionNumber
 								      });
 								}
 							}
@@ -199,10 +199,10 @@ namespace IxsaRen.ProjectCost.WebSuite
 								errorCollection.Add(new SaveApprovalTransactionError
 								                    {
 								                        ErrorMessage =  command.GetString("@Status"),
-								                        TransactionNumber = saveTransactionType.TransactionNumber
+								                        TransactionNumber = approvalTransaction.TransactionNumber
 								                    });
 							}
-							else if (saveTransactionType.BillingApprovedState == ApprovedState.Rejected || saveTransactionType.CostApprovedState == ApprovedState.Rejected)
+							else if (approvalTransaction.BillingApprovedState == ApprovedState.Rejected || approvalTransaction.CostApprovedState == ApprovedState.Rejected)
 							{
 								// @UserId is read back only after the script has run. The alert
 								// goes to the user the script returns for this transaction, not to

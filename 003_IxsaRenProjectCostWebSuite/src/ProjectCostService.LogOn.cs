@@ -110,7 +110,7 @@ namespace IxsaRen.ProjectCost.WebSuite
                             // version test. This keeps an unregistered product apart from a
                             // registered one whose companies are all on the wrong version.
                             bool anyRegistered = false;
-                            string defaultCompanyIdForCustomerService = null;
+                            string defaultCompanyId = null;
                             //for each company this user has authority to access, see if it meets the minimum version for pc and web
                             using (var dataReader = sqlCommand.ExecuteReader())
                             {
@@ -141,7 +141,7 @@ namespace IxsaRen.ProjectCost.WebSuite
                                             // If more than one row is flagged as the default, the
                                             // last one read wins. A default row that fails the
                                             // registration or version test is never picked.
-                                            defaultCompanyIdForCustomerService = logOnUserCompany.CompanyId;
+                                            defaultCompanyId = logOnUserCompany.CompanyId;
                                         }
 
                                         logOnUserCompanies.Add(logOnUserCompany);
@@ -168,7 +168,7 @@ namespace IxsaRen.ProjectCost.WebSuite
 
                             // When no usable default company exists, the first company returned by
                             // the query is used. The list is known to be non-empty at this point.
-                            sessionContext.Database = defaultCompanyIdForCustomerService ?? logOnUserCompanies[0].CompanyId;
+                            sessionContext.Database = defaultCompanyId ?? logOnUserCompanies[0].CompanyId;
 
                             // A failure to save the last used company is only logged. It does not
                             // stop the sign-in.
