@@ -40,8 +40,8 @@ namespace IxsaRen.ProjectCost.WebSuite
                     // Passes both the session logon credentials and the old password from the
                     // request. The logon credentials presumably open the connection, and the old
                     // password is checked separately, giving CurrentPasswordMismatch.
-                    DataAccess.ChangePasswordResult cp = da.ChangePassword(sessionContext.LogOnUserId, sessionContext.LogOnPassword, changePasswordCriteria.OldPassword, changePasswordCriteria.NewPassword);
-                    switch (cp.Status)
+                    DataAccess.ChangePasswordResult result = da.ChangePassword(sessionContext.LogOnUserId, sessionContext.LogOnPassword, changePasswordCriteria.OldPassword, changePasswordCriteria.NewPassword);
+                    switch (result.Status)
                     {
                         case DataAccess.ChangePasswordResult.ChangePasswordStatus.MissingParameter:
                             Log.Warn("Current or New password missing");
@@ -59,7 +59,7 @@ namespace IxsaRen.ProjectCost.WebSuite
                         // own message is passed back to the caller.
                         case DataAccess.ChangePasswordResult.ChangePasswordStatus.Unknown:
                         default:
-                            string message = string.Format("Unexpected ChangePassword Status: {0}", cp.Message);
+                            string message = string.Format("Unexpected ChangePassword Status: {0}", result.Message);
                             Log.Warn(message, sessionContext);
                             return new DataContracts.Response(message);
                     }
@@ -70,12 +70,12 @@ namespace IxsaRen.ProjectCost.WebSuite
                 Log.Warn("Database connection failed");
                 return new DataContracts.Response("Database connection failed");
             }
-            catch (System.Data.SqlClient.SqlException sql)
+            catch (System.Data.SqlClient.SqlException ex)
             {
-                Log.Warn("SqlException", sql, sessionContext);
+                Log.Warn("SqlException", ex, sessionContext);
                 // The SQL error number is mapped to a message, so raw SQL error text is not
                 // returned.
-                return new DataContracts.Response(SqlErrors.GetMessage(sql.Number));
+                return new DataContracts.Response(SqlErrors.GetMessage(ex.Number));
             }
             catch (Exception ex)
             {
@@ -100,9 +100,9 @@ namespace IxsaRen.ProjectCost.WebSuite
                 DataContracts.LogOnCriteria criteria = Encryption.Decrypt(logOnCriteria, typeof(DataContracts.LogOnCriteria), DataAccess.GetSessionKey(true)) as DataContracts.LogOnCriteria;
                 return LogOn(criteria);
             }
-            catch (Exception se)
+            catch (Exception ex)
             {
-                Log.Warn("Decrypt failed", se);
+                Log.Warn("Decrypt failed", ex);
                 return new DataContracts.LogOnResponse("LogOnCriteria is invalid");
             }
         }

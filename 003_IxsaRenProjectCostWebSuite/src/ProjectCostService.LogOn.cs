@@ -93,13 +93,13 @@ namespace IxsaRen.ProjectCost.WebSuite
                                               };
 
                         //Construct Version objects
-                        var epcv = new Version(logOnCriteria.ExpectedProjectCostVersion);
+                        var expectedProjectCostVersion = new Version(logOnCriteria.ExpectedProjectCostVersion);
                         // Each company row is compared against these two values. A company is
                         // listed only if its Project Cost version is at least the expected one and
                         // this web build is at least the web version the company expects. For
                         // example, a company at 12.0 with an expected version of 11.5 passes the
                         // first test.
-                        var awv = new Version(logOnCriteria.ActualWebVersion);
+                        var actualWebVersion = new Version(logOnCriteria.ActualWebVersion);
 
                         var logOnUserCompanies = new Collection<LogOnUserCompany>();
                         using (var sqlCommand = dataAccess.CreateSqlCommand())
@@ -123,7 +123,7 @@ namespace IxsaRen.ProjectCost.WebSuite
                                     // set yet, with the company passed explicitly.
                                     var registration = new Registration(sessionContext, dataReader.GetString("CompanyId"));
                                     anyRegistered = anyRegistered || registration.IsRegistered;
-                                    if (registration.IsRegistered && actualProjectCostVersion >= epcv && awv >= expectedWebVersion)
+                                    if (registration.IsRegistered && actualProjectCostVersion >= expectedProjectCostVersion && actualWebVersion >= expectedWebVersion)
                                     {
                                         var logOnUserCompany = new LogOnUserCompany
                                                                    {
@@ -183,7 +183,7 @@ namespace IxsaRen.ProjectCost.WebSuite
                                 // Each company gets its own context with Database set to that
                                 // company, so impersonation is looked up in that company. The
                                 // shared sessionContext keeps the default company.
-                                var sc = new SessionContext
+                                var companySessionContext = new SessionContext
                                 {
                                     Database = logOnUserCompany.CompanyId,
                                     LogOnUserId = sessionContext.LogOnUserId,
@@ -193,7 +193,7 @@ namespace IxsaRen.ProjectCost.WebSuite
 
                                 // A failed lookup leaves HasImpersonateUsers false and does not
                                 // stop the sign-in.
-                                var getImpersonateUsersResponse = TimeExpense_GetImpersonateUsers(sc, new GetImpersonateUsersCriteria { LogOnUserId = sessionContext.LogOnUserId });
+                                var getImpersonateUsersResponse = TimeExpense_GetImpersonateUsers(companySessionContext, new GetImpersonateUsersCriteria { LogOnUserId = sessionContext.LogOnUserId });
                                 if (getImpersonateUsersResponse.Success)
                                 {
                                     var impersonateUsers = getImpersonateUsersResponse.ImpersonateUsers;
@@ -403,8 +403,8 @@ namespace IxsaRen.ProjectCost.WebSuite
             Log.Write("Decrypt");
             try
             {
-                var sc = Encryption.Decrypt(sessionContext, typeof(SessionContext), DataAccess.GetSessionKey(true)) as SessionContext;
-                return GetCompanyInfo(sc, getCompanyInfoCriteria);
+                var decryptedSessionContext = Encryption.Decrypt(sessionContext, typeof(SessionContext), DataAccess.GetSessionKey(true)) as SessionContext;
+                return GetCompanyInfo(decryptedSessionContext, getCompanyInfoCriteria);
             }
             catch (Exception ex)
             {

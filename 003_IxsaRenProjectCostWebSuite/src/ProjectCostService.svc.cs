@@ -135,8 +135,8 @@ namespace IxsaRen.ProjectCost.WebSuite
          Log.Write("Decrypt");
          try
          {
-            SessionContext sc = Encryption.Decrypt(sessionContext, typeof(SessionContext), DataAccess.GetSessionKey(true)) as SessionContext;
-            return SaveAttachment(sc, saveAttachmentCriteria);
+            SessionContext decryptedSessionContext = Encryption.Decrypt(sessionContext, typeof(SessionContext), DataAccess.GetSessionKey(true)) as SessionContext;
+            return SaveAttachment(decryptedSessionContext, saveAttachmentCriteria);
          }
          catch(Exception e)
          {
@@ -219,11 +219,11 @@ namespace IxsaRen.ProjectCost.WebSuite
          Log.Write("Start");
          try
          {
-            byte[] sk = DataAccess.GetSessionKey(false);
+            byte[] sessionKey = DataAccess.GetSessionKey(false);
 
-            if (sk != null && sk.Length > 0)
+            if (sessionKey != null && sessionKey.Length > 0)
             {
-               return new GetSessionKeyResponse() { SessionKey = sk };
+               return new GetSessionKeyResponse() { SessionKey = sessionKey };
             }
 
             return new GetSessionKeyResponse("Failed to retrieve session key");
@@ -244,8 +244,8 @@ namespace IxsaRen.ProjectCost.WebSuite
          Log.Write("Decrypt");
          try
          {
-            SessionContext sc = Encryption.Decrypt(sessionContext, typeof(SessionContext), DataAccess.GetSessionKey(true)) as SessionContext;
-            return TimeExpense_GetImpersonateUsers(sc, getImpersonateUsersCriteria);
+            SessionContext decryptedSessionContext = Encryption.Decrypt(sessionContext, typeof(SessionContext), DataAccess.GetSessionKey(true)) as SessionContext;
+            return TimeExpense_GetImpersonateUsers(decryptedSessionContext, getImpersonateUsersCriteria);
          }
          catch(Exception e)
          {
