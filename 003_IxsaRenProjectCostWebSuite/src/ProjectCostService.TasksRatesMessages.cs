@@ -271,7 +271,6 @@ namespace IxsaRen.ProjectCost.WebSuite
                     {
                         if (reader.Read())
                         {
-                            byte[] checksum;
                             var attachmentPart = new AttachmentPart();
                             attachmentPart.Data = reader.GetImage("AttachmentPart");
                             attachmentPart.LastPart = reader.GetBoolean("LastPart");
@@ -280,8 +279,7 @@ namespace IxsaRen.ProjectCost.WebSuite
                             attachmentPart.TransactionNumber = getAttachmentPartCriteria.TransactionNumber;
 
                             using (SHA1CryptoServiceProvider cryptoTransformSHA1 = new SHA1CryptoServiceProvider())
-                                checksum = cryptoTransformSHA1.ComputeHash(attachmentPart.Data);
-                            attachmentPart.Checksum = checksum;
+                                attachmentPart.Checksum = cryptoTransformSHA1.ComputeHash(attachmentPart.Data);
 
                             return new GetAttachmentPartResponse(attachmentPart);
                         }

@@ -18,8 +18,7 @@ namespace IxsaRen.ProjectCost.WebSuiteCommon.Extensions
             {
                 var utf8 = new UTF8Encoding();
                 var bytes = utf8.GetBytes(value);
-                var hash = BitConverter.ToString(sha1.ComputeHash(bytes)).Replace("-", string.Empty);
-                return hash;
+                return BitConverter.ToString(sha1.ComputeHash(bytes)).Replace("-", string.Empty);
             }
         }
 
