@@ -2,7 +2,7 @@ using System.Reflection;
 using System.Resources;
 using System.Security.Permissions;
 
-[assembly: AssemblyVersion( "18.0.0.0" )]
+[assembly: AssemblyVersion( IxsaRen.ProjectCost.WebSuite.Shared.AssemblyVersionInfo.Version )]
 
 
 namespace IxsaRen.ProjectCost.WebSuite.Shared
