@@ -346,7 +346,7 @@ namespace IxsaRen.ProjectCost.MobileConnector
 
             string failOn = string.Empty;
             int numericCount = 0;
-            int punctionCount = 0;
+            int punctuationCount = 0;
             bool hasUpperCase = false;
             bool hasLowerCase = false;
 
@@ -357,12 +357,12 @@ namespace IxsaRen.ProjectCost.MobileConnector
                 // treated as met from the first character. Example: with MinimumNumeric 2 and
                 // "ab123", numericCount ends at 2.
                 if ((numericCount < requirements.MinimumNumeric) ||
-                    (punctionCount < requirements.MinimumPunctuation) ||
+                    (punctuationCount < requirements.MinimumPunctuation) ||
                     !hasUpperCase ||
                     !hasLowerCase)
                 {
                     numericCount += (((requirements.MinimumNumeric == 0) || Char.IsDigit(newPassword, position)) ? 1 : 0);
-                    punctionCount += (((requirements.MinimumPunctuation == 0) || Char.IsPunctuation(newPassword, position)) ? 1 : 0);
+                    punctuationCount += (((requirements.MinimumPunctuation == 0) || Char.IsPunctuation(newPassword, position)) ? 1 : 0);
                     hasUpperCase = hasUpperCase || !requirements.RequireMixedCase || Char.IsUpper(newPassword, position);
                     hasLowerCase = hasLowerCase || !requirements.RequireMixedCase || Char.IsLower(newPassword, position);
                 }
@@ -382,7 +382,7 @@ namespace IxsaRen.ProjectCost.MobileConnector
                 failOn += $"Password must contain at least {requirements.MinimumNumeric} numeric characters\r";
             }
 
-            if (punctionCount < requirements.MinimumPunctuation)
+            if (punctuationCount < requirements.MinimumPunctuation)
             {
                 failOn += $"Password must contain at least {requirements.MinimumPunctuation} punctuation characters\r";
             }
@@ -559,8 +559,8 @@ namespace IxsaRen.ProjectCost.MobileConnector
             {
                 get
                 {
-                    var daysPayPeriodReturnDays = WebConfigurationManager.AppSettings[AppSettings.PayPeriodReturnDaysKey].ToInt(100);
-                    return (daysPayPeriodReturnDays <= 0) ? 100 : daysPayPeriodReturnDays;
+                    var days = WebConfigurationManager.AppSettings[AppSettings.PayPeriodReturnDaysKey].ToInt(100);
+                    return (days <= 0) ? 100 : days;
                 }
             }
 

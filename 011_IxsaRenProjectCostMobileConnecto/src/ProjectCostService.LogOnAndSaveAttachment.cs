@@ -192,7 +192,7 @@ namespace IxsaRen.ProjectCost.MobileConnector {
                     // These settings come from the service configuration, not the user's data, and
                     // are the same for every user. Only PasswordRequirements comes from the
                     // database read above.
-                    var appSettingsResponse = new SystemSettings {
+                    var systemSettings = new SystemSettings {
                         DisableExpense = DataAccess.AppSettings.DisableExpense,
                         DisableTime = DataAccess.AppSettings.DisableTime,
                         MaxAttachmentSize = DataAccess.AppSettings.MaxAttachmentSize,
@@ -200,7 +200,7 @@ namespace IxsaRen.ProjectCost.MobileConnector {
                         StandardSalesOrderComments = DataAccess.AppSettings.StandardSalesOrderComments
                     };
 
-                    return new LogOnResponse(getCompanyResponse.Company, getUserResponse.User, getPayGroupResponse.PayGroup, appSettingsResponse, userCompanies, userDefaults);
+                    return new LogOnResponse(getCompanyResponse.Company, getUserResponse.User, getPayGroupResponse.PayGroup, systemSettings, userCompanies, userDefaults);
                 }
             }
             catch (LogOnFailedException) {

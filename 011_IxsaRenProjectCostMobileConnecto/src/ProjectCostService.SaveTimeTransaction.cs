@@ -107,18 +107,18 @@ namespace IxsaRen.ProjectCost.MobileConnector
                     }
                     // An update needs the company settings and the stored transaction to decide
                     // whether a reason code must accompany the edit.
-                    var getCompanyRequest1 = new GetCompanyRequest();
-                    getCompanyRequest1.CompanyId = saveTimeTransactionRequest.CompanyId;
-                    getCompanyRequest1.Key = saveTimeTransactionRequest.Key;
-                    var company = GetCompany(getCompanyRequest1);
-                    var getTransactionRequest1 = new GetTransactionRequest();
-                    getTransactionRequest1.CompanyId = saveTimeTransactionRequest.CompanyId;
-                    getTransactionRequest1.Key = saveTimeTransactionRequest.Key;
-                    getTransactionRequest1.TransactionNumber = saveTimeTransactionRequest.Transaction.TransactionNumber;
-                    var transactionResponse = TimeExpense_GetTransaction(getTransactionRequest1);
+                    var getCompanyRequest = new GetCompanyRequest();
+                    getCompanyRequest.CompanyId = saveTimeTransactionRequest.CompanyId;
+                    getCompanyRequest.Key = saveTimeTransactionRequest.Key;
+                    var getCompanyResponse = GetCompany(getCompanyRequest);
+                    var getTransactionRequest = new GetTransactionRequest();
+                    getTransactionRequest.CompanyId = saveTimeTransactionRequest.CompanyId;
+                    getTransactionRequest.Key = saveTimeTransactionRequest.Key;
+                    getTransactionRequest.TransactionNumber = saveTimeTransactionRequest.Transaction.TransactionNumber;
+                    var getTransactionResponse = TimeExpense_GetTransaction(getTransactionRequest);
                     // A reason is required when the company demands one for every edit, or when
                     // the stored entry was rejected.
-                    if (company.Company.ReasonCodeRequired || transactionResponse.Transaction.IsRejected)
+                    if (getCompanyResponse.Company.ReasonCodeRequired || getTransactionResponse.Transaction.IsRejected)
                     {
                         // If either the code or the note is blank, both are replaced with the
                         // default pair, so a code is never stored with a note from a different
@@ -207,12 +207,12 @@ namespace IxsaRen.ProjectCost.MobileConnector
                 Log.Warn("Missing database access error", missingDatabaseAccessException);
                 saveTransactionResponse = new SaveTransactionResponse(missingDatabaseAccessException.Message);
             }
-            catch (SqlException sqlException1)
+            catch (SqlException sqlException)
             {
-                Log.Warn("SqlException", sqlException1, saveTimeTransactionRequest.Key);
+                Log.Warn("SqlException", sqlException, saveTimeTransactionRequest.Key);
                 // Only the SQL error number reaches the caller, translated to a message; the full
                 // exception is kept in the log.
-                saveTransactionResponse = new SaveTransactionResponse(SqlErrors.GetMessage(sqlException1.Number));
+                saveTransactionResponse = new SaveTransactionResponse(SqlErrors.GetMessage(sqlException.Number));
             }
             catch (Exception exception)
             {

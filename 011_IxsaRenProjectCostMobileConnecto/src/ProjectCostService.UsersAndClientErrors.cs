@@ -52,7 +52,7 @@ namespace IxsaRen.ProjectCost.MobileConnector
             try
             {
                 var user = new DataContracts.User();
-                var purchaseTaxSet = String.Empty;
+                var purchaseTaxClass = String.Empty;
                 using (var db = new DataAccess(DataAccess.GetConnectionString(getUserRequest.Key, getUserRequest.CompanyId)))
                 {
                     using (var command = db.CreateSqlCommand(Sql.Scripts.GetUser))
@@ -86,7 +86,7 @@ namespace IxsaRen.ProjectCost.MobileConnector
                                 user.TimeExpenseBillingAmountsViewable = reader.GetBoolean("TimeExpenseBillingAmountsViewable");
                                 user.UserId = reader.GetString("UserID");
                                 user.UserName = reader.GetString("UserName");
-                                purchaseTaxSet = reader.GetString("PurchaseTaxClass");
+                                purchaseTaxClass = reader.GetString("PurchaseTaxClass");
                             }
                             else
                             {
@@ -152,10 +152,10 @@ namespace IxsaRen.ProjectCost.MobileConnector
 
                     using (var command = db.CreateSqlCommand(Sql.Scripts.GetPurchaseTaxDetail))
                     {
-                        // purchaseTaxSet is only set when the user row was read; the not-found
+                        // purchaseTaxClass is only set when the user row was read; the not-found
                         // branch returns first, so this always runs with the user's
                         // PurchaseTaxClass.
-                        command.AddString("@PurchaseTaxClass", 15, purchaseTaxSet);
+                        command.AddString("@PurchaseTaxClass", 15, purchaseTaxClass);
                         using (var reader = command.ExecuteReader())
                         {
                             while (reader.Read())

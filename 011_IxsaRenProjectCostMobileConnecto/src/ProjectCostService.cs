@@ -120,15 +120,15 @@ namespace IxsaRen.ProjectCost.MobileConnector
 			try
 			{
 				var userExpenseSelectablesList = new Collection<UserExpenseSelectables>();
-				foreach (var companyId in GetUserCompanies(getExpenseSelectablesRequest.Key, getExpenseSelectablesRequest.UserId))
+				foreach (var userCompany in GetUserCompanies(getExpenseSelectablesRequest.Key, getExpenseSelectablesRequest.UserId))
 				{
-					GetCompanyResponse getCompanyResponse = GetCompany(new GetCompanyRequest { CompanyId = companyId.CompanyId, Key = getExpenseSelectablesRequest.Key });
+					GetCompanyResponse getCompanyResponse = GetCompany(new GetCompanyRequest { CompanyId = userCompany.CompanyId, Key = getExpenseSelectablesRequest.Key });
 					if (!getCompanyResponse.Success)
 					{
 						return new GetExpenseSelectablesResponse(getCompanyResponse.Message);
 					}
 
-					GetUserResponse getUserResponse = GetUser(new GetUserRequest { CompanyId = companyId.CompanyId, Key = getExpenseSelectablesRequest.Key, UserId = getExpenseSelectablesRequest.UserId });
+					GetUserResponse getUserResponse = GetUser(new GetUserRequest { CompanyId = userCompany.CompanyId, Key = getExpenseSelectablesRequest.Key, UserId = getExpenseSelectablesRequest.UserId });
 					if (!getUserResponse.Success)
 					{
 						return new GetExpenseSelectablesResponse(getUserResponse.Message);

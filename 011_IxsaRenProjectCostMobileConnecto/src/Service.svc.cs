@@ -279,20 +279,20 @@ namespace IxsaRen.ProjectCost.MobileConnector
                     // Neither the company nor the transaction response is checked for failure
                     // before its Company or Transaction member is read. A failed lookup therefore
                     // surfaces through the general exception handler.
-                    var company = GetCompany(companyRequest);
+                    var getCompanyResponse = GetCompany(companyRequest);
 
                     var transactionRequest = new GetTransactionRequest();
                     transactionRequest.CompanyId = deleteTransactionRequest.CompanyId;
                     transactionRequest.Key = deleteTransactionRequest.Key;
                     transactionRequest.TransactionNumber = deleteTransactionRequest.TransactionNumber;
 
-                    var transaction = TimeExpense_GetTransaction(transactionRequest);
+                    var getTransactionResponse = TimeExpense_GetTransaction(transactionRequest);
 
                     // A reason is needed when the company requires one or when the entry was
                     // rejected. If either the code or the note is blank, both are replaced with
                     // the defaults, so a partial reason from the client is discarded.
-                    if (company.Company.ReasonCodeRequired ||
-                        transaction.Transaction.IsRejected)
+                    if (getCompanyResponse.Company.ReasonCodeRequired ||
+                        getTransactionResponse.Transaction.IsRejected)
                     {
                         if (string.IsNullOrWhiteSpace(deleteTransactionRequest.ReasonCodeId) ||
                             string.IsNullOrWhiteSpace(deleteTransactionRequest.ReasonNote))
