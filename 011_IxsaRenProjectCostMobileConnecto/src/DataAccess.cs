@@ -145,9 +145,7 @@ namespace IxsaRen.ProjectCost.MobileConnector
             // Every caller of this overload shares one login per system database, and the key is
             // its password. Example: SystemDatabase "SYS1" gives UserID "ProjectCostTimeOn_SYS1",
             // with companyId as the catalog.
-            var newUserName = $"ProjectCostTimeOn_{AppSettings.SystemDatabase.Trim()}";
-
-            connectionString.UserID = newUserName;
+            connectionString.UserID = $"ProjectCostTimeOn_{AppSettings.SystemDatabase.Trim()}";
 
             connectionString.Password = key;
 

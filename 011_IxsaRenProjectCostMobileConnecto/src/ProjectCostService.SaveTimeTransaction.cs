@@ -178,8 +178,7 @@ namespace IxsaRen.ProjectCost.MobileConnector
                                 changeAttachmentsRequest.DeleteAllAttachments = false;
                                 changeAttachmentsRequest.Key = saveTimeTransactionRequest.Key;
                                 changeAttachmentsRequest.TransactionNumber = saveTimeTransactionRequest.Transaction.TransactionNumber;
-                                var changeAttachmentsRequest1 = changeAttachmentsRequest;
-                                var changeAttachmentsResponse = ChangeAttachments(changeAttachmentsRequest1);
+                                var changeAttachmentsResponse = ChangeAttachments(changeAttachmentsRequest);
                                 if (!changeAttachmentsResponse.Success)
                                 {
                                     return new SaveTransactionResponse(changeAttachmentsResponse.Message);

@@ -217,8 +217,7 @@ namespace IxsaRen.ProjectCost.MobileConnector {
             Log.Write("Start");
 
             try {
-                HttpContext httpContext = HttpContext.Current;
-                httpContext?.Session.Abandon();
+                HttpContext.Current?.Session.Abandon();
             } catch(Exception ex) {
                 Log.Warn("Exception", ex);
             } finally {

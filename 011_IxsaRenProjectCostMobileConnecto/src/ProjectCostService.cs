@@ -90,12 +90,12 @@ namespace IxsaRen.ProjectCost.MobileConnector
 			}
 			catch (SqlException se)
 			{
-				Log.Warn("SqlException", se, getPayCodeRatesRequest.Key, (string)null);
+				Log.Warn("SqlException", se, getPayCodeRatesRequest.Key, null);
 				return new GetPayCodeRatesResponse(SqlErrors.GetMessage(se.Number));
 			}
 			catch (Exception ex)
 			{
-				Log.Warn("Exception", ex, getPayCodeRatesRequest.Key, (string)null);
+				Log.Warn("Exception", ex, getPayCodeRatesRequest.Key, null);
 				return new GetPayCodeRatesResponse("Unexpected Exception");
 			}
 			finally
@@ -158,12 +158,12 @@ namespace IxsaRen.ProjectCost.MobileConnector
 			}
 			catch (SqlException se)
 			{
-				Log.Warn("SqlException", se, getExpenseSelectablesRequest.Key, (string)null);
+				Log.Warn("SqlException", se, getExpenseSelectablesRequest.Key, null);
 				return new GetExpenseSelectablesResponse(SqlErrors.GetMessage(se.Number));
 			}
 			catch (Exception ex)
 			{
-				Log.Warn("Exception", ex, getExpenseSelectablesRequest.Key, (string)null);
+				Log.Warn("Exception", ex, getExpenseSelectablesRequest.Key, null);
 				return new GetExpenseSelectablesResponse("Unexpected Exception");
 			}
 			finally
@@ -231,12 +231,12 @@ namespace IxsaRen.ProjectCost.MobileConnector
 			}
 			catch (SqlException se)
 			{
-				Log.Warn("SqlException", se, listUsersForTaskRequest.Key, (string)null);
+				Log.Warn("SqlException", se, listUsersForTaskRequest.Key, null);
 				return new ListUsersForTaskResponse(SqlErrors.GetMessage(se.Number));
 			}
 			catch (Exception ex)
 			{
-				Log.Warn("Exception", ex, listUsersForTaskRequest.Key, (string)null);
+				Log.Warn("Exception", ex, listUsersForTaskRequest.Key, null);
 				return new ListUsersForTaskResponse("Unexpected Exception");
 			}
 			finally
@@ -299,12 +299,12 @@ namespace IxsaRen.ProjectCost.MobileConnector
 			}
 			catch (SqlException se)
 			{
-				Log.Warn("SqlException", se, saveSubmissionTransactionsRequest.Key, (string)null);
+				Log.Warn("SqlException", se, saveSubmissionTransactionsRequest.Key, null);
 				return new Response(SqlErrors.GetMessage(se.Number));
 			}
 			catch (Exception ex)
 			{
-				Log.Warn("Exception", ex, saveSubmissionTransactionsRequest.Key, (string)null);
+				Log.Warn("Exception", ex, saveSubmissionTransactionsRequest.Key, null);
 				return new Response("Unexpected Exception");
 			}
 			finally
