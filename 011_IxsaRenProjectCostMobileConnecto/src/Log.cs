@@ -67,7 +67,7 @@ namespace IxsaRen.ProjectCost.MobileConnector
 
         internal static void WriteAssemblyInfo()
         {
-            Write(false, Category, string.Format("{0}, {1}", "14.1.1.3", "2016-01-06"), null, null, null);
+            Write(false, Category, string.Format("{0}, {1}", Shared.AssemblyVersionInfo.FileVersion, Shared.AssemblyVersionInfo.ReleaseDate), null, null, null);
         }
 
         private static void Write(bool warn, string category, string message, Exception exception, string key, string logOnUserId)
@@ -92,8 +92,8 @@ namespace IxsaRen.ProjectCost.MobileConnector
                         using (var command = dataAccess.CreateSqlCommand(Scripts.SaveErrorLog))
                         {
                             command
-                                .AddString("@AssemblyFileVersion", 80, "14.1.1.3")
-                                .AddString("@AssemblyProductVersion", 80, "2016-01-06")
+                                .AddString("@AssemblyFileVersion", 80, Shared.AssemblyVersionInfo.FileVersion)
+                                .AddString("@AssemblyProductVersion", 80, Shared.AssemblyVersionInfo.ReleaseDate)
                                 .AddString("@Category", 80, category.Truncate(-80))
                                 .AddInt("@ErrorValue", -1)
                                 .AddString("@ProductName", 80, "Project Cost Mobile Connector")

@@ -370,8 +370,8 @@ namespace IxsaRen.ProjectCost.MobileConnector
                     {
                         // The version, category and product values are fixed literals stored with
                         // every client error row.
-                        command.AddString("@AssemblyFileVersion", 80, "14.1.1.3");
-                        command.AddString("@AssemblyProductVersion", 80, "2016-01-06");
+                        command.AddString("@AssemblyFileVersion", 80, Shared.AssemblyVersionInfo.FileVersion);
+                        command.AddString("@AssemblyProductVersion", 80, Shared.AssemblyVersionInfo.ReleaseDate);
                         command.AddString("@Category", 80, "Mobile Connector");
                         command.AddString("@ProductName", 80, "Project Cost Mobile Connector");
                         command.AddInt("@ErrorValue", -1);
