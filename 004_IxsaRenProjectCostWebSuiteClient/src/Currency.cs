@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
-using xy = IxsaRen.ProjectCost.WebSuiteClient.ProjectCostService;
 
 namespace IxsaRen.ProjectCost.WebSuiteClient {
 	/// <summary>
@@ -12,10 +11,10 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
 	public class Currency : IEquatable<Currency> {
 		// Private fields
 		private readonly string currencyKey; // Generated from IEquatable.GetKey() method
-		private xy.Currency currencyField;
+		private ProjectCostService.Currency currencyField;
 
 		// Constructors
-		public Currency(xy.Currency currency) {
+		public Currency(ProjectCostService.Currency currency) {
 			if(currency == null)
 				throw new ArgumentNullException("currency");
 
@@ -72,13 +71,13 @@ namespace IxsaRen.ProjectCost.WebSuiteClient {
 		}
 
 		// Implicit conversion operators
-		public static implicit operator Currency(xy.Currency currency) {
+		public static implicit operator Currency(ProjectCostService.Currency currency) {
 			// A null service record converts to null instead of reaching the constructor's null
 			// check.
 			return(currency == null) ? null : new Currency(currency);
 		}
 
-		public static implicit operator xy.Currency(Currency currency) {
+		public static implicit operator ProjectCostService.Currency(Currency currency) {
 			return(currency == null) ? null : currency.currencyField;
 		}
 

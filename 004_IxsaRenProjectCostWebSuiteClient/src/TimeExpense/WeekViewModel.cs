@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Threading;
 
-using Bridge = IxsaRen.ProjectCost.WebSuiteClient.ProjectCostService;
 using Silverlight = System.Windows.Controls;
 using IxsaRen.ProjectCost.WebSuiteClient.ProjectCostService;
 using IxsaRen.ProjectCost.WebSuiteCommon.Extensions;
@@ -432,7 +431,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
         /// Builds one row per task returned by the server, then the recent-task rows and a blank
         /// row when allowed. It recomputes the totals from the server's day data.
         /// </summary>
-        private void GetWeekSummaryContinue(IEnumerable<Bridge.GetWeekSummaryResponse.ProjectTask> projectTaskSummaries, IEnumerable<Bridge.GetWeekSummaryResponse.RecentProjectTask> recentProjectTaskSummaries)
+        private void GetWeekSummaryContinue(IEnumerable<ProjectCostService.GetWeekSummaryResponse.ProjectTask> projectTaskSummaries, IEnumerable<ProjectCostService.GetWeekSummaryResponse.RecentProjectTask> recentProjectTaskSummaries)
         {
             Decimal[] expenseDayTotals = new Decimal[7];
             String[] formattedExpenseDayTotals = new String[7];
@@ -440,7 +439,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
             String[] formattedTimeDayTotals = new String[7];
 
             bool negativeTimeAllowed = App.Data.CurrentUser.NegativeHoursAllowed;
-            foreach (Bridge.GetWeekSummaryResponse.ProjectTask task in projectTaskSummaries)
+            foreach (ProjectCostService.GetWeekSummaryResponse.ProjectTask task in projectTaskSummaries)
             {
                 // The row index is the current count, so rows are numbered in the order they are
                 // added. The last argument turns off editing while the pay code warning is shown.
@@ -463,10 +462,10 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                     // The server may omit days with no entries. A missing day is replaced with a
                     // zero placeholder so every row has exactly seven day summaries in date order.
                     // SingleOrDefault throws if the server sends the same date twice.
-                    Bridge.GetWeekSummaryResponse.ProjectTask.Day day = task.DaySummary.SingleOrDefault(ds => ds.Date.Equals(date));
+                    ProjectCostService.GetWeekSummaryResponse.ProjectTask.Day day = task.DaySummary.SingleOrDefault(ds => ds.Date.Equals(date));
                     if (day == null)
                     {
-                        day = new Bridge.GetWeekSummaryResponse.ProjectTask.Day
+                        day = new ProjectCostService.GetWeekSummaryResponse.ProjectTask.Day
                         {
                             Date = date,
                             Expense =
@@ -510,7 +509,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                 #region Recent Projects
                 // Recent tasks get empty placeholder days only. Their own figures are not fetched,
                 // so they never add to the totals.
-                foreach (Bridge.GetWeekSummaryResponse.RecentProjectTask recent in recentProjectTaskSummaries)
+                foreach (ProjectCostService.GetWeekSummaryResponse.RecentProjectTask recent in recentProjectTaskSummaries)
                 {
                     WeekRowControl weekRowContol = new WeekRowControl(this.SelectedWeek.Date, this.WeekRowItems.Count, !this.HasWarningMessage);
                     weekRowContol.AllowNewTransaction = true;
@@ -528,7 +527,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                     for (Int32 x = 0; x < 7; x++)
                     {
                         DateTime date = this.SelectedWeek.AddDays(x);
-                        Bridge.GetWeekSummaryResponse.ProjectTask.Day day = new Bridge.GetWeekSummaryResponse.ProjectTask.Day
+                        ProjectCostService.GetWeekSummaryResponse.ProjectTask.Day day = new ProjectCostService.GetWeekSummaryResponse.ProjectTask.Day
                         {
                             Date = date,
                             Expense =
@@ -573,7 +572,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                 for (Int32 x = 0; x < 7; x++)
                 {
                     DateTime date = this.SelectedWeek.AddDays(x);
-                    Bridge.GetWeekSummaryResponse.ProjectTask.Day day = new Bridge.GetWeekSummaryResponse.ProjectTask.Day
+                    ProjectCostService.GetWeekSummaryResponse.ProjectTask.Day day = new ProjectCostService.GetWeekSummaryResponse.ProjectTask.Day
                     {
                         Date = date,
                         Expense =
@@ -684,7 +683,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                 for (Int32 x = 0; x < 7; x++)
                 {
                     DateTime date = this.SelectedWeek.AddDays(x);
-                    Bridge.GetWeekSummaryResponse.ProjectTask.Day day = new Bridge.GetWeekSummaryResponse.ProjectTask.Day
+                    ProjectCostService.GetWeekSummaryResponse.ProjectTask.Day day = new ProjectCostService.GetWeekSummaryResponse.ProjectTask.Day
                     {
                         Date = date,
                         Expense =
@@ -783,12 +782,12 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                         // fails.
                         saveTransaction.WeekViewDaySummary.Saving(saveTransaction.CostQuantity);
                         var criteria = new SaveTransactionCriteria();
-                        var transaction = new Bridge.Transaction();
+                        var transaction = new ProjectCostService.Transaction();
                         transaction.CostQuantity = saveTransaction.CostQuantity;
                         transaction.TaskNumber = saveTransaction.WeekViewDaySummary.TaskNumber;
                         transaction.TransactionDate = saveTransaction.WeekViewDaySummary.Date;
                         transaction.TransactionNumber = saveTransaction.WeekViewDaySummary.TimeTransactionNumber;
-                        transaction.TransactionType = (Bridge.TransactionType)saveTransaction.TransactionType;
+                        transaction.TransactionType = (ProjectCostService.TransactionType)saveTransaction.TransactionType;
                         if (saveTransaction.ReasonCode != null)
                         {
                             transaction.ReasonCodeId = saveTransaction.ReasonCode.ReasonCodeId;
