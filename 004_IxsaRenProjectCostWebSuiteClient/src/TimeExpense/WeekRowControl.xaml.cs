@@ -673,9 +673,9 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense {
         /// nothing to the totals.
         /// </summary>
         private void UpdateDayFields() {
-            decimal d = 0m;
-            decimal num = 0m;
-            bool flag = false;
+            decimal timeTotal = 0m;
+            decimal expenseTotal = 0m;
+            bool hasTransactions = false;
             for (int i = 0; i < 7; i++) {
                 DateTime date = WeekBegin.Date.AddDays((double) i).Date;
 
@@ -684,19 +684,19 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense {
                     weekViewDaySummary = DaySummaries.FirstOrDefault(s => s.Date.Equals(date));
                 }
 
-                bool? flag2;
+                bool? expenseDayClosed;
                 // The closed flags are used only when the list holds exactly seven entries.
                 // Otherwise they count as unknown (null), which never closes a day on a new row.
                 if (((ExpenseClosed == null) || (ExpenseClosed.Count != 7))) {
-                    flag2 = null;
+                    expenseDayClosed = null;
                 } else {
-                    flag2 = ExpenseClosed[i];
+                    expenseDayClosed = ExpenseClosed[i];
                 }
-                bool? flag3;
+                bool? timeDayClosed;
                 if (((TimeClosed == null) || (TimeClosed.Count != 7))) {
-                    flag3 = null;
+                    timeDayClosed = null;
                 } else {
-                    flag3 = TimeClosed[i];
+                    timeDayClosed = TimeClosed[i];
                 }
                 if (weekViewDaySummary != null) {
                     expenseDecimalTextBoxes[i].DecimalValue = weekViewDaySummary.ExpenseAmount;
@@ -707,14 +707,14 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense {
                     // The expense box is never disabled here, only given a tooltip, while a closed
                     // time day is disabled.
                     if (IsNewRow) {
-                        if (flag2 == true) {
+                        if (expenseDayClosed == true) {
                             ToolTipService.SetToolTip(expenseDecimalTextBoxes[i], PeriodIsClosedMessage);
                             ToolTipService.SetToolTip(expenseRectangles[i], PeriodIsClosedMessage);
                         } else {
                             ToolTipService.SetToolTip(expenseDecimalTextBoxes[i], null);
                             ToolTipService.SetToolTip(expenseRectangles[i], null);
                         }
-                        if (flag3 == true) {
+                        if (timeDayClosed == true) {
                             timeDecimalTextBoxes[i].IsEnabled = false;
                             ToolTipService.SetToolTip(timeDecimalTextBoxes[i], PeriodIsClosedMessage);
                             ToolTipService.SetToolTip(timeRectangles[i], PeriodIsClosedMessage);
@@ -727,7 +727,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense {
                         // Any existing transaction in the week sets this flag, and the project and
                         // task IDs are then drawn in black instead of light blue.
                         if ((weekViewDaySummary.ExpenseCount > 0) || (weekViewDaySummary.TimeCount > 0)) {
-                            flag = true;
+                            hasTransactions = true;
                         }
                         // The order of these checks sets which message wins. For example, a day
                         // with two transactions shows the "more than one" message even if it is
@@ -750,13 +750,13 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense {
                                 TransactionIsClosedMessage + "  " + DoubleClickForTransactionViewMessage);
                             ToolTipService.SetToolTip(expenseRectangles[i],
                                 TransactionIsClosedMessage + "  " + DoubleClickForTransactionViewMessage);
-                        } else if ((weekViewDaySummary.ExpenseCount == 1) && (flag2 == true)) {
+                        } else if ((weekViewDaySummary.ExpenseCount == 1) && (expenseDayClosed == true)) {
                             expenseDecimalTextBoxes[i].Foreground = RedColorBrush;
                             ToolTipService.SetToolTip(expenseDecimalTextBoxes[i],
                                 PeriodIsClosedMessage + "  " + DoubleClickForTransactionViewMessage);
                             ToolTipService.SetToolTip(expenseRectangles[i],
                                 PeriodIsClosedMessage + "  " + DoubleClickForTransactionViewMessage);
-                        } else if (flag2 == true) {
+                        } else if (expenseDayClosed == true) {
                             expenseDecimalTextBoxes[i].Foreground = RedColorBrush;
                             ToolTipService.SetToolTip(expenseDecimalTextBoxes[i],
                                 PeriodIsClosedMessage + "  " + DoubleClickForDayViewMessage);
@@ -795,14 +795,14 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense {
                                 TransactionIsClosedMessage + "  " + DoubleClickForTransactionViewMessage);
                             ToolTipService.SetToolTip(timeRectangles[i],
                                 TransactionIsClosedMessage + "  " + DoubleClickForTransactionViewMessage);
-                        } else if ((weekViewDaySummary.TimeCount == 1) && (flag3 == true)) {
+                        } else if ((weekViewDaySummary.TimeCount == 1) && (timeDayClosed == true)) {
                             timeDecimalTextBoxes[i].IsEnabled = false;
                             timeDecimalTextBoxes[i].Foreground = RedColorBrush;
                             ToolTipService.SetToolTip(timeDecimalTextBoxes[i],
                                 PeriodIsClosedMessage + "  " + DoubleClickForTransactionViewMessage);
                             ToolTipService.SetToolTip(timeRectangles[i],
                                 PeriodIsClosedMessage + "  " + DoubleClickForTransactionViewMessage);
-                        } else if (flag3 == true) {
+                        } else if (timeDayClosed == true) {
                             timeDecimalTextBoxes[i].IsEnabled = false;
                             timeDecimalTextBoxes[i].Foreground = RedColorBrush;
                             ToolTipService.SetToolTip(timeDecimalTextBoxes[i],
@@ -821,18 +821,18 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense {
                             ToolTipService.SetToolTip(timeRectangles[i], null);
                         }
                     }
-                    d += weekViewDaySummary.TimeHours;
-                    num += weekViewDaySummary.ExpenseAmount;
+                    timeTotal += weekViewDaySummary.TimeHours;
+                    expenseTotal += weekViewDaySummary.ExpenseAmount;
                 }
             }
-            ExpenseTotalTextBox.DecimalValue = num;
-            TimeTotalTextBox.DecimalValue = d;
-            ProjectIdTextBox.Foreground = flag ? BlackColorBrush : LightBlueColorBrush;
+            ExpenseTotalTextBox.DecimalValue = expenseTotal;
+            TimeTotalTextBox.DecimalValue = timeTotal;
+            ProjectIdTextBox.Foreground = hasTransactions ? BlackColorBrush : LightBlueColorBrush;
             // Project and task IDs can be edited, and the lookup buttons shown, only while the row
             // is new.
             ProjectIdTextBox.IsEnabled = IsNewRow;
             ProjectLookupButton.Visibility = IsNewRow ? Visibility.Visible : Visibility.Collapsed;
-            TaskIdTextBox.Foreground = flag ? BlackColorBrush : LightBlueColorBrush;
+            TaskIdTextBox.Foreground = hasTransactions ? BlackColorBrush : LightBlueColorBrush;
             TaskIdTextBox.IsEnabled = IsNewRow;
             TaskLookupButton.Visibility = IsNewRow ? Visibility.Visible : Visibility.Collapsed;
         }
