@@ -62,26 +62,26 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
             add
             {
                 EventHandler handler = this.canExecuteChanged;
-                EventHandler temp2;
+                EventHandler original;
                 do
                 {
-                    temp2 = handler;
-                    EventHandler temp1 = (EventHandler)Delegate.Combine(temp2, value);
-                    handler = Interlocked.CompareExchange(ref this.canExecuteChanged, temp1, temp2);
+                    original = handler;
+                    EventHandler updated = (EventHandler)Delegate.Combine(original, value);
+                    handler = Interlocked.CompareExchange(ref this.canExecuteChanged, updated, original);
                 }
-                while (handler != temp2);
+                while (handler != original);
             }
             remove
             {
                 EventHandler handler = this.canExecuteChanged;
-                EventHandler temp2;
+                EventHandler original;
                 do
                 {
-                    temp2 = handler;
-                    EventHandler temp1 = (EventHandler)Delegate.Remove(temp2, value);
-                    handler = Interlocked.CompareExchange(ref this.canExecuteChanged, temp1, temp2);
+                    original = handler;
+                    EventHandler updated = (EventHandler)Delegate.Remove(original, value);
+                    handler = Interlocked.CompareExchange(ref this.canExecuteChanged, updated, original);
                 }
-                while (handler != temp2);
+                while (handler != original);
             }
         }
 
