@@ -44,7 +44,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient
         /// </summary>
         public Attachment(FileInfo fileInfo)
         {
-            if ((object)fileInfo == null)
+            if (fileInfo == null)
             {
                 throw new ArgumentNullException("fileInfo");
             }

@@ -33,7 +33,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.ChildWindows
         {
             this.InitializeComponent();
 
-            if ((object)attachments == null)
+            if (attachments == null)
             {
                 throw new ArgumentNullException("attachments");
             }

@@ -72,7 +72,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
 
         public static implicit operator string(CreditCard creditCard)
         {
-            return (creditCard == null ? (string)null : creditCard.CardName);
+            return (creditCard == null ? null : creditCard.CardName);
         }
 
         public static bool operator ==(CreditCard creditCard1, CreditCard creditCard2)

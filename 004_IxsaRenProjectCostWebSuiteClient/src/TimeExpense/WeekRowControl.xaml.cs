@@ -677,7 +677,7 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense {
             decimal expenseTotal = 0m;
             bool hasTransactions = false;
             for (int i = 0; i < 7; i++) {
-                DateTime date = WeekBegin.Date.AddDays((double) i).Date;
+                DateTime date = WeekBegin.Date.AddDays(i).Date;
 
                 WeekViewDaySummary weekViewDaySummary = null;
                 if (DaySummaries != null) {
