@@ -275,11 +275,11 @@ namespace IxsaRen.ProjectCost.DexAssembly.ReportsSetup
                             // Base64 can contain '+' and '/'.
                             var password = Convert.ToBase64String(bytesTokenSecret);
 
-                            string errorMessage = RenleRo.CreateLogin(csDAUser.Connection, username, password);
+                            string errorMessage = ReportsLogin.CreateLogin(csDAUser.Connection, username, password);
                             if (string.IsNullOrWhiteSpace(errorMessage))
                             {
                                 // The builder starts with only the user and password.
-                                // RenleRo.ConnectionString presumably fills in the rest before it
+                                // ReportsLogin.ConnectionString fills in the server and database before it
                                 // is saved.
                                 SqlConnectionStringBuilder csSCSB = new SqlConnectionStringBuilder
                                 {
@@ -287,7 +287,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.ReportsSetup
                                     Password = password
                                 };
 
-                                RenleRo.ConnectionString(csSCSB);
+                                ReportsLogin.ConnectionString(csSCSB);
                                 // The credentials are saved before any database users exist. If a
                                 // later step fails, the saved connection string points at a login
                                 // with partial or no access.

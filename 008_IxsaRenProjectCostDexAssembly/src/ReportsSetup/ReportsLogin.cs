@@ -7,7 +7,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.ReportsSetup
     /// The reports login of the Reports Setup window: created like the other product logins, and
     /// reached on the session's SQL Server in the system database.
     /// </summary>
-    internal static class RenleRo
+    internal static class ReportsLogin
     {
         /// <summary>
         /// Creates the SQL login; returns the error text, or an empty string on success.
