@@ -261,8 +261,8 @@ namespace IxsaRen.ProjectCost.DexAssembly.SqlMaintenance.SqlObjects
                         break;
 
                     default:
-                        return new ProcessSqlObjectResponse(Status.Failed, "Invalid Object Type",
-                            $"{"Invalid Object Type"}: {objectType}");
+                        return new ProcessSqlObjectResponse(Status.Failed, StatusMessages.InvalidObjectType,
+                            $"{StatusMessages.InvalidObjectType}: {objectType}");
                 }
 
                 //
@@ -307,8 +307,8 @@ namespace IxsaRen.ProjectCost.DexAssembly.SqlMaintenance.SqlObjects
                             break;
 
                         default:
-                            return new ProcessSqlObjectResponse(Status.Failed, "Invalid Process Step Type",
-                                $"{"Invalid Process Step Type"}: {step.Type}", steps);
+                            return new ProcessSqlObjectResponse(Status.Failed, StatusMessages.InvalidProcessStepType,
+                                $"{StatusMessages.InvalidProcessStepType}: {step.Type}", steps);
                     }
 
                     // Steps run in key order, and the first failed step stops the run, so later
@@ -458,7 +458,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.SqlMaintenance.SqlObjects
 
                     default:
                         step.Status = Status.Failed;
-                        step.StatusMessage = $"{"Invalid Object Type"} For VerifyScript in {nameof(StepCreate)}()";
+                        step.StatusMessage = $"{StatusMessages.InvalidObjectType} For VerifyScript in {nameof(StepCreate)}()";
                         break;
                 }
 
@@ -592,7 +592,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.SqlMaintenance.SqlObjects
 
                     default:
                         step.Status = Status.Failed;
-                        step.StatusMessage = $"{"Invalid Object Type"} For {nameof(StepDrop)}()";
+                        step.StatusMessage = $"{StatusMessages.InvalidObjectType} For {nameof(StepDrop)}()";
                         return;
                 }
 
@@ -710,7 +710,7 @@ namespace IxsaRen.ProjectCost.DexAssembly.SqlMaintenance.SqlObjects
 
                     default:
                         step.Status = Status.Failed;
-                        step.StatusMessage = $"{"Invalid Object Type"} For {nameof(StepGrant)}()";
+                        step.StatusMessage = $"{StatusMessages.InvalidObjectType} For {nameof(StepGrant)}()";
                         return;
                 }
 
