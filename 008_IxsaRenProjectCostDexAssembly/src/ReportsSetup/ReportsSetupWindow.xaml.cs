@@ -204,22 +204,22 @@ namespace IxsaRen.ProjectCost.DexAssembly.ReportsSetup
 
             using (DataAccess csDAUser = new DataAccess(UseDatabase.System))
             {
-                using (SqlCommand sqlCommand0 = csDAUser.CreateSqlCommand(Sql.ReportsSetup_GetInfo))
+                using (SqlCommand sqlCommand = csDAUser.CreateSqlCommand(Sql.ReportsSetup_GetInfo))
                 {
-                    sqlCommand0.AddString("@LoginNamePrefix", 30, "ProjectCostReports_");
+                    sqlCommand.AddString("@LoginNamePrefix", 30, "ProjectCostReports_");
 
-                    using (var sqlDataReader0 = sqlCommand0.ExecuteReader())
+                    using (var sqlDataReader = sqlCommand.ExecuteReader())
                     {
-                        while (sqlDataReader0.Read() == true)
+                        while (sqlDataReader.Read() == true)
                         {
                             Database database = new Database
                             {
-                                CompanyName = sqlDataReader0.GetString("CompanyName"),
-                                DatabaseName = sqlDataReader0.GetString("DatabaseName"),
-                                IsAssignedToDatabase = sqlDataReader0.GetBoolean("IsAssignedToDatabase") ?? false,
-                                IsProductInstalled = sqlDataReader0.GetBoolean("IsProductInstalled") ?? false,
-                                IsSystemDatabase = sqlDataReader0.GetBoolean("IsSystemDatabase") ?? false,
-                                IsTestCompany = sqlDataReader0.GetBoolean("IsTestCompany") ?? false
+                                CompanyName = sqlDataReader.GetString("CompanyName"),
+                                DatabaseName = sqlDataReader.GetString("DatabaseName"),
+                                IsAssignedToDatabase = sqlDataReader.GetBoolean("IsAssignedToDatabase") ?? false,
+                                IsProductInstalled = sqlDataReader.GetBoolean("IsProductInstalled") ?? false,
+                                IsSystemDatabase = sqlDataReader.GetBoolean("IsSystemDatabase") ?? false,
+                                IsTestCompany = sqlDataReader.GetBoolean("IsTestCompany") ?? false
                             };
 
                             // The system database is never selected, whatever its assignment says.

@@ -474,9 +474,9 @@ namespace IxsaRen.ProjectCost.DexAssembly.SqlMaintenance.SqlObjects
                 //
                 // Create the object
                 //
-                using (var command1 = dataAccess.CreateSqlCommand(objectDefinition, databaseName))
+                using (var createCommand = dataAccess.CreateSqlCommand(objectDefinition, databaseName))
                 {
-                    command1.ExecuteNonQuery();
+                    createCommand.ExecuteNonQuery();
                 }
 
                 //
