@@ -175,7 +175,7 @@ namespace IxsaRen.ProjectCost.AddIn
             {
                 // Shows the exception and up to two inner levels, since a type initializer failure
                 // wraps the actual cause.
-                MessageBox.Show($"{"Project Cost"} {"Add-In"} initialize error: {ex.Message} {ex.StackTrace}");
+                MessageBox.Show($"{Shared.AssemblyVersionInfo.Product} {Shared.AssemblyVersionInfo.Title} initialize error: {ex.Message} {ex.StackTrace}");
                 if (ex.InnerException != null)
                 {
                     MessageBox.Show(ex.InnerException.Message + ex.InnerException.StackTrace);
@@ -319,7 +319,7 @@ namespace IxsaRen.ProjectCost.AddIn
 
             if (errorMessages.Count > 0)
             {
-                Dex.ShowErrorMessage($"{"Project Cost"} {"Add-In"}", "Missing or invalid components", errorMessages.ToArray());
+                Dex.ShowErrorMessage($"{Shared.AssemblyVersionInfo.Product} {Shared.AssemblyVersionInfo.Title}", "Missing or invalid components", errorMessages.ToArray());
                 return false;
             }
             return true;
@@ -343,12 +343,12 @@ namespace IxsaRen.ProjectCost.AddIn
                         command.AddString("@TableName", 80, string.Empty);
                         // Both key fields carry the add-in version and build date, the same values
                         // passed to RegisterAddIn.
-                        command.AddString("@KeyFieldValue1", 80, "18.1.1");
-                        command.AddString("@KeyFieldValue2", 80, "2018-02-16");
+                        command.AddString("@KeyFieldValue1", 80, Shared.AssemblyVersionInfo.ProductVersion);
+                        command.AddString("@KeyFieldValue2", 80, Shared.AssemblyVersionInfo.ReleaseDate);
                         command.AddString("@Location", 80, string.Empty);
                         command.AddString("@Operation", 30, string.Empty);
                         command.AddShort("@ErrorValue", -1);
-                        command.AddString("@WindowName", 80, "Add-In");
+                        command.AddString("@WindowName", 80, Shared.AssemblyVersionInfo.Title);
                         command.AddText("@ErrorComment", exception.ToString().Truncate(5000));
                         command.AddShort("@ErrorNumber");
                         command.AddBoolean("@Success");
