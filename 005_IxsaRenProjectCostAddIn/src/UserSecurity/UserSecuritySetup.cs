@@ -25,7 +25,7 @@ namespace IxsaRen.ProjectCost.AddIn.UserSecurity
 
         private const string TreeViewCompany = "CompanyRoot";
         private const string TreeViewOrganizationalGroup = "OrganizationalGroup";
-        private const string TreeViewOrnanizationalUser = "OrganizationalUser";
+        private const string TreeViewOrganizationalUser = "OrganizationalUser";
 
         private const string UserDefaultOptions = "UserSecuritySetup.DisplayOptions";
 
@@ -759,7 +759,7 @@ namespace IxsaRen.ProjectCost.AddIn.UserSecurity
                     }
                     else
                     {
-                        tn = new TreeNode() { Name = usn.NodeNumber.ToString(), ImageKey = usn.NodeType == 1 ? TreeViewOrganizationalGroup : TreeViewOrnanizationalUser, SelectedImageKey = usn.NodeType == 1 ? TreeViewOrganizationalGroup : TreeViewOrnanizationalUser };
+                        tn = new TreeNode() { Name = usn.NodeNumber.ToString(), ImageKey = usn.NodeType == 1 ? TreeViewOrganizationalGroup : TreeViewOrganizationalUser, SelectedImageKey = usn.NodeType == 1 ? TreeViewOrganizationalGroup : TreeViewOrganizationalUser };
                         addNodes.Add(tn);
                     }
 
@@ -843,7 +843,7 @@ namespace IxsaRen.ProjectCost.AddIn.UserSecurity
             {
                 imageList.Images.Add(TreeViewCompany, Resources.TreeView_Company);
                 imageList.Images.Add(TreeViewOrganizationalGroup, Resources.TreeView_Group);
-                imageList.Images.Add(TreeViewOrnanizationalUser, Resources.TreeView_User);
+                imageList.Images.Add(TreeViewOrganizationalUser, Resources.TreeView_User);
 
                 securityTreeView.ImageList = imageList;
                 securityTreeView.ShowNodeToolTips = true;
