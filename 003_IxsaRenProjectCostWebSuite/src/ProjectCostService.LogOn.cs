@@ -93,13 +93,13 @@ namespace IxsaRen.ProjectCost.WebSuite
                                               };
 
                         //Construct Version objects
-                        var expectedProjectCostVersion = new Version(logOnCriteria.ExpectedProjectCostVersion);
+                        var epcv = new Version(logOnCriteria.ExpectedProjectCostVersion);
                         // Each company row is compared against these two values. A company is
                         // listed only if its Project Cost version is at least the expected one and
                         // this web build is at least the web version the company expects. For
                         // example, a company at 12.0 with an expected version of 11.5 passes the
                         // first test.
-                        var actualWebVersion = new Version(logOnCriteria.ActualWebVersion);
+                        var awv = new Version(logOnCriteria.ActualWebVersion);
 
                         var logOnUserCompanies = new Collection<LogOnUserCompany>();
                         using (var sqlCommand = dataAccess.CreateSqlCommand())
@@ -123,7 +123,7 @@ namespace IxsaRen.ProjectCost.WebSuite
                                     // set yet, with the company passed explicitly.
                                     var registration = new Registration(sessionContext, dataReader.GetString("CompanyId"));
                                     anyRegistered = anyRegistered || registration.IsRegistered;
-                                    if (registration.IsRegistered && actualProjectCostVersion >= expectedProjectCostVersion && actualWebVersion >= expectedWebVersion)
+                                    if (registration.IsRegistered && actualProjectCostVersion >= epcv && awv >= expectedWebVersion)
                                     {
                                         var logOnUserCompany = new LogOnUserCompany
                                                                    {

@@ -271,7 +271,7 @@ namespace IxsaRen.ProjectCost.Dynamics.CreateUsersServiceSetup
 					{
 						while (dataReader.Read())
 						{
-							var database = new Database
+							var table = new Database
 							{
 								CompanyName = dataReader.GetString("CompanyName"),
 								DatabaseName = dataReader.GetString("DatabaseName"),
@@ -283,7 +283,7 @@ namespace IxsaRen.ProjectCost.Dynamics.CreateUsersServiceSetup
 
 							// System databases are never preselected, whatever the stored
 							// assignment says.
-							database.IsSelected = !database.IsSystemDatabase ? database.IsAssignedToDatabase : false;
+							table.IsSelected = !table.IsSystemDatabase ? table.IsAssignedToDatabase : false;
 
 							// Any one row reporting the login is enough to show the sentinel
 							// instead of an empty key.
@@ -293,26 +293,26 @@ namespace IxsaRen.ProjectCost.Dynamics.CreateUsersServiceSetup
 								this.keyTextBox.Password = DummyPassword; // dummy password
 							}
 
-							this.databases.Add(database);
+							this.databases.Add(table);
 						}
 					}
 				}
 			}
 
 			// Databases not shown here get no checkbox, so Save never adds users for them.
-			foreach (Database database in this.databases)
+			foreach (Database table in this.databases)
 			{
 				// show only non-system databases that have product installed
-				if (!database.IsSystemDatabase && database.IsProductInstalled)
+				if (!table.IsSystemDatabase && table.IsProductInstalled)
 				{
 					// if registered, show all, otherwise only test companies
-					if (this.isRegistered || database.IsTestCompany)
+					if (this.isRegistered || table.IsTestCompany)
 					{
 						var checkBox = new CheckBox
 						{
-							Content = database.CompanyName,
-							IsChecked = database.IsSelected,
-							Tag = database,
+							Content = table.CompanyName,
+							IsChecked = table.IsSelected,
+							Tag = table,
 						};
 
 						this.companyItemsControl.Items.Add(checkBox);
