@@ -172,15 +172,11 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		public void Invoke(ref object Sender, ref HasAttachmentsChangedEventArgs Args) {
 			// Wraps the caller's references so the ref overload can write them back; a null
 			// reference is wrapped as is.
-			Field<object> vSender = ToField<object>(Sender);
+			Field<object> vSender = Sender;
 			Field<HasAttachmentsChangedEventArgs> vArgs = ((Field<HasAttachmentsChangedEventArgs>)(Args));
 			Invoke(ref vSender, ref vArgs);
 			Sender = vSender.Value;
 			Args = ((HasAttachmentsChangedEventArgs)(vArgs));
-		}
-		
-		private static Field<T> ToField<T>(T value) {
-			return ((Field<T>)(value));
 		}
 	}
 }
