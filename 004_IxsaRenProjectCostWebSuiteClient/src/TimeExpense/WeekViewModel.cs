@@ -916,8 +916,8 @@ namespace IxsaRen.ProjectCost.WebSuiteClient.TimeExpense
                 formattedExpenseDayTotals[x] = expenseDayTotals[x].ToString(2, "$", false);
                 formattedTimeDayTotals[x] = timeDayTotals[x].ToString(2);
             }
-            this.ExpenseDayTotals.AddRange(formattedExpenseDayTotals);
-            this.TimeDayTotals.AddRange(formattedTimeDayTotals);
+            this.ExpenseDayTotals.AddRange(formattedExpenseDayTotals, true);
+            this.TimeDayTotals.AddRange(formattedTimeDayTotals, true);
             this.TimeWeekTotal = timeDayTotals.Sum().ToString(2);
             this.ExpenseWeekTotal = expenseDayTotals.Sum().ToString(2, "$", false);
             this.OnPropertyChanged("ExpenseDayTotals");
