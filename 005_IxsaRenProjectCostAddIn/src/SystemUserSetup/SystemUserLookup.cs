@@ -27,7 +27,7 @@ namespace IxsaRen.ProjectCost.AddIn.SystemUserSetup
                 (s, e) => Focus();
 
             lookupDataGridView.CellDoubleClick +=
-                (s, e) => selectButton.PerformClick();
+                (s, e) => { if (e.RowIndex >= 0) selectButton.PerformClick(); };
 
             cancelButton.Click +=
                 (s, e) => DialogResult = DialogResult.Cancel;

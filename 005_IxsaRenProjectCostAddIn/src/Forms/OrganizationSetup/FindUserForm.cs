@@ -83,6 +83,9 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.OrganizationSetup
 
         private void GroupList_Scroll_CellDoubleClick(Object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
+
             this.btnGoto.PerformClick();
         }
 

@@ -47,6 +47,9 @@ namespace IxsaRen.ProjectCost.AddIn.Forms.ProjectSecuritySetup
 
         private void Lookup_Scroll_CellDoubleClick(Object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
+
             this.btnSelect.PerformClick();
         }
 
