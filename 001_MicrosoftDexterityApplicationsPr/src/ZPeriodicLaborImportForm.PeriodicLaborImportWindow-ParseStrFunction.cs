@@ -3283,13 +3283,13 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             }
 
             /// <summary>
-            /// The return type is Int16, the same as ParseInt, so results are limited to the Int16
-            /// range.
+            /// The return type is Int32, for the script's long result, so results are not limited
+            /// to the Int16 range of ParseInt.
             /// </summary>
-            public short Invoke(FieldReadOnly<string> LongStr, [Optional()] ref Field<bool> ValidLong) {
+            public int Invoke(FieldReadOnly<string> LongStr, [Optional()] ref Field<bool> ValidLong) {
                 Argument[] invokeArgs = new Argument[3];
-                Field<short> result = ((Field<short>)(0));
-                invokeArgs[0] = PrimitiveToArgument<System.Int16>(result);
+                Field<int> result = ((Field<int>)(0));
+                invokeArgs[0] = PrimitiveToArgument<System.Int32>(result);
                 invokeArgs[1] = PrimitiveToArgument<string>(LongStr);
                 invokeArgs[2] = PrimitiveToArgument<System.Boolean>(ValidLong);
                 this.WrappedScript.Invoke(invokeArgs);
@@ -3297,18 +3297,18 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                     ValidLong.Value = ((Boolean)(invokeArgs[2].Value));
                 }
                 if ((result.IsAnchored == false)) {
-                    result.Value = ((Int16)(invokeArgs[0].Value));
+                    result.Value = ((Int32)(invokeArgs[0].Value));
                 }
-                return ((Int16)(result));
+                return ((Int32)(result));
             }
 
             /// <summary>
             /// ValidLong is always given a value, starting from false.
             /// </summary>
-            public short Invoke(string LongStr, [Optional()] out Nullable<bool> ValidLong) {
+            public int Invoke(string LongStr, [Optional()] out Nullable<bool> ValidLong) {
                 FieldReadOnly<string> tempLongStr = ((FieldReadOnly<string>)(LongStr));
                 Field<bool> tempValidLong = ((Field<bool>)(false));
-                short returnValue = this.Invoke(tempLongStr, ref tempValidLong);
+                int returnValue = this.Invoke(tempLongStr, ref tempValidLong);
                 ValidLong = new Nullable<bool>(((bool)(tempValidLong)));
                 return returnValue;
             }
@@ -3316,17 +3316,17 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 
             public class InvokeEventArgs : FunctionEventArgs {
-                short _Long;
+                int _Long;
                 string _LongStr;
                 bool _ValidLong;
                 internal InvokeEventArgs(Argument[] args, Argument returnValue) : 
                         base(args, returnValue) {
-                    _Long = ((Int16)(Convert.ChangeType(returnValue.Value, typeof(System.Int16))));
+                    _Long = ((Int32)(Convert.ChangeType(returnValue.Value, typeof(System.Int32))));
                     _LongStr = ((string)(Convert.ChangeType(args[0].Value, typeof(string))));
                     _ValidLong = ((bool)(Convert.ChangeType(args[1].Value, typeof(bool))));
                 }
 
-                public virtual short result {
+                public virtual int result {
                     get {
                         return _Long;
                     }

@@ -78,6 +78,23 @@ namespace Tests.Dictionary
         }
 
         [Fact]
+        public void LongParseReturnsAValueBeyondTheInt16Range()
+        {
+            ZPeriodicLaborImportForm.ParseLongFunction function = ProjectCost.Forms.ZPeriodicLaborImport.Functions.ParseLong;
+            ZPeriodicLaborImportForm.ParseLongFunction.InvokeEventHandler after = (s, e) => e.result = 100000;
+            function.InvokeAfterOriginal += after;
+            try
+            {
+                bool? validLong;
+                Assert.Equal(100000, function.Invoke("100000", out validLong));
+            }
+            finally
+            {
+                function.InvokeAfterOriginal -= after;
+            }
+        }
+
+        [Fact]
         public void PlainOverloadWithLeftOutOptionalsReturnsTheResultAndNoValue()
         {
             ValidateAccountNumberFunction function = ProjectCost.Functions.ValidateAccountNumber;
