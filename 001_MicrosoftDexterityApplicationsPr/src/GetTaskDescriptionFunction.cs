@@ -110,8 +110,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             arguments[0] = this.PrimitiveToArgument<string>(taskDescription);
             arguments[1] = this.PrimitiveToArgument<string>(ProjectId);
             arguments[2] = this.PrimitiveToArgument<string>(TaskId);
-            // Only the original function runs; before and after handlers do not fire for this
-            // call.
+            // Before and after handlers fire within this call; a result an after handler sets is
+            // what is copied back.
             this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((taskDescription.IsAnchored == false))
             {

@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
             Microsoft.Dexterity.Bridge.Field<bool> usingPayPeriods = false;
             arguments[0] = this.PrimitiveToArgument<bool>(usingPayPeriods);
-            // Runs only the original function; attached handlers are not fired by this call.
+            // Attached before and after handlers fire within this call.
             this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // If the field is anchored its value is left as bound; otherwise the flag is read from
             // slot 0.
