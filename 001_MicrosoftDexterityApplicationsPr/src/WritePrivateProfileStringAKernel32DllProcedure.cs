@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary
             args[3] = PrimitiveToArgument<string>(KeyValue);
             args[4] = PrimitiveToArgument<string>(FileName);
             
-            // Any attached before or wrap handlers fire inside this call, through FireInvokeEvent.
+            // Any attached before or after handlers fire inside this call, through FireInvokeEvent.
             this.WrappedScript.Invoke(args, InvokeOptions.None);
             
             // An anchored field is tied to a form or table field, so the return value is written
