@@ -269,23 +269,12 @@ namespace IxsaRen.ProjectCost.DexAssembly
                 using (var stringWriter = new StringWriter(stringBuilder))
                 {
                     string? line;
-                    var firstLine = true;
 
                     while ((line = stringReader.ReadLine()) != null)
                     {
-                        // A separator is written before every line except the first, and a
-                        // terminator after every line. Each line break in the text therefore
-                        // becomes two endings, and the result ends with one. For example, "a\nb"
-                        // with CrLf gives "a\r\n\r\nb\r\n".
-                        if (firstLine)
-                        {
-                            firstLine = false;
-                        }
-                        else
-                        {
-                            stringWriter.Write(lineEndingString);
-                        }
-
+                        // Each line is followed by one ending, so each line break in the text
+                        // becomes one ending and the result ends with one. For example, "a\nb"
+                        // with CrLf gives "a\r\nb\r\n".
                         stringWriter.Write(line);
                         stringWriter.Write(lineEndingString);
                     }

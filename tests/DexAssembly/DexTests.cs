@@ -22,6 +22,12 @@ namespace Tests.DexAssembly
         }
 
         [Fact]
+        public void EachRtfLineBreakBecomesOneLineEnding()
+        {
+            Assert.Equal("Line one\r\n\r\nLine two\r\n", Dex.ConvertRtfToText(@"{\rtf1\ansi Line one\par\par Line two}", LineEnding.CrLf));
+        }
+
+        [Fact]
         public void EachSecurityRebuildReadsNotRunningBeforeItsFirstRun()
         {
             foreach (string name in new[] { "ProcessSecurity", "ProjectSecurity", "UserSecurity" })
