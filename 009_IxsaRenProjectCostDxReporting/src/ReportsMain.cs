@@ -329,13 +329,8 @@ namespace IxsaRen.ProjectCost.DxReporting
                     // init db
                     InitReports clssInitRpts = new InitReports();
 
-                    response = clssInitRpts.DeleteAllPCReports();
-                    if (!response.Success)
-                    {
-                        // error
-                        return response;
-                    }
-
+                    // InitializeDBReports deletes the built-in reports itself, in the transaction
+                    // of its inserts, so a failed insert leaves the reports already there.
                     response = clssInitRpts.InitializeDBReports(PC_Reports.CurrentPCReports);
                     if (!response.Success)
                     {

@@ -21,22 +21,24 @@ namespace IxsaRen.ProjectCost.DxReporting.DAL
         {
             try
             {
-                // The delete happens before any insert. If an insert fails later, the reports
-                // already deleted are not restored, and only the items inserted so far exist.
-                Response resp = DeleteAllPCReports();
-                if (!resp.Success)
+                // The delete and every insert run on one connection in one transaction. If any of
+                // them fails, the transaction is rolled back when it is disposed uncommitted, so the
+                // reports already there stay and none of the new ones is kept.
+                using (DataAccess da = new DataAccess(UseDatabase.System))
+                using (SqlTransaction transaction = da.Connection.BeginTransaction())
                 {
-                    return resp;
-                }
+                    using (SqlCommand delCmd = da.CreateSqlCommand(SQL.DELETE_ALL_PC_REPORTS))
+                    {
+                        delCmd.Transaction = transaction;
+                        delCmd.ExecuteNonQuery();
+                    }
 
-                foreach (ReportItem item in list)
-                {
-                    // Each item opens its own connection and runs without a shared transaction, so
-                    // each insert commits on its own.
-                    using (DataAccess da = new DataAccess(UseDatabase.System))
+                    foreach (ReportItem item in list)
                     {
                         using (SqlCommand insertCmd = da.CreateSqlCommand(SQL.INSERT_NEW_REPORT))
                         {
+                            insertCmd.Transaction = transaction;
+
                             // insert reports from list against DB
                             XtraReport result = null;
 
@@ -77,6 +79,8 @@ namespace IxsaRen.ProjectCost.DxReporting.DAL
                             insertCmd.ExecuteNonQuery();
                         }
                     }
+
+                    transaction.Commit();
                 }
             }
             catch (Exception ex)
