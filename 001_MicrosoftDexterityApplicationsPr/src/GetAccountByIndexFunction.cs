@@ -129,7 +129,10 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             args[5] = this.PrimitiveToArgument(AccountType);
             this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
             // Outputs are copied back from their slots only for fields not bound to host fields;
-            // AccountNumber is not copied back here.
+            // AccountNumber takes back the components left in its slot when one was given.
+            if (((AccountNumber != null) && (AccountNumber.IsAnchored == false))) {
+                AccountNumber.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[2].Value)));
+            }
             if ((AccountType.IsAnchored == false)) {
                 AccountType.Value = ((short)(args[5].Value));
             }
@@ -157,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         public bool Invoke(int AccountIndex, [System.Runtime.InteropServices.Optional()] out Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData? AccountNumber, [System.Runtime.InteropServices.Optional()] out string AccountString, [System.Runtime.InteropServices.Optional()] out string AccountDescription, [System.Runtime.InteropServices.Optional()] out short? AccountType) {
             // Wraps the plain int so the field-based overload can be reused.
             Microsoft.Dexterity.Bridge.FieldReadOnly<int> localAccountIndex = ((Microsoft.Dexterity.Bridge.FieldReadOnly<int>)(AccountIndex));
-            Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberComposite localAccountNumber = null;
+            Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberComposite localAccountNumber = new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberComposite(new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData());
             // The two strings start empty rather than null, so their IsAnchored reads succeed
             // after the call.
             Microsoft.Dexterity.Bridge.Field<string> localAccountString = ((Microsoft.Dexterity.Bridge.Field<string>)(string.Empty));
@@ -166,8 +169,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             // and the cast below reads the returned value.
             Microsoft.Dexterity.Bridge.Field<short> localAccountType = ((Microsoft.Dexterity.Bridge.Field<short>)(((short)(0))));
             bool funcResult = this.Invoke(localAccountIndex, ref localAccountNumber, ref localAccountString, ref localAccountDescription, ref localAccountType);
-            // localAccountNumber stays null because the other overload never assigns it, so this
-            // receives whatever the conversion gives for null.
+            // localAccountNumber holds the components the script left in its slot.
             AccountNumber = ((localAccountNumber != null) ? ((Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData)(localAccountNumber)) : ((Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData?)(null)));
             AccountString = ((string)(localAccountString));
             AccountDescription = ((string)(localAccountDescription));

@@ -89,6 +89,30 @@ namespace Tests.Dictionary
         }
 
         [Fact]
+        public void LookingUpAnAccountByIndexWithPlainValuesReturnsTheAccountNumber()
+        {
+            GetAccountByIndexFunction function = ProjectCost.Functions.GetAccountByIndex;
+            GetAccountByIndexFunction.InvokeEventHandler after = (s, e) =>
+            {
+                e.result = true;
+                e.outOptionalParam3 = "000-1100-00";
+            };
+            function.InvokeAfterOriginal += after;
+            try
+            {
+                Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData? accountNumber;
+                string accountString;
+                Assert.True(function.Invoke(4, out accountNumber, out accountString, out _, out _));
+                Assert.NotNull(accountNumber);
+                Assert.Equal("000-1100-00", accountString);
+            }
+            finally
+            {
+                function.InvokeAfterOriginal -= after;
+            }
+        }
+
+        [Fact]
         public void WritingAComponentOfACompositeFromAScriptUpdatesTheScriptsValues()
         {
             ComponentValueCollection components = new ComponentValueCollection { { "zBudgetID", "BUDGET1" }, { "zProjectID", "PROJECT1" } };
