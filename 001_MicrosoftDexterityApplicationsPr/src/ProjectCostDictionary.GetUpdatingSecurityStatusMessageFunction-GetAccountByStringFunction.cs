@@ -573,8 +573,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		}
 		
 		/// <summary>
-		/// AccountString is input only and is never copied back; the composite AccountNumber is not
-		/// copied back here either.
+		/// AccountString is input only and is never copied back; the composite AccountNumber takes
+		/// back the components left in its slot when one was given.
 		/// </summary>
 		public System.Boolean Invoke(FieldReadOnly<System.String> AccountString, [Optional()] ref Microsoft.Dexterity.Bridge.Field<System.Int32> AccountIndex, [Optional()] ref Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberComposite AccountNumber, [Optional()] ref Microsoft.Dexterity.Bridge.Field<System.String> AccountDescription, [Optional()] ref Microsoft.Dexterity.Bridge.Field<System.Int16> AccountType) {
 			Argument[] arguments = new Argument[6];
@@ -597,6 +597,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			if ((AccountDescription.IsAnchored == false)) {
 				AccountDescription.Value = ((System.String)(arguments[4].Value));
 			}
+			if (((AccountNumber != null) && (AccountNumber.IsAnchored == false))) {
+				AccountNumber.FromResult(((ComponentValueCollection)(arguments[3].Value)));
+			}
 			if ((AccountIndex.IsAnchored == false)) {
 				AccountIndex.Value = ((System.Int32)(arguments[2].Value));
 			}
@@ -607,15 +610,15 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		}
 		
 		/// <summary>
-		/// This overload converts plain .NET types into bridge fields and back. The account number
-		/// starts as null, so the call always sends a MissingArgument for it.
+		/// This overload converts plain .NET types into bridge fields and back. The outputs start
+		/// as fields, so the script fills each of them.
 		/// </summary>
 		public bool Invoke(string AccountString, [Optional()] out System.Nullable<int> AccountIndex, [Optional()] out System.Nullable<AccountNumberCompositeData> AccountNumber, [Optional()] out string AccountDescription, [Optional()] out System.Nullable<short> AccountType) {
 			FieldReadOnly<string> AccountString_ = AccountString;
-			var AccountIndex_ = (Field<int>)null;
-			var AccountNumber_ = (AccountNumberComposite)null;
+			var AccountIndex_ = (Field<int>)0;
+			var AccountNumber_ = new AccountNumberComposite(new AccountNumberCompositeData());
 			var AccountDescription_ = (Field<string>)string.Empty;
-			var AccountType_ = (Field<short>)null;
+			var AccountType_ = (Field<short>)(short)0;
 			var _result = Invoke(AccountString_, ref AccountIndex_, ref AccountNumber_, ref AccountDescription_, ref AccountType_);
 			AccountIndex = new Nullable<int>(AccountIndex_);
 			AccountNumber = new Nullable<AccountNumberCompositeData>((AccountNumberCompositeData)AccountNumber_);

@@ -142,6 +142,9 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 			if ((AccountString.IsAnchored == false)) {
                 AccountString.Value = ((string)(arguments[3].Value));
             }
+			if (((AccountNumber != null) && (AccountNumber.IsAnchored == false))) {
+                AccountNumber.FromResult(((ComponentValueCollection)(arguments[2].Value)));
+            }
 			if ((_functionReturn.IsAnchored == false)) {
                 _functionReturn.Value = ((bool)(arguments[0].Value));
             }
@@ -152,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
                            [System.Runtime.InteropServices.OptionalAttribute()] out Nullable<AccountNumberCompositeData> AccountNumber, 
                            [System.Runtime.InteropServices.OptionalAttribute()] out string AccountString) {
             FieldReadOnly<int> par1 = ((FieldReadOnly<int>)(AccountIndex));
-            AccountNumberComposite par2 = null;
+            AccountNumberComposite par2 = new AccountNumberComposite(new AccountNumberCompositeData());
             Field<string> par3 = new Field<string>(((string.Empty)));
             bool _functionReturn = this.Invoke(par1, ref par2, ref par3);
             AccountNumber = ((Nullable<AccountNumberCompositeData>)(par2));

@@ -203,6 +203,10 @@ ref Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberComposite A
 			{
 				AccountString.Value = ((string) (args[1].Value));
 			}
+			if (AccountNumber != null && !AccountNumber.IsAnchored)
+			{
+				AccountNumber.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection) (args[3].Value)));
+			}
 			if (!ValidAccountString.IsAnchored)
 			{
 				ValidAccountString.Value = ((bool) (args[0].Value));
@@ -216,9 +220,8 @@ out System.Nullable<Microsoft.Dexterity.Applications.DynamicsDictionary.AccountN
 		{
 			Microsoft.Dexterity.Bridge.Field<string> AccountString__1 = AccountString;
 			Microsoft.Dexterity.Bridge.Field<int> AccountIndex__2 = 0;
-			// Starting from null makes the composite an omitted argument, so the returned account
-			// number is whatever conversion of that null gives.
-			Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberComposite AccountNumber__3 = null;
+			// The composite starts empty and takes back the account number the script fills in.
+			Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberComposite AccountNumber__3 = new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberComposite(new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData());
 			bool _return = Invoke(ref AccountString__1, ref AccountIndex__2, ref AccountNumber__3);
 			AccountString = ((string) (AccountString__1));
 			AccountIndex = ((System.Nullable<int>) (AccountIndex__2));
