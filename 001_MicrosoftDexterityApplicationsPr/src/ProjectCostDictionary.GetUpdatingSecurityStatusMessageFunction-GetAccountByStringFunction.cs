@@ -382,15 +382,15 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
 		}
 		
 		/// <summary>
-		/// This overload lets callers use plain .NET types. Index and type start from null fields,
-		/// while string and description start from empty strings.
+		/// This overload lets callers use plain .NET types. Index and type start at zero, while
+		/// string and description start from empty strings.
 		/// </summary>
 		public bool Invoke(AccountNumberCompositeData AccountNumber, [Optional()] out System.Nullable<int> AccountIndex, [Optional()] out string AccountString, [Optional()] out string AccountDescription, [Optional()] out System.Nullable<short> AccountType) {
 			var AccountNumber_ = (AccountNumberCompositeReadOnly)AccountNumber;
-			var AccountIndex_ = (Field<int>)null;
+			var AccountIndex_ = (Field<int>)0;
 			var AccountString_ = (Field<string>)string.Empty;
 			var AccountDescription_ = (Field<string>)string.Empty;
-			var AccountType_ = (Field<short>)null;
+			var AccountType_ = (Field<short>)(short)0;
 			var _result = Invoke(AccountNumber_, ref AccountIndex_, ref AccountString_, ref AccountDescription_, ref AccountType_);
 			// The results are wrapped as nullable values so that an unset output can be
 			// represented.
