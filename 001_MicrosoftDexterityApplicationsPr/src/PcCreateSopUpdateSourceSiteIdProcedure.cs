@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         }
         
         /// <summary>
-        /// Invoked without events so this call does not raise the before and after handlers again.
+        /// The call runs the handlers attached before and after the procedure.
         /// The result is copied back only when the field is not anchored; an anchored field keeps
         /// its own value.
         /// </summary>

@@ -87,8 +87,8 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         
         /// <summary>
         /// Arguments go in script order: status, the Comptrnm value, project. Only the status is
-        /// written back, and only when its field is not anchored. Events are suppressed so handlers
-        /// do not fire for this direct call.
+        /// written back, and only when its field is not anchored. The handlers attached before and
+        /// after the procedure run for this call.
         /// </summary>
         public void Invoke(ref Field<int> SprocStatus, FieldReadOnly<int> Comptrnm, FieldReadOnly<string> ProjectId) {
             Argument[] _arguments_ = new Argument[3];

@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
         
         /// <summary>
         /// The script takes no arguments, so an empty array is passed; there is nothing to copy
-        /// back. Events are suppressed for this direct call.
+        /// back. The handlers attached before and after the procedure run for this call.
         /// </summary>
         public void Invoke() {
             Argument[] _arguments_ = new Argument[0];
