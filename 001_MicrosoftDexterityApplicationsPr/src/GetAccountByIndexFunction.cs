@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.ProjectCostDictionary {
             Microsoft.Dexterity.Bridge.Field<short> localAccountType = ((Microsoft.Dexterity.Bridge.Field<short>)(((short)(0))));
             bool funcResult = this.Invoke(localAccountIndex, ref localAccountNumber, ref localAccountString, ref localAccountDescription, ref localAccountType);
             // localAccountNumber holds the components the script left in its slot.
-            AccountNumber = ((localAccountNumber != null) ? ((Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData)(localAccountNumber)) : ((Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData?)(null)));
+            AccountNumber = ((Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData)(localAccountNumber));
             AccountString = ((string)(localAccountString));
             AccountDescription = ((string)(localAccountDescription));
             AccountType = ((short)(localAccountType));
